@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 			public override global::Autodesk.Max.IMatrix3 Identity
 			{
 				get
-				{
+				{ if (InvokeRequired) return (global::Autodesk.Max.IMatrix3)Invoke(new System.Func<global::Autodesk.Max.IMatrix3>(() => this.Identity));
 					// Identity is read on the calling thread with no marshaling, unlike Create.
 					var v_ = Impl.Identity; return v_ == null ? null : new RMatrix3(v_, __Sync);
 				}

@@ -401,12 +401,12 @@ namespace Autodesk.Max.Remoting
 
     #region Property Wrappers
     public Autodesk.Max.IINode NodeRef {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.NodeRef));
         // The returned node is wrapped with the same synchronizer as this record, so calls on it
         // go to the same owning thread. This getter calls Impl directly, not through Invoke.
         var v_ = Impl.NodeRef; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
         // The value must be an RINode proxy. The cast unwraps it to the native node before the
         // assignment.
         Impl.NodeRef = (Autodesk.Max.IINode) ((Autodesk.Max.Remoting.RINode) value).Implementation;

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Returns the native array directly, without Invoke and without wrapping.
     /// </summary>
-    public uint[] F => Impl.F;
+    public uint[] F => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.F)) : Impl.F;
 
     #endregion
     #endregion

@@ -51,12 +51,12 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IPoint3 T
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IPoint3)Invoke(new System.Func<global::Autodesk.Max.IPoint3>(() => this.T));
                 // A new RPoint3 is created on every read. Compare with Equals, not by reference.
                 return new global::Autodesk.Max.Remoting.RPoint3(Impl.T, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 // Only an RPoint3 is accepted here. Other IPoint3 types and null throw on the
                 // cast.
                 Impl.T = (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
@@ -65,11 +65,11 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IQuat Q
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IQuat)Invoke(new System.Func<global::Autodesk.Max.IQuat>(() => this.Q));
                 return new global::Autodesk.Max.Remoting.RQuat(Impl.Q, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
                 // The value must be an RQuat, or the cast throws.
                 Impl.Q = (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
             } 
@@ -77,23 +77,23 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IQuat U
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IQuat)Invoke(new System.Func<global::Autodesk.Max.IQuat>(() => this.U));
                 // Each read returns a fresh RQuat wrapper.
                 return new global::Autodesk.Max.Remoting.RQuat(Impl.U, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; }
                 Impl.U = (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IPoint3 K
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IPoint3)Invoke(new System.Func<global::Autodesk.Max.IPoint3>(() => this.K));
                 return new global::Autodesk.Max.Remoting.RPoint3(Impl.K, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }
                 // Only an RPoint3 is accepted. Other types and null throw.
                 Impl.K = (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
             } 

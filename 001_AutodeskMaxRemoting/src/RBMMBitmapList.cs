@@ -51,24 +51,24 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IBitmap Ptr
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBitmap)Invoke(new System.Func<global::Autodesk.Max.IBitmap>(() => this.Ptr));
                 return new global::Autodesk.Max.Remoting.RBitmap(Impl.Ptr, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
                 Impl.Ptr = (global::Autodesk.Max.IBitmap) ((Remoting.RBitmap)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMBitmapList Next
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBMMBitmapList)Invoke(new System.Func<global::Autodesk.Max.IBMMBitmapList>(() => this.Next));
                 // Walking the list creates one new RBMMBitmapList per step. Nothing here checks
                 // the wrapped Next before wrapping it.
                 return new global::Autodesk.Max.Remoting.RBMMBitmapList(Impl.Next, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMBitmapList can be linked. Other types and null throw on the cast.
                 Impl.Next = (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
             } 

@@ -50,23 +50,23 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IBitmapFilter Ptr
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBitmapFilter)Invoke(new System.Func<global::Autodesk.Max.IBitmapFilter>(() => this.Ptr));
                 return new global::Autodesk.Max.Remoting.RBitmapFilter(Impl.Ptr, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
                 Impl.Ptr = (global::Autodesk.Max.IBitmapFilter) ((Remoting.RBitmapFilter)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMFilterList Next
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBMMFilterList)Invoke(new System.Func<global::Autodesk.Max.IBMMFilterList>(() => this.Next));
                 // Every step along Next builds a new RBMMFilterList wrapper.
                 return new global::Autodesk.Max.Remoting.RBMMFilterList(Impl.Next, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMFilterList is accepted. Other types and null throw.
                 Impl.Next = (global::Autodesk.Max.IBMMFilterList) ((Remoting.RBMMFilterList)value).Implementation;
             } 

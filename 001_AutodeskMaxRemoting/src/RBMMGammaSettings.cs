@@ -51,12 +51,12 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IBitmapManager Mgr
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBitmapManager)Invoke(new System.Func<global::Autodesk.Max.IBitmapManager>(() => this.Mgr));
                 // Each read wraps the manager in a new RBitmapManager.
                 return new global::Autodesk.Max.Remoting.RBitmapManager(Impl.Mgr, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
                 // Only an RBitmapManager is accepted. Other types and null fail the cast.
                 Impl.Mgr = (global::Autodesk.Max.IBitmapManager) ((Remoting.RBitmapManager)value).Implementation;
             } 
@@ -64,11 +64,11 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IBitmapInfo Bi
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBitmapInfo)Invoke(new System.Func<global::Autodesk.Max.IBitmapInfo>(() => this.Bi));
                 return new global::Autodesk.Max.Remoting.RBitmapInfo(Impl.Bi, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
                 // The value must be an RBitmapInfo, or the cast throws.
                 Impl.Bi = (global::Autodesk.Max.IBitmapInfo) ((Remoting.RBitmapInfo)value).Implementation;
             } 

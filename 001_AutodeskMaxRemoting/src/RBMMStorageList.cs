@@ -50,23 +50,23 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IBitmapStorage Ptr
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBitmapStorage)Invoke(new System.Func<global::Autodesk.Max.IBitmapStorage>(() => this.Ptr));
                 return new global::Autodesk.Max.Remoting.RBitmapStorage(Impl.Ptr, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
                 Impl.Ptr = (global::Autodesk.Max.IBitmapStorage) ((Remoting.RBitmapStorage)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMStorageList Next
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IBMMStorageList)Invoke(new System.Func<global::Autodesk.Max.IBMMStorageList>(() => this.Next));
                 // Each step along the list creates a new RBMMStorageList.
                 return new global::Autodesk.Max.Remoting.RBMMStorageList(Impl.Next, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMStorageList can be assigned. Other types and null throw.
                 Impl.Next = (global::Autodesk.Max.IBMMStorageList) ((Remoting.RBMMStorageList)value).Implementation;
             } 

@@ -1041,7 +1041,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	/// Reads Impl.BindList on the calling thread with no marshalling. A new RArray wrapper is built
 	/// on every read.
 	/// </summary>
-	public IArray<IbindShape> BindList => new MaxSDK.RArray<IbindShape>(Impl.BindList, base.__Sync);
+	public IArray<IbindShape> BindList => InvokeRequired ? (IArray<IbindShape>)Invoke(new System.Func<IArray<IbindShape>>(() => this.BindList)) : new MaxSDK.RArray<IbindShape>(Impl.BindList, base.__Sync);
 
 	public IPatchCapInfo PatchCap
 	{

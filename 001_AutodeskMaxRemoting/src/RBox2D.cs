@@ -41,12 +41,12 @@ namespace Autodesk.Max.Remoting
         public bool Empty 
         {
               get
-              {
+              { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Empty));
                     // This reads the box directly, without an InvokeRequired check.
                     return Impl.Empty;
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.Empty = value)); return; }
                     Impl.Empty = value;
               }
         }

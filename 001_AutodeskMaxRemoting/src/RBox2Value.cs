@@ -14,12 +14,12 @@ namespace Autodesk.Max.Remoting {
         public IBox2 B 
         {
               get
-              {
+              { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.B));
                     // B is read on the calling thread and wrapped each time, without Invoke.
                     var v_ = Impl.B; return v_ == null ? null : new RBox2(v_, __Sync);
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                     // The assigned box must be an RBox2, or the cast throws.
                     Impl.B = (IBox2)((RBox2)value).Implementation;
               }

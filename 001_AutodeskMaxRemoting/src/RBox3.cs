@@ -43,12 +43,12 @@ namespace Autodesk.Max.Remoting {
         public IPoint3 Pmin 
         {
               get
-              {
+              { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pmin));
                     // Pmin and Pmax are read and written on the calling thread, without Invoke.
                     var v_ = Impl.Pmin; return v_ == null ? null : new RPoint3(v_, __Sync);
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                     // Only an RPoint3 can be assigned. Any other IPoint3 or null throws on the
                     // cast.
                     Impl.Pmin = (IPoint3)((RPoint3)value).Implementation;

@@ -70,11 +70,11 @@ namespace Autodesk.Max.Remoting
 
 
 		public IDPoint3 P {
-			get {
+			get { if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.P));
 				// Each read creates a new proxy without Invoke.
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Throws InvalidCastException unless value is an RDPoint3 proxy. A null value
 				// throws NullReferenceException.
 				Impl.P = (IDPoint3)((RDPoint3)value).Implementation;

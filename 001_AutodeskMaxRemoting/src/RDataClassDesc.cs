@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
             // The data properties read and write the inner object on the calling thread, without
             // checking InvokeRequired. Only the IClassDesc members below are marshalled.
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Category_));
                 return Impl.Category_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Category_ = value)); return; }
                 Impl.Category_ = value;
             }
         }

@@ -21,13 +21,13 @@ namespace Autodesk.Max.Remoting
 		public global::Autodesk.Max.IValue Target
 		{
 			get
-			{
+			{ if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Target));
 				// Wraps the target in a new proxy on every read, so two reads give two distinct
 				// proxy instances.
 				return new global::Autodesk.Max.Remoting.RValue(Impl.Target, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
 				// The value must be an RValue proxy. Only its native implementation is stored, not
 				// the proxy.
 				Impl.Target = (__CPP.IValue)((global::Autodesk.Max.Remoting.RValue)(object)value).Implementation;

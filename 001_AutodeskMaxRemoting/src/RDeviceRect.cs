@@ -69,11 +69,11 @@ namespace Autodesk.Max.Remoting
 		public float Top
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Top));
 				return Impl.Top;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Top = value)); return; }
 				// Writes straight through to the native rectangle, without going through Invoke.
 				Impl.Top = value;
 			}

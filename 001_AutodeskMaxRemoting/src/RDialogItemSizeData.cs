@@ -70,11 +70,11 @@ namespace Autodesk.Max.Remoting
 		public global::System.IntPtr Hwnd
 		{
 			get
-			{
+			{ if (InvokeRequired) return (global::System.IntPtr)Invoke(new System.Func<global::System.IntPtr>(() => this.Hwnd));
 				return Impl.Hwnd;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; }
 				// Writes the handle straight through to the native data, without going through
 				// Invoke.
 				Impl.Hwnd = value;
@@ -87,11 +87,11 @@ namespace Autodesk.Max.Remoting
 		public global::System.Drawing.Rectangle Rect
 		{
 			get
-			{
+			{ if (InvokeRequired) return (global::System.Drawing.Rectangle)Invoke(new System.Func<global::System.Drawing.Rectangle>(() => this.Rect));
 				return Impl.Rect;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rect = value)); return; }
 				Impl.Rect = value;
 			}
 		}

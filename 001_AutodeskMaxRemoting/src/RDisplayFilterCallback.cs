@@ -24,13 +24,13 @@ namespace Autodesk.Max.Remoting
 		public bool On
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.On));
 				// The filter status is read and written directly on the native object, without
 				// going through Invoke.
 				return Impl.On;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.On = value)); return; }
 				Impl.On = value;
 			}
 		}

@@ -27,11 +27,11 @@ namespace Autodesk.Max.Remoting
 		public double Value
 		{
 			get
-			{
+			{ if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Value));
 				return Impl.Value;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
 				// Writes the number straight through to the native object, without going through
 				// Invoke.
 				Impl.Value = value;

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Returns the wrapped object's array as is; no copy is made here.
         /// </summary>
-        public char[] Font => Impl.Font;
+        public char[] Font => InvokeRequired ? (char[])Invoke(new System.Func<char[]>(() => this.Font)) : Impl.Font;
 
         public int Size { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Size)); return Impl.Size; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; } Impl.Size = value; } }
         public int Fore { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Fore)); return Impl.Fore; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fore = value)); return; } Impl.Fore = value; } }

@@ -72,8 +72,8 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.Type" />
 		public ParamType2 Type {
-			get { return Impl.Type; }
-			set { Impl.Type = value; }
+			get { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.Type)); return Impl.Type; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.I" />

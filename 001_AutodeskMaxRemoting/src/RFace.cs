@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
         /// <para>This data member is obsolete use <see cref="V0"/>, <see cref="V1"/> and
         /// <see cref="V2"/> with in <see cref="FaceOp"/> methods.</para>
         /// </summary>
-        public uint[] V => Impl.V;
+        public uint[] V => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.V)) : Impl.V;
 
         /// <summary>
         /// <para>Smoothing group bits. A bit field indicating which smoothing groups this
@@ -1180,17 +1180,17 @@ namespace Autodesk.Max.Remoting {
         /// Each array property returns whatever the wrapped object returns, read on the calling
         /// thread.
         /// </summary>
-        public uint[] Vert => Impl.Vert;
+        public uint[] Vert => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Vert)) : Impl.Vert;
 
-        public uint[] TexCoord => Impl.TexCoord;
+        public uint[] TexCoord => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.TexCoord)) : Impl.TexCoord;
 
-        public uint[] Norm => Impl.Norm;
+        public uint[] Norm => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Norm)) : Impl.Norm;
 
-        public uint[] Color => Impl.Color;
+        public uint[] Color => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Color)) : Impl.Color;
 
-        public uint[] Illum => Impl.Illum;
+        public uint[] Illum => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Illum)) : Impl.Illum;
 
-        public uint[] Alpha => Impl.Alpha;
+        public uint[] Alpha => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Alpha)) : Impl.Alpha;
 
         public uint SmGrp {
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.SmGrp)) : Impl.SmGrp;
@@ -1212,7 +1212,7 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) Invoke(new System.Action(() => this.MeshFaceIndex = value)); else Impl.MeshFaceIndex = value; }
         }
 
-        public uint[] EdgeVis => Impl.EdgeVis;
+        public uint[] EdgeVis => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.EdgeVis)) : Impl.EdgeVis;
         #endregion
     }
     #endregion
@@ -1286,7 +1286,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Returns the wrapped remap's array without marshalling.
         /// </summary>
-        public uint[] V => Impl.V;
+        public uint[] V => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.V)) : Impl.V;
 
         #endregion
 

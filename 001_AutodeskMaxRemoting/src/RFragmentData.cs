@@ -59,12 +59,12 @@ namespace Autodesk.Max.Remoting
         IPoint3 IMSpin.Spinaxis
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis));
                 // Each read wraps the spin axis in a fresh RPoint3.
                 return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }
                 ((IMSpin)Impl).Spinaxis = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting
         float IMSpin.Stretch
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch));
                 return ((IMSpin)Impl).Stretch;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; }
                 ((IMSpin)Impl).Stretch = value;
             }
         }

@@ -24,11 +24,11 @@ namespace Autodesk.Max.Remoting
         ushort IParticleMatData.Mtltbl
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Mtltbl));
                 return ((IParticleMatData)Impl).Mtltbl;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Mtltbl = value)); return; }
                 ((IParticleMatData)Impl).Mtltbl = value;
             }
         }
@@ -37,11 +37,11 @@ namespace Autodesk.Max.Remoting
         ushort IParticleMatData.Matid
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Matid));
                 return ((IParticleMatData)Impl).Matid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Matid = value)); return; }
                 ((IParticleMatData)Impl).Matid = value;
             }
         }

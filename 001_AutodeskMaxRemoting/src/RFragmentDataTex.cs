@@ -22,11 +22,11 @@ namespace Autodesk.Max.Remoting
             // The value is passed through without checking that it is one of the listed texture
             // types.
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype));
                 return ((IWithTex)Impl).Bytype;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; }
                 ((IWithTex)Impl).Bytype = value;
             }
         }
@@ -35,11 +35,11 @@ namespace Autodesk.Max.Remoting
         IPoint3 IWithTex.Tv
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv));
                 return new RPoint3(((IWithTex)Impl).Tv, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; }
                 ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation;
             }
         }

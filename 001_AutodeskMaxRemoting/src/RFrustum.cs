@@ -106,8 +106,8 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public float MFNearClip  {
-            get { return Impl.MFNearClip;}
-            set { Impl.MFNearClip = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFNearClip)); return Impl.MFNearClip;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFNearClip = value)); return; } Impl.MFNearClip = value;}
         }
         
         /// <summary>

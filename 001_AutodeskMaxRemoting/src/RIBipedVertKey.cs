@@ -29,8 +29,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public float Z
         {
-            get { return Impl.Z; }
-            set { Impl.Z = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z)); return Impl.Z; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z = value; }
         }
 
         /// <summary>

@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting {
 		public float Val {
 			// Unlike the tree view members, these accessors call the wrapped key directly on the
 			// calling thread, without checking InvokeRequired.
-			get { return Impl.Val; }
-			set { Impl.Val = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val)); return Impl.Val; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value; }
 		}
 	}
 }

@@ -206,7 +206,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 	}
 
-	public string UserIllumNames => Impl.UserIllumNames;
+	public string UserIllumNames => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.UserIllumNames)) : Impl.UserIllumNames;
 
 	public IColor UserIllumOut
 	{

@@ -420,7 +420,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	public ITimeChange TimeChange
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITimeChange)Invoke(new System.Func<ITimeChange>(() => this.TimeChange));
 			// Unlike the other members, TimeChange and Undonotify read impl without marshalling,
 			// on the calling thread.
 			return new RTimeChange(((IImageFilter)impl).TimeChange, __Sync);
@@ -430,11 +430,11 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	public IUndoNotify Undonotify
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IUndoNotify)Invoke(new System.Func<IUndoNotify>(() => this.Undonotify));
 			return new RUndoNotify(((IImageFilter)impl).Undonotify, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Undonotify = value)); return; }
 			((IImageFilter)impl).Undonotify = (IUndoNotify)((RUndoNotify)(object)value).Implementation;
 		}
 	}

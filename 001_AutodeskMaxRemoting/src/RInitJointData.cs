@@ -51,11 +51,11 @@ namespace Autodesk.Max.Remoting
 		/// Hands back the array from Impl as is, with no copy, so changes made through it reach the
 		/// joint data.
 		/// </summary>
-		public bool[] Active => Impl.Active;
+		public bool[] Active => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.Active)) : Impl.Active;
 
-		public bool[] Limit => Impl.Limit;
+		public bool[] Limit => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.Limit)) : Impl.Limit;
 
-		public bool[] Ease => Impl.Ease;
+		public bool[] Ease => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.Ease)) : Impl.Ease;
 
 		/// <summary>
 		/// Each get makes a new RPoint3; the setter requires an RPoint3 and throws

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Array from Impl, handed back as is like Active.
 		/// </summary>
-		public bool[] SpringOn => Impl.SpringOn;
+		public bool[] SpringOn => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.SpringOn)) : Impl.SpringOn;
 
 		/// <summary>
 		/// The setter only accepts an RPoint3, as with the other point properties.

@@ -60,12 +60,12 @@ namespace Autodesk.Max.Remoting
         float IMSpin.Mass
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass));
                 // Explicit IMSpin members pass straight through; they match RFragmentData's.
                 return ((IMSpin)Impl).Mass;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; }
                 ((IMSpin)Impl).Mass = value;
             }
         }
@@ -73,11 +73,11 @@ namespace Autodesk.Max.Remoting
         IPoint3 IMSpin.Spinaxis
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis));
                 return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }
                 ((IMSpin)Impl).Spinaxis = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -88,11 +88,11 @@ namespace Autodesk.Max.Remoting
         float IMSpin.Stretch
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch));
                 return ((IMSpin)Impl).Stretch;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; }
                 ((IMSpin)Impl).Stretch = value;
             }
         }

@@ -20,11 +20,11 @@ namespace Autodesk.Max.Remoting
         byte IWithTex.Bytype
         {
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype));
                 return ((IWithTex)Impl).Bytype;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; }
                 ((IWithTex)Impl).Bytype = value;
             }
         }
@@ -33,12 +33,12 @@ namespace Autodesk.Max.Remoting
         IPoint3 IWithTex.Tv
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv));
                 // Each read wraps the texture vector in a new RPoint3.
                 return new RPoint3(((IWithTex)Impl).Tv, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; }
                 ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation;
             }
         }

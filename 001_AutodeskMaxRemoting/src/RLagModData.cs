@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public int Id {
-			get { return Impl.Id; }
-			set { Impl.Id = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Id)); return Impl.Id; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; } Impl.Id = value; }
 		}
 
 		public IINode SelfNode {

@@ -73,26 +73,26 @@ namespace Autodesk.Max.Remoting
 
 
         public int LightingSystem {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LightingSystem));
                 return Impl.LightingSystem;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightingSystem = value)); return; }
                 Impl.LightingSystem = value;
             }
         }
         public string LuminanceUnits {
-            get {
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.LuminanceUnits));
                 return Impl.LuminanceUnits;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LuminanceUnits = value)); return; }
                 Impl.LuminanceUnits = value;
             }
         }
         public string IlluminanceUnits {
-            get {
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IlluminanceUnits));
                 return Impl.IlluminanceUnits;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IlluminanceUnits = value)); return; }
                 Impl.IlluminanceUnits = value;
             }
         }

@@ -16,13 +16,13 @@ namespace Autodesk.Max.Remoting
 		public IValueHolderMember LoopResult
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValueHolderMember)Invoke(new System.Func<IValueHolderMember>(() => this.LoopResult));
 				// This runs on the calling thread with no Invoke. A fresh proxy is made on every
 				// read.
 				var v_ = Impl.LoopResult; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LoopResult = value)); return; }
 				// The value must be an RValueHolderMember, or the cast throws. Only its underlying
 				// object is stored.
 				Impl.LoopResult = (IValueHolderMember)((RValueHolderMember)value).Implementation;

@@ -29,8 +29,8 @@ namespace Autodesk.Max.Remoting {
         /// Message describing the reason that the exception was thrown
         /// </summary>
         public string Message {
-            get { return this.Impl.Message; }
-            set { this.Impl.Message = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Message)); return this.Impl.Message; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Message = value)); return; } this.Impl.Message = value; }
         }
 
         /// <summary>

@@ -520,25 +520,25 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   ICollectable ICollectable.Next
   {
     get
-    {
+    { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
       // The getter always wraps, even when the host's Next is null. The result is then an
       // RCollectable around null, never null itself.
       return new RCollectable(((ICollectable)Impl).Next, __Sync);
     }
     set
-    {
+    { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
       ((ICollectable)Impl).Next = (ICollectable)(((RCollectable)value).Implementation);
     }
   }
   ICollectable ICollectable.Prev
   {
     get
-    {
+    { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
       // Like Next, this always returns a wrapper, even when the host's Prev is null.
       return new RCollectable(((ICollectable)Impl).Prev, __Sync);
     }
     set
-    {
+    { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
       ((ICollectable)Impl).Prev = (ICollectable)(((RCollectable)value).Implementation);
     }
   }
@@ -549,33 +549,33 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   byte ICollectable.Flags
   {
     get
-    {
+    { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
       return ((ICollectable)Impl).Flags;
     }
     set
-    {
+    { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
       ((ICollectable)Impl).Flags = value;
     }
   }
   byte ICollectable.Flags2
   {
     get
-    {
+    { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
       return ((ICollectable)Impl).Flags2;
     }
     set
-    {
+    { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
       ((ICollectable)Impl).Flags2 = value;
     }
   }
   short ICollectable.Flags3
   {
     get
-    {
+    { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
       return ((ICollectable)Impl).Flags3;
     }
     set
-    {
+    { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
       ((ICollectable)Impl).Flags3 = value;
     }
   }

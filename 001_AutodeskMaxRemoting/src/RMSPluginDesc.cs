@@ -40,13 +40,13 @@ namespace Autodesk.Max.Remoting {
         /// the same host object. Compare them through their implementations, not by reference.
         /// </summary>
         public IMSPlugin Plugin {
-            get {
+            get { if (InvokeRequired) return (IMSPlugin)Invoke(new System.Func<IMSPlugin>(() => this.Plugin));
                 var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, this.__Sync);
             }
             // The setter accepts only an RMSPlugin. Any other IMSPlugin implementation fails the
             // cast with InvalidCastException. Unlike the other members, this property does not
             // check InvokeRequired, so it runs on whatever thread calls it.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
                 Impl.Plugin = (Autodesk.Max.IMSPlugin)((RMSPlugin)value).Implementation;
             }
         }

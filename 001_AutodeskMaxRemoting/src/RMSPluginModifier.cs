@@ -50,13 +50,13 @@ namespace Autodesk.Max.Remoting
             // InvokeRequired. They read and write the wrapped object on whatever thread calls
             // them.
             get
-            {
+            { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip));
                 // A new wrapper is built on every read, so two reads give two distinct wrapper
                 // instances around the same object.
                 var v_ = this.Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
                 // The value must be an RIObjParam wrapper. Any other IIObjParam implementation
                 // makes this cast throw InvalidCastException, and a null value throws
                 // NullReferenceException before reaching the wrapped object.
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
         IValue IMSPlugin.Locals
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
                 // Goes through the IMSPlugin interface explicitly because the wrapped object is
                 // typed as IMSPlugin here, and this member is an explicit interface
                 // implementation.
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RValue wrapper. Its Implementation is what gets stored, so the
             // wrapped object never holds a wrapper.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
                 ((IMSPlugin)(this.Impl)).Locals = ((IValue)(((RValue)(value)).Implementation));
             }
         }
@@ -90,13 +90,13 @@ namespace Autodesk.Max.Remoting
         short IMSPlugin.Flags_
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
                 // Plain value types such as this short are passed straight through; they need no
                 // wrapping in either direction.
                 return ((IMSPlugin)(this.Impl)).Flags_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
                 ((IMSPlugin)(this.Impl)).Flags_ = value;
             }
         }
@@ -107,11 +107,11 @@ namespace Autodesk.Max.Remoting
         int IMSPlugin.Version
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
                 return ((IMSPlugin)(this.Impl)).Version;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
                 ((IMSPlugin)(this.Impl)).Version = value;
             }
         }
@@ -122,12 +122,12 @@ namespace Autodesk.Max.Remoting
         IReferenceTarget IMSPlugin.Ref
         {
             get
-            {
+            { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
                 return new RReferenceTarget(((IMSPlugin)(this.Impl)).Ref, this.__Sync);
             }
             // The value must be an RReferenceTarget wrapper; other implementations fail the cast.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
                 ((IMSPlugin)(this.Impl)).Ref = ((IReferenceTarget)(((RReferenceTarget)(value)).Implementation));
             }
         }
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         ITab<IIParamBlock2> IMSPlugin.Pblocks
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
                 // The table is wrapped as a whole with the same synchronizer. The elements are not
                 // wrapped here.
                 return new RTab<IIParamBlock2>(((IMSPlugin)(this.Impl)).Pblocks, this.__Sync);
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RTab<IIParamBlock2>; a table from another source fails the
             // cast.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
                 ((IMSPlugin)(this.Impl)).Pblocks = ((ITab<IIParamBlock2>)(((RTab<IIParamBlock2>)(value)).Implementation));
             }
         }
@@ -157,11 +157,11 @@ namespace Autodesk.Max.Remoting
         IILoad IMSPlugin.Iload
         {
             get
-            {
+            { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
                 return new RILoad(((IMSPlugin)(this.Impl)).Iload, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
                 ((IMSPlugin)(this.Impl)).Iload = ((IILoad)(((RILoad)(value)).Implementation));
             }
         }
@@ -542,14 +542,14 @@ namespace Autodesk.Max.Remoting
         IValueMetaClass IValue.Tag
         {
             get
-            {
+            { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
                 // Like the other field-style accessors, this reads without marshalling and always
                 // builds a new wrapper.
                 return new RValueMetaClass(((IValue)(this.Impl)).Tag, this.__Sync);
             }
             // The value must be an RValueMetaClass wrapper.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
                 ((IValue)(this.Impl)).Tag = ((IValueMetaClass)(((RValueMetaClass)(value)).Implementation));
             }
         }
@@ -2498,13 +2498,13 @@ namespace Autodesk.Max.Remoting
         ICollectable ICollectable.Next
         {
             get
-            {
+            { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
                 // Read without marshalling. A new wrapper is built on each read.
                 return new RCollectable(((ICollectable)(this.Impl)).Next, this.__Sync);
             }
             // The value must be an RCollectable wrapper; the same holds for Prev below.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
                 ((ICollectable)(this.Impl)).Next = ((ICollectable)(((RCollectable)(value)).Implementation));
             }
         }
@@ -2512,11 +2512,11 @@ namespace Autodesk.Max.Remoting
         ICollectable ICollectable.Prev
         {
             get
-            {
+            { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
                 return new RCollectable(((ICollectable)(this.Impl)).Prev, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
                 ((ICollectable)(this.Impl)).Prev = ((ICollectable)(((RCollectable)(value)).Implementation));
             }
         }
@@ -2524,13 +2524,13 @@ namespace Autodesk.Max.Remoting
         byte ICollectable.Flags
         {
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
                 // The byte and short flag fields are copied through unchanged, without
                 // marshalling.
                 return ((ICollectable)(this.Impl)).Flags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
                 ((ICollectable)(this.Impl)).Flags = value;
             }
         }
@@ -2538,11 +2538,11 @@ namespace Autodesk.Max.Remoting
         byte ICollectable.Flags2
         {
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
                 return ((ICollectable)(this.Impl)).Flags2;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
                 ((ICollectable)(this.Impl)).Flags2 = value;
             }
         }
@@ -2550,11 +2550,11 @@ namespace Autodesk.Max.Remoting
         short ICollectable.Flags3
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
                 return ((ICollectable)(this.Impl)).Flags3;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
                 ((ICollectable)(this.Impl)).Flags3 = value;
             }
         }

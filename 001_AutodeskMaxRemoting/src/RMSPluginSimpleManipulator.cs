@@ -53,13 +53,13 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValue IMSPlugin.Locals {
     
                 
-        get { return new RValue(((IMSPlugin)Impl).Locals, __Sync); }
+        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); return new RValue(((IMSPlugin)Impl).Locals, __Sync); }
         
         
         
         // Only an RValue is accepted. Other IValue instances and null throw before the wrapped
         // object is changed.
-        set { ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
         
         
         
@@ -73,11 +73,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Value types pass through unwrapped, and this accessor does not marshal.
-        get { return ((IMSPlugin)Impl).Flags_;  }
+        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_;  }
         
         
         
-        set { ((IMSPlugin)Impl).Flags_ = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; }
         
         
         
@@ -90,11 +90,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      int IMSPlugin.Version {
     
                 
-        get { return ((IMSPlugin)Impl).Version;  }
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version;  }
         
         
         
-        set { ((IMSPlugin)Impl).Version = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; }
         
         
         
@@ -108,13 +108,13 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Wrapped without a null check, like the other plain property getters in this class.
-        get { return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync); }
+        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync); }
         
         
         
         // The value must be an RReferenceTarget. A subclass proxy passes the cast, but an
         // unrelated IReferenceTarget throws InvalidCastException.
-        set { ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
         
         
         
@@ -129,12 +129,12 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
                 
         // The table proxy shares this object's sync, so its element access goes to the same owning
         // thread.
-        get { return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, __Sync); }
+        get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, __Sync); }
         
         
         
         // The value must be exactly an RTab<IIParamBlock2> or a subclass of it.
-        set { ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
         
         
         
@@ -147,11 +147,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IILoad IMSPlugin.Iload {
     
                 
-        get { return new RILoad(((IMSPlugin)Impl).Iload, __Sync); }
+        get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); return new RILoad(((IMSPlugin)Impl).Iload, __Sync); }
         
         
         
-        set { ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
         
         
         
@@ -654,11 +654,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValueMetaClass IValue.Tag {
     
                 
-        get { return new RValueMetaClass(((IValue)Impl).Tag, __Sync); }
+        get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((IValue)Impl).Tag, __Sync); }
         
         
         
-        set { ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
         
         
         
@@ -3410,11 +3410,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Wrapped without a null check, so the end of a chain shows up as a proxy around null.
-        get { return new RCollectable(((ICollectable)Impl).Next, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); return new RCollectable(((ICollectable)Impl).Next, __Sync); }
         
         
         
-        set { ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
         
         
         
@@ -3427,11 +3427,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      ICollectable ICollectable.Prev {
     
                 
-        get { return new RCollectable(((ICollectable)Impl).Prev, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((ICollectable)Impl).Prev, __Sync); }
         
         
         
-        set { ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
         
         
         
@@ -3447,11 +3447,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      byte ICollectable.Flags {
     
                 
-        get { return ((ICollectable)Impl).Flags;  }
+        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((ICollectable)Impl).Flags;  }
         
         
         
-        set { ((ICollectable)Impl).Flags = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((ICollectable)Impl).Flags = value; }
         
         
         
@@ -3464,11 +3464,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      byte ICollectable.Flags2 {
     
                 
-        get { return ((ICollectable)Impl).Flags2;  }
+        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((ICollectable)Impl).Flags2;  }
         
         
         
-        set { ((ICollectable)Impl).Flags2 = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((ICollectable)Impl).Flags2 = value; }
         
         
         
@@ -3481,11 +3481,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      short ICollectable.Flags3 {
     
                 
-        get { return ((ICollectable)Impl).Flags3;  }
+        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((ICollectable)Impl).Flags3;  }
         
         
         
-        set { ((ICollectable)Impl).Flags3 = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((ICollectable)Impl).Flags3 = value; }
         
         
         

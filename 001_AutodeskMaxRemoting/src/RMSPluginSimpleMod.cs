@@ -407,11 +407,11 @@ namespace Autodesk.Max.Remoting
 		IValue IMSPlugin.Locals
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
 				return new RValue(((IMSPlugin)Impl).Locals, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
 				((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation;
 			}
 		}
@@ -419,11 +419,11 @@ namespace Autodesk.Max.Remoting
 		short IMSPlugin.Flags_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
 				return ((IMSPlugin)Impl).Flags_;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
 				((IMSPlugin)Impl).Flags_ = value;
 			}
 		}
@@ -431,11 +431,11 @@ namespace Autodesk.Max.Remoting
 		int IMSPlugin.Version
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
 				return ((IMSPlugin)Impl).Version;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
 				((IMSPlugin)Impl).Version = value;
 			}
 		}
@@ -443,11 +443,11 @@ namespace Autodesk.Max.Remoting
 		IReferenceTarget IMSPlugin.Ref
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
 				return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
 				((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation;
 			}
 		}
@@ -460,11 +460,11 @@ namespace Autodesk.Max.Remoting
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
 				return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
 				((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
 			}
 		}
@@ -472,11 +472,11 @@ namespace Autodesk.Max.Remoting
 		IILoad IMSPlugin.Iload
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
 				return new RILoad(((IMSPlugin)Impl).Iload, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
 				((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation;
 			}
 		}
@@ -731,11 +731,11 @@ namespace Autodesk.Max.Remoting
 		IValueMetaClass IValue.Tag
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
 				return new RValueMetaClass(((IValue)Impl).Tag, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
 				((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation;
 			}
 		}
@@ -2163,11 +2163,11 @@ namespace Autodesk.Max.Remoting
 		ICollectable ICollectable.Next
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
 				return new RCollectable(((ICollectable)Impl).Next, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
 				((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation;
 			}
 		}
@@ -2175,11 +2175,11 @@ namespace Autodesk.Max.Remoting
 		ICollectable ICollectable.Prev
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
 				return new RCollectable(((ICollectable)Impl).Prev, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
 				((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation;
 			}
 		}
@@ -2191,11 +2191,11 @@ namespace Autodesk.Max.Remoting
 		byte ICollectable.Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
 				return ((ICollectable)Impl).Flags;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
 				((ICollectable)Impl).Flags = value;
 			}
 		}
@@ -2203,11 +2203,11 @@ namespace Autodesk.Max.Remoting
 		byte ICollectable.Flags2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
 				return ((ICollectable)Impl).Flags2;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
 				((ICollectable)Impl).Flags2 = value;
 			}
 		}
@@ -2215,11 +2215,11 @@ namespace Autodesk.Max.Remoting
 		short ICollectable.Flags3
 		{
 			get
-			{
+			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
 				return ((ICollectable)Impl).Flags3;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
 				((ICollectable)Impl).Flags3 = value;
 			}
 		}

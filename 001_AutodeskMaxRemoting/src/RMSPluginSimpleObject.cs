@@ -52,11 +52,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals));
             return new Autodesk.Max.Remoting.RValue(((Autodesk.Max.IMSPlugin)Impl).Locals, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)(object)value).Implementation;
          }
       }
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
       short Autodesk.Max.IMSPlugin.Flags_
       {
          get
-         {
+         { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_));
             return ((Autodesk.Max.IMSPlugin)Impl).Flags_;
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Flags_ = value;
          }
       }
@@ -82,11 +82,11 @@ namespace Autodesk.Max.Remoting
       int Autodesk.Max.IMSPlugin.Version
       {
          get
-         {
+         { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version));
             return ((Autodesk.Max.IMSPlugin)Impl).Version;
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Version = value;
          }
       }
@@ -98,11 +98,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref));
             return new Autodesk.Max.Remoting.RReferenceTarget(((Autodesk.Max.IMSPlugin)Impl).Ref, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Ref = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)(object)value).Implementation;
          }
       }
@@ -114,11 +114,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2> Autodesk.Max.IMSPlugin.Pblocks
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks));
             return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(((Autodesk.Max.IMSPlugin)Impl).Pblocks, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Pblocks = (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)(object)value).Implementation;
          }
       }
@@ -129,11 +129,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload));
             return new Autodesk.Max.Remoting.RILoad(((Autodesk.Max.IMSPlugin)Impl).Iload, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; }
             ((Autodesk.Max.IMSPlugin)Impl).Iload = (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)(object)value).Implementation;
          }
       }
@@ -452,11 +452,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag));
             return new Autodesk.Max.Remoting.RValueMetaClass(((Autodesk.Max.IValue)Impl).Tag, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; }
             ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)(object)value).Implementation;
          }
       }
@@ -2258,12 +2258,12 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next));
             var next = ((Autodesk.Max.ICollectable)Impl).Next;
             return next == null ? null : new Autodesk.Max.Remoting.RCollectable(next, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; }
             ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
@@ -2271,11 +2271,11 @@ namespace Autodesk.Max.Remoting
       Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev));
             return new Autodesk.Max.Remoting.RCollectable(((Autodesk.Max.ICollectable)Impl).Prev, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; }
             ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
@@ -2286,11 +2286,11 @@ namespace Autodesk.Max.Remoting
       byte Autodesk.Max.ICollectable.Flags
       {
          get
-         {
+         { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags));
             return ((Autodesk.Max.ICollectable)Impl).Flags;
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags = value)); return; }
             ((Autodesk.Max.ICollectable)Impl).Flags = value;
          }
       }
@@ -2298,11 +2298,11 @@ namespace Autodesk.Max.Remoting
       byte Autodesk.Max.ICollectable.Flags2
       {
          get
-         {
+         { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags2));
             return ((Autodesk.Max.ICollectable)Impl).Flags2;
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags2 = value)); return; }
             ((Autodesk.Max.ICollectable)Impl).Flags2 = value;
          }
       }
@@ -2310,11 +2310,11 @@ namespace Autodesk.Max.Remoting
       short Autodesk.Max.ICollectable.Flags3
       {
          get
-         {
+         { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.ICollectable)this).Flags3));
             return ((Autodesk.Max.ICollectable)Impl).Flags3;
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags3 = value)); return; }
             ((Autodesk.Max.ICollectable)Impl).Flags3 = value;
          }
       }

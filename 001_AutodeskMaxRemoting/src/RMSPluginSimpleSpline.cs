@@ -36,20 +36,20 @@ namespace Autodesk.Max.Remoting
 		{
 			// A new wrapper is built on every get even when the inner value is null, unlike the
 			// method returns below, which give null for null.
-			get { return new RValue(((IMSPlugin)Impl).Locals, this.__Sync); }
-			set { ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); return new RValue(((IMSPlugin)Impl).Locals, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
 		}
 
 		short IMSPlugin.Flags_
 		{
-			get { return ((IMSPlugin)Impl).Flags_; }
-			set { ((IMSPlugin)Impl).Flags_ = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; }
 		}
 
 		int IMSPlugin.Version
 		{
-			get { return ((IMSPlugin)Impl).Version; }
-			set { ((IMSPlugin)Impl).Version = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; }
 		}
 
 		/// <summary>
@@ -57,8 +57,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref
 		{
-			get { return new RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); }
-			set { ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((RReferenceTarget)value).Implementation : null; }
+			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); return new RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((RReferenceTarget)value).Implementation : null; }
 		}
 
 		/// <summary>
@@ -67,8 +67,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
-			get { return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, this.__Sync); }
-			set { ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
 		}
 
 		/// <summary>
@@ -76,8 +76,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IILoad IMSPlugin.Iload
 		{
-			get { return new RILoad(((IMSPlugin)Impl).Iload, this.__Sync); }
-			set { ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
+			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); return new RILoad(((IMSPlugin)Impl).Iload, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
 		}
 
 		/// <summary>
@@ -327,8 +327,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
-			get { return new RValueMetaClass(((IValue)Impl).Tag, this.__Sync); }
-			set { ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((IValue)Impl).Tag, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
 		}
 
 		/// <summary>
@@ -1490,14 +1490,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ICollectable ICollectable.Next
 		{
-			get { ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
-			set { ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
 		}
 
 		ICollectable ICollectable.Prev
 		{
-			get { return new RCollectable(((ICollectable)Impl).Prev, this.__Sync); }
-			set { ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((ICollectable)Impl).Prev, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
 		}
 
 		/// <summary>
@@ -1505,20 +1505,20 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		byte ICollectable.Flags
 		{
-			get { return ((ICollectable)Impl).Flags; }
-			set { ((ICollectable)Impl).Flags = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((ICollectable)Impl).Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((ICollectable)Impl).Flags = value; }
 		}
 
 		byte ICollectable.Flags2
 		{
-			get { return ((ICollectable)Impl).Flags2; }
-			set { ((ICollectable)Impl).Flags2 = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((ICollectable)Impl).Flags2; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((ICollectable)Impl).Flags2 = value; }
 		}
 
 		short ICollectable.Flags3
 		{
-			get { return ((ICollectable)Impl).Flags3; }
-			set { ((ICollectable)Impl).Flags3 = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((ICollectable)Impl).Flags3; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((ICollectable)Impl).Flags3 = value; }
 		}
 
 		void ICollectable.Collect()

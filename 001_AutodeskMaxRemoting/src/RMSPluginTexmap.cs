@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting {
 		/// same underlying value. Use Equals on the underlying implementation to compare them.
 		/// </summary>
 		IValue IMSPlugin.Locals {
-			get {
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
         return new RValue(((IMSPlugin)Impl).Locals, __Sync);
 			}
 	    #endregion 
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
     #region Locals_2 set
       // The assigned value must be an RValue wrapper. Any other IValue fails the cast, and null
       // fails when Implementation is read. Only the unwrapped implementation is stored.
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
         ((IMSPlugin)Impl).Locals = (IValue)((RValue)(object)value).Implementation;
 			}
 	    #endregion 
@@ -94,13 +94,13 @@ namespace Autodesk.Max.Remoting {
 		/// Value types are returned as they are. There is nothing to wrap.
 		/// </summary>
 		short IMSPlugin.Flags_ {
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
         return ((IMSPlugin)Impl).Flags_;
 			}
 	    #endregion 
 
     #region Flags__2 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
         ((IMSPlugin)Impl).Flags_ = value;
 			}
 	    #endregion 
@@ -113,13 +113,13 @@ namespace Autodesk.Max.Remoting {
     #region Version_3 get
     
 		int IMSPlugin.Version {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
         return ((IMSPlugin)Impl).Version;
 			}
 	    #endregion 
 
     #region Version_3 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
         ((IMSPlugin)Impl).Version = value;
 			}
 	    #endregion 
@@ -136,13 +136,13 @@ namespace Autodesk.Max.Remoting {
 		/// RReferenceTarget.
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref {
-			get {
+			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
         return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync);
 			}
 	    #endregion 
 
     #region Ref_4 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
         ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)(object)value).Implementation;
 			}
 	    #endregion 
@@ -159,14 +159,14 @@ namespace Autodesk.Max.Remoting {
 		/// sync object.
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks {
-			get {
+			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
 				return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks , __Sync);
 			}
 	    #endregion 
 
     #region Pblocks_5 set
       // The setter accepts only an RTab<IIParamBlock2> and stores its implementation.
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
         ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)(object)value).Implementation;
 			}
 	    #endregion 
@@ -182,13 +182,13 @@ namespace Autodesk.Max.Remoting {
 		/// Each read makes a new RILoad. The setter needs an RILoad.
 		/// </summary>
 		IILoad IMSPlugin.Iload {
-			get {
+			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
         return new RILoad(((IMSPlugin)Impl).Iload, __Sync);
 			}
 	    #endregion 
 
     #region Iload_6 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
         ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)(object)value).Implementation;
 			}
 	    #endregion 
@@ -445,13 +445,13 @@ namespace Autodesk.Max.Remoting {
 		/// Each read makes a new RValueMetaClass. The setter needs an RValueMetaClass.
 		/// </summary>
 		IValueMetaClass IValue.Tag {
-			get {
+			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
         return new RValueMetaClass(((IValue)Impl).Tag, __Sync);
 			}
 	    #endregion 
 
     #region Tag_21 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
         ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)(object)value).Implementation;
 			}
 	    #endregion 
@@ -1731,14 +1731,14 @@ namespace Autodesk.Max.Remoting {
 		/// implementation.
 		/// </summary>
 		ICollectable ICollectable.Next {
-			get {
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
         ICollectable __next = ((ICollectable)Impl).Next;
         return __next == null ? null : new RCollectable(__next, __Sync);
 			}
 	    #endregion 
 
     #region Next_111 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
         ((ICollectable)Impl).Next = (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
@@ -1751,14 +1751,14 @@ namespace Autodesk.Max.Remoting {
     #region Prev_112 get
     
 		ICollectable ICollectable.Prev {
-			get {
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
         ICollectable __prev = ((ICollectable)Impl).Prev;
         return __prev == null ? null : new RCollectable(__prev, __Sync);
 			}
 	    #endregion 
 
     #region Prev_112 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
         ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
@@ -1774,13 +1774,13 @@ namespace Autodesk.Max.Remoting {
 		/// Byte and short flag fields are copied straight through in both directions.
 		/// </summary>
 		byte ICollectable.Flags {
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
         return ((ICollectable)Impl).Flags;
 			}
 	    #endregion 
 
     #region Flags_113 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
         ((ICollectable)Impl).Flags = value;
 			}
 	    #endregion 
@@ -1793,13 +1793,13 @@ namespace Autodesk.Max.Remoting {
     #region Flags2_114 get
     
 		byte ICollectable.Flags2 {
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
         return ((ICollectable)Impl).Flags2;
 			}
 	    #endregion 
 
     #region Flags2_114 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
         ((ICollectable)Impl).Flags2 = value;
 			}
 	    #endregion 
@@ -1812,13 +1812,13 @@ namespace Autodesk.Max.Remoting {
     #region Flags3_115 get
     
 		short ICollectable.Flags3 {
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
         return ((ICollectable)Impl).Flags3;
 			}
 	    #endregion 
 
     #region Flags3_115 set
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
         ((ICollectable)Impl).Flags3 = value;
 			}
 	    #endregion 

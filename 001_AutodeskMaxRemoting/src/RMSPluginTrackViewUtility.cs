@@ -35,24 +35,24 @@ namespace Autodesk.Max.Remoting
         // Method wrappers for class MSPlugin
         //
 
-        Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals { get { return new Autodesk.Max.Remoting.RValue(((IMSPlugin)Impl).Locals, this.__Sync); } set { ((IMSPlugin)Impl).Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; } }
+        Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals)); return new Autodesk.Max.Remoting.RValue(((IMSPlugin)Impl).Locals, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; } }
         /// <summary>
         /// Plain value fields are passed straight through with no thread hop. Only the members that
         /// use InvokeRequired below are moved to the owning thread.
         /// </summary>
-        short Autodesk.Max.IMSPlugin.Flags_ { get { return ((IMSPlugin)Impl).Flags_; } set { ((IMSPlugin)Impl).Flags_ = value; } }
-        int Autodesk.Max.IMSPlugin.Version { get { return ((IMSPlugin)Impl).Version; } set { ((IMSPlugin)Impl).Version = value; } }
+        short Autodesk.Max.IMSPlugin.Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; } }
+        int Autodesk.Max.IMSPlugin.Version { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; } }
         /// <summary>
         /// Wraps the result as the base RReferenceTarget and does not look up its runtime type.
         /// Members that pass through Utilities.UpCast, such as CloneFrom, do look it up.
         /// </summary>
-        Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref { get { return new Autodesk.Max.Remoting.RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); } set { ((IMSPlugin)Impl).Ref = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation; } }
+        Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref { get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref)); return new Autodesk.Max.Remoting.RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation; } }
         /// <summary>
         /// The tab proxy shares this object's synchronizer, so element access made through it is
         /// marshalled too.
         /// </summary>
-        Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2> Autodesk.Max.IMSPlugin.Pblocks { get { return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(((IMSPlugin)Impl).Pblocks, this.__Sync); } set { ((IMSPlugin)Impl).Pblocks = (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)value).Implementation; } }
-        Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload { get { return new Autodesk.Max.Remoting.RILoad(((IMSPlugin)Impl).Iload, this.__Sync); } set { ((IMSPlugin)Impl).Iload = (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)value).Implementation; } }
+        Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2> Autodesk.Max.IMSPlugin.Pblocks { get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks)); return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(((IMSPlugin)Impl).Pblocks, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)value).Implementation; } }
+        Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload { get { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload)); return new Autodesk.Max.Remoting.RILoad(((IMSPlugin)Impl).Iload, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)value).Implementation; } }
 
         /// <summary>
         /// Pattern for void members: when InvokeRequired is true, the delegate runs on the owning

@@ -186,13 +186,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IManipulator MpManip
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IManipulator)Invoke(new System.Func<Autodesk.Max.IManipulator>(() => this.MpManip));
                 // Unlike the methods above, this getter and the setter below read and write the
                 // implementation directly on the calling thread, without InvokeRequired or Invoke.
                 var v_ = this.Impl.MpManip; return v_ == null ? null : new RManipulator(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MpManip = value)); return; }
                 // The assigned value must be an RManipulator; any other implementation fails the
                 // cast with an InvalidCastException, and a null value throws when its
                 // Implementation is read.

@@ -24,66 +24,66 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       /// objects over the same value.
       /// </summary>
       public Autodesk.Max.IPoint3 Ka { 
-         get { return new RPoint3((Impl).Ka, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); return new RPoint3((Impl).Ka, __Sync); } 
          // The setter casts to RPoint3, so assigning any other IPoint3 implementation throws
          // InvalidCastException, and null throws NullReferenceException.
-         set{ (Impl).Ka =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Kd { 
-         get { return new RPoint3((Impl).Kd, __Sync); } 
-         set{ (Impl).Kd =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Kd)); return new RPoint3((Impl).Kd, __Sync); } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } (Impl).Kd =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Ks { 
-         get { return new RPoint3((Impl).Ks, __Sync); } 
-         set{ (Impl).Ks =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ks)); return new RPoint3((Impl).Ks, __Sync); } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } (Impl).Ks =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Single Shininess { 
-         get { return (Impl).Shininess; } 
-         set{ (Impl).Shininess=value; }
+         get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Shininess)); return (Impl).Shininess; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Shininess = value)); return; } (Impl).Shininess=value; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Single ShinStrength { 
-         get { return (Impl).ShinStrength; } 
-         set{ (Impl).ShinStrength=value; }
+         get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.ShinStrength)); return (Impl).ShinStrength; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ShinStrength = value)); return; } (Impl).ShinStrength=value; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Single Opacity { 
-         get { return (Impl).Opacity; } 
-         set{ (Impl).Opacity=value; }
+         get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Opacity)); return (Impl).Opacity; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Opacity = value)); return; } (Impl).Opacity=value; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Single SelfIllum { 
-         get { return (Impl).SelfIllum; } 
-         set{ (Impl).SelfIllum=value; }
+         get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.SelfIllum)); return (Impl).SelfIllum; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.SelfIllum = value)); return; } (Impl).SelfIllum=value; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Int32 DblSided { 
-         get { return (Impl).DblSided; } 
-         set{ (Impl).DblSided=value; }
+         get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.DblSided)); return (Impl).DblSided; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.DblSided = value)); return; } (Impl).DblSided=value; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public System.Int32 ShadeLimit { 
-         get { return (Impl).ShadeLimit; } 
-         set{ (Impl).ShadeLimit=value; }
+         get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.ShadeLimit)); return (Impl).ShadeLimit; } 
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ShadeLimit = value)); return; } (Impl).ShadeLimit=value; }
       }
 #pragma warning restore 0114
 
@@ -107,7 +107,7 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       /// layer.
       /// </summary>
       public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo> Texture { 
-         get { return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.ITextureInfo>((Impl).Texture, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>>(() => this.Texture)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.ITextureInfo>((Impl).Texture, __Sync); } 
       }
 #pragma warning restore 0114
 

@@ -14,8 +14,8 @@ namespace Autodesk.Max.Remoting
 
         byte IWithTex.Bytype
         {
-            get { return ((IWithTex)Impl).Bytype; }
-            set { ((IWithTex)Impl).Bytype = value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype)); return ((IWithTex)Impl).Bytype; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; } ((IWithTex)Impl).Bytype = value; }
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         IPoint3 IWithTex.Tv
         {
-            get { return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
-            set { ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv)); return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; } ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
         }
 
 

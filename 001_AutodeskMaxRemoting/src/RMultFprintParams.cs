@@ -50,8 +50,8 @@ namespace Autodesk.Max.Remoting {
         /// Multi-Footprint parameters.
         /// </summary>
         public int Numnewfprints {
-            get { return this.Impl.Numnewfprints; }
-            set { this.Impl.Numnewfprints = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numnewfprints)); return this.Impl.Numnewfprints; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Numnewfprints = value)); return; } this.Impl.Numnewfprints = value; }
         }
 
         /// <summary>

@@ -44,13 +44,13 @@ namespace Autodesk.Max.Remoting
         ///           Read-Only: 
         ///          Old node name.
         ///          </summary>
-        public string Oldname  => Impl.Oldname;
+        public string Oldname  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Oldname)) : Impl.Oldname;
         
         /// <summary>
         ///           Read-Only: 
         ///          New node name.
         ///          </summary>
-        public string Newname  => Impl.Newname;
+        public string Newname  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Newname)) : Impl.Newname;
         
         /// <summary>
         ///           Read-Write: 

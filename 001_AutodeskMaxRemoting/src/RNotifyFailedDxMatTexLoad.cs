@@ -44,13 +44,13 @@ namespace Autodesk.Max.Remoting
         ///           Read-Only: 
         ///          File Name.
         ///          </summary>
-        public string FileName  => Impl.FileName;
+        public string FileName  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.FileName)) : Impl.FileName;
         
         /// <summary>
         ///           Read-Only: 
         ///          Parameter Name.
         ///          </summary>
-        public string ParamName  => Impl.ParamName;
+        public string ParamName  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.ParamName)) : Impl.ParamName;
         
         /// <summary>
         ///           Read-Write: 

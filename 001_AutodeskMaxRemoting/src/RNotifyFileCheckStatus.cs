@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         ///           Read-Only: 
         ///          name of file.
         ///          </summary>
-        public string FilePath  => Impl.FilePath;
+        public string FilePath  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.FilePath)) : Impl.FilePath;
         
         /// <summary>
         ///           Read-Write: 

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         ///           Read-Only: 
         ///          File name path
         ///          </summary>
-        public string FilePath  => Impl.FilePath;
+        public string FilePath  => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.FilePath)) : Impl.FilePath;
         
         /// <summary>
         ///           Read-Write: 

@@ -80,12 +80,12 @@ namespace Autodesk.Max.Remoting
 		public global::Autodesk.Max.IObject Obj
 		{
 			get 
-			{
+			{ if (InvokeRequired) return (global::Autodesk.Max.IObject)Invoke(new System.Func<global::Autodesk.Max.IObject>(() => this.Obj));
 				// Unlike the other getters, this reads on the calling thread.
 				var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync);
 			}
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
 			    // The setter requires an RObject; any other IObject fails the cast, and null
 			    // throws on the Implementation read.
 			    Impl.Obj = (Impl.IObject)((Autodesk.Max.Remoting.RObject)value).Implementation;

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
         /// Read-only, and it returns whatever array the wrapped object holds without copying it
         /// here.
         /// </summary>
-        public int[] Id =>
+        public int[] Id => InvokeRequired ? (int[])Invoke(new System.Func<int[]>(() => this.Id)) :
             this.Impl.Id;
 
         /// <summary>

@@ -17,50 +17,50 @@ namespace Autodesk.Max.Remoting
         {
             // Each read wraps the native vector in a new RPoint3. A write throws unless it is
             // given an RPoint3.
-            get { return new RPoint3(((IParticleData)Impl).Position, __Sync); }
-            set { ((IParticleData)Impl).Position = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); return new RPoint3(((IParticleData)Impl).Position, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         IPoint3 IParticleData.Velocity
         {
-            get { return new RPoint3(((IParticleData)Impl).Velocity, __Sync); }
-            set { ((IParticleData)Impl).Velocity = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Velocity)); return new RPoint3(((IParticleData)Impl).Velocity, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Velocity = value)); return; } ((IParticleData)Impl).Velocity = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         float IParticleData.Size
         {
-            get { return ((IParticleData)Impl).Size; }
-            set { ((IParticleData)Impl).Size = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IParticleData)this).Size)); return ((IParticleData)Impl).Size; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Size = value)); return; } ((IParticleData)Impl).Size = value; }
         }
 
         float IParticleData.Life
         {
-            get { return ((IParticleData)Impl).Life; }
-            set { ((IParticleData)Impl).Life = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IParticleData)this).Life)); return ((IParticleData)Impl).Life; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Life = value)); return; } ((IParticleData)Impl).Life = value; }
         }
 
         float IParticleData.Age
         {
-            get { return ((IParticleData)Impl).Age; }
-            set { ((IParticleData)Impl).Age = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IParticleData)this).Age)); return ((IParticleData)Impl).Age; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Age = value)); return; } ((IParticleData)Impl).Age = value; }
         }
 
         /// <summary>
         /// Read-only; the native array is returned without being copied here.
         /// </summary>
-        byte[] IParticleData.Type { get { return ((IParticleData)Impl).Type; } }
+        byte[] IParticleData.Type { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => ((IParticleData)this).Type)); return ((IParticleData)Impl).Type; } }
 
         IMatrix3 IParticleData.Tform
         {
-            get { return new RMatrix3(((IParticleData)Impl).Tform, __Sync); }
-            set { ((IParticleData)Impl).Tform = (IMatrix3)((RMatrix3)value).Implementation; }
+            get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => ((IParticleData)this).Tform)); return new RMatrix3(((IParticleData)Impl).Tform, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = (IMatrix3)((RMatrix3)value).Implementation; }
         }
 
         IObject IParticleData.Src
         {
             // Reads always wrap the source in a plain RObject, never a more derived proxy.
-            get { return new RObject(((IParticleData)Impl).Src, __Sync); }
-            set { ((IParticleData)Impl).Src = (IObject)((RObject)value).Implementation; }
+            get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => ((IParticleData)this).Src)); return new RObject(((IParticleData)Impl).Src, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = (IObject)((RObject)value).Implementation; }
         }
 
 

@@ -34,13 +34,13 @@ namespace Autodesk.Max.Remoting
         public int Type
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
                 // These property accessors do not check InvokeRequired. They read and write Impl
                 // on the calling thread.
                 return this.Impl.Type;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 this.Impl.Type = value;
             }
         }

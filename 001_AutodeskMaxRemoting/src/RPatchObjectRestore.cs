@@ -37,12 +37,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 					// The getter reads the value on the calling thread, not through Invoke.
 					var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				Impl.Po = (IPatchObject) ((RPatchObject)value).Implementation;
 			}
 		}

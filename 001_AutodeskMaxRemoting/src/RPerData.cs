@@ -120,11 +120,11 @@ namespace Autodesk.Max.Remoting
 		public unsafe nint Data
 		{
 			get
-			{
+			{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Data));
 					return Impl.Data; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
 				Impl.Data = value;
 			}
 		}

@@ -143,8 +143,8 @@ namespace Autodesk.Max.Remoting {
 		/// setter requires an RValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
-			get { return new RValueMetaClass(((Autodesk.Max.IValue)Impl).Tag,__Sync); }
-			set { ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((Autodesk.Max.IValue)Impl).Tag,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
 		}
 
 		private delegate bool IsKindOfHandlerAutodesk_Max_IValue(Autodesk.Max.IValueMetaClass c);
@@ -1231,13 +1231,13 @@ namespace Autodesk.Max.Remoting {
 		/// when it is null, and writes accept only RCollectable.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
-			get { return new RCollectable(((Autodesk.Max.ICollectable)Impl).Next,__Sync); }
-			set { ((Autodesk.Max.ICollectable)Impl).Next = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); return new RCollectable(((Autodesk.Max.ICollectable)Impl).Next,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 
 		Autodesk.Max.ICollectable ICollectable.Prev { 
-			get { return new RCollectable(((Autodesk.Max.ICollectable)Impl).Prev,__Sync); }
-			set { ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((Autodesk.Max.ICollectable)Impl).Prev,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 
 		/// <summary>
@@ -1245,18 +1245,18 @@ namespace Autodesk.Max.Remoting {
 		/// marshalling.
 		/// </summary>
 		byte ICollectable.Flags { 
-			get { return ((Autodesk.Max.ICollectable)Impl).Flags; }
-			set { ((Autodesk.Max.ICollectable)Impl).Flags = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((Autodesk.Max.ICollectable)Impl).Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags = value; }
 		}
 
 		byte ICollectable.Flags2 { 
-			get { return ((Autodesk.Max.ICollectable)Impl).Flags2; }
-			set { ((Autodesk.Max.ICollectable)Impl).Flags2 = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((Autodesk.Max.ICollectable)Impl).Flags2; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags2 = value; }
 		}
 
 		short ICollectable.Flags3 { 
-			get { return ((Autodesk.Max.ICollectable)Impl).Flags3; }
-			set { ((Autodesk.Max.ICollectable)Impl).Flags3 = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((Autodesk.Max.ICollectable)Impl).Flags3; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags3 = value; }
 		}
 
 		private delegate void CollectHandlerAutodesk_Max_ICollectable();

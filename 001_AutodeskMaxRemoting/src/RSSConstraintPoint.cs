@@ -75,8 +75,8 @@ namespace Autodesk.Max.Remoting
         {
             // Reads and writes the wrapped object directly, without passing through Invoke, unlike
             // Index_ below.
-            get => this.Impl.Index;
-            set => this.Impl.Index = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Index)) : this.Impl.Index;
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } this.Impl.Index = value; }
         }
 
         public IPoint3 Pos

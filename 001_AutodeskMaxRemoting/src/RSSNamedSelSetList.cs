@@ -67,8 +67,8 @@ namespace Autodesk.Max.Remoting
         {
             // Type and Ptr read and write the wrapped object directly, without passing through
             // Invoke.
-            get => this.Impl.Type;
-            set => this.Impl.Type = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Type)) : this.Impl.Type;
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } this.Impl.Type = value; }
         }
 
         public IntPtr Ptr

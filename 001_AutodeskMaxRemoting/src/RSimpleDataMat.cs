@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting
 
         ushort IParticleMatData.Mtltbl
         {
-            get { return ((IParticleMatData)Impl).Mtltbl; }
-            set { ((IParticleMatData)Impl).Mtltbl = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Mtltbl)); return ((IParticleMatData)Impl).Mtltbl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Mtltbl = value)); return; } ((IParticleMatData)Impl).Mtltbl = value; }
         }
 
         ushort IParticleMatData.Matid
         {
-            get { return ((IParticleMatData)Impl).Matid; }
-            set { ((IParticleMatData)Impl).Matid = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Matid)); return ((IParticleMatData)Impl).Matid; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Matid = value)); return; } ((IParticleMatData)Impl).Matid = value; }
         }
 
 

@@ -23,10 +23,10 @@ namespace Autodesk.Max.Remoting
 		public ISingleRefMakerSplineNode Noderef {
 			// The getter never checks InvokeRequired, so it reads the native object on the calling
 			// thread.
-			get {
+			get { if (InvokeRequired) return (ISingleRefMakerSplineNode)Invoke(new System.Func<ISingleRefMakerSplineNode>(() => this.Noderef));
 				var v_ = Impl.Noderef; return v_ == null ? null : new RSingleRefMakerSplineNode(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Noderef = value)); return; }
 				// The value must be an RSingleRefMakerSplineNode proxy, or the cast throws
 				// InvalidCastException. A null value throws NullReferenceException when
 				// Implementation is read. The unwrapped native object is what gets stored.
@@ -75,8 +75,8 @@ namespace Autodesk.Max.Remoting
 		///Steps
 		///</summary>
 		public int Steps {
-			get { return Impl.Steps; }
-			set { Impl.Steps = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Steps)); return Impl.Steps; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Steps = value)); return; } Impl.Steps = value; }
 		}
 
 		///<summary>

@@ -14,21 +14,21 @@ namespace Autodesk.Max.Remoting
 
         float IMSpin.Mass
         {
-            get { return ((IMSpin)Impl).Mass; }
-            set { ((IMSpin)Impl).Mass = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass)); return ((IMSpin)Impl).Mass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; } ((IMSpin)Impl).Mass = value; }
         }
 
         IPoint3 IMSpin.Spinaxis
         {
             // Each read returns a new RPoint3 wrapper. A write throws unless it gets an RPoint3.
-            get { return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync); }
-            set { ((IMSpin)Impl).Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis)); return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } ((IMSpin)Impl).Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         float IMSpin.Stretch
         {
-            get { return ((IMSpin)Impl).Stretch; }
-            set { ((IMSpin)Impl).Stretch = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch)); return ((IMSpin)Impl).Stretch; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; } ((IMSpin)Impl).Stretch = value; }
         }
 
 

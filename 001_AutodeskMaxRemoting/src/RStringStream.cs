@@ -23,11 +23,11 @@ namespace Autodesk.Max.Remoting
 			// This getter and setter call Impl on whatever thread the caller is on, with no
 			// InvokeRequired check.
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ContentString));
 				return Impl.ContentString;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ContentString = value)); return; }
 				Impl.ContentString = value;
 			}
 		}

@@ -13,15 +13,15 @@ namespace Autodesk.Max.Remoting
 
         byte IWithTex.Bytype
         {
-            get { return ((IWithTex)Impl).Bytype; }
-            set { ((IWithTex)Impl).Bytype = value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype)); return ((IWithTex)Impl).Bytype; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; } ((IWithTex)Impl).Bytype = value; }
         }
 
         IPoint3 IWithTex.Tv
         {
             // Each read makes a new RPoint3; a write accepts only an RPoint3.
-            get { return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
-            set { ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv)); return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; } ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
         }
 
 

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
             get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Ih)) : Impl.Ih;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Ih = value)); else Impl.Ih = value; }
         }
-        public string Label => Impl.Label;
+        public string Label => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Label)) : Impl.Label;
         public IMaxBmpFileIcon MpIcon
         {
             // Each read builds a new wrapper around the current icon, so two reads give distinct

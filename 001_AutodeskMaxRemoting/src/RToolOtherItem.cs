@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
             get => InvokeRequired ? (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.Style)) : Impl.Style;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Style = value)); else Impl.Style = value; }
         }
-        public string ClassName => Impl.ClassName;
-        public string WindowText => Impl.WindowText;
+        public string ClassName => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.ClassName)) : Impl.ClassName;
+        public string WindowText => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.WindowText)) : Impl.WindowText;
     }
 }

@@ -33,8 +33,8 @@ public class RTriObject : RGeomObject, ITriObject
     public ITessApprox? MDispApprox
     {
         // Returns a new wrapper, or null when the implementation returns null.
-        get { var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
-        set => Impl.MDispApprox = (ITessApprox) ((RTessApprox) value).Implementation;
+        get { if (InvokeRequired) return (ITessApprox?)Invoke(new System.Func<ITessApprox?>(() => this.MDispApprox)); var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDispApprox = value)); return; } Impl.MDispApprox = (ITessApprox) ((RTessApprox) value).Implementation; }
     }
     public bool MSubDivideDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MSubDivideDisplacement)) : Impl.MSubDivideDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MSubDivideDisplacement = value)); else Impl.MSubDivideDisplacement = value; } }
     public bool MDisableDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MDisableDisplacement)) : Impl.MDisableDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MDisableDisplacement = value)); else Impl.MDisableDisplacement = value; } }

@@ -36,8 +36,8 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     /// Null stays null; otherwise every table in the array is wrapped. The array is rebuilt on each
     /// read, so writing into it does not change the strip.
     /// </summary>
-    public ITab<uint>[] C => Impl.C == null ? null! : Array.ConvertAll(Impl.C, tab => (ITab<uint>) new RTab<uint>(tab, __Sync));
-    public ITab<uint>[] Tv => Impl.Tv == null ? null! : Array.ConvertAll(Impl.Tv, tab => (ITab<uint>) new RTab<uint>(tab, __Sync));
+    public ITab<uint>[] C => InvokeRequired ? (ITab<uint>[])Invoke(new System.Func<ITab<uint>[]>(() => this.C)) : Impl.C == null ? null! : Array.ConvertAll(Impl.C, tab => (ITab<uint>) new RTab<uint>(tab, __Sync));
+    public ITab<uint>[] Tv => InvokeRequired ? (ITab<uint>[])Invoke(new System.Func<ITab<uint>[]>(() => this.Tv)) : Impl.Tv == null ? null! : Array.ConvertAll(Impl.Tv, tab => (ITab<uint>) new RTab<uint>(tab, __Sync));
     #endregion
 
     #region Methods

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unlike LocalBaseClass, this getter reads the tag on the calling thread.
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => this.Tag));
 				var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
 			}
 			// The setter hard-casts to RValueMetaClass, not to IImplementable. Any other
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			// InvalidCastException. The setter also runs on the calling thread, because it is not
 			// routed through Invoke.
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
 				Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation;
 			}
 		}

@@ -34,8 +34,8 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
         }
 
         public int Recipient {
-            get { return Impl.Recipient; }
-            set { Impl.Recipient = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Recipient)); return Impl.Recipient; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Recipient = value)); return; } Impl.Recipient = value; }
         }
 
         public int Subindex {

@@ -59,13 +59,13 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IValue Name
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Name));
                 // Each read builds a new RValue wrapper, so reference comparison of two reads
                 // fails. Use Equals instead.
                 return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // Only an RValue is accepted here. Any other IValue fails the cast, and a null
                 // value throws before anything reaches Impl.
                 Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;

@@ -51,13 +51,13 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IValue Name
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Name));
                 // A fresh RValue is built on every read. Compare results with Equals, not by
                 // reference.
                 return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The setter requires an RValue. Other IValue implementations and null throw on
                 // the cast.
                 Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
@@ -66,11 +66,11 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.GlobalDelegates.Delegate17 Creator
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.GlobalDelegates.Delegate17)Invoke(new System.Func<global::Autodesk.Max.GlobalDelegates.Delegate17>(() => this.Creator));
                 global::Autodesk.Max.GlobalDelegates.Delegate17 ret = Impl.Creator;
                 return ret;
             } 
-            set { Impl.Creator = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Creator = value)); return; } Impl.Creator = value; } 
         }
         #endregion
     }

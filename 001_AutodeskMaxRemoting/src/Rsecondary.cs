@@ -59,13 +59,13 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.Ibinding Bindings
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.Ibinding)Invoke(new System.Func<global::Autodesk.Max.Ibinding>(() => this.Bindings));
                 // Every read wraps Bindings in a new Rbinding, so identity differs between reads
                 // while Equals still holds.
                 return new global::Autodesk.Max.Remoting.Rbinding(Impl.Bindings, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }
                 // Only an Rbinding can be assigned. Any other Ibinding, or null, throws.
                 Impl.Bindings = (global::Autodesk.Max.Ibinding) ((Remoting.Rbinding)value).Implementation;
             } 

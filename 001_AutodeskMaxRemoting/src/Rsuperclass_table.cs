@@ -59,12 +59,12 @@ namespace Autodesk.Max.Remoting
         public global::Autodesk.Max.IMAXSuperClass MxSuperclass
         { 
             get 
-            {
+            { if (InvokeRequired) return (global::Autodesk.Max.IMAXSuperClass)Invoke(new System.Func<global::Autodesk.Max.IMAXSuperClass>(() => this.MxSuperclass));
                 // Each read yields a new RMAXSuperClass wrapper over the same implementation.
                 return new global::Autodesk.Max.Remoting.RMAXSuperClass(Impl.MxSuperclass, __Sync);
             } 
             set 
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
                 // The value must be an RMAXSuperClass. Other implementations and null fail the
                 // cast.
                 Impl.MxSuperclass = (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;

@@ -80,11 +80,11 @@ namespace Autodesk.Max.Remoting.ILightingUnits
         public LightingSystems LightingSystem
         {
             get
-            {
+            { if (InvokeRequired) return (LightingSystems)Invoke(new System.Func<LightingSystems>(() => this.LightingSystem));
                 return Impl.LightingSystem;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.LightingSystem = value)); return; }
                 Impl.LightingSystem = (LightingSystems)value;
             }
         }

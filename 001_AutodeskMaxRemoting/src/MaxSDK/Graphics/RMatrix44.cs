@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float[,] M
         {
             get
-            {
+            { if (InvokeRequired) return (float[,])Invoke(new System.Func<float[,]>(() => this.M));
                 return impl.M;
             }
         }
