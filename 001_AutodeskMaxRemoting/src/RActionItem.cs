@@ -29,9 +29,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
 
     public IActionTable MpTable {
         get { if (InvokeRequired) return (IActionTable)Invoke(new System.Func<IActionTable>(() => this.MpTable));
-            // Wraps even a null table, unlike Table, which returns null instead.
-            Autodesk.Max.Remoting.RActionTable result = new Autodesk.Max.Remoting.RActionTable(Impl.MpTable, __Sync);
-            return result;
+            var v_ = Impl.MpTable; return v_ == null ? null : new Autodesk.Max.Remoting.RActionTable(v_, __Sync);
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IMEdge> Edges {
       get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IMEdge>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IMEdge>>(() => this.Edges));
-        return new RTab<Autodesk.Max.IMEdge>(Impl.Edges, __Sync);
+        var v_ = Impl.Edges; return v_ == null ? null : new RTab<Autodesk.Max.IMEdge>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
         Impl.Edges = (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((RTab<Autodesk.Max.IMEdge>)value).Implementation;

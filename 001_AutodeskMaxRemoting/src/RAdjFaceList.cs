@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IAdjFace> List {
       get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IAdjFace>>(() => this.List));
-        return new RTab<Autodesk.Max.IAdjFace>(Impl.List, __Sync);
+        var v_ = Impl.List; return v_ == null ? null : new RTab<Autodesk.Max.IAdjFace>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
         Impl.List = (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) ((RTab<Autodesk.Max.IAdjFace>)value).Implementation;

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IPoint3)Invoke(new System.Func<global::Autodesk.Max.IPoint3>(() => this.T));
                 // A new RPoint3 is created on every read. Compare with Equals, not by reference.
-                return new global::Autodesk.Max.Remoting.RPoint3(Impl.T, __Sync);
+                var v_ = Impl.T; return v_ == null ? null : new global::Autodesk.Max.Remoting.RPoint3(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IQuat)Invoke(new System.Func<global::Autodesk.Max.IQuat>(() => this.Q));
-                return new global::Autodesk.Max.Remoting.RQuat(Impl.Q, __Sync);
+                var v_ = Impl.Q; return v_ == null ? null : new global::Autodesk.Max.Remoting.RQuat(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IQuat)Invoke(new System.Func<global::Autodesk.Max.IQuat>(() => this.U));
                 // Each read returns a fresh RQuat wrapper.
-                return new global::Autodesk.Max.Remoting.RQuat(Impl.U, __Sync);
+                var v_ = Impl.U; return v_ == null ? null : new global::Autodesk.Max.Remoting.RQuat(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IPoint3)Invoke(new System.Func<global::Autodesk.Max.IPoint3>(() => this.K));
-                return new global::Autodesk.Max.Remoting.RPoint3(Impl.K, __Sync);
+                var v_ = Impl.K; return v_ == null ? null : new global::Autodesk.Max.Remoting.RPoint3(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBitmap)Invoke(new System.Func<global::Autodesk.Max.IBitmap>(() => this.Ptr));
-                return new global::Autodesk.Max.Remoting.RBitmap(Impl.Ptr, __Sync);
+                var v_ = Impl.Ptr; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmap(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (global::Autodesk.Max.IBMMBitmapList)Invoke(new System.Func<global::Autodesk.Max.IBMMBitmapList>(() => this.Next));
                 // Walking the list creates one new RBMMBitmapList per step. Nothing here checks
                 // the wrapped Next before wrapping it.
-                return new global::Autodesk.Max.Remoting.RBMMBitmapList(Impl.Next, __Sync);
+                var v_ = Impl.Next; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBMMBitmapList(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }

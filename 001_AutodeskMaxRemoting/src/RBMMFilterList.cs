@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBitmapFilter)Invoke(new System.Func<global::Autodesk.Max.IBitmapFilter>(() => this.Ptr));
-                return new global::Autodesk.Max.Remoting.RBitmapFilter(Impl.Ptr, __Sync);
+                var v_ = Impl.Ptr; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapFilter(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBMMFilterList)Invoke(new System.Func<global::Autodesk.Max.IBMMFilterList>(() => this.Next));
                 // Every step along Next builds a new RBMMFilterList wrapper.
-                return new global::Autodesk.Max.Remoting.RBMMFilterList(Impl.Next, __Sync);
+                var v_ = Impl.Next; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBMMFilterList(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }

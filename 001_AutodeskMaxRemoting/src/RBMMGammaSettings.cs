@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBitmapManager)Invoke(new System.Func<global::Autodesk.Max.IBitmapManager>(() => this.Mgr));
                 // Each read wraps the manager in a new RBitmapManager.
-                return new global::Autodesk.Max.Remoting.RBitmapManager(Impl.Mgr, __Sync);
+                var v_ = Impl.Mgr; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapManager(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBitmapInfo)Invoke(new System.Func<global::Autodesk.Max.IBitmapInfo>(() => this.Bi));
-                return new global::Autodesk.Max.Remoting.RBitmapInfo(Impl.Bi, __Sync);
+                var v_ = Impl.Bi; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapInfo(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBitmapStorage)Invoke(new System.Func<global::Autodesk.Max.IBitmapStorage>(() => this.Ptr));
-                return new global::Autodesk.Max.Remoting.RBitmapStorage(Impl.Ptr, __Sync);
+                var v_ = Impl.Ptr; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapStorage(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBMMStorageList)Invoke(new System.Func<global::Autodesk.Max.IBMMStorageList>(() => this.Next));
                 // Each step along the list creates a new RBMMStorageList.
-                return new global::Autodesk.Max.Remoting.RBMMStorageList(Impl.Next, __Sync);
+                var v_ = Impl.Next; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBMMStorageList(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }

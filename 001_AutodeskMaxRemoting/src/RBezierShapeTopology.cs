@@ -69,7 +69,7 @@ Impl.Ready = value;
 public ITab<int> Kcount
 {
 get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Kcount));
-return new RTab<int>(Impl.Kcount, __Sync);
+var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
 // Only an RTab<int> can be assigned. Any other ITab<int> throws InvalidCastException, and null

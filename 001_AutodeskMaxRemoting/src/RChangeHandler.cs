@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get 
 			{ if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Targets));
-				return new RTab<IReferenceTarget>(Impl.Targets, __Sync);
+				var v_ = Impl.Targets; return v_ == null ? null : new RTab<IReferenceTarget>(v_, __Sync);
 			}
 			
 			set 

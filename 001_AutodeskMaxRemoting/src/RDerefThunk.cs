@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Target));
 				// Wraps the target in a new proxy on every read, so two reads give two distinct
 				// proxy instances.
-				return new global::Autodesk.Max.Remoting.RValue(Impl.Target, __Sync);
+				var v_ = Impl.Target; return v_ == null ? null : new global::Autodesk.Max.Remoting.RValue(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
-        public Autodesk.Max.MaxSDK.IArray<IExprVar> Vars { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IExprVar>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IExprVar>>(() => this.Vars));return new MaxSDK.RArray<Autodesk.Max.IExprVar>(this.Impl.Vars, this.__Sync);} }
+        public Autodesk.Max.MaxSDK.IArray<IExprVar> Vars { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IExprVar>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IExprVar>>(() => this.Vars));var v_ = this.Impl.Vars; return v_ == null ? null : new MaxSDK.RArray<Autodesk.Max.IExprVar>(v_, this.__Sync);} }
         public int Load(string s)
         {
             // On the owning thread the call runs directly; any other thread blocks in Invoke until

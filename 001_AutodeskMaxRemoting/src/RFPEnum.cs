@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>>(() => this.Enumeration));
                 // Each read wraps the table anew; writes accept only an RTab of the same element
                 // type and throw for anything else or null.
-                return new RTab<Autodesk.Max.FPEnum.Ienum_code>(Impl.Enumeration, __Sync);
+                var v_ = Impl.Enumeration; return v_ == null ? null : new RTab<Autodesk.Max.FPEnum.Ienum_code>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }
                 Impl.Enumeration = (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((RTab<Autodesk.Max.FPEnum.Ienum_code>)value).Implementation;

@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.ITab<Autodesk.Max.IFPParamDef> Params {
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>>(() => this.Params));
-                return new RTab<Autodesk.Max.IFPParamDef>(Impl.Params, __Sync);
+                var v_ = Impl.Params; return v_ == null ? null : new RTab<Autodesk.Max.IFPParamDef>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
                 // Only an RTab wrapper can be assigned; its implementation is stored, not the

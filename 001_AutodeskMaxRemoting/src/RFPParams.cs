@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue> Params
 		{
-			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>>(() => this.Params)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IFPValue>(Impl.Params, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>>(() => this.Params)); var v_ = Impl.Params; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IFPValue>(v_, __Sync); }
 		}
 
 		public void Load(int count, params object[] param1)

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis));
                 // Each read wraps the spin axis in a fresh RPoint3.
-                return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync);
+                var v_ = ((IMSpin)Impl).Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }

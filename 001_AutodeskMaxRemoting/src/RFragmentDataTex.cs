@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv));
-                return new RPoint3(((IWithTex)Impl).Tv, __Sync);
+                var v_ = ((IWithTex)Impl).Tv; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; }

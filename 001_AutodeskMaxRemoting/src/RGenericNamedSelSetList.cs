@@ -63,19 +63,19 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public ITab<IntPtr> Names 
 		{
-			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.Names)); return new RTab<IntPtr>(impl.Names, __Sync); }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.Names)); var v_ = impl.Names; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 
 		public ITab<IBitArray> Sets 
 		{
-			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); return new RTab<IBitArray>(impl.Sets, __Sync); }
+			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
 		}
 
 		public ITab<uint> Ids 
 		{
-			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Ids)); return new RTab<uint>(impl.Ids, __Sync); }
+			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Ids)); var v_ = impl.Ids; return v_ == null ? null : new RTab<uint>(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = (ITab<uint>)((RTab<uint>)value).Implementation; }
 		}
 

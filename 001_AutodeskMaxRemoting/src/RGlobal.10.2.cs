@@ -60,7 +60,7 @@ public partial class RGlobal : IGlobal, IImplementable {
 			get {
 				// Wraps whatever the host returns without a null check. Each read builds a new
 				// wrapper.
-				return new RFPInterfaceDesc(Impl.NullInterface, __Sync);
+				var v_ = Impl.NullInterface; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync);
 			}
 		}
 	}

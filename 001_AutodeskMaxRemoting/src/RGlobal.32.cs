@@ -416,82 +416,82 @@ namespace Autodesk.Max.Remoting {
             // InvokeRequired is true; only the returned RClass_ID carries the sync object. Unlike
             // the other wrapping getters there is no null check, so a null from Impl is still
             // wrapped.
-            return new RClass_ID(Impl.TypeIdChar, this.__Sync);
+            var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdUnsignedChar {
           get {
-            return new RClass_ID(Impl.TypeIdUnsignedChar, this.__Sync);
+            var v_ = Impl.TypeIdUnsignedChar; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdWideChar {
           get {
-            return new RClass_ID(Impl.TypeIdWideChar, this.__Sync);
+            var v_ = Impl.TypeIdWideChar; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdShort {
           get {
-            return new RClass_ID(Impl.TypeIdShort, this.__Sync);
+            var v_ = Impl.TypeIdShort; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdUnsignedShort {
           get {
-            return new RClass_ID(Impl.TypeIdUnsignedShort, this.__Sync);
+            var v_ = Impl.TypeIdUnsignedShort; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdInt {
           get {
-            return new RClass_ID(Impl.TypeIdInt, this.__Sync);
+            var v_ = Impl.TypeIdInt; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdUnsignedInt {
           get {
-            return new RClass_ID(Impl.TypeIdUnsignedInt, this.__Sync);
+            var v_ = Impl.TypeIdUnsignedInt; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdLong {
           get {
-            return new RClass_ID(Impl.TypeIdLong, this.__Sync);
+            var v_ = Impl.TypeIdLong; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdUnsignedLong {
           get {
-            return new RClass_ID(Impl.TypeIdUnsignedLong, this.__Sync);
+            var v_ = Impl.TypeIdUnsignedLong; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdInt64 {
           get {
-            return new RClass_ID(Impl.TypeIdInt64, this.__Sync);
+            var v_ = Impl.TypeIdInt64; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdUnsignedInt64 {
           get {
-            return new RClass_ID(Impl.TypeIdUnsignedInt64, this.__Sync);
+            var v_ = Impl.TypeIdUnsignedInt64; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdFloat {
           get {
-            return new RClass_ID(Impl.TypeIdFloat, this.__Sync);
+            var v_ = Impl.TypeIdFloat; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdDouble {
           get {
-            return new RClass_ID(Impl.TypeIdDouble, this.__Sync);
+            var v_ = Impl.TypeIdDouble; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdStringA {
           get {
-            return new RClass_ID(Impl.TypeIdStringA, this.__Sync);
+            var v_ = Impl.TypeIdStringA; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdStringW {
           get {
-            return new RClass_ID(Impl.TypeIdStringW, this.__Sync);
+            var v_ = Impl.TypeIdStringW; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override Autodesk.Max.IClass_ID TypeIdDictionary {
           get {
-            return new RClass_ID(Impl.TypeIdDictionary, this.__Sync);
+            var v_ = Impl.TypeIdDictionary; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }
         public override System.Boolean IsNumberType(Autodesk.Max.MaxSDK.Graphics.VarType type) {

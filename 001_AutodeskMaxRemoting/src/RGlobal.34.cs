@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting
 						// Impl is read on whichever thread calls it. The value is wrapped in a new
 						// RColor on every read, so two reads never return the same wrapper
 						// instance.
-						get { return new RColor(Impl.DefaultMarkerColor, __Sync); }
+						get { var v_ = Impl.DefaultMarkerColor; return v_ == null ? null : new RColor(v_, __Sync); }
 					}
 				}
 				

@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
           // Unlike the factory methods, this getter is not marshalled and reads Impl on the
           // calling thread. It also always wraps the result, so callers get a non-null RMacroEntry
           // even when the inner value is null.
-          return new RMacroEntry(this.Impl.CurrentDropscript, this.__Sync);
+          var v_ = this.Impl.CurrentDropscript; return v_ == null ? null : new RMacroEntry(v_, this.__Sync);
         }
       }
     }
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
           // Read directly on the calling thread with no InvokeRequired check. The result is always
           // wrapped, including a null inner value, so a null check on the returned object never
           // fires.
-          return new RIDataObject(this.Impl.CurrentDataobject, this.__Sync);
+          var v_ = this.Impl.CurrentDataobject; return v_ == null ? null : new RIDataObject(v_, this.__Sync);
         }
       }
       public override void Init() {

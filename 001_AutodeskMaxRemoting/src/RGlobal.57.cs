@@ -882,7 +882,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface10InterfaceID, __Sync);
+                    var v_ = Impl.KInterface10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -938,7 +938,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface11InterfaceID, __Sync);
+                    var v_ = Impl.KInterface11InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -994,7 +994,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface12InterfaceID, __Sync);
+                    var v_ = Impl.KInterface12InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1050,7 +1050,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface13InterfaceID, __Sync);
+                    var v_ = Impl.KInterface13InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1106,7 +1106,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface14InterfaceID, __Sync);
+                    var v_ = Impl.KInterface14InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1162,7 +1162,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface15InterfaceID, __Sync);
+                    var v_ = Impl.KInterface15InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1218,7 +1218,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface7InterfaceID, __Sync);
+                    var v_ = Impl.KInterface7InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1274,7 +1274,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface8InterfaceID, __Sync);
+                    var v_ = Impl.KInterface8InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }
@@ -1330,7 +1330,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface9InterfaceID, __Sync);
+                    var v_ = Impl.KInterface9InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
                 }
             }
         }

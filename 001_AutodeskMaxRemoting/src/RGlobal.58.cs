@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting {
 			/// The property value is not null-checked before wrapping, unlike the Create results,
 			/// and the read of Impl happens on the calling thread.
 			/// </summary>
-			public override IInterface_ID KActionMgr10InterfaceID { get { return new RInterface_ID(Impl.KActionMgr10InterfaceID, __Sync); } }
+			public override IInterface_ID KActionMgr10InterfaceID { get { var v_ = Impl.KActionMgr10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync); } }
 		}
 		public class RGlobalIAnimTrack :IGlobal.IGlobalIAnimTrack, IImplementable {
 			private IGlobal.IGlobalIAnimTrack impl;

@@ -574,11 +574,11 @@ namespace Autodesk.Max.Remoting
 			/// reference.
 			/// </summary>
 			public override Autodesk.Max.IPlane MsXYPlane
-			{ get { return new RPlane(Impl.MsXYPlane, __Sync); } }
+			{ get { var v_ = Impl.MsXYPlane; return v_ == null ? null : new RPlane(v_, __Sync); } }
 			public override Autodesk.Max.IPlane MsXZPlane
-			{ get { return new RPlane(Impl.MsXZPlane, __Sync); } }
+			{ get { var v_ = Impl.MsXZPlane; return v_ == null ? null : new RPlane(v_, __Sync); } }
 			public override Autodesk.Max.IPlane MsYZPlane
-			{ get { return new RPlane(Impl.MsYZPlane, __Sync); } }
+			{ get { var v_ = Impl.MsYZPlane; return v_ == null ? null : new RPlane(v_, __Sync); } }
 		}
 		#endregion
 		#region Nested classes 

@@ -996,7 +996,7 @@ namespace Autodesk.Max.Remoting {
 					// Reads Ip on the calling thread without marshalling. Each read builds a new
 					// RIObjParam, so two reads give different wrapper objects. The value is
 					// wrapped without a null check.
-					return new Remoting.RIObjParam(this.Impl.Ip, this.__Sync);
+					var v_ = this.Impl.Ip; return v_ == null ? null : new Remoting.RIObjParam(v_, this.__Sync);
 				}
 			}
 			
@@ -1518,7 +1518,7 @@ namespace Autodesk.Max.Remoting {
 					// Each read wraps EditOb in a new RSimpleParticle that shares this
 					// synchronizer. The value is read on the calling thread and is not checked for
 					// null.
-					return new Remoting.RSimpleParticle(this.Impl.EditOb, this.__Sync);
+					var v_ = this.Impl.EditOb; return v_ == null ? null : new Remoting.RSimpleParticle(v_, this.__Sync);
 				}
 			}
 			
@@ -1529,7 +1529,7 @@ namespace Autodesk.Max.Remoting {
 				get {
 					// A new RIObjParam is built on every read, so comparing two results by
 					// reference does not show whether they refer to the same underlying object.
-					return new Remoting.RIObjParam(this.Impl.Ip, this.__Sync);
+					var v_ = this.Impl.Ip; return v_ == null ? null : new Remoting.RIObjParam(v_, this.__Sync);
 				}
 			}
 			

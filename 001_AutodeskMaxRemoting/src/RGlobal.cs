@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The manager wrapper is built from the inner manager only. Unlike the other wrappers
 			// here, it is not given __Sync.
-			get { return new RManager(this.Impl.Manager); } 
+			get { var v_ = this.Impl.Manager; return v_ == null ? null : new RManager(v_); } 
 		}
 
 		public override IBezFontManager TheBezFontManager
@@ -113,102 +113,102 @@ namespace Autodesk.Max.Remoting
 			// Getters only wrap and do not marshal. The inner property is read on the calling
 			// thread, and only calls made later through the returned wrapper can use the
 			// synchronizer.
-			get { return new RBezFontManager(this.Impl.TheBezFontManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheBezFontManager; return v_ == null ? null : new RBezFontManager(v_, this.__Sync); } 
 		}
 
 		public override IBitmapManager TheManager
 		{
-			get { return new RBitmapManager(this.Impl.TheManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheManager; return v_ == null ? null : new RBitmapManager(v_, this.__Sync); } 
 		}
 
 		public override ITempStore TmpStore
 		{
-			get { return new RTempStore(this.Impl.TmpStore, this.__Sync); } 
+			get { var v_ = this.Impl.TmpStore; return v_ == null ? null : new RTempStore(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID DummyClassID
 		{
-			get { return new RClass_ID(this.Impl.DummyClassID, this.__Sync); } 
+			get { var v_ = this.Impl.DummyClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IEventRouter DeleteRouter
 		{
-			get { return new REventRouter(this.Impl.DeleteRouter, this.__Sync); } 
+			get { var v_ = this.Impl.DeleteRouter; return v_ == null ? null : new REventRouter(v_, this.__Sync); } 
 		}
 
 		public override IEventRouter BackspaceRouter
 		{
-			get { return new REventRouter(this.Impl.BackspaceRouter, this.__Sync); } 
+			get { var v_ = this.Impl.BackspaceRouter; return v_ == null ? null : new REventRouter(v_, this.__Sync); } 
 		}
 
 		public override IEventRouter TabkeyRouter
 		{
-			get { return new REventRouter(this.Impl.TabkeyRouter, this.__Sync); } 
+			get { var v_ = this.Impl.TabkeyRouter; return v_ == null ? null : new REventRouter(v_, this.__Sync); } 
 		}
 
 		public override IFilterManager TheFilterManager
 		{
-			get { return new RFilterManager(this.Impl.TheFilterManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheFilterManager; return v_ == null ? null : new RFilterManager(v_, this.__Sync); } 
 		}
 
 		public override IGammaMgr GammaMgr
 		{
-			get { return new RGammaMgr(this.Impl.GammaMgr, this.__Sync); } 
+			get { var v_ = this.Impl.GammaMgr; return v_ == null ? null : new RGammaMgr(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID GenericShapeClassID
 		{
-			get { return new RClass_ID(this.Impl.GenericShapeClassID, this.__Sync); } 
+			get { var v_ = this.Impl.GenericShapeClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IGUPManager GupManager
 		{
-			get { return new RGUPManager(this.Impl.GupManager, this.__Sync); } 
+			get { var v_ = this.Impl.GupManager; return v_ == null ? null : new RGUPManager(v_, this.__Sync); } 
 		}
 
 		public override IHold TheHold
 		{
-			get { return new RHold(this.Impl.TheHold, this.__Sync); } 
+			get { var v_ = this.Impl.TheHold; return v_ == null ? null : new RHold(v_, this.__Sync); } 
 		}
 
 		public override ISceneFileDropType SceneFileDropType
 		{
-			get { return new RSceneFileDropType(this.Impl.SceneFileDropType, this.__Sync); } 
+			get { var v_ = this.Impl.SceneFileDropType; return v_ == null ? null : new RSceneFileDropType(v_, this.__Sync); } 
 		}
 
 		public override IImageFileDropType ImageFileDropType
 		{
-			get { return new RImageFileDropType(this.Impl.ImageFileDropType, this.__Sync); } 
+			get { var v_ = this.Impl.ImageFileDropType; return v_ == null ? null : new RImageFileDropType(v_, this.__Sync); } 
 		}
 
 		public override IScriptFileDropType ScriptFileDropType
 		{
-			get { return new RScriptFileDropType(this.Impl.ScriptFileDropType, this.__Sync); } 
+			get { var v_ = this.Impl.ScriptFileDropType; return v_ == null ? null : new RScriptFileDropType(v_, this.__Sync); } 
 		}
 
 		public override IDropScriptFileDropType DropScriptFileDropType
 		{
-			get { return new RDropScriptFileDropType(this.Impl.DropScriptFileDropType, this.__Sync); } 
+			get { var v_ = this.Impl.DropScriptFileDropType; return v_ == null ? null : new RDropScriptFileDropType(v_, this.__Sync); } 
 		}
 
 		public override IDropScriptDropType DropScriptDropType
 		{
-			get { return new RDropScriptDropType(this.Impl.DropScriptDropType, this.__Sync); } 
+			get { var v_ = this.Impl.DropScriptDropType; return v_ == null ? null : new RDropScriptDropType(v_, this.__Sync); } 
 		}
 
 		public override IBitmapDropType BitmapDropType
 		{
-			get { return new RBitmapDropType(this.Impl.BitmapDropType, this.__Sync); } 
+			get { var v_ = this.Impl.BitmapDropType; return v_ == null ? null : new RBitmapDropType(v_, this.__Sync); } 
 		}
 
 		public override IMSZipPackageFileDropType MsZipPackageFileDropType
 		{
-			get { return new RMSZipPackageFileDropType(this.Impl.MsZipPackageFileDropType, this.__Sync); } 
+			get { var v_ = this.Impl.MsZipPackageFileDropType; return v_ == null ? null : new RMSZipPackageFileDropType(v_, this.__Sync); } 
 		}
 
 		public override IPathConfigDropType PathConfigDropType
 		{
-			get { return new RPathConfigDropType(this.Impl.PathConfigDropType, this.__Sync); } 
+			get { var v_ = this.Impl.PathConfigDropType; return v_ == null ? null : new RPathConfigDropType(v_, this.__Sync); } 
 		}
 
 		/// <summary>
@@ -252,12 +252,12 @@ namespace Autodesk.Max.Remoting
 
 		public override IParamDimension DefaultDim
 		{
-			get { return new RParamDimension(this.Impl.DefaultDim, this.__Sync); } 
+			get { var v_ = this.Impl.DefaultDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID LinearShapeClassID
 		{
-			get { return new RClass_ID(this.Impl.LinearShapeClassID, this.__Sync); } 
+			get { var v_ = this.Impl.LinearShapeClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override bool EndKeyboardInput
@@ -277,242 +277,242 @@ namespace Autodesk.Max.Remoting
 
 		public override IValue KeyboardTerminator
 		{
-			get { return new RValue(this.Impl.KeyboardTerminator, this.__Sync); } 
+			get { var v_ = this.Impl.KeyboardTerminator; return v_ == null ? null : new RValue(v_, this.__Sync); } 
 		}
 
 		public override IArray KeyboardInputTerminators
 		{
-			get { return new RArray(this.Impl.KeyboardInputTerminators, this.__Sync); } 
+			get { var v_ = this.Impl.KeyboardInputTerminators; return v_ == null ? null : new RArray(v_, this.__Sync); } 
 		}
 
 		public override IMacroRecorder MacroRecorder
 		{
-			get { return new RMacroRecorder(this.Impl.MacroRecorder, this.__Sync); } 
+			get { var v_ = this.Impl.MacroRecorder; return v_ == null ? null : new RMacroRecorder(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass MaxwrapperClass
 		{
-			get { return new RMAXSuperClass(this.Impl.MaxwrapperClass, this.__Sync); } 
+			get { var v_ = this.Impl.MaxwrapperClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass NonReftargMaxwrapperClass
 		{
-			get { return new RMAXSuperClass(this.Impl.NonReftargMaxwrapperClass, this.__Sync); } 
+			get { var v_ = this.Impl.NonReftargMaxwrapperClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ReferencetargetClass
 		{
-			get { return new RMAXSuperClass(this.Impl.ReferencetargetClass, this.__Sync); } 
+			get { var v_ = this.Impl.ReferencetargetClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ReferencemakerClass
 		{
-			get { return new RMAXSuperClass(this.Impl.ReferencemakerClass, this.__Sync); } 
+			get { var v_ = this.Impl.ReferencemakerClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass NodeClass
 		{
-			get { return new RMAXSuperClass(this.Impl.NodeClass, this.__Sync); } 
+			get { var v_ = this.Impl.NodeClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXClass InodeObject
 		{
-			get { return new RMAXClass(this.Impl.InodeObject, this.__Sync); } 
+			get { var v_ = this.Impl.InodeObject; return v_ == null ? null : new RMAXClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXClass RootnodeObject
 		{
-			get { return new RMAXClass(this.Impl.RootnodeObject, this.__Sync); } 
+			get { var v_ = this.Impl.RootnodeObject; return v_ == null ? null : new RMAXClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass GeomClass
 		{
-			get { return new RMAXSuperClass(this.Impl.GeomClass, this.__Sync); } 
+			get { var v_ = this.Impl.GeomClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass Modifier
 		{
-			get { return new RMAXSuperClass(this.Impl.Modifier, this.__Sync); } 
+			get { var v_ = this.Impl.Modifier; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass Shape
 		{
-			get { return new RMAXSuperClass(this.Impl.Shape, this.__Sync); } 
+			get { var v_ = this.Impl.Shape; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass HelperObject
 		{
-			get { return new RMAXSuperClass(this.Impl.HelperObject, this.__Sync); } 
+			get { var v_ = this.Impl.HelperObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass SpacewarpObject
 		{
-			get { return new RMAXSuperClass(this.Impl.SpacewarpObject, this.__Sync); } 
+			get { var v_ = this.Impl.SpacewarpObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass SpacewarpModifier
 		{
-			get { return new RMAXSuperClass(this.Impl.SpacewarpModifier, this.__Sync); } 
+			get { var v_ = this.Impl.SpacewarpModifier; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass FloatController
 		{
-			get { return new RMAXSuperClass(this.Impl.FloatController, this.__Sync); } 
+			get { var v_ = this.Impl.FloatController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass Point3Controller
 		{
-			get { return new RMAXSuperClass(this.Impl.Point3Controller, this.__Sync); } 
+			get { var v_ = this.Impl.Point3Controller; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass PositionController
 		{
-			get { return new RMAXSuperClass(this.Impl.PositionController, this.__Sync); } 
+			get { var v_ = this.Impl.PositionController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass QuatController
 		{
-			get { return new RMAXSuperClass(this.Impl.QuatController, this.__Sync); } 
+			get { var v_ = this.Impl.QuatController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass RotationController
 		{
-			get { return new RMAXSuperClass(this.Impl.RotationController, this.__Sync); } 
+			get { var v_ = this.Impl.RotationController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ScaleController
 		{
-			get { return new RMAXSuperClass(this.Impl.ScaleController, this.__Sync); } 
+			get { var v_ = this.Impl.ScaleController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass Matrix3Controller
 		{
-			get { return new RMAXSuperClass(this.Impl.Matrix3Controller, this.__Sync); } 
+			get { var v_ = this.Impl.Matrix3Controller; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass MorphController
 		{
-			get { return new RMAXSuperClass(this.Impl.MorphController, this.__Sync); } 
+			get { var v_ = this.Impl.MorphController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass MasterBlockController
 		{
-			get { return new RMAXSuperClass(this.Impl.MasterBlockController, this.__Sync); } 
+			get { var v_ = this.Impl.MasterBlockController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass LightObject
 		{
-			get { return new RMAXSuperClass(this.Impl.LightObject, this.__Sync); } 
+			get { var v_ = this.Impl.LightObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass CameraObject
 		{
-			get { return new RMAXSuperClass(this.Impl.CameraObject, this.__Sync); } 
+			get { var v_ = this.Impl.CameraObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass MaterialClass
 		{
-			get { return new RMAXSuperClass(this.Impl.MaterialClass, this.__Sync); } 
+			get { var v_ = this.Impl.MaterialClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ShaderClass
 		{
-			get { return new RMAXSuperClass(this.Impl.ShaderClass, this.__Sync); } 
+			get { var v_ = this.Impl.ShaderClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass TextureMap
 		{
-			get { return new RMAXSuperClass(this.Impl.TextureMap, this.__Sync); } 
+			get { var v_ = this.Impl.TextureMap; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass SystemObject
 		{
-			get { return new RMAXSuperClass(this.Impl.SystemObject, this.__Sync); } 
+			get { var v_ = this.Impl.SystemObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass UtilityPlugin
 		{
-			get { return new RMAXSuperClass(this.Impl.UtilityPlugin, this.__Sync); } 
+			get { var v_ = this.Impl.UtilityPlugin; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass GupPlugin
 		{
-			get { return new RMAXSuperClass(this.Impl.GupPlugin, this.__Sync); } 
+			get { var v_ = this.Impl.GupPlugin; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass AtmosObject
 		{
-			get { return new RMAXSuperClass(this.Impl.AtmosObject, this.__Sync); } 
+			get { var v_ = this.Impl.AtmosObject; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass RenderEffect
 		{
-			get { return new RMAXSuperClass(this.Impl.RenderEffect, this.__Sync); } 
+			get { var v_ = this.Impl.RenderEffect; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ShadowtypeClass
 		{
-			get { return new RMAXSuperClass(this.Impl.ShadowtypeClass, this.__Sync); } 
+			get { var v_ = this.Impl.ShadowtypeClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass CustAttribClass
 		{
-			get { return new RMAXSuperClass(this.Impl.CustAttribClass, this.__Sync); } 
+			get { var v_ = this.Impl.CustAttribClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass RendererClass
 		{
-			get { return new RMAXSuperClass(this.Impl.RendererClass, this.__Sync); } 
+			get { var v_ = this.Impl.RendererClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass RenderElementClass
 		{
-			get { return new RMAXSuperClass(this.Impl.RenderElementClass, this.__Sync); } 
+			get { var v_ = this.Impl.RenderElementClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass BakeElementClass
 		{
-			get { return new RMAXSuperClass(this.Impl.BakeElementClass, this.__Sync); } 
+			get { var v_ = this.Impl.BakeElementClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass RadiosityEffectClass
 		{
-			get { return new RMAXSuperClass(this.Impl.RadiosityEffectClass, this.__Sync); } 
+			get { var v_ = this.Impl.RadiosityEffectClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass ToneOperatorClass
 		{
-			get { return new RMAXSuperClass(this.Impl.ToneOperatorClass, this.__Sync); } 
+			get { var v_ = this.Impl.ToneOperatorClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass BitmapIoClass
 		{
-			get { return new RMAXSuperClass(this.Impl.BitmapIoClass, this.__Sync); } 
+			get { var v_ = this.Impl.BitmapIoClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass IksolverClass
 		{
-			get { return new RMAXSuperClass(this.Impl.IksolverClass, this.__Sync); } 
+			get { var v_ = this.Impl.IksolverClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass MpassCamEffectClass
 		{
-			get { return new RMAXSuperClass(this.Impl.MpassCamEffectClass, this.__Sync); } 
+			get { var v_ = this.Impl.MpassCamEffectClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IMAXSuperClass TvUtilityClass
 		{
-			get { return new RMAXSuperClass(this.Impl.TvUtilityClass, this.__Sync); } 
+			get { var v_ = this.Impl.TvUtilityClass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
 
 		public override IHashTable EnglishToLocal
 		{
-			get { return new RHashTable(this.Impl.EnglishToLocal, this.__Sync); } 
+			get { var v_ = this.Impl.EnglishToLocal; return v_ == null ? null : new RHashTable(v_, this.__Sync); } 
 		}
 
 		public override IHashTable LocalToEnglish
 		{
-			get { return new RHashTable(this.Impl.LocalToEnglish, this.__Sync); } 
+			get { var v_ = this.Impl.LocalToEnglish; return v_ == null ? null : new RHashTable(v_, this.__Sync); } 
 		}
 
 		public override bool NonEnglishNumerics
@@ -522,37 +522,37 @@ namespace Autodesk.Max.Remoting
 
 		public override IInterface MAXScriptInterface
 		{
-			get { return new RInterface(this.Impl.MAXScriptInterface, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface; return v_ == null ? null : new RInterface(v_, this.__Sync); } 
 		}
 
 		public override IInterface7 MAXScriptInterface7
 		{
-			get { return new RInterface7(this.Impl.MAXScriptInterface7, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface7; return v_ == null ? null : new RInterface7(v_, this.__Sync); } 
 		}
 
 		public override IInterface8 MAXScriptInterface8
 		{
-			get { return new RInterface8(this.Impl.MAXScriptInterface8, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface8; return v_ == null ? null : new RInterface8(v_, this.__Sync); } 
 		}
 
 		public override IInterface9 MAXScriptInterface9
 		{
-			get { return new RInterface9(this.Impl.MAXScriptInterface9, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface9; return v_ == null ? null : new RInterface9(v_, this.__Sync); } 
 		}
 
 		public override IInterface11 MAXScriptInterface11
 		{
-			get { return new RInterface11(this.Impl.MAXScriptInterface11, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface11; return v_ == null ? null : new RInterface11(v_, this.__Sync); } 
 		}
 
 		public override IInterface13 MAXScriptInterface13
 		{
-			get { return new RInterface13(this.Impl.MAXScriptInterface13, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface13; return v_ == null ? null : new RInterface13(v_, this.__Sync); } 
 		}
 
 		public override IInterface14 MAXScriptInterface14
 		{
-			get { return new RInterface14(this.Impl.MAXScriptInterface14, this.__Sync); } 
+			get { var v_ = this.Impl.MAXScriptInterface14; return v_ == null ? null : new RInterface14(v_, this.__Sync); } 
 		}
 
 		public override bool EscapeEnabled
@@ -584,22 +584,22 @@ namespace Autodesk.Max.Remoting
 
 		public override IIMXSDebugger TheMXSDebugger
 		{
-			get { return new RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } 
+			get { var v_ = this.Impl.TheMXSDebugger; return v_ == null ? null : new RIMXSDebugger(v_, this.__Sync); } 
 		}
 
 		public override IHashTable Globals
 		{
-			get { return new RHashTable(this.Impl.Globals, this.__Sync); } 
+			get { var v_ = this.Impl.Globals; return v_ == null ? null : new RHashTable(v_, this.__Sync); } 
 		}
 
 		public override IHashTable Persistents
 		{
-			get { return new RHashTable(this.Impl.Persistents, this.__Sync); } 
+			get { var v_ = this.Impl.Persistents; return v_ == null ? null : new RHashTable(v_, this.__Sync); } 
 		}
 
 		public override IListener TheListener
 		{
-			get { return new RListener(this.Impl.TheListener, this.__Sync); } 
+			get { var v_ = this.Impl.TheListener; return v_ == null ? null : new RListener(v_, this.__Sync); } 
 		}
 
 		public override IntPtr TheListenerWindow
@@ -609,32 +609,32 @@ namespace Autodesk.Max.Remoting
 
 		public override IRandGenerator ClassIDRandGenerator
 		{
-			get { return new RRandGenerator(this.Impl.ClassIDRandGenerator, this.__Sync); } 
+			get { var v_ = this.Impl.ClassIDRandGenerator; return v_ == null ? null : new RRandGenerator(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID DerivObjClassID
 		{
-			get { return new RClass_ID(this.Impl.DerivObjClassID, this.__Sync); } 
+			get { var v_ = this.Impl.DerivObjClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID WSMDerivObjClassID
 		{
-			get { return new RClass_ID(this.Impl.WSMDerivObjClassID, this.__Sync); } 
+			get { var v_ = this.Impl.WSMDerivObjClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IIdentityTM IdTM
 		{
-			get { return new RIdentityTM(this.Impl.IdTM, this.__Sync); } 
+			get { var v_ = this.Impl.IdTM; return v_ == null ? null : new RIdentityTM(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID DefObjectClassID
 		{
-			get { return new RClass_ID(this.Impl.DefObjectClassID, this.__Sync); } 
+			get { var v_ = this.Impl.DefObjectClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID MapObjectClassID
 		{
-			get { return new RClass_ID(this.Impl.MapObjectClassID, this.__Sync); } 
+			get { var v_ = this.Impl.MapObjectClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override uint[] ChMask
@@ -644,37 +644,37 @@ namespace Autodesk.Max.Remoting
 
 		public override IClass_ID PatchObjectClassID
 		{
-			get { return new RClass_ID(this.Impl.PatchObjectClassID, this.__Sync); } 
+			get { var v_ = this.Impl.PatchObjectClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID PolyObjectClassID
 		{
-			get { return new RClass_ID(this.Impl.PolyObjectClassID, this.__Sync); } 
+			get { var v_ = this.Impl.PolyObjectClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass
 		{
-			get { return new RReadonlyTextFileStreamClass(this.Impl.ReadonlyTextFileStreamClass, this.__Sync); } 
+			get { var v_ = this.Impl.ReadonlyTextFileStreamClass; return v_ == null ? null : new RReadonlyTextFileStreamClass(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID SplineShapeClassID
 		{
-			get { return new RClass_ID(this.Impl.SplineShapeClassID, this.__Sync); } 
+			get { var v_ = this.Impl.SplineShapeClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IThunkClass ThunkClass
 		{
-			get { return new RThunkClass(this.Impl.ThunkClass, this.__Sync); } 
+			get { var v_ = this.Impl.ThunkClass; return v_ == null ? null : new RThunkClass(v_, this.__Sync); } 
 		}
 
 		public override IClass_ID TriObjectClassID
 		{
-			get { return new RClass_ID(this.Impl.TriObjectClassID, this.__Sync); } 
+			get { var v_ = this.Impl.TriObjectClassID; return v_ == null ? null : new RClass_ID(v_, this.__Sync); } 
 		}
 
 		public override IUndefined Undefined
 		{
-			get { return new RUndefined(this.Impl.Undefined, this.__Sync); } 
+			get { var v_ = this.Impl.Undefined; return v_ == null ? null : new RUndefined(v_, this.__Sync); } 
 		}
 
 		public override bool DontThrowAccessorError
@@ -684,57 +684,57 @@ namespace Autodesk.Max.Remoting
 
 		public override IBoolean TrueValue
 		{
-			get { return new RBoolean(this.Impl.TrueValue, this.__Sync); } 
+			get { var v_ = this.Impl.TrueValue; return v_ == null ? null : new RBoolean(v_, this.__Sync); } 
 		}
 
 		public override IBoolean FalseValue
 		{
-			get { return new RBoolean(this.Impl.FalseValue, this.__Sync); } 
+			get { var v_ = this.Impl.FalseValue; return v_ == null ? null : new RBoolean(v_, this.__Sync); } 
 		}
 
 		public override IUndefined DontCollect
 		{
-			get { return new RUndefined(this.Impl.DontCollect, this.__Sync); } 
+			get { var v_ = this.Impl.DontCollect; return v_ == null ? null : new RUndefined(v_, this.__Sync); } 
 		}
 
 		public override IUndefined LoopExit
 		{
-			get { return new RUndefined(this.Impl.LoopExit, this.__Sync); } 
+			get { var v_ = this.Impl.LoopExit; return v_ == null ? null : new RUndefined(v_, this.__Sync); } 
 		}
 
 		public override IOk Ok
 		{
-			get { return new ROk(this.Impl.Ok, this.__Sync); } 
+			get { var v_ = this.Impl.Ok; return v_ == null ? null : new ROk(v_, this.__Sync); } 
 		}
 
 		public override IEmpty Empty
 		{
-			get { return new REmpty(this.Impl.Empty, this.__Sync); } 
+			get { var v_ = this.Impl.Empty; return v_ == null ? null : new REmpty(v_, this.__Sync); } 
 		}
 
 		public override IUnsupplied Unsupplied
 		{
-			get { return new RUnsupplied(this.Impl.Unsupplied, this.__Sync); } 
+			get { var v_ = this.Impl.Unsupplied; return v_ == null ? null : new RUnsupplied(v_, this.__Sync); } 
 		}
 
 		public override INoValue NoValue
 		{
-			get { return new RNoValue(this.Impl.NoValue, this.__Sync); } 
+			get { var v_ = this.Impl.NoValue; return v_ == null ? null : new RNoValue(v_, this.__Sync); } 
 		}
 
 		public override IMocapManager TheMocapManager
 		{
-			get { return new RMocapManager(this.Impl.TheMocapManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheMocapManager; return v_ == null ? null : new RMocapManager(v_, this.__Sync); } 
 		}
 
 		public override IMixerManager TheMixerManager
 		{
-			get { return new RMixerManager(this.Impl.TheMixerManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheMixerManager; return v_ == null ? null : new RMixerManager(v_, this.__Sync); } 
 		}
 
 		public override IMaxMixerManager TheMaxMixerManager
 		{
-			get { return new RMaxMixerManager(this.Impl.TheMaxMixerManager, this.__Sync); } 
+			get { var v_ = this.Impl.TheMaxMixerManager; return v_ == null ? null : new RMaxMixerManager(v_, this.__Sync); } 
 		}
 
 		public override int ThreadLocalsIndex
@@ -744,52 +744,52 @@ namespace Autodesk.Max.Remoting
 
 		public override IMXS_Editor_Interface TheMxsEditorInterface
 		{
-			get { return new RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } 
+			get { var v_ = this.Impl.TheMxsEditorInterface; return v_ == null ? null : new RMXS_Editor_Interface(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdWorldDim
 		{
-			get { return new RParamDimension(this.Impl.StdWorldDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdWorldDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdAngleDim
 		{
-			get { return new RParamDimension(this.Impl.StdAngleDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdAngleDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdColorDim
 		{
-			get { return new RParamDimension(this.Impl.StdColorDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdColorDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdColor255Dim
 		{
-			get { return new RParamDimension(this.Impl.StdColor255Dim, this.__Sync); } 
+			get { var v_ = this.Impl.StdColor255Dim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdPercentDim
 		{
-			get { return new RParamDimension(this.Impl.StdPercentDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdPercentDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdNormalizedDim
 		{
-			get { return new RParamDimension(this.Impl.StdNormalizedDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdNormalizedDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdSegmentsDim
 		{
-			get { return new RParamDimension(this.Impl.StdSegmentsDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdSegmentsDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IParamDimension StdTimeDim
 		{
-			get { return new RParamDimension(this.Impl.StdTimeDim, this.__Sync); } 
+			get { var v_ = this.Impl.StdTimeDim; return v_ == null ? null : new RParamDimension(v_, this.__Sync); } 
 		}
 
 		public override IFPInterfaceDesc GRealWorldMapSizeDesc
 		{
-			get { return new RFPInterfaceDesc(this.Impl.GRealWorldMapSizeDesc, this.__Sync); } 
+			get { var v_ = this.Impl.GRealWorldMapSizeDesc; return v_ == null ? null : new RFPInterfaceDesc(v_, this.__Sync); } 
 		}
 
         /// <summary>

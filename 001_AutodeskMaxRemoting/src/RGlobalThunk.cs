@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RValue(Impl.Cell, __Sync);
+                var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, __Sync);
             }
             // The value must be an RValue proxy; any other implementation fails the cast.
             set

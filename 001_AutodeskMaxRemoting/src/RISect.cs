@@ -113,7 +113,7 @@ public class RISect : Proxy, IImplementable, IISect {
         get { if (InvokeRequired) return (IRenderInstance)Invoke(new System.Func<IRenderInstance>(() => this.Inst));
             // Each read builds a new wrapper, so two reads give distinct references that still
             // compare equal through Equals.
-            return (IRenderInstance)(new RRenderInstance(Impl.Inst, __Sync));
+            var v_ = Impl.Inst; return v_ == null ? null : (IRenderInstance)(new RRenderInstance(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
             // The setter only accepts an RRenderInstance; any other IRenderInstance throws
@@ -135,7 +135,7 @@ public class RISect : Proxy, IImplementable, IISect {
     
     public IPoint3 Bc {
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Bc));
-            return (IPoint3)(new RPoint3(Impl.Bc, __Sync));
+            var v_ = Impl.Bc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bc = value)); return; }
             Impl.Bc = (IPoint3)(((RPoint3)value).Implementation);
@@ -145,7 +145,7 @@ public class RISect : Proxy, IImplementable, IISect {
     
     public IPoint3 P {
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
-            return (IPoint3)(new RPoint3(Impl.P, __Sync));
+            var v_ = Impl.P; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
             Impl.P = (IPoint3)(((RPoint3)value).Implementation);
@@ -155,7 +155,7 @@ public class RISect : Proxy, IImplementable, IISect {
     
     public IPoint3 Pc {
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pc));
-            return (IPoint3)(new RPoint3(Impl.Pc, __Sync));
+            var v_ = Impl.Pc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pc = value)); return; }
             Impl.Pc = (IPoint3)(((RPoint3)value).Implementation);
@@ -187,7 +187,7 @@ public class RISect : Proxy, IImplementable, IISect {
         get { if (InvokeRequired) return (IISect)Invoke(new System.Func<IISect>(() => this.Next));
             // Even when the underlying Next is null, the getter returns a wrapper rather than
             // null.
-            return (IISect)(new RISect(Impl.Next, __Sync));
+            var v_ = Impl.Next; return v_ == null ? null : (IISect)(new RISect(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             // Stores the innermost object, not the wrapper. Reading Next back therefore gives a

@@ -423,7 +423,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{ if (InvokeRequired) return (ITimeChange)Invoke(new System.Func<ITimeChange>(() => this.TimeChange));
 			// Unlike the other members, TimeChange and Undonotify read impl without marshalling,
 			// on the calling thread.
-			return new RTimeChange(((IImageFilter)impl).TimeChange, __Sync);
+			var v_ = ((IImageFilter)impl).TimeChange; return v_ == null ? null : new RTimeChange(v_, __Sync);
 		}
 	}
 
@@ -431,7 +431,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	{
 		get
 		{ if (InvokeRequired) return (IUndoNotify)Invoke(new System.Func<IUndoNotify>(() => this.Undonotify));
-			return new RUndoNotify(((IImageFilter)impl).Undonotify, __Sync);
+			var v_ = ((IImageFilter)impl).Undonotify; return v_ == null ? null : new RUndoNotify(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Undonotify = value)); return; }

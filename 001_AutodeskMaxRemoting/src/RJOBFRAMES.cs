@@ -93,7 +93,7 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
     public IHSERVER HServer {
         get { if (InvokeRequired) return (IHSERVER)Invoke(new System.Func<IHSERVER>(() => this.HServer));
             // Every read returns a new RHSERVER that shares this proxy's sync object.
-            return (IHSERVER)(new RHSERVER(Impl.HServer, __Sync));
+            var v_ = Impl.HServer; return v_ == null ? null : (IHSERVER)(new RHSERVER(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER is accepted, and null throws.

@@ -197,7 +197,7 @@ public class RJob : Proxy, IImplementable, IJob {
     public IAlertData Alerts {
         get { if (InvokeRequired) return (IAlertData)Invoke(new System.Func<IAlertData>(() => this.Alerts));
             // A new RAlertData is made on every read, even if Impl.Alerts is null.
-            return (IAlertData)(new RAlertData(Impl.Alerts, __Sync));
+            var v_ = Impl.Alerts; return v_ == null ? null : (IAlertData)(new RAlertData(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
             // The value must be an RAlertData; other IAlertData types fail the cast.
@@ -296,7 +296,7 @@ public class RJob : Proxy, IImplementable, IJob {
     public IMaxJob MaxJob {
         get { if (InvokeRequired) return (IMaxJob)Invoke(new System.Func<IMaxJob>(() => this.MaxJob));
             // A new wrapper is made on every read; use Equals rather than reference comparison.
-            return (IMaxJob)(new RMaxJob(Impl.MaxJob, __Sync));
+            var v_ = Impl.MaxJob; return v_ == null ? null : (IMaxJob)(new RMaxJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
             // The value must be an RMaxJob, and a null value throws before anything is assigned.
@@ -307,7 +307,7 @@ public class RJob : Proxy, IImplementable, IJob {
     
     public ICombustionJob CombustionJob {
         get { if (InvokeRequired) return (ICombustionJob)Invoke(new System.Func<ICombustionJob>(() => this.CombustionJob));
-            return (ICombustionJob)(new RCombustionJob(Impl.CombustionJob, __Sync));
+            var v_ = Impl.CombustionJob; return v_ == null ? null : (ICombustionJob)(new RCombustionJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
             // The value must be an RCombustionJob; other ICombustionJob types fail the cast.

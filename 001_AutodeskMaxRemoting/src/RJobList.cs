@@ -73,7 +73,7 @@ public class RJobList : Proxy, IImplementable, IJobList {
     public IJob Job {
         get { if (InvokeRequired) return (IJob)Invoke(new System.Func<IJob>(() => this.Job));
             // Each read wraps Impl.Job in a new RJob, sharing this proxy's sync object.
-            return (IJob)(new RJob(Impl.Job, __Sync));
+            var v_ = Impl.Job; return v_ == null ? null : (IJob)(new RJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Job = value)); return; }
             // Accepts only an RJob; the innermost object is stored.

@@ -73,7 +73,7 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
     public IHSERVER HServer {
         get { if (InvokeRequired) return (IHSERVER)Invoke(new System.Func<IHSERVER>(() => this.HServer));
             // Every read creates a new RHSERVER; compare with Equals.
-            return (IHSERVER)(new RHSERVER(Impl.HServer, __Sync));
+            var v_ = Impl.HServer; return v_ == null ? null : (IHSERVER)(new RHSERVER(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER is accepted; null throws NullReferenceException.

@@ -89,7 +89,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
     public ITextBufferOutput Output {
         get { if (InvokeRequired) return (ITextBufferOutput)Invoke(new System.Func<ITextBufferOutput>(() => this.Output));
             // Impl.Output is wrapped fresh on each read, even when it is null.
-            return (ITextBufferOutput)(new RTextBufferOutput(Impl.Output, __Sync));
+            var v_ = Impl.Output; return v_ == null ? null : (ITextBufferOutput)(new RTextBufferOutput(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Output = value)); return; }
             Impl.Output = (ITextBufferOutput)(((RTextBufferOutput)value).Implementation);
@@ -99,7 +99,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
     
     public IJobRenderElement Re {
         get { if (InvokeRequired) return (IJobRenderElement)Invoke(new System.Func<IJobRenderElement>(() => this.Re));
-            return (IJobRenderElement)(new RJobRenderElement(Impl.Re, __Sync));
+            var v_ = Impl.Re; return v_ == null ? null : (IJobRenderElement)(new RJobRenderElement(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Only an RJobRenderElement is accepted; its innermost object is stored.

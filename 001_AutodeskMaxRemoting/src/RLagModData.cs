@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 		public ITab<IEdgeBondage> EdgeSprings {
 			// Each read builds a new RTab wrapper, so two reads are distinct wrapper instances
 			// over the same table.
-			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); return new RTab<IEdgeBondage> (Impl.EdgeSprings, __Sync); }
+			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); var v_ = Impl.EdgeSprings; return v_ == null ? null : new RTab<IEdgeBondage> (v_, __Sync); }
 			// Setters accept only values of the matching R wrapper type; any other implementation
 			// of the interface throws InvalidCastException, and null throws
 			// NullReferenceException.
@@ -33,12 +33,12 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public ITab<ISpringClass> SpringList {
-			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); return new RTab<ISpringClass> (Impl.SpringList, __Sync); }
+			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); var v_ = Impl.SpringList; return v_ == null ? null : new RTab<ISpringClass> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
 		}
 
 		public ITab<ICacheClass> WholeFrameCache {
-			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); return new RTab<ICacheClass> (Impl.WholeFrameCache, __Sync); }
+			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); var v_ = Impl.WholeFrameCache; return v_ == null ? null : new RTab<ICacheClass> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
 		}
 
@@ -46,17 +46,17 @@ namespace Autodesk.Max.Remoting {
 		/// Esel, Wsel and Psel are byte tables, wrapped the same way as the other tables.
 		/// </summary>
 		public ITab<byte> Esel {
-			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); return new RTab<byte> (Impl.Esel, __Sync); }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); var v_ = Impl.Esel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Wsel {
-			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); return new RTab<byte> (Impl.Wsel, __Sync); }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); var v_ = Impl.Wsel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Psel {
-			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); return new RTab<byte> (Impl.Psel, __Sync); }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); var v_ = Impl.Psel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public ITab<IPoint3> PointCache {
-			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); return new RTab<IPoint3> (Impl.PointCache, __Sync); }
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); var v_ = Impl.PointCache; return v_ == null ? null : new RTab<IPoint3> (v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
 		}
 		#endregion

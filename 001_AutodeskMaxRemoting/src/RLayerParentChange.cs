@@ -72,7 +72,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
     
     public IILayer LayerChanged {
         get { if (InvokeRequired) return (IILayer)Invoke(new System.Func<IILayer>(() => this.LayerChanged));
-            return (IILayer)(new RILayer(Impl.LayerChanged, __Sync));
+            var v_ = Impl.LayerChanged; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LayerChanged = value)); return; }
             // Accepts only an RILayer, and stores its innermost object.
@@ -84,7 +84,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
     public IILayer OldParent {
         get { if (InvokeRequired) return (IILayer)Invoke(new System.Func<IILayer>(() => this.OldParent));
             // Wraps even a null OldParent, so callers cannot test the result against null.
-            return (IILayer)(new RILayer(Impl.OldParent, __Sync));
+            var v_ = Impl.OldParent; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldParent = value)); return; }
             Impl.OldParent = (IILayer)(((RILayer)value).Implementation);

@@ -86,7 +86,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm));
             // A new RMatrix3 is made on every read. Changes made through it reach whatever object
             // Impl.Tm returned.
-            return (IMatrix3)(new RMatrix3(Impl.Tm, __Sync));
+            var v_ = Impl.Tm; return v_ == null ? null : (IMatrix3)(new RMatrix3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
             // Accepts only an RMatrix3; other IMatrix3 types fail the cast.
@@ -98,7 +98,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
     public IColor Color {
         get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.Color));
             // Each read wraps Impl.Color in a new RColor.
-            return (IColor)(new RColor(Impl.Color, __Sync));
+            var v_ = Impl.Color; return v_ == null ? null : (IColor)(new RColor(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
             // Accepts only an RColor; null throws NullReferenceException.

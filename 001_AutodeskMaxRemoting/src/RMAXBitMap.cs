@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
         }
         public ITab<IMotionTracker> Trackers {
             // The tracker list is wrapped in a new RTab on each read.
-            get { if (InvokeRequired) return (ITab<IMotionTracker>)Invoke(new System.Func<ITab<IMotionTracker>>(() => this.Trackers)); return new RTab<IMotionTracker>(this.Impl.Trackers, this.__Sync); }
+            get { if (InvokeRequired) return (ITab<IMotionTracker>)Invoke(new System.Func<ITab<IMotionTracker>>(() => this.Trackers)); var v_ = this.Impl.Trackers; return v_ == null ? null : new RTab<IMotionTracker>(v_, this.__Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Trackers = value)); return; } this.Impl.Trackers = (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
         }
         public IMotionTracker Dragger {

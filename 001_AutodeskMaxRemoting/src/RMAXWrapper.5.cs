@@ -523,7 +523,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
       // The getter always wraps, even when the host's Next is null. The result is then an
       // RCollectable around null, never null itself.
-      return new RCollectable(((ICollectable)Impl).Next, __Sync);
+      var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
@@ -535,7 +535,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     get
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
       // Like Next, this always returns a wrapper, even when the host's Prev is null.
-      return new RCollectable(((ICollectable)Impl).Prev, __Sync);
+      var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }

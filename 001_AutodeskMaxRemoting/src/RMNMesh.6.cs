@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Vedg));
                 // Wraps the native int tab. Writes through the wrapper reach the native mesh.
-                return new RTab<int>(this.Impl.Vedg, this.__Sync);
+                var v_ = this.Impl.Vedg; return v_ == null ? null : new RTab<int>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Vfac));
                 // Wraps the native int tab, as Vedg does.
-                return new RTab<int>(this.Impl.Vfac, this.__Sync);
+                var v_ = this.Impl.Vfac; return v_ == null ? null : new RTab<int>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vfac = value)); return; }

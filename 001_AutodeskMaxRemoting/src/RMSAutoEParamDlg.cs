@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public ITab<ISFXParamDlg> SecondaryDlgs { 
 	        get { if (InvokeRequired) return (ITab<ISFXParamDlg>)Invoke(new System.Func<ITab<ISFXParamDlg>>(() => this.SecondaryDlgs)); 
-					return new RTab<ISFXParamDlg>(Impl.SecondaryDlgs, __Sync);
+					var v_ = Impl.SecondaryDlgs; return v_ == null ? null : new RTab<ISFXParamDlg>(v_, __Sync);
 			} 
 			
 			set 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 	
 		public ITab<IParamDlg> SecondaryDlgs { 
 	        get { if (InvokeRequired) return (ITab<IParamDlg>)Invoke(new System.Func<ITab<IParamDlg>>(() => this.SecondaryDlgs)); 
-					return new RTab<IParamDlg>(Impl.SecondaryDlgs, __Sync);
+					var v_ = Impl.SecondaryDlgs; return v_ == null ? null : new RTab<IParamDlg>(v_, __Sync);
 			} 
 			
 			set 

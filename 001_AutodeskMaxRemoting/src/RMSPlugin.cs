@@ -91,7 +91,7 @@ IMSPlugin
         {
             get
             { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => this.Pblocks));
-                return (ITab<IIParamBlock2>) new RTab<IIParamBlock2>(Impl.Pblocks, __Sync);
+                var v_ = Impl.Pblocks; return v_ == null ? null : (ITab<IIParamBlock2>) new RTab<IIParamBlock2>(v_, __Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblocks = value)); return; }

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
                 // Goes through the IMSPlugin interface explicitly because the wrapped object is
                 // typed as IMSPlugin here, and this member is an explicit interface
                 // implementation.
-                return new RValue(((IMSPlugin)(this.Impl)).Locals, this.__Sync);
+                var v_ = ((IMSPlugin)(this.Impl)).Locals; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             // The value must be an RValue wrapper. Its Implementation is what gets stored, so the
             // wrapped object never holds a wrapper.
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-                return new RReferenceTarget(((IMSPlugin)(this.Impl)).Ref, this.__Sync);
+                var v_ = ((IMSPlugin)(this.Impl)).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             // The value must be an RReferenceTarget wrapper; other implementations fail the cast.
             set
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
                 // The table is wrapped as a whole with the same synchronizer. The elements are not
                 // wrapped here.
-                return new RTab<IIParamBlock2>(((IMSPlugin)(this.Impl)).Pblocks, this.__Sync);
+                var v_ = ((IMSPlugin)(this.Impl)).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync);
             }
             // The value must be an RTab<IIParamBlock2>; a table from another source fails the
             // cast.
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-                return new RILoad(((IMSPlugin)(this.Impl)).Iload, this.__Sync);
+                var v_ = ((IMSPlugin)(this.Impl)).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
                 // Like the other field-style accessors, this reads without marshalling and always
                 // builds a new wrapper.
-                return new RValueMetaClass(((IValue)(this.Impl)).Tag, this.__Sync);
+                var v_ = ((IValue)(this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
             }
             // The value must be an RValueMetaClass wrapper.
             set
@@ -2500,7 +2500,7 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
                 // Read without marshalling. A new wrapper is built on each read.
-                return new RCollectable(((ICollectable)(this.Impl)).Next, this.__Sync);
+                var v_ = ((ICollectable)(this.Impl)).Next; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
             // The value must be an RCollectable wrapper; the same holds for Prev below.
             set
@@ -2513,7 +2513,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-                return new RCollectable(((ICollectable)(this.Impl)).Prev, this.__Sync);
+                var v_ = ((ICollectable)(this.Impl)).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }

@@ -53,7 +53,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValue IMSPlugin.Locals {
     
                 
-        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); return new RValue(((IMSPlugin)Impl).Locals, __Sync); }
+        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync); }
         
         
         
@@ -108,7 +108,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Wrapped without a null check, like the other plain property getters in this class.
-        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync); }
+        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
         
         
         
@@ -129,7 +129,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
                 
         // The table proxy shares this object's sync, so its element access goes to the same owning
         // thread.
-        get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, __Sync); }
+        get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync); }
         
         
         
@@ -147,7 +147,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IILoad IMSPlugin.Iload {
     
                 
-        get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); return new RILoad(((IMSPlugin)Impl).Iload, __Sync); }
+        get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync); }
         
         
         
@@ -654,7 +654,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValueMetaClass IValue.Tag {
     
                 
-        get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((IValue)Impl).Tag, __Sync); }
+        get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); }
         
         
         
@@ -3410,7 +3410,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Wrapped without a null check, so the end of a chain shows up as a proxy around null.
-        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); return new RCollectable(((ICollectable)Impl).Next, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); }
         
         
         
@@ -3427,7 +3427,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      ICollectable ICollectable.Prev {
     
                 
-        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((ICollectable)Impl).Prev, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync); }
         
         
         

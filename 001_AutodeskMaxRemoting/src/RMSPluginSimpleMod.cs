@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
-				return new RValue(((IMSPlugin)Impl).Locals, __Sync);
+				var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-				return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync);
+				var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
-				return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, __Sync);
+				var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-				return new RILoad(((IMSPlugin)Impl).Iload, __Sync);
+				var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-				return new RValueMetaClass(((IValue)Impl).Tag, __Sync);
+				var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
@@ -2164,7 +2164,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-				return new RCollectable(((ICollectable)Impl).Next, __Sync);
+				var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
@@ -2176,7 +2176,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-				return new RCollectable(((ICollectable)Impl).Prev, __Sync);
+				var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }

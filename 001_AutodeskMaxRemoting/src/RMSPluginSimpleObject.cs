@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals));
-            return new Autodesk.Max.Remoting.RValue(((Autodesk.Max.IMSPlugin)Impl).Locals, __Sync);
+            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; }
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref));
-            return new Autodesk.Max.Remoting.RReferenceTarget(((Autodesk.Max.IMSPlugin)Impl).Ref, __Sync);
+            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Ref; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; }
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks));
-            return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(((Autodesk.Max.IMSPlugin)Impl).Pblocks, __Sync);
+            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Pblocks; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; }
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload));
-            return new Autodesk.Max.Remoting.RILoad(((Autodesk.Max.IMSPlugin)Impl).Iload, __Sync);
+            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Iload; return v_ == null ? null : new Autodesk.Max.Remoting.RILoad(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; }
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag));
-            return new Autodesk.Max.Remoting.RValueMetaClass(((Autodesk.Max.IValue)Impl).Tag, __Sync);
+            var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; }
@@ -2272,7 +2272,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev));
-            return new Autodesk.Max.Remoting.RCollectable(((Autodesk.Max.ICollectable)Impl).Prev, __Sync);
+            var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; }

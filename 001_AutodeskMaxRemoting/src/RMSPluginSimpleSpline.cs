@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A new wrapper is built on every get even when the inner value is null, unlike the
 			// method returns below, which give null for null.
-			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); return new RValue(((IMSPlugin)Impl).Locals, this.__Sync); }
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
 		}
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref
 		{
-			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); return new RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); }
+			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((RReferenceTarget)value).Implementation : null; }
 		}
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
-			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks, this.__Sync); }
+			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
 		}
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IILoad IMSPlugin.Iload
 		{
-			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); return new RILoad(((IMSPlugin)Impl).Iload, this.__Sync); }
+			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
 		}
 
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
-			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((IValue)Impl).Tag, this.__Sync); }
+			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
 		}
 
@@ -1496,7 +1496,7 @@ namespace Autodesk.Max.Remoting
 
 		ICollectable ICollectable.Prev
 		{
-			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((ICollectable)Impl).Prev, this.__Sync); }
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
 		}
 

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IValue IMSPlugin.Locals {
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
-        return new RValue(((IMSPlugin)Impl).Locals, __Sync);
+        var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 	    #endregion 
 
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref {
 			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-        return new RReferenceTarget(((IMSPlugin)Impl).Ref, __Sync);
+        var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			}
 	    #endregion 
 
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks {
 			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
-				return new RTab<IIParamBlock2>(((IMSPlugin)Impl).Pblocks , __Sync);
+				var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
 			}
 	    #endregion 
 
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IILoad IMSPlugin.Iload {
 			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-        return new RILoad(((IMSPlugin)Impl).Iload, __Sync);
+        var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync);
 			}
 	    #endregion 
 
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IValueMetaClass IValue.Tag {
 			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-        return new RValueMetaClass(((IValue)Impl).Tag, __Sync);
+        var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
 			}
 	    #endregion 
 

@@ -95,7 +95,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
     public IConfigurationBlock Cfg {
         get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg));
             // Each read creates a new RConfigurationBlock, even if Impl.Cfg is null.
-            return (IConfigurationBlock)(new RConfigurationBlock(Impl.Cfg, __Sync));
+            var v_ = Impl.Cfg; return v_ == null ? null : (IConfigurationBlock)(new RConfigurationBlock(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
             // Accepts only an RConfigurationBlock; null throws NullReferenceException.
@@ -106,7 +106,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
     
     public INetworkStatus NetStatus {
         get { if (InvokeRequired) return (INetworkStatus)Invoke(new System.Func<INetworkStatus>(() => this.NetStatus));
-            return (INetworkStatus)(new RNetworkStatus(Impl.NetStatus, __Sync));
+            var v_ = Impl.NetStatus; return v_ == null ? null : (INetworkStatus)(new RNetworkStatus(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
             // Accepts only an RNetworkStatus, and stores its innermost object.

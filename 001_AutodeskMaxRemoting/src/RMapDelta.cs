@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
         { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>>(() => this.VSet));
           // Each read wraps the current table in a new RTab, so two reads return different wrapper
           // instances over the same table.
-          return new RTab<Autodesk.Max.IUVVertSet>(Impl.VSet, __Sync);
+          var v_ = Impl.VSet; return v_ == null ? null : new RTab<Autodesk.Max.IUVVertSet>(v_, __Sync);
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VSet = value)); return; }
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
     {
         get
         { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IPoint3>>(() => this.VCreate_));
-          return new RTab<Autodesk.Max.IPoint3>(Impl.VCreate_, __Sync);
+          var v_ = Impl.VCreate_; return v_ == null ? null : new RTab<Autodesk.Max.IPoint3>(v_, __Sync);
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VCreate_ = value)); return; }
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
     {
         get
         { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ITVFace>>(() => this.FCreate_));
-          return new RTab<Autodesk.Max.ITVFace>(Impl.FCreate_, __Sync);
+          var v_ = Impl.FCreate_; return v_ == null ? null : new RTab<Autodesk.Max.ITVFace>(v_, __Sync);
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting
     {
         get
         { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>>(() => this.FRemap_));
-          return new RTab<Autodesk.Max.IFaceRemap>(Impl.FRemap_, __Sync);
+          var v_ = Impl.FRemap_; return v_ == null ? null : new RTab<Autodesk.Max.IFaceRemap>(v_, __Sync);
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }

@@ -24,7 +24,7 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       /// objects over the same value.
       /// </summary>
       public Autodesk.Max.IPoint3 Ka { 
-         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); return new RPoint3((Impl).Ka, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); var v_ = (Impl).Ka; return v_ == null ? null : new RPoint3(v_, __Sync); } 
          // The setter casts to RPoint3, so assigning any other IPoint3 implementation throws
          // InvalidCastException, and null throws NullReferenceException.
          set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
@@ -33,14 +33,14 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Kd { 
-         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Kd)); return new RPoint3((Impl).Kd, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Kd)); var v_ = (Impl).Kd; return v_ == null ? null : new RPoint3(v_, __Sync); } 
          set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } (Impl).Kd =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Ks { 
-         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ks)); return new RPoint3((Impl).Ks, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ks)); var v_ = (Impl).Ks; return v_ == null ? null : new RPoint3(v_, __Sync); } 
          set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } (Impl).Ks =((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
@@ -107,7 +107,7 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       /// layer.
       /// </summary>
       public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo> Texture { 
-         get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>>(() => this.Texture)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.ITextureInfo>((Impl).Texture, __Sync); } 
+         get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITextureInfo>>(() => this.Texture)); var v_ = (Impl).Texture; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.ITextureInfo>(v_, __Sync); } 
       }
 #pragma warning restore 0114
 

@@ -129,7 +129,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
     public ISceneInfo SceneInfo {
         get { if (InvokeRequired) return (ISceneInfo)Invoke(new System.Func<ISceneInfo>(() => this.SceneInfo));
             // A new RSceneInfo is made on every read; compare with Equals.
-            return (ISceneInfo)(new RSceneInfo(Impl.SceneInfo, __Sync));
+            var v_ = Impl.SceneInfo; return v_ == null ? null : (ISceneInfo)(new RSceneInfo(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.SceneInfo = value)); return; }
             Impl.SceneInfo = (ISceneInfo)(((RSceneInfo)value).Implementation);
@@ -139,7 +139,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
     
     public IMaxJobRenderElements Re {
         get { if (InvokeRequired) return (IMaxJobRenderElements)Invoke(new System.Func<IMaxJobRenderElements>(() => this.Re));
-            return (IMaxJobRenderElements)(new RMaxJobRenderElements(Impl.Re, __Sync));
+            var v_ = Impl.Re; return v_ == null ? null : (IMaxJobRenderElements)(new RMaxJobRenderElements(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Accepts only an RMaxJobRenderElements; other implementations fail the cast.

@@ -74,7 +74,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     {
         get
         { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<ICapFace>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<ICapFace>>(() => this.Faces));
-            return new Autodesk.Max.Remoting.MaxSDK.RArray<ICapFace>( Impl.Faces, __Sync );
+            var v_ = Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<ICapFace>(v_, __Sync );
         }
     }
 
@@ -82,7 +82,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     {
         get
         { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IMeshCapVert>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IMeshCapVert>>(() => this.Verts));
-            return new Autodesk.Max.Remoting.MaxSDK.RArray<IMeshCapVert>( Impl.Verts, __Sync );
+            var v_ = Impl.Verts; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<IMeshCapVert>(v_, __Sync );
         }
     }
 
@@ -90,7 +90,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     {
         get
         { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));
-            return new RTab<IPoint3>( Impl.NewVerts, __Sync );
+            var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync );
         }
 
         set

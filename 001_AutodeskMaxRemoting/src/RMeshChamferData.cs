@@ -74,7 +74,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     {
         get
         { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
-            return new RTab<IPoint3>( Impl.Vdir, __Sync );
+            var v_ = Impl.Vdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync );
         }
 
         set
@@ -89,7 +89,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     {
         get
         { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));
-            return new RTab<float>( Impl.Vmax, __Sync );
+            var v_ = Impl.Vmax; return v_ == null ? null : new RTab<float>(v_, __Sync );
         }
 
         set
@@ -102,7 +102,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     {
         get
         { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Mdir));
-            return new RTab<IPoint3>( Impl.Mdir, __Sync );
+            var v_ = Impl.Mdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync );
         }
 
         set

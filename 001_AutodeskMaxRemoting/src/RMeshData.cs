@@ -154,7 +154,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Strips));
-            return new RTab<ITriStrip>( Impl.Strips, __Sync );
+            var v_ = Impl.Strips; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync );
         }
 
         set
@@ -235,7 +235,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorIndex));
-            return new RTab<uint>( Impl.NorIndex, __Sync );
+            var v_ = Impl.NorIndex; return v_ == null ? null : new RTab<uint>(v_, __Sync );
         }
 
         set

@@ -1792,7 +1792,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VMove));
-        return new RTab<IVertMove> (Impl.VMove, __Sync);
+        var v_ = Impl.VMove; return v_ == null ? null : new RTab<IVertMove> (v_, __Sync);
       }
       // The setter casts value straight to RTab<IVertMove>. A null, or any other ITab
       // implementation, throws here instead of being passed through, unlike method arguments,
@@ -1806,7 +1806,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VClone_));
-        return new RTab<IVertMove> (Impl.VClone_, __Sync);
+        var v_ = Impl.VClone_; return v_ == null ? null : new RTab<IVertMove> (v_, __Sync);
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VClone_ = value)); return; }
@@ -1832,7 +1832,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IFaceCreate>)Invoke(new System.Func<ITab<IFaceCreate>>(() => this.FCreate_));
-        return new RTab<IFaceCreate> (Impl.FCreate_, __Sync);
+        var v_ = Impl.FCreate_; return v_ == null ? null : new RTab<IFaceCreate> (v_, __Sync);
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
@@ -1843,7 +1843,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IFaceRemap>)Invoke(new System.Func<ITab<IFaceRemap>>(() => this.FRemap_));
-        return new RTab<IFaceRemap> (Impl.FRemap_, __Sync);
+        var v_ = Impl.FRemap_; return v_ == null ? null : new RTab<IFaceRemap> (v_, __Sync);
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
@@ -1854,7 +1854,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IFaceChange>)Invoke(new System.Func<ITab<IFaceChange>>(() => this.FChange_));
-        return new RTab<IFaceChange> (Impl.FChange_, __Sync);
+        var v_ = Impl.FChange_; return v_ == null ? null : new RTab<IFaceChange> (v_, __Sync);
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FChange_ = value)); return; }
@@ -1865,7 +1865,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { if (InvokeRequired) return (ITab<IFaceSmooth>)Invoke(new System.Func<ITab<IFaceSmooth>>(() => this.FSmooth_));
-        return new RTab<IFaceSmooth> (Impl.FSmooth_, __Sync);
+        var v_ = Impl.FSmooth_; return v_ == null ? null : new RTab<IFaceSmooth> (v_, __Sync);
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FSmooth_ = value)); return; }

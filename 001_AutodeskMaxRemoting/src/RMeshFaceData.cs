@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.ITab<System.UInt32> NorIndex{
       get { if (InvokeRequired) return (Autodesk.Max.ITab<System.UInt32>)Invoke(new System.Func<Autodesk.Max.ITab<System.UInt32>>(() => this.NorIndex));
-        return new Autodesk.Max.Remoting.RTab<System.UInt32>(Impl.NorIndex, this.__Sync);
+        var v_ = Impl.NorIndex; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<System.UInt32>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
         Impl.NorIndex = (ITab<System.UInt32>)((Autodesk.Max.Remoting.RTab<System.UInt32>)value).Implementation;

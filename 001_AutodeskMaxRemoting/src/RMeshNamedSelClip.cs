@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IBitArray> Sets{
       get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IBitArray>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IBitArray>>(() => this.Sets));
-        return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(Impl.Sets, this.__Sync);
+        var v_ = Impl.Sets; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; }
         Impl.Sets = (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;

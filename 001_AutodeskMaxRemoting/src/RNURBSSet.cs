@@ -67,7 +67,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		{ if (InvokeRequired) return (ITab<INURBSFuseSurfaceCV>)Invoke(new System.Func<ITab<INURBSFuseSurfaceCV>>(() => this.MSurfFuse));
 			// Each get builds a new RTab wrapper, so successive reads return distinct proxy
 			// instances over the same table.
-			return new RTab<INURBSFuseSurfaceCV>(Impl.MSurfFuse, __Sync);
+			var v_ = Impl.MSurfFuse; return v_ == null ? null : new RTab<INURBSFuseSurfaceCV>(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSurfFuse = value)); return; }
@@ -81,7 +81,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	{
 		get
 		{ if (InvokeRequired) return (ITab<INURBSFuseCurveCV>)Invoke(new System.Func<ITab<INURBSFuseCurveCV>>(() => this.MCurveFuse));
-			return new RTab<INURBSFuseCurveCV>(Impl.MCurveFuse, __Sync);
+			var v_ = Impl.MCurveFuse; return v_ == null ? null : new RTab<INURBSFuseCurveCV>(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MCurveFuse = value)); return; }

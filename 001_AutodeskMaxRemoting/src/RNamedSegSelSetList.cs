@@ -86,14 +86,14 @@ namespace Autodesk.Max.Remoting
     {
       // Each read builds a new RTab wrapper around the current table, sharing this wrapper's sync
       // object.
-      get { if (InvokeRequired) return (ITab<Autodesk.Max.IShapeSSel>)Invoke(new System.Func<ITab<Autodesk.Max.IShapeSSel>>(() => this.Sets)); return new RTab<Autodesk.Max.IShapeSSel>(this.Impl.Sets, this.__Sync); }
+      get { if (InvokeRequired) return (ITab<Autodesk.Max.IShapeSSel>)Invoke(new System.Func<ITab<Autodesk.Max.IShapeSSel>>(() => this.Sets)); var v_ = this.Impl.Sets; return v_ == null ? null : new RTab<Autodesk.Max.IShapeSSel>(v_, this.__Sync); }
       // The value must be an RTab, because its wrapped table is what gets stored. Any other ITab
       // fails the cast.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = (ITab<Autodesk.Max.IShapeSSel>)((RTab<Autodesk.Max.IShapeSSel>)value).Implementation; }
     }
     public ITab<System.IntPtr> Names
     {
-      get { if (InvokeRequired) return (ITab<System.IntPtr>)Invoke(new System.Func<ITab<System.IntPtr>>(() => this.Names)); return new RTab<System.IntPtr>(this.Impl.Names, this.__Sync); }
+      get { if (InvokeRequired) return (ITab<System.IntPtr>)Invoke(new System.Func<ITab<System.IntPtr>>(() => this.Names)); var v_ = this.Impl.Names; return v_ == null ? null : new RTab<System.IntPtr>(v_, this.__Sync); }
       // As with Sets, only an RTab is accepted, and its wrapped table is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = (ITab<System.IntPtr>)((RTab<System.IntPtr>)value).Implementation; }
     }

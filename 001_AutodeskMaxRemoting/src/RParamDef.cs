@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.ITab<short> Maps { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<short>)Invoke(new System.Func<Autodesk.Max.ITab<short>>(() => this.Maps));
-				return new Autodesk.Max.Remoting.RTab<short>(Impl.Maps, __Sync);
+				var v_ = Impl.Maps; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<short>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maps = value)); return; }
 				Impl.Maps = (Autodesk.Max.ITab<short>)((Autodesk.Max.Remoting.RTab<short>)value).Implementation;

@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Points));
                 // Each read builds a new RTab, so two reads are different wrappers around the same
                 // table.
-                return new RTab<IPoint3>(this.Impl.Points, this.__Sync);
+                var v_ = this.Impl.Points; return v_ == null ? null : new RTab<IPoint3>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vels));
-                return new RTab<IPoint3>(this.Impl.Vels, this.__Sync);
+                var v_ = this.Impl.Vels; return v_ == null ? null : new RTab<IPoint3>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vels = value)); return; }
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ages));
-                return new RTab<int>(this.Impl.Ages, this.__Sync);
+                var v_ = this.Impl.Ages; return v_ == null ? null : new RTab<int>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ages = value)); return; }
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Radius));
-                return new RTab<float>(this.Impl.Radius, this.__Sync);
+                var v_ = this.Impl.Radius; return v_ == null ? null : new RTab<float>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Tension));
-                return new RTab<float>(this.Impl.Tension, this.__Sync);
+                var v_ = this.Impl.Tension; return v_ == null ? null : new RTab<float>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }

@@ -74,22 +74,22 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read builds a new RArray around the current collection, so callers should not
 			// rely on reference identity between reads.
-			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<ICapPatch>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<ICapPatch>>(() => this.Patches));return new RArray<ICapPatch>(Impl.Patches,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<ICapPatch>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<ICapPatch>>(() => this.Patches));var v_ = Impl.Patches; return v_ == null ? null : new RArray<ICapPatch>(v_,this.__Sync );}
 		}
 
 		public Autodesk.Max.MaxSDK.IArray<IPatchCapVert> Verts
 		{
-			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVert>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVert>>(() => this.Verts));return new RArray<IPatchCapVert>(Impl.Verts,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVert>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVert>>(() => this.Verts));var v_ = Impl.Verts; return v_ == null ? null : new RArray<IPatchCapVert>(v_,this.__Sync );}
 		}
 
 		public Autodesk.Max.MaxSDK.IArray<IPatchCapVec> Vecs
 		{
-			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVec>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVec>>(() => this.Vecs));return new RArray<IPatchCapVec>(Impl.Vecs,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVec>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVec>>(() => this.Vecs));var v_ = Impl.Vecs; return v_ == null ? null : new RArray<IPatchCapVec>(v_,this.__Sync );}
 		}
 
 		public ITab<IPoint3> NewVerts
 		{
-			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));return new RTab<IPoint3>(Impl.NewVerts,this.__Sync );}
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
 			// The setter only accepts an RTab; any other ITab implementation throws
 			// InvalidCastException, and null throws NullReferenceException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 
 		public ITab<IPoint3> NewVecs
 		{
-			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVecs));return new RTab<IPoint3>(Impl.NewVecs,this.__Sync );}
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVecs));var v_ = Impl.NewVecs; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
 		}
 

@@ -2097,7 +2097,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IHookPoint>)Invoke(new System.Func<ITab<IHookPoint>>(() => this.Hooks));
-				return new RTab<IHookPoint>(Impl.Hooks, __Sync);
+				var v_ = Impl.Hooks; return v_ == null ? null : new RTab<IHookPoint>(v_, __Sync);
 			}
 
 			set 
@@ -2112,7 +2112,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkers));
-				return new RTab<IPoint3>(Impl.HookTopoMarkers, __Sync);
+				var v_ = Impl.HookTopoMarkers; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 
 			set 
@@ -2125,7 +2125,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkersA));
-				return new RTab<IPoint3>(Impl.HookTopoMarkersA, __Sync);
+				var v_ = Impl.HookTopoMarkersA; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 
 			set 
@@ -2138,7 +2138,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkersB));
-				return new RTab<IPoint3>(Impl.HookTopoMarkersB, __Sync);
+				var v_ = Impl.HookTopoMarkersB; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 
 			set 
@@ -2192,7 +2192,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NumTVerts_));
-				return new RTab<int>(Impl.NumTVerts_, __Sync);
+				var v_ = Impl.NumTVerts_; return v_ == null ? null : new RTab<int>(v_, __Sync);
 			}
 
 			set 
@@ -2205,7 +2205,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPatchTVert>)Invoke(new System.Func<ITab<IPatchTVert>>(() => this.TVerts));
-				return new RTab<IPatchTVert>(Impl.TVerts, __Sync);
+				var v_ = Impl.TVerts; return v_ == null ? null : new RTab<IPatchTVert>(v_, __Sync);
 			}
 
 			set 
@@ -2218,7 +2218,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<ITVPatch>)Invoke(new System.Func<ITab<ITVPatch>>(() => this.TvPatches));
-				return new RTab<ITVPatch>(Impl.TvPatches, __Sync);
+				var v_ = Impl.TvPatches; return v_ == null ? null : new RTab<ITVPatch>(v_, __Sync);
 			}
 
 			set 
@@ -2375,7 +2375,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.ExtrudeDeltas));
-				return new RTab<IPoint3>(Impl.ExtrudeDeltas, __Sync);
+				var v_ = Impl.ExtrudeDeltas; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 
 			set 
@@ -2390,7 +2390,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IExtrudeData>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IExtrudeData>>(() => this.ExtrudeData));
 				// This member is read-only and wraps the array with the RArray type from the
 				// MaxSDK remoting namespace.
-				return new Autodesk.Max.Remoting.MaxSDK.RArray<IExtrudeData>(Impl.ExtrudeData, __Sync);
+				var v_ = Impl.ExtrudeData; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<IExtrudeData>(v_, __Sync);
 			}
 		}
 
@@ -2398,7 +2398,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.EdgeNormals));
-				return new RTab<IPoint3>(Impl.EdgeNormals, __Sync);
+				var v_ = Impl.EdgeNormals; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 
 			set 
@@ -2411,7 +2411,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NewEdges));
-				return new RTab<int>(Impl.NewEdges, __Sync);
+				var v_ = Impl.NewEdges; return v_ == null ? null : new RTab<int>(v_, __Sync);
 			}
 
 			set 
@@ -2424,7 +2424,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NewVerts));
-				return new RTab<int>(Impl.NewVerts, __Sync);
+				var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<int>(v_, __Sync);
 			}
 
 			set 
@@ -2450,7 +2450,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.EdgeDistances));
-				return new RTab<float>(Impl.EdgeDistances, __Sync);
+				var v_ = Impl.EdgeDistances; return v_ == null ? null : new RTab<float>(v_, __Sync);
 			}
 
 			set 

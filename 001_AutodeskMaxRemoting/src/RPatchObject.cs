@@ -513,7 +513,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // Wraps the native controller table in a new RTab on each read; edits through it reach the
         // same native table.
-        get => InvokeRequired ? (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)) : (ITab<IControl>)new RTab<IControl>(Impl.VertCont, __Sync);
+        get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)); var v_ = Impl.VertCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
         // Only an RTab<IControl> is accepted here, because its Implementation is the table that
         // gets stored.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
@@ -521,7 +521,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     public ITab<IControl> VecCont
     {
-        get => InvokeRequired ? (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VecCont)) : (ITab<IControl>)new RTab<IControl>(Impl.VecCont, __Sync);
+        get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VecCont)); var v_ = Impl.VecCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
         set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
     }
 

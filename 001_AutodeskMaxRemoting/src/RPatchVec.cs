@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));
 					// Each read returns a fresh RTab around the native list, so changes through it
 					// reach this vector's Patches.
-					return new RTab<int>(Impl.Patches, __Sync); 
+					var v_ = Impl.Patches; return v_ == null ? null : new RTab<int>(v_, __Sync); 
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }

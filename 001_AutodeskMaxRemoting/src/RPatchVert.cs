@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Vectors));
 					// Vectors, Patches and Edges each give a new RTab around the native list on
 					// every read, so two reads are two proxies over the same data.
-					return new RTab<int>(Impl.Vectors, __Sync); 
+					var v_ = Impl.Vectors; return v_ == null ? null : new RTab<int>(v_, __Sync); 
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));
-					return new RTab<int>(Impl.Patches, __Sync); 
+					var v_ = Impl.Patches; return v_ == null ? null : new RTab<int>(v_, __Sync); 
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Edges));
-					return new RTab<int>(Impl.Edges, __Sync); 
+					var v_ = Impl.Edges; return v_ == null ? null : new RTab<int>(v_, __Sync); 
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 		public ITab<IILoad> RegisteredILoads {
 			// Each read wraps the native tab anew. Changes made through the result act on the same
 			// native tab.
-			get { if (InvokeRequired) return (ITab<IILoad>)Invoke(new System.Func<ITab<IILoad>>(() => this.RegisteredILoads)); return new RTab<IILoad>(Impl.RegisteredILoads, __Sync); }
+			get { if (InvokeRequired) return (ITab<IILoad>)Invoke(new System.Func<ITab<IILoad>>(() => this.RegisteredILoads)); var v_ = Impl.RegisteredILoads; return v_ == null ? null : new RTab<IILoad>(v_, __Sync); }
 			// The setter stores the native object of an RTab<IILoad>; any other ITab
 			// implementation throws InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RegisteredILoads = value)); return; } Impl.RegisteredILoads = (ITab<IILoad>)((RTab<IILoad>)(object)value).Implementation; }

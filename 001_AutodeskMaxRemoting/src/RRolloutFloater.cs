@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 		/// return separate instances.
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
-			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); return new RTab<Autodesk.Max.IRollout>(Impl.Rollouts,__Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
 		}
 
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting {
 		/// setter requires an RValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
-			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); return new RValueMetaClass(((Autodesk.Max.IValue)Impl).Tag,__Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
 		}
 
@@ -1231,12 +1231,12 @@ namespace Autodesk.Max.Remoting {
 		/// when it is null, and writes accept only RCollectable.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
-			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); return new RCollectable(((Autodesk.Max.ICollectable)Impl).Next,__Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 
 		Autodesk.Max.ICollectable ICollectable.Prev { 
-			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); return new RCollectable(((Autodesk.Max.ICollectable)Impl).Prev,__Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_,__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         {
             // Read-only. Each access wraps the bone array anew, so element access goes through
             // RArray with the shared sync object.
-            get { if (InvokeRequired) return (ms.IArray<ISSConstraintPoint>)Invoke(new System.Func<ms.IArray<ISSConstraintPoint>>(() => this.Bone)); return new RArray<ISSConstraintPoint>(this.Impl.Bone, this.__Sync); }
+            get { if (InvokeRequired) return (ms.IArray<ISSConstraintPoint>)Invoke(new System.Func<ms.IArray<ISSConstraintPoint>>(() => this.Bone)); var v_ = this.Impl.Bone; return v_ == null ? null : new RArray<ISSConstraintPoint>(v_, this.__Sync); }
         }
     }
 }

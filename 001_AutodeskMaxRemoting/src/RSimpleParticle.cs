@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IForceField>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IForceField>>(() => this.Fields));
-                return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>(Impl.Fields, this.__Sync);
+                var v_ = Impl.Fields; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fields = value)); return; }
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>>(() => this.Cobjs));
-                return new Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>(Impl.Cobjs, this.__Sync);
+                var v_ = Impl.Cobjs; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Cobjs = value)); return; }

@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		public ITab<IControl> Cont {
 			get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.Cont));
 				// The controller table is wrapped in an RTab sharing this object's synchronizer.
-				return new RTab<IControl>(Impl.Cont, __Sync);
+				var v_ = Impl.Cont; return v_ == null ? null : new RTab<IControl>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; }
 				// The value must be an RTab<IControl>; the boxing through object is what lets the
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> PointList {
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointList));
 				// The snap point table is wrapped in an RTab that uses this object's synchronizer.
-				return new RTab<IPoint3>(Impl.PointList, __Sync);
+				var v_ = Impl.PointList; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointList = value)); return; }
 				// Only an RTab<IPoint3> proxy can be assigned.

@@ -48,7 +48,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	{
 		get
 		{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Ptab));
-			return new RTab<IPoint3>(Impl.Ptab, __Sync);
+			var v_ = Impl.Ptab; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
@@ -62,7 +62,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	{
 		get
 		{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ktab));
-			return new RTab<int>(Impl.Ktab, __Sync);
+			var v_ = Impl.Ktab; return v_ == null ? null : new RTab<int>(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ktab = value)); return; }
@@ -74,7 +74,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	{
 		get
 		{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ltab));
-			return new RTab<int>(Impl.Ltab, __Sync);
+			var v_ = Impl.Ltab; return v_ == null ? null : new RTab<int>(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ltab = value)); return; }

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.ICharIterator<char>>(() => this.Cursor));
 				// Wraps a new iterator proxy on every read, so two reads give different wrapper
 				// objects over the same iterator.
-				return new Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>(Impl.Cursor, this.__Sync);
+				var v_ = Impl.Cursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }

@@ -40,7 +40,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		 }
 	public Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc> PropInterfaces {
 			get{ if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>>(() => this.PropInterfaces));
- 				return new RTab<Autodesk.Max.IFPInterfaceDesc>(Impl.PropInterfaces,__Sync);}
+ 				var v_ = Impl.PropInterfaces; return v_ == null ? null : new RTab<Autodesk.Max.IFPInterfaceDesc>(v_,__Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.PropInterfaces = value)); return; }
 				Impl.PropInterfaces=(Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IFPInterfaceDesc>)value).Implementation;
 			}

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 	  /// RTab&lt;IINode&gt;; any other ITab&lt;IINode&gt; fails the cast.
 	  /// </summary>
 	  public ITab<IINode> Podlist {
-		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); return new RTab<IINode>(Impl.Podlist, __Sync); }
+		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); var v_ = Impl.Podlist; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
 	  }
 	  public int Podmax {
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 	  /// The setter has the same rule as Podlist: only an RTab proxy can be unwrapped here.
 	  /// </summary>
 	  public ITab<ITVNodeNotify> NotifyCBs {
-		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); return new RTab<ITVNodeNotify>(Impl.NotifyCBs, __Sync); }
+		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); var v_ = Impl.NotifyCBs; return v_ == null ? null : new RTab<ITVNodeNotify>(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = (ITab<ITVNodeNotify>)((RTab<ITVNodeNotify>)value).Implementation; }
 	  }
 	  /// <summary>

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXYPlane));
-                    return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsXYPlane), __Sync);
+                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsXYPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
         
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXZPlane));
-                    return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsXZPlane), __Sync);
+                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsXZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
         
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsYZPlane));
-                    return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsYZPlane), __Sync);
+                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsYZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
             

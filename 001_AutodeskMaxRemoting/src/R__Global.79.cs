@@ -542,7 +542,7 @@ namespace Autodesk.Max.Remoting
       }
       #region IIActionManager10 API
 
-      public override Autodesk.Max.IInterface_ID KActionMgr10InterfaceID { get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KActionMgr10InterfaceID)); return new global::Autodesk.Max.Remoting.RInterface_ID(Impl.KActionMgr10InterfaceID, __Sync); } }
+      public override Autodesk.Max.IInterface_ID KActionMgr10InterfaceID { get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KActionMgr10InterfaceID)); var v_ = Impl.KActionMgr10InterfaceID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface_ID(v_, __Sync); } }
       #endregion //IIActionManager10 API
     }
     #endregion //IIActionManager10 API 

@@ -114,53 +114,53 @@ namespace Autodesk.Max.Remoting
         /// Unlike every other wrapped getter, this one passes no sync object, so the returned
         /// manager wrapper does not receive this proxy's thread context.
         /// </summary>
-        public override global::Autodesk.Max.IManager Manager { get { return new global::Autodesk.Max.Remoting.RManager(this.Impl.Manager); } set { this.Impl.Manager = value; } }
+        public override global::Autodesk.Max.IManager Manager { get { var v_ = this.Impl.Manager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RManager(v_); } set { this.Impl.Manager = value; } }
         /// <summary>
         /// Each wrapped getter builds a new wrapper on every read. Two reads of the same property
         /// therefore never return the same reference, so compare wrappers through Implementation
         /// rather than with ==. The getter reads Impl on the calling thread, not through Invoke.
         /// </summary>
-        public override global::Autodesk.Max.IBezFontManager TheBezFontManager { get { return new global::Autodesk.Max.Remoting.RBezFontManager(this.Impl.TheBezFontManager, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXBitMapClass MAXBitMapClass { get { return new global::Autodesk.Max.Remoting.RMAXBitMapClass(this.Impl.MAXBitMapClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMotionTrackerClass MotionTrackerClass { get { return new global::Autodesk.Max.Remoting.RMotionTrackerClass(this.Impl.MotionTrackerClass, this.__Sync); } }
-        public override global::Autodesk.Max.IBitmapManager TheManager { get { return new global::Autodesk.Max.Remoting.RBitmapManager(this.Impl.TheManager, this.__Sync); } }
-        public override global::Autodesk.Max.ITempStore TmpStore { get { return new global::Autodesk.Max.Remoting.RTempStore(this.Impl.TmpStore, this.__Sync); } }
+        public override global::Autodesk.Max.IBezFontManager TheBezFontManager { get { var v_ = this.Impl.TheBezFontManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBezFontManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXBitMapClass MAXBitMapClass { get { var v_ = this.Impl.MAXBitMapClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXBitMapClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMotionTrackerClass MotionTrackerClass { get { var v_ = this.Impl.MotionTrackerClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMotionTrackerClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IBitmapManager TheManager { get { var v_ = this.Impl.TheManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.ITempStore TmpStore { get { var v_ = this.Impl.TmpStore; return v_ == null ? null : new global::Autodesk.Max.Remoting.RTempStore(v_, this.__Sync); } }
         /// <summary>
         /// Several properties return IClass_ID and each wraps a fresh RClass_ID around whatever the
         /// wrapped instance returns.
         /// </summary>
-        public override global::Autodesk.Max.IClass_ID DummyClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.DummyClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IEventRouter DeleteRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.DeleteRouter, this.__Sync); } }
-        public override global::Autodesk.Max.IEventRouter BackspaceRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.BackspaceRouter, this.__Sync); } }
-        public override global::Autodesk.Max.IEventRouter TabkeyRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.TabkeyRouter, this.__Sync); } }
-        public override global::Autodesk.Max.IFilterManager TheFilterManager { get { return new global::Autodesk.Max.Remoting.RFilterManager(this.Impl.TheFilterManager, this.__Sync); } }
-        public override global::Autodesk.Max.IFunctionClass FunctionClass { get { return new global::Autodesk.Max.Remoting.RFunctionClass(this.Impl.FunctionClass, this.__Sync); } }
-        public override global::Autodesk.Max.IGenericClass GenericClass { get { return new global::Autodesk.Max.Remoting.RGenericClass(this.Impl.GenericClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMappedGenericClass MappedGenericClass { get { return new global::Autodesk.Max.Remoting.RMappedGenericClass(this.Impl.MappedGenericClass, this.__Sync); } }
-        public override global::Autodesk.Max.INodeGenericClass NodeGenericClass { get { return new global::Autodesk.Max.Remoting.RNodeGenericClass(this.Impl.NodeGenericClass, this.__Sync); } }
-        public override global::Autodesk.Max.IPrimitiveClass PrimitiveClass { get { return new global::Autodesk.Max.Remoting.RPrimitiveClass(this.Impl.PrimitiveClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMappedPrimitiveClass MappedPrimitiveClass { get { return new global::Autodesk.Max.Remoting.RMappedPrimitiveClass(this.Impl.MappedPrimitiveClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXScriptFunctionClass MAXScriptFunctionClass { get { return new global::Autodesk.Max.Remoting.RMAXScriptFunctionClass(this.Impl.MAXScriptFunctionClass, this.__Sync); } }
-        public override global::Autodesk.Max.IUserGenericValueClass UserGenericValueClass { get { return new global::Autodesk.Max.Remoting.RUserGenericValueClass(this.Impl.UserGenericValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IInterfaceFunctionClass InterfaceFunctionClass { get { return new global::Autodesk.Max.Remoting.RInterfaceFunctionClass(this.Impl.InterfaceFunctionClass, this.__Sync); } }
-        public override global::Autodesk.Max.IActionPredicateClass ActionPredicateClass { get { return new global::Autodesk.Max.Remoting.RActionPredicateClass(this.Impl.ActionPredicateClass, this.__Sync); } }
-        public override global::Autodesk.Max.IIObjectValueClass IObjectValueClass { get { return new global::Autodesk.Max.Remoting.RIObjectValueClass(this.Impl.IObjectValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IFPInterfaceValueClass FPInterfaceValueClass { get { return new global::Autodesk.Max.Remoting.RFPInterfaceValueClass(this.Impl.FPInterfaceValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IFPMixinInterfaceValueClass FPMixinInterfaceValueClass { get { return new global::Autodesk.Max.Remoting.RFPMixinInterfaceValueClass(this.Impl.FPMixinInterfaceValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IFPStaticMethodInterfaceValueClass FPStaticMethodInterfaceValueClass { get { return new global::Autodesk.Max.Remoting.RFPStaticMethodInterfaceValueClass(this.Impl.FPStaticMethodInterfaceValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IGammaMgr GammaMgr { get { return new global::Autodesk.Max.Remoting.RGammaMgr(this.Impl.GammaMgr, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID GenericShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.GenericShapeClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IGUPManager GupManager { get { return new global::Autodesk.Max.Remoting.RGUPManager(this.Impl.GupManager, this.__Sync); } }
-        public override global::Autodesk.Max.IHold TheHold { get { return new global::Autodesk.Max.Remoting.RHold(this.Impl.TheHold, this.__Sync); } }
-        public override global::Autodesk.Max.ISceneFileDropType SceneFileDropType { get { return new global::Autodesk.Max.Remoting.RSceneFileDropType(this.Impl.SceneFileDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IImageFileDropType ImageFileDropType { get { return new global::Autodesk.Max.Remoting.RImageFileDropType(this.Impl.ImageFileDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IScriptFileDropType ScriptFileDropType { get { return new global::Autodesk.Max.Remoting.RScriptFileDropType(this.Impl.ScriptFileDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IDropScriptFileDropType DropScriptFileDropType { get { return new global::Autodesk.Max.Remoting.RDropScriptFileDropType(this.Impl.DropScriptFileDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IDropScriptDropType DropScriptDropType { get { return new global::Autodesk.Max.Remoting.RDropScriptDropType(this.Impl.DropScriptDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IBitmapDropType BitmapDropType { get { return new global::Autodesk.Max.Remoting.RBitmapDropType(this.Impl.BitmapDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IMSZipPackageFileDropType MsZipPackageFileDropType { get { return new global::Autodesk.Max.Remoting.RMSZipPackageFileDropType(this.Impl.MsZipPackageFileDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IPathConfigDropType PathConfigDropType { get { return new global::Autodesk.Max.Remoting.RPathConfigDropType(this.Impl.PathConfigDropType, this.__Sync); } }
-        public override global::Autodesk.Max.IMCGFileDropType McgConfigDropType { get { return new global::Autodesk.Max.Remoting.RMCGFileDropType(this.Impl.McgConfigDropType, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID DummyClassID { get { var v_ = this.Impl.DummyClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IEventRouter DeleteRouter { get { var v_ = this.Impl.DeleteRouter; return v_ == null ? null : new global::Autodesk.Max.Remoting.REventRouter(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IEventRouter BackspaceRouter { get { var v_ = this.Impl.BackspaceRouter; return v_ == null ? null : new global::Autodesk.Max.Remoting.REventRouter(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IEventRouter TabkeyRouter { get { var v_ = this.Impl.TabkeyRouter; return v_ == null ? null : new global::Autodesk.Max.Remoting.REventRouter(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFilterManager TheFilterManager { get { var v_ = this.Impl.TheFilterManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFilterManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFunctionClass FunctionClass { get { var v_ = this.Impl.FunctionClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFunctionClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IGenericClass GenericClass { get { var v_ = this.Impl.GenericClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RGenericClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMappedGenericClass MappedGenericClass { get { var v_ = this.Impl.MappedGenericClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMappedGenericClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.INodeGenericClass NodeGenericClass { get { var v_ = this.Impl.NodeGenericClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RNodeGenericClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IPrimitiveClass PrimitiveClass { get { var v_ = this.Impl.PrimitiveClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RPrimitiveClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMappedPrimitiveClass MappedPrimitiveClass { get { var v_ = this.Impl.MappedPrimitiveClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMappedPrimitiveClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXScriptFunctionClass MAXScriptFunctionClass { get { var v_ = this.Impl.MAXScriptFunctionClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXScriptFunctionClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IUserGenericValueClass UserGenericValueClass { get { var v_ = this.Impl.UserGenericValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RUserGenericValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterfaceFunctionClass InterfaceFunctionClass { get { var v_ = this.Impl.InterfaceFunctionClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterfaceFunctionClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IActionPredicateClass ActionPredicateClass { get { var v_ = this.Impl.ActionPredicateClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RActionPredicateClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IIObjectValueClass IObjectValueClass { get { var v_ = this.Impl.IObjectValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RIObjectValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFPInterfaceValueClass FPInterfaceValueClass { get { var v_ = this.Impl.FPInterfaceValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFPInterfaceValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFPMixinInterfaceValueClass FPMixinInterfaceValueClass { get { var v_ = this.Impl.FPMixinInterfaceValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFPMixinInterfaceValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFPStaticMethodInterfaceValueClass FPStaticMethodInterfaceValueClass { get { var v_ = this.Impl.FPStaticMethodInterfaceValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFPStaticMethodInterfaceValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IGammaMgr GammaMgr { get { var v_ = this.Impl.GammaMgr; return v_ == null ? null : new global::Autodesk.Max.Remoting.RGammaMgr(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID GenericShapeClassID { get { var v_ = this.Impl.GenericShapeClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IGUPManager GupManager { get { var v_ = this.Impl.GupManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RGUPManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IHold TheHold { get { var v_ = this.Impl.TheHold; return v_ == null ? null : new global::Autodesk.Max.Remoting.RHold(v_, this.__Sync); } }
+        public override global::Autodesk.Max.ISceneFileDropType SceneFileDropType { get { var v_ = this.Impl.SceneFileDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RSceneFileDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IImageFileDropType ImageFileDropType { get { var v_ = this.Impl.ImageFileDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RImageFileDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IScriptFileDropType ScriptFileDropType { get { var v_ = this.Impl.ScriptFileDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RScriptFileDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IDropScriptFileDropType DropScriptFileDropType { get { var v_ = this.Impl.DropScriptFileDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RDropScriptFileDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IDropScriptDropType DropScriptDropType { get { var v_ = this.Impl.DropScriptDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RDropScriptDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IBitmapDropType BitmapDropType { get { var v_ = this.Impl.BitmapDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMSZipPackageFileDropType MsZipPackageFileDropType { get { var v_ = this.Impl.MsZipPackageFileDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMSZipPackageFileDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IPathConfigDropType PathConfigDropType { get { var v_ = this.Impl.PathConfigDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RPathConfigDropType(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMCGFileDropType McgConfigDropType { get { var v_ = this.Impl.McgConfigDropType; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMCGFileDropType(v_, this.__Sync); } }
         public override char[] TexmapCat2d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat2d)); return this.Impl.TexmapCat2d; } }
         public override char[] TexmapCat3d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat3d)); return this.Impl.TexmapCat3d; } }
         public override char[] TexmapCatComp { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatComp)); return this.Impl.TexmapCatComp; } }
@@ -168,8 +168,8 @@ namespace Autodesk.Max.Remoting
         public override char[] TexmapCatEnv { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatEnv)); return this.Impl.TexmapCatEnv; } }
         public override bool CheckMaxscriptInterrupt { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CheckMaxscriptInterrupt)); return this.Impl.CheckMaxscriptInterrupt; } }
         public override int MAXScriptSignals { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MAXScriptSignals)); return this.Impl.MAXScriptSignals; } }
-        public override global::Autodesk.Max.IParamDimension DefaultDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.DefaultDim, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID LinearShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.LinearShapeClassID, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension DefaultDim { get { var v_ = this.Impl.DefaultDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID LinearShapeClassID { get { var v_ = this.Impl.LinearShapeClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
         public override bool EndKeyboardInput { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EndKeyboardInput)); return this.Impl.EndKeyboardInput; } }
         public override bool StartKeyboardInput { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.StartKeyboardInput)); return this.Impl.StartKeyboardInput; } }
         public override string KeyboardInput { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.KeyboardInput)); return this.Impl.KeyboardInput; } }
@@ -177,92 +177,92 @@ namespace Autodesk.Max.Remoting
         /// Values such as this one are wrapped with RValue and the shared sync, so calls on the
         /// result marshal the same way.
         /// </summary>
-        public override global::Autodesk.Max.IValue KeyboardTerminator { get { return new global::Autodesk.Max.Remoting.RValue(this.Impl.KeyboardTerminator, this.__Sync); } }
-        public override global::Autodesk.Max.IArray KeyboardInputTerminators { get { return new global::Autodesk.Max.Remoting.RArray(this.Impl.KeyboardInputTerminators, this.__Sync); } }
-        public override global::Autodesk.Max.IMacroRecorder MacroRecorder { get { return new global::Autodesk.Max.Remoting.RMacroRecorder(this.Impl.MacroRecorder, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass MaxwrapperClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MaxwrapperClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass NonReftargMaxwrapperClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.NonReftargMaxwrapperClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ReferencetargetClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ReferencetargetClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ReferencemakerClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ReferencemakerClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass NodeClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.NodeClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXClass InodeObject { get { return new global::Autodesk.Max.Remoting.RMAXClass(this.Impl.InodeObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXClass RootnodeObject { get { return new global::Autodesk.Max.Remoting.RMAXClass(this.Impl.RootnodeObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass GeomClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.GeomClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass Modifier { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.Modifier, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass Shape { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.Shape, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass HelperObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.HelperObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass SpacewarpObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.SpacewarpObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass SpacewarpModifier { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.SpacewarpModifier, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass FloatController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.FloatController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass Point3Controller { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.Point3Controller, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass Point4Controller { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.Point4Controller, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass PositionController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.PositionController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass RotationController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.RotationController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ScaleController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ScaleController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass Matrix3Controller { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.Matrix3Controller, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass MorphController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MorphController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass MasterBlockController { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MasterBlockController, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass LightObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.LightObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass CameraObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.CameraObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass MaterialClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MaterialClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ShaderClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ShaderClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass TextureMap { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.TextureMap, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass SystemObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.SystemObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass UtilityPlugin { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.UtilityPlugin, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass GupPlugin { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.GupPlugin, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass AtmosObject { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.AtmosObject, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass RenderEffect { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.RenderEffect, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ShadowtypeClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ShadowtypeClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass CustAttribClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.CustAttribClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass RendererClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.RendererClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass RenderElementClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.RenderElementClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass BakeElementClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.BakeElementClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass RadiosityEffectClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.RadiosityEffectClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass ToneOperatorClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ToneOperatorClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass BitmapIoClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.BitmapIoClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass IksolverClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.IksolverClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass MpassCamEffectClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MpassCamEffectClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXSuperClass TvUtilityClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.TvUtilityClass, this.__Sync); } }
-        public override global::Autodesk.Max.IHashTable EnglishToLocal { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.EnglishToLocal, this.__Sync); } }
-        public override global::Autodesk.Max.IHashTable LocalToEnglish { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.LocalToEnglish, this.__Sync); } }
+        public override global::Autodesk.Max.IValue KeyboardTerminator { get { var v_ = this.Impl.KeyboardTerminator; return v_ == null ? null : new global::Autodesk.Max.Remoting.RValue(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IArray KeyboardInputTerminators { get { var v_ = this.Impl.KeyboardInputTerminators; return v_ == null ? null : new global::Autodesk.Max.Remoting.RArray(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMacroRecorder MacroRecorder { get { var v_ = this.Impl.MacroRecorder; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMacroRecorder(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass MaxwrapperClass { get { var v_ = this.Impl.MaxwrapperClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass NonReftargMaxwrapperClass { get { var v_ = this.Impl.NonReftargMaxwrapperClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ReferencetargetClass { get { var v_ = this.Impl.ReferencetargetClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ReferencemakerClass { get { var v_ = this.Impl.ReferencemakerClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass NodeClass { get { var v_ = this.Impl.NodeClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXClass InodeObject { get { var v_ = this.Impl.InodeObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXClass RootnodeObject { get { var v_ = this.Impl.RootnodeObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass GeomClass { get { var v_ = this.Impl.GeomClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass Modifier { get { var v_ = this.Impl.Modifier; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass Shape { get { var v_ = this.Impl.Shape; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass HelperObject { get { var v_ = this.Impl.HelperObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass SpacewarpObject { get { var v_ = this.Impl.SpacewarpObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass SpacewarpModifier { get { var v_ = this.Impl.SpacewarpModifier; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass FloatController { get { var v_ = this.Impl.FloatController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass Point3Controller { get { var v_ = this.Impl.Point3Controller; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass Point4Controller { get { var v_ = this.Impl.Point4Controller; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass PositionController { get { var v_ = this.Impl.PositionController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass RotationController { get { var v_ = this.Impl.RotationController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ScaleController { get { var v_ = this.Impl.ScaleController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass Matrix3Controller { get { var v_ = this.Impl.Matrix3Controller; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass MorphController { get { var v_ = this.Impl.MorphController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass MasterBlockController { get { var v_ = this.Impl.MasterBlockController; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass LightObject { get { var v_ = this.Impl.LightObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass CameraObject { get { var v_ = this.Impl.CameraObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass MaterialClass { get { var v_ = this.Impl.MaterialClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ShaderClass { get { var v_ = this.Impl.ShaderClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass TextureMap { get { var v_ = this.Impl.TextureMap; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass SystemObject { get { var v_ = this.Impl.SystemObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass UtilityPlugin { get { var v_ = this.Impl.UtilityPlugin; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass GupPlugin { get { var v_ = this.Impl.GupPlugin; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass AtmosObject { get { var v_ = this.Impl.AtmosObject; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass RenderEffect { get { var v_ = this.Impl.RenderEffect; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ShadowtypeClass { get { var v_ = this.Impl.ShadowtypeClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass CustAttribClass { get { var v_ = this.Impl.CustAttribClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass RendererClass { get { var v_ = this.Impl.RendererClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass RenderElementClass { get { var v_ = this.Impl.RenderElementClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass BakeElementClass { get { var v_ = this.Impl.BakeElementClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass RadiosityEffectClass { get { var v_ = this.Impl.RadiosityEffectClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass ToneOperatorClass { get { var v_ = this.Impl.ToneOperatorClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass BitmapIoClass { get { var v_ = this.Impl.BitmapIoClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass IksolverClass { get { var v_ = this.Impl.IksolverClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass MpassCamEffectClass { get { var v_ = this.Impl.MpassCamEffectClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXSuperClass TvUtilityClass { get { var v_ = this.Impl.TvUtilityClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable EnglishToLocal { get { var v_ = this.Impl.EnglishToLocal; return v_ == null ? null : new global::Autodesk.Max.Remoting.RHashTable(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable LocalToEnglish { get { var v_ = this.Impl.LocalToEnglish; return v_ == null ? null : new global::Autodesk.Max.Remoting.RHashTable(v_, this.__Sync); } }
         public override bool NonEnglishNumerics { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NonEnglishNumerics)); return this.Impl.NonEnglishNumerics; } }
-        public override global::Autodesk.Max.IInterface MAXScriptInterface { get { return new global::Autodesk.Max.Remoting.RInterface(this.Impl.MAXScriptInterface, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface7 MAXScriptInterface7 { get { return new global::Autodesk.Max.Remoting.RInterface7(this.Impl.MAXScriptInterface7, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface8 MAXScriptInterface8 { get { return new global::Autodesk.Max.Remoting.RInterface8(this.Impl.MAXScriptInterface8, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface9 MAXScriptInterface9 { get { return new global::Autodesk.Max.Remoting.RInterface9(this.Impl.MAXScriptInterface9, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface11 MAXScriptInterface11 { get { return new global::Autodesk.Max.Remoting.RInterface11(this.Impl.MAXScriptInterface11, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface13 MAXScriptInterface13 { get { return new global::Autodesk.Max.Remoting.RInterface13(this.Impl.MAXScriptInterface13, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface14 MAXScriptInterface14 { get { return new global::Autodesk.Max.Remoting.RInterface14(this.Impl.MAXScriptInterface14, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface17 MAXScriptInterface17 { get { return new global::Autodesk.Max.Remoting.RInterface17(this.Impl.MAXScriptInterface17, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface18 MAXScriptInterface18 { get { return new global::Autodesk.Max.Remoting.RInterface18(this.Impl.MAXScriptInterface18, this.__Sync); } }
-        public override global::Autodesk.Max.IInterface19 MAXScriptInterface19 { get { return new global::Autodesk.Max.Remoting.RInterface19(this.Impl.MAXScriptInterface19, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface MAXScriptInterface { get { var v_ = this.Impl.MAXScriptInterface; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface7 MAXScriptInterface7 { get { var v_ = this.Impl.MAXScriptInterface7; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface7(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface8 MAXScriptInterface8 { get { var v_ = this.Impl.MAXScriptInterface8; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface8(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface9 MAXScriptInterface9 { get { var v_ = this.Impl.MAXScriptInterface9; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface9(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface11 MAXScriptInterface11 { get { var v_ = this.Impl.MAXScriptInterface11; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface11(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface13 MAXScriptInterface13 { get { var v_ = this.Impl.MAXScriptInterface13; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface13(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface14 MAXScriptInterface14 { get { var v_ = this.Impl.MAXScriptInterface14; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface14(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface17 MAXScriptInterface17 { get { var v_ = this.Impl.MAXScriptInterface17; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface17(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface18 MAXScriptInterface18 { get { var v_ = this.Impl.MAXScriptInterface18; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface18(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface19 MAXScriptInterface19 { get { var v_ = this.Impl.MAXScriptInterface19; return v_ == null ? null : new global::Autodesk.Max.Remoting.RInterface19(v_, this.__Sync); } }
         public override bool EscapeEnabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EscapeEnabled)); return this.Impl.EscapeEnabled; } }
         public override bool MAXScriptDetaching { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptDetaching)); return this.Impl.MAXScriptDetaching; } }
         public override bool MAXScriptRunning { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptRunning)); return this.Impl.MAXScriptRunning; } }
         public override System.IntPtr MainThreadWindow { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.MainThreadWindow)); return this.Impl.MainThreadWindow; } }
         public override bool ProgressBarUp { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ProgressBarUp)); return this.Impl.ProgressBarUp; } }
-        public override global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { return new global::Autodesk.Max.Remoting.RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } }
-        public override global::Autodesk.Max.IHashTable Globals { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Globals, this.__Sync); } }
-        public override global::Autodesk.Max.IHashTable Persistents { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Persistents, this.__Sync); } }
-        public override global::Autodesk.Max.IListener TheListener { get { return new global::Autodesk.Max.Remoting.RListener(this.Impl.TheListener, this.__Sync); } }
+        public override global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { var v_ = this.Impl.TheMXSDebugger; return v_ == null ? null : new global::Autodesk.Max.Remoting.RIMXSDebugger(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable Globals { get { var v_ = this.Impl.Globals; return v_ == null ? null : new global::Autodesk.Max.Remoting.RHashTable(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable Persistents { get { var v_ = this.Impl.Persistents; return v_ == null ? null : new global::Autodesk.Max.Remoting.RHashTable(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IListener TheListener { get { var v_ = this.Impl.TheListener; return v_ == null ? null : new global::Autodesk.Max.Remoting.RListener(v_, this.__Sync); } }
         public override System.IntPtr TheListenerWindow { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.TheListenerWindow)); return this.Impl.TheListenerWindow; } }
-        public override global::Autodesk.Max.IRandGenerator ClassIDRandGenerator { get { return new global::Autodesk.Max.Remoting.RRandGenerator(this.Impl.ClassIDRandGenerator, this.__Sync); } }
-        public override global::Autodesk.Max.IVertSelectionValueClass VertSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RVertSelectionValueClass(this.Impl.VertSelectionValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IFaceSelectionValueClass FaceSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RFaceSelectionValueClass(this.Impl.FaceSelectionValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IEdgeSelectionValueClass EdgeSelectionValueClass { get { return new global::Autodesk.Max.Remoting.REdgeSelectionValueClass(this.Impl.EdgeSelectionValueClass, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID DerivObjClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.DerivObjClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID WSMDerivObjClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.WSMDerivObjClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IMouseToolClass MouseToolClass { get { return new global::Autodesk.Max.Remoting.RMouseToolClass(this.Impl.MouseToolClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXKeyArrayClass MAXKeyArrayClass { get { return new global::Autodesk.Max.Remoting.RMAXKeyArrayClass(this.Impl.MAXKeyArrayClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXKeyClass MAXKeyClass { get { return new global::Autodesk.Max.Remoting.RMAXKeyClass(this.Impl.MAXKeyClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMaterialClass MAXMaterialClass { get { return new global::Autodesk.Max.Remoting.RMAXMaterialClass(this.Impl.MAXMaterialClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMultiMaterialClass MAXMultiMaterialClass { get { return new global::Autodesk.Max.Remoting.RMAXMultiMaterialClass(this.Impl.MAXMultiMaterialClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMaterialLibraryClass MAXMaterialLibraryClass { get { return new global::Autodesk.Max.Remoting.RMAXMaterialLibraryClass(this.Impl.MAXMaterialLibraryClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXTextureClass MAXTextureClass { get { return new global::Autodesk.Max.Remoting.RMAXTextureClass(this.Impl.MAXTextureClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMtlBaseClass MAXMtlBaseClass { get { return new global::Autodesk.Max.Remoting.RMAXMtlBaseClass(this.Impl.MAXMtlBaseClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMeditMaterialsClass MAXMeditMaterialsClass { get { return new global::Autodesk.Max.Remoting.RMAXMeditMaterialsClass(this.Impl.MAXMeditMaterialsClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXMeditMaterials MeditMaterials { get { return new global::Autodesk.Max.Remoting.RMAXMeditMaterials(this.Impl.MeditMaterials, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXWrapperClass MAXWrapperClass { get { return new global::Autodesk.Max.Remoting.RMAXWrapperClass(this.Impl.MAXWrapperClass, this.__Sync); } }
+        public override global::Autodesk.Max.IRandGenerator ClassIDRandGenerator { get { var v_ = this.Impl.ClassIDRandGenerator; return v_ == null ? null : new global::Autodesk.Max.Remoting.RRandGenerator(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IVertSelectionValueClass VertSelectionValueClass { get { var v_ = this.Impl.VertSelectionValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RVertSelectionValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFaceSelectionValueClass FaceSelectionValueClass { get { var v_ = this.Impl.FaceSelectionValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFaceSelectionValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IEdgeSelectionValueClass EdgeSelectionValueClass { get { var v_ = this.Impl.EdgeSelectionValueClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.REdgeSelectionValueClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID DerivObjClassID { get { var v_ = this.Impl.DerivObjClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID WSMDerivObjClassID { get { var v_ = this.Impl.WSMDerivObjClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMouseToolClass MouseToolClass { get { var v_ = this.Impl.MouseToolClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMouseToolClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXKeyArrayClass MAXKeyArrayClass { get { var v_ = this.Impl.MAXKeyArrayClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXKeyArrayClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXKeyClass MAXKeyClass { get { var v_ = this.Impl.MAXKeyClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXKeyClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMaterialClass MAXMaterialClass { get { var v_ = this.Impl.MAXMaterialClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMaterialClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMultiMaterialClass MAXMultiMaterialClass { get { var v_ = this.Impl.MAXMultiMaterialClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMultiMaterialClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMaterialLibraryClass MAXMaterialLibraryClass { get { var v_ = this.Impl.MAXMaterialLibraryClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMaterialLibraryClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXTextureClass MAXTextureClass { get { var v_ = this.Impl.MAXTextureClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXTextureClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMtlBaseClass MAXMtlBaseClass { get { var v_ = this.Impl.MAXMtlBaseClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMtlBaseClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMeditMaterialsClass MAXMeditMaterialsClass { get { var v_ = this.Impl.MAXMeditMaterialsClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMeditMaterialsClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXMeditMaterials MeditMaterials { get { var v_ = this.Impl.MeditMaterials; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXMeditMaterials(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXWrapperClass MAXWrapperClass { get { var v_ = this.Impl.MAXWrapperClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXWrapperClass(v_, this.__Sync); } }
         /// <summary>
         /// Reading this property always throws NotSupportedException. No wrapped array is built for
         /// this member.
@@ -271,61 +271,61 @@ namespace Autodesk.Max.Remoting
         {
             get { throw new NotSupportedException(); }
         }
-        public override global::Autodesk.Max.IMAXNodeClass MAXNodeClass { get { return new global::Autodesk.Max.Remoting.RMAXNodeClass(this.Impl.MAXNodeClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXNodeChildrenArrayClass MAXNodeChildrenArrayClass { get { return new global::Autodesk.Max.Remoting.RMAXNodeChildrenArrayClass(this.Impl.MAXNodeChildrenArrayClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXObjectClass MAXObjectClass { get { return new global::Autodesk.Max.Remoting.RMAXObjectClass(this.Impl.MAXObjectClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXPB2ArrayParamClass MAXPB2ArrayParamClass { get { return new global::Autodesk.Max.Remoting.RMAXPB2ArrayParamClass(this.Impl.MAXPB2ArrayParamClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXModifierClass MAXModifierClass { get { return new global::Autodesk.Max.Remoting.RMAXModifierClass(this.Impl.MAXModifierClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXModifierArrayClass MAXModifierArrayClass { get { return new global::Autodesk.Max.Remoting.RMAXModifierArrayClass(this.Impl.MAXModifierArrayClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXControlClass MAXControlClass { get { return new global::Autodesk.Max.Remoting.RMAXControlClass(this.Impl.MAXControlClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMSCustAttribDefClass MSCustAttribDefClass { get { return new global::Autodesk.Max.Remoting.RMSCustAttribDefClass(this.Impl.MSCustAttribDefClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMSPluginClassClass MSPluginClassClass { get { return new global::Autodesk.Max.Remoting.RMSPluginClassClass(this.Impl.MSPluginClassClass, this.__Sync); } }
-        public override global::Autodesk.Max.ISetClass SetClass { get { return new global::Autodesk.Max.Remoting.RSetClass(this.Impl.SetClass, this.__Sync); } }
-        public override global::Autodesk.Max.IIdentityTM IdTM { get { return new global::Autodesk.Max.Remoting.RIdentityTM(this.Impl.IdTM, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID DefObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.DefObjectClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID MapObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.MapObjectClassID, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXNodeClass MAXNodeClass { get { var v_ = this.Impl.MAXNodeClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXNodeClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXNodeChildrenArrayClass MAXNodeChildrenArrayClass { get { var v_ = this.Impl.MAXNodeChildrenArrayClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXNodeChildrenArrayClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXObjectClass MAXObjectClass { get { var v_ = this.Impl.MAXObjectClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXObjectClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXPB2ArrayParamClass MAXPB2ArrayParamClass { get { var v_ = this.Impl.MAXPB2ArrayParamClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXPB2ArrayParamClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXModifierClass MAXModifierClass { get { var v_ = this.Impl.MAXModifierClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXModifierClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXModifierArrayClass MAXModifierArrayClass { get { var v_ = this.Impl.MAXModifierArrayClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXModifierArrayClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXControlClass MAXControlClass { get { var v_ = this.Impl.MAXControlClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXControlClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMSCustAttribDefClass MSCustAttribDefClass { get { var v_ = this.Impl.MSCustAttribDefClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMSCustAttribDefClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMSPluginClassClass MSPluginClassClass { get { var v_ = this.Impl.MSPluginClassClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMSPluginClassClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.ISetClass SetClass { get { var v_ = this.Impl.SetClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RSetClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IIdentityTM IdTM { get { var v_ = this.Impl.IdTM; return v_ == null ? null : new global::Autodesk.Max.Remoting.RIdentityTM(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID DefObjectClassID { get { var v_ = this.Impl.DefObjectClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID MapObjectClassID { get { var v_ = this.Impl.MapObjectClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
         public override uint[] ChMask { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.ChMask)); return this.Impl.ChMask; } }
-        public override global::Autodesk.Max.IClass_ID PatchObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.PatchObjectClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID PolyObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.PolyObjectClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass { get { return new global::Autodesk.Max.Remoting.RReadonlyTextFileStreamClass(this.Impl.ReadonlyTextFileStreamClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXNamedSetArrayClass MAXNamedSetArrayClass { get { return new global::Autodesk.Max.Remoting.RMAXNamedSetArrayClass(this.Impl.MAXNamedSetArrayClass, this.__Sync); } }
-        public override global::Autodesk.Max.IMAXNamedSetClass MAXNamedSetClass { get { return new global::Autodesk.Max.Remoting.RMAXNamedSetClass(this.Impl.MAXNamedSetClass, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID SplineShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.SplineShapeClassID, this.__Sync); } }
-        public override global::Autodesk.Max.IThunkClass ThunkClass { get { return new global::Autodesk.Max.Remoting.RThunkClass(this.Impl.ThunkClass, this.__Sync); } }
-        public override global::Autodesk.Max.IPrimitive AssignReadOnlyThunkPf { get { return new global::Autodesk.Max.Remoting.RPrimitive(this.Impl.AssignReadOnlyThunkPf, this.__Sync); } }
-        public override global::Autodesk.Max.IClass_ID TriObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.TriObjectClassID, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID PatchObjectClassID { get { var v_ = this.Impl.PatchObjectClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID PolyObjectClassID { get { var v_ = this.Impl.PolyObjectClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass { get { var v_ = this.Impl.ReadonlyTextFileStreamClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RReadonlyTextFileStreamClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXNamedSetArrayClass MAXNamedSetArrayClass { get { var v_ = this.Impl.MAXNamedSetArrayClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXNamedSetArrayClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMAXNamedSetClass MAXNamedSetClass { get { var v_ = this.Impl.MAXNamedSetClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXNamedSetClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID SplineShapeClassID { get { var v_ = this.Impl.SplineShapeClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IThunkClass ThunkClass { get { var v_ = this.Impl.ThunkClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RThunkClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IPrimitive AssignReadOnlyThunkPf { get { var v_ = this.Impl.AssignReadOnlyThunkPf; return v_ == null ? null : new global::Autodesk.Max.Remoting.RPrimitive(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IClass_ID TriObjectClassID { get { var v_ = this.Impl.TriObjectClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
         /// <summary>
         /// These sentinel getters (Undefined, TrueValue, FalseValue, Ok, Empty and the rest) also
         /// create a new wrapper per read. Identity checks against them must go through
         /// Implementation.
         /// </summary>
-        public override global::Autodesk.Max.IUndefined Undefined { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.Undefined, this.__Sync); } }
+        public override global::Autodesk.Max.IUndefined Undefined { get { var v_ = this.Impl.Undefined; return v_ == null ? null : new global::Autodesk.Max.Remoting.RUndefined(v_, this.__Sync); } }
         public override bool DontThrowAccessorError { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DontThrowAccessorError)); return this.Impl.DontThrowAccessorError; } }
-        public override global::Autodesk.Max.IBoolean TrueValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.TrueValue, this.__Sync); } }
-        public override global::Autodesk.Max.IBoolean FalseValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.FalseValue, this.__Sync); } }
-        public override global::Autodesk.Max.IUndefined DontCollect { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.DontCollect, this.__Sync); } }
-        public override global::Autodesk.Max.IUndefined LoopExit { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.LoopExit, this.__Sync); } }
-        public override global::Autodesk.Max.IOk Ok { get { return new global::Autodesk.Max.Remoting.ROk(this.Impl.Ok, this.__Sync); } }
-        public override global::Autodesk.Max.IEmpty Empty { get { return new global::Autodesk.Max.Remoting.REmpty(this.Impl.Empty, this.__Sync); } }
-        public override global::Autodesk.Max.IUnsupplied Unsupplied { get { return new global::Autodesk.Max.Remoting.RUnsupplied(this.Impl.Unsupplied, this.__Sync); } }
-        public override global::Autodesk.Max.INoValue NoValue { get { return new global::Autodesk.Max.Remoting.RNoValue(this.Impl.NoValue, this.__Sync); } }
-        public override global::Autodesk.Max.IMocapManager TheMocapManager { get { return new global::Autodesk.Max.Remoting.RMocapManager(this.Impl.TheMocapManager, this.__Sync); } }
-        public override global::Autodesk.Max.IMixerManager TheMixerManager { get { return new global::Autodesk.Max.Remoting.RMixerManager(this.Impl.TheMixerManager, this.__Sync); } }
-        public override global::Autodesk.Max.IMaxMixerManager TheMaxMixerManager { get { return new global::Autodesk.Max.Remoting.RMaxMixerManager(this.Impl.TheMaxMixerManager, this.__Sync); } }
+        public override global::Autodesk.Max.IBoolean TrueValue { get { var v_ = this.Impl.TrueValue; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBoolean(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IBoolean FalseValue { get { var v_ = this.Impl.FalseValue; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBoolean(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IUndefined DontCollect { get { var v_ = this.Impl.DontCollect; return v_ == null ? null : new global::Autodesk.Max.Remoting.RUndefined(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IUndefined LoopExit { get { var v_ = this.Impl.LoopExit; return v_ == null ? null : new global::Autodesk.Max.Remoting.RUndefined(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IOk Ok { get { var v_ = this.Impl.Ok; return v_ == null ? null : new global::Autodesk.Max.Remoting.ROk(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IEmpty Empty { get { var v_ = this.Impl.Empty; return v_ == null ? null : new global::Autodesk.Max.Remoting.REmpty(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IUnsupplied Unsupplied { get { var v_ = this.Impl.Unsupplied; return v_ == null ? null : new global::Autodesk.Max.Remoting.RUnsupplied(v_, this.__Sync); } }
+        public override global::Autodesk.Max.INoValue NoValue { get { var v_ = this.Impl.NoValue; return v_ == null ? null : new global::Autodesk.Max.Remoting.RNoValue(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMocapManager TheMocapManager { get { var v_ = this.Impl.TheMocapManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMocapManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMixerManager TheMixerManager { get { var v_ = this.Impl.TheMixerManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMixerManager(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IMaxMixerManager TheMaxMixerManager { get { var v_ = this.Impl.TheMaxMixerManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMaxMixerManager(v_, this.__Sync); } }
         public override int ThreadLocalsIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ThreadLocalsIndex)); return this.Impl.ThreadLocalsIndex; } }
-        public override global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { return new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } }
-        public override global::Autodesk.Max.IOLEObjectClass OLEObjectClass { get { return new global::Autodesk.Max.Remoting.ROLEObjectClass(this.Impl.OLEObjectClass, this.__Sync); } }
-        public override global::Autodesk.Max.IOLEMethodClass OLEMethodClass { get { return new global::Autodesk.Max.Remoting.ROLEMethodClass(this.Impl.OLEMethodClass, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdWorldDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdWorldDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdAngleDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdAngleDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdColorDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColorDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdColor255Dim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColor255Dim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdPercentDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdPercentDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdNormalizedDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdNormalizedDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdSegmentsDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdSegmentsDim, this.__Sync); } }
-        public override global::Autodesk.Max.IParamDimension StdTimeDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdTimeDim, this.__Sync); } }
-        public override global::Autodesk.Max.IFPInterfaceDesc GRealWorldMapSizeDesc { get { return new global::Autodesk.Max.Remoting.RFPInterfaceDesc(this.Impl.GRealWorldMapSizeDesc, this.__Sync); } }
-        public override global::Autodesk.Max.IValueHolderClass ValueHolderClass { get { return new global::Autodesk.Max.Remoting.RValueHolderClass(this.Impl.ValueHolderClass, this.__Sync); } }
+        public override global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { var v_ = this.Impl.TheMxsEditorInterface; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IOLEObjectClass OLEObjectClass { get { var v_ = this.Impl.OLEObjectClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.ROLEObjectClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IOLEMethodClass OLEMethodClass { get { var v_ = this.Impl.OLEMethodClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.ROLEMethodClass(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdWorldDim { get { var v_ = this.Impl.StdWorldDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdAngleDim { get { var v_ = this.Impl.StdAngleDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdColorDim { get { var v_ = this.Impl.StdColorDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdColor255Dim { get { var v_ = this.Impl.StdColor255Dim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdPercentDim { get { var v_ = this.Impl.StdPercentDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdNormalizedDim { get { var v_ = this.Impl.StdNormalizedDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdSegmentsDim { get { var v_ = this.Impl.StdSegmentsDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdTimeDim { get { var v_ = this.Impl.StdTimeDim; return v_ == null ? null : new global::Autodesk.Max.Remoting.RParamDimension(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IFPInterfaceDesc GRealWorldMapSizeDesc { get { var v_ = this.Impl.GRealWorldMapSizeDesc; return v_ == null ? null : new global::Autodesk.Max.Remoting.RFPInterfaceDesc(v_, this.__Sync); } }
+        public override global::Autodesk.Max.IValueHolderClass ValueHolderClass { get { var v_ = this.Impl.ValueHolderClass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RValueHolderClass(v_, this.__Sync); } }
         /// <summary>
         /// This is the public entry point. When called off the owning thread it runs
         /// _QuatToEuler_Impl there through Invoke, and otherwise it calls that method directly on

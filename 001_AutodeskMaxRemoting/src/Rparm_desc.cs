@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Name));
                 // Each read builds a new RValue wrapper, so reference comparison of two reads
                 // fails. Use Equals instead.
-                return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
+                var v_ = Impl.Name; return v_ == null ? null : new global::Autodesk.Max.Remoting.RValue(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }

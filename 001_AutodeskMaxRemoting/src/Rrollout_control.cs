@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (global::Autodesk.Max.IValue)Invoke(new System.Func<global::Autodesk.Max.IValue>(() => this.Name));
                 // A fresh RValue is built on every read. Compare results with Equals, not by
                 // reference.
-                return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
+                var v_ = Impl.Name; return v_ == null ? null : new global::Autodesk.Max.Remoting.RValue(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (global::Autodesk.Max.Ibinding)Invoke(new System.Func<global::Autodesk.Max.Ibinding>(() => this.Bindings));
                 // Every read wraps Bindings in a new Rbinding, so identity differs between reads
                 // while Equals still holds.
-                return new global::Autodesk.Max.Remoting.Rbinding(Impl.Bindings, __Sync);
+                var v_ = Impl.Bindings; return v_ == null ? null : new global::Autodesk.Max.Remoting.Rbinding(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }

@@ -59,10 +59,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     public Isrc_info Next {
         get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Next));
             
-            // Always wraps, even when Impl.Next is null, so callers get a proxy over null rather
-            // than null. Check Implementation before following the chain.
-            Rsrc_info result = new Rsrc_info(Impl.Next, __Sync);
-            return result;
+            var v_ = Impl.Next; return v_ == null ? null : new Rsrc_info(v_, __Sync);
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             
@@ -78,8 +75,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     public Autodesk.Max.MaxSDK.Util.IChar Start {
         get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.Start));
             
-            Autodesk.Max.Remoting.MaxSDK.Util.RChar result = new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.Start, __Sync);
-            return result;
+            var v_ = Impl.Start; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync);
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
@@ -94,8 +90,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     public IValue File {
         get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.File));
             
-            Autodesk.Max.Remoting.RValue result = new Autodesk.Max.Remoting.RValue(Impl.File, __Sync);
-            return result;
+            var v_ = Impl.File; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             

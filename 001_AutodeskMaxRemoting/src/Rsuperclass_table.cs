@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IMAXSuperClass)Invoke(new System.Func<global::Autodesk.Max.IMAXSuperClass>(() => this.MxSuperclass));
                 // Each read yields a new RMAXSuperClass wrapper over the same implementation.
-                return new global::Autodesk.Max.Remoting.RMAXSuperClass(Impl.MxSuperclass, __Sync);
+                var v_ = Impl.MxSuperclass; return v_ == null ? null : new global::Autodesk.Max.Remoting.RMAXSuperClass(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }

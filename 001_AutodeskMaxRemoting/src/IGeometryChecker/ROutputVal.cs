@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
             { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.MIndex));
                 // Each read creates a new RTab around the same table, bound to this object's
                 // invoker, so repeated reads give distinct wrappers.
-                return new RTab<int>(Impl.MIndex, this.__Sync);
+                var v_ = Impl.MIndex; return v_ == null ? null : new RTab<int>(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }

@@ -446,7 +446,7 @@ namespace Autodesk.Max
             {
                 // Each read wraps the native array in a new RArray proxy, passing on this
                 // control's synchronizer.
-                get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>>(() => this.Offsets)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IIPoint2>(Impl.Offsets, __Sync); }
+                get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>>(() => this.Offsets)); var v_ = Impl.Offsets; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IIPoint2>(v_, __Sync); }
             }
         }
     }

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// A new RArray wrapper is built on every read, sharing the synchronizer so that element
         /// access can be marshalled.
         /// </summary>
-        public Autodesk.Max.MaxSDK.IArray<int> MParametersIDsUpdatedInThatParamBlock { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<int>>(() => this.MParametersIDsUpdatedInThatParamBlock)); return new RArray<int>(Impl.MParametersIDsUpdatedInThatParamBlock, __Sync); } }
-        public Autodesk.Max.MaxSDK.IArray<string> MParametersNames { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<string>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<string>>(() => this.MParametersNames)); return new RArray<string>(Impl.MParametersNames, __Sync); } }
+        public Autodesk.Max.MaxSDK.IArray<int> MParametersIDsUpdatedInThatParamBlock { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<int>>(() => this.MParametersIDsUpdatedInThatParamBlock)); var v_ = Impl.MParametersIDsUpdatedInThatParamBlock; return v_ == null ? null : new RArray<int>(v_, __Sync); } }
+        public Autodesk.Max.MaxSDK.IArray<string> MParametersNames { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<string>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<string>>(() => this.MParametersNames)); var v_ = Impl.MParametersNames; return v_ == null ? null : new RArray<string>(v_, __Sync); } }
     }
 }

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MBoneIndices));
-				return new RStrideArray<int>(Impl.MBoneIndices, this.__Sync);
+				var v_ = Impl.MBoneIndices; return v_ == null ? null : new RStrideArray<int>(v_, this.__Sync);
 			}
 			// The setter stores the unwrapped array, so value must be an RStrideArray<int>; other
 			// implementations or null throw.
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>>(() => this.MBoneWeights));
-				return new RStrideArray<float>(Impl.MBoneWeights, this.__Sync);
+				var v_ = Impl.MBoneWeights; return v_ == null ? null : new RStrideArray<float>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneWeights = value)); return; }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MSubCurveIndices));
-				return new RStrideArray<int>(Impl.MSubCurveIndices, this.__Sync);
+				var v_ = Impl.MSubCurveIndices; return v_ == null ? null : new RStrideArray<int>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubCurveIndices = value)); return; }
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MSubSegIndices));
-				return new RStrideArray<int>(Impl.MSubSegIndices, this.__Sync);
+				var v_ = Impl.MSubSegIndices; return v_ == null ? null : new RStrideArray<int>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegIndices = value)); return; }
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>>(() => this.MSubSegDistance));
-				return new RStrideArray<float>(Impl.MSubSegDistance, this.__Sync);
+				var v_ = Impl.MSubSegDistance; return v_ == null ? null : new RStrideArray<float>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegDistance = value)); return; }
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>>(() => this.MTangents));
-				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MTangents, this.__Sync);
+				var v_ = Impl.MTangents; return v_ == null ? null : new RStrideArray<Autodesk.Max.IPoint3>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MTangents = value)); return; }
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>>(() => this.MOPoints));
-				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MOPoints, this.__Sync);
+				var v_ = Impl.MOPoints; return v_ == null ? null : new RStrideArray<Autodesk.Max.IPoint3>(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MOPoints = value)); return; }
