@@ -759,9 +759,10 @@ namespace Autodesk.Max.Remoting
                 if (this.InvokeRequired)
                 {
                     // Invoke receives name through this args array. Any value written back by the
-                    // delegate lands in args, not in the caller's name variable.
+                    // delegate lands in args and is copied from there to the caller's name variable.
                     object[] args = new object[] { id, contextId, name };
                     table = (IActionTable) this.Invoke(new CreateHandler(this.Create_ImplActionTable), args);
+                    name = (string) args[2];
                 }
                 else
                 {

@@ -838,10 +838,17 @@ namespace Autodesk.Max.Remoting
 			
 			public override IMeshNamedSelClip Create( ref string n)
 			{
-				// When marshalled, n is copied into the Invoke argument array, and the handler's
-				// ref parameter binds to that array slot. On the direct path, the factory receives
-				// n by reference.
-				IMeshNamedSelClip result = this.InvokeRequired ? (IMeshNamedSelClip) this.Invoke(new CreateHandler(this.Create_ImplMeshNamedSelClip), n) : this.Create_ImplMeshNamedSelClip(ref n);
+				// When marshalled, n is copied into the Invoke argument array, the handler's ref
+				// parameter binds to that array slot, and n is copied back from it. On the direct
+				// path, the factory receives n by reference.
+				IMeshNamedSelClip result;
+				if (this.InvokeRequired)
+				{
+					object[] args = new object[] { n };
+					result = (IMeshNamedSelClip) this.Invoke(new CreateHandler(this.Create_ImplMeshNamedSelClip), args);
+					n = (string) args[0];
+				}
+				else result = this.Create_ImplMeshNamedSelClip(ref n);
 				if (result == null) return null;
 				return new RMeshNamedSelClip(result, this.__Sync);
 			}

@@ -22,10 +22,11 @@ namespace Autodesk.Max.Remoting
 				if( InvokeRequired) {
 					// When marshalled, the argument travels in the args array, so the target runs
 					// with a copy of the reference. Any value the implementation writes back
-					// through the ref parameter lands in that array, and this method does not read
-					// it back.
-					var __res1=Invoke(new CreateHandler(Create_ImplGartarixTrueBlockEnumerator),trueBlocks);
+					// through the ref parameter lands in that array and is copied back from it.
+					object[] args=new object[]{trueBlocks};
+					var __res1=Invoke(new CreateHandler(Create_ImplGartarixTrueBlockEnumerator),args);
 					x=(IGartarixTrueBlockEnumerator)__res1;
+					trueBlocks=(IGartarixTrueBlock)args[0];
 				} else {
 					x=Create_ImplGartarixTrueBlockEnumerator(ref trueBlocks);
 				}
@@ -119,11 +120,13 @@ namespace Autodesk.Max.Remoting
 			{
 				IGartarixTrueEnumerator x;
 				if( InvokeRequired) {
-					// As with the block enumerator, only the current pointer value is sent. A
-					// change the implementation makes to iterIndices during a marshalled call is
-					// not copied back to the caller.
-					var __res1=Invoke(new CreateHandler(Create_ImplGartarixTrueEnumerator),iterIndices);
+					// As with the block enumerator, the current pointer value is sent in the args
+					// array. A change the implementation makes to iterIndices during a marshalled
+					// call is copied back to the caller from that array.
+					object[] args=new object[]{iterIndices};
+					var __res1=Invoke(new CreateHandler(Create_ImplGartarixTrueEnumerator),args);
 					x=(IGartarixTrueEnumerator)__res1;
+					iterIndices=(IntPtr)args[0];
 				} else {
 					x=Create_ImplGartarixTrueEnumerator(ref iterIndices);
 				}

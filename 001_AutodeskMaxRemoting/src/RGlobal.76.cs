@@ -199,10 +199,17 @@ namespace Autodesk.Max.Remoting
 
 			public override Autodesk.Max.IPatchNamedSelClip Create(ref System.String n) 
 			{
-				// Only the direct call passes n by reference to the factory. The marshalled call
-				// packs n into the Invoke argument array, so the caller's variable is not written
-				// through that path.
-				var result = (!InvokeRequired) ? Create_ImplPatchNamedSelClip(ref n) : (Autodesk.Max.IPatchNamedSelClip)Invoke(new CreateHandler(Create_ImplPatchNamedSelClip), n);
+				// The direct call passes n by reference to the factory. The marshalled call
+				// packs n into the Invoke argument array and copies it back from there, so the
+				// caller's variable is written through both paths.
+				Autodesk.Max.IPatchNamedSelClip result;
+				if (!InvokeRequired) result = Create_ImplPatchNamedSelClip(ref n);
+				else
+				{
+					object[] args = new object[] { n };
+					result = (Autodesk.Max.IPatchNamedSelClip)Invoke(new CreateHandler(Create_ImplPatchNamedSelClip), args);
+					n = (System.String)args[0];
+				}
 				{ return (result != null) ? new RPatchNamedSelClip(result, __Sync) : null; }
 			}
 			/// <summary>

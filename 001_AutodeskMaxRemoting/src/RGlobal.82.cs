@@ -611,11 +611,19 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// On the direct path, the inner factory receives n by reference and any change to it
-        /// reaches the caller. On the marshalled path, n is copied into the object array.
+        /// reaches the caller. On the marshalled path, n is copied into the object array and
+        /// copied back from it after the call.
         /// </summary>
         public override Autodesk.Max.IShapeNamedPolySelClip Create(ref string n)
         {
-          Autodesk.Max.IShapeNamedPolySelClip result = InvokeRequired ? (Autodesk.Max.IShapeNamedPolySelClip)Invoke(new CreateHandler(Create_ImplShapeNamedPolySelClip), new object[] {n}) : Create_ImplShapeNamedPolySelClip(ref n);
+          Autodesk.Max.IShapeNamedPolySelClip result;
+          if (InvokeRequired)
+          {
+            object[] args = new object[] {n};
+            result = (Autodesk.Max.IShapeNamedPolySelClip)Invoke(new CreateHandler(Create_ImplShapeNamedPolySelClip), args);
+            n = (string)args[0];
+          }
+          else result = Create_ImplShapeNamedPolySelClip(ref n);
           if (result == null) return null;
           return new RShapeNamedPolySelClip(result, __Sync);
         }
@@ -668,7 +676,14 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override Autodesk.Max.IShapeNamedSegSelClip Create(ref string n)
         {
-          Autodesk.Max.IShapeNamedSegSelClip result = InvokeRequired ? (Autodesk.Max.IShapeNamedSegSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedSegSelClip), new object[] {n}) : Create_ImplShapeNamedSegSelClip(ref n);
+          Autodesk.Max.IShapeNamedSegSelClip result;
+          if (InvokeRequired)
+          {
+            object[] args = new object[] {n};
+            result = (Autodesk.Max.IShapeNamedSegSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedSegSelClip), args);
+            n = (string)args[0];
+          }
+          else result = Create_ImplShapeNamedSegSelClip(ref n);
           if (result == null) return null;
           return new RShapeNamedSegSelClip(result, __Sync);
         }
@@ -713,7 +728,14 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override Autodesk.Max.IShapeNamedVertSelClip Create(ref string n)
         {
-          Autodesk.Max.IShapeNamedVertSelClip result = InvokeRequired ? (Autodesk.Max.IShapeNamedVertSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedVertSelClip), new object[] {n}) : Create_ImplShapeNamedVertSelClip(ref n);
+          Autodesk.Max.IShapeNamedVertSelClip result;
+          if (InvokeRequired)
+          {
+            object[] args = new object[] {n};
+            result = (Autodesk.Max.IShapeNamedVertSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedVertSelClip), args);
+            n = (string)args[0];
+          }
+          else result = Create_ImplShapeNamedVertSelClip(ref n);
           if (result == null) return null;
           return new RShapeNamedVertSelClip(result, __Sync);
         }

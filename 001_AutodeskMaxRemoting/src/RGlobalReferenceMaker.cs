@@ -69,7 +69,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (RefResult)Invoke(new NotifyRefChangedHandler(NotifyRefChanged_ImplGlobalReferenceMaker), new object[]{iv, hTarg, partID, msg, propagate});
+                object[] args = new object[]{iv, hTarg, partID, msg, propagate};
+                RefResult result = (RefResult)Invoke(new NotifyRefChangedHandler(NotifyRefChanged_ImplGlobalReferenceMaker), args);
+                partID = (UIntPtr)args[2];
+                return result;
             }
             else
             {

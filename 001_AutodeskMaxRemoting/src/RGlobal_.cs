@@ -524,6 +524,7 @@ namespace Autodesk.Max.Remoting
                 Rect3DHandler method = new Rect3DHandler(this.Rect3D_Impl);
                 object[] args = new object[] { hdc, rect, in_ };
                 this.Invoke(method, args);
+                rect = (Rectangle)args[1];
             }
             else
             {
@@ -662,6 +663,7 @@ namespace Autodesk.Max.Remoting
                 ShadedRectHandler method = new ShadedRectHandler(this.ShadedRect_Impl);
                 object[] args = new object[] { hdc, rect };
                 this.Invoke(method, args);
+                rect = (Rectangle)args[1];
             }
             else
             {
@@ -1063,6 +1065,7 @@ namespace Autodesk.Max.Remoting
                 XORRectHandler method = new XORRectHandler(this.XORRect_Impl);
                 object[] args = new object[] { hdc, r, border };
                 this.Invoke(method, args);
+                r = (System.Drawing.Rectangle)args[1];
             }
             else
             {

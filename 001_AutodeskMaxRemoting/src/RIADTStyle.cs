@@ -256,10 +256,20 @@ namespace Autodesk.Max.Remoting
   private System.Boolean ShouldPersistWeakRef_ImplReferenceMaker( IReferenceTarget rtarg) =>((IReferenceMaker)Impl).ShouldPersistWeakRef(rtarg is null ? null : (IReferenceTarget)((IImplementable)rtarg).Implementation);
 
   /// <summary>
-  /// partID is a ref argument. It is boxed into Invoke on the marshalled path and passed by ref
-  /// only on the direct path.
+  /// partID is a ref argument. It is boxed into Invoke on the marshalled path and copied back
+  /// from the argument array, and passed by ref on the direct path.
   /// </summary>
-  RefResult IReferenceMaker.NotifyRefChanged( IInterval changeInt,IReferenceTarget hTarget,ref nuint partID,RefMessage message,System.Boolean propagate) => InvokeRequired ? (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker(NotifyRefChanged_ImplReferenceMaker),changeInt,hTarget,partID,message,propagate) : NotifyRefChanged_ImplReferenceMaker( changeInt,hTarget,ref partID,message,propagate);
+  RefResult IReferenceMaker.NotifyRefChanged( IInterval changeInt,IReferenceTarget hTarget,ref nuint partID,RefMessage message,System.Boolean propagate)
+  {
+    if (InvokeRequired)
+    {
+      object[] args = new object[] { changeInt,hTarget,partID,message,propagate };
+      RefResult result = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker(NotifyRefChanged_ImplReferenceMaker),args);
+      partID = (nuint)args[2];
+      return result;
+    }
+    return NotifyRefChanged_ImplReferenceMaker( changeInt,hTarget,ref partID,message,propagate);
+  }
   private RefResult NotifyRefChanged_ImplReferenceMaker( IInterval changeInt,IReferenceTarget hTarget,ref nuint partID,RefMessage message,System.Boolean propagate) =>((IReferenceMaker)Impl).NotifyRefChanged(changeInt is null ? null : (IInterval)((IImplementable)changeInt).Implementation,hTarget is null ? null : (IReferenceTarget)((IImplementable)hTarget).Implementation,ref partID,message,propagate);
 
   System.String IAnimatable.ClassName { get => InvokeRequired ? (System.String)Invoke(new ClassNameHandlerAutodesk_Max_IAnimatable(ClassName_ImplAnimatable)) : ClassName_ImplAnimatable();    }

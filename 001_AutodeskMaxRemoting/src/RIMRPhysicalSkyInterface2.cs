@@ -41,9 +41,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetCIEDirectNormalIlluminance_ImplIMRPhysicalSkyInterface2(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetCIEDirectNormalIlluminanceHandler(this.GetCIEDirectNormalIlluminance_ImplIMRPhysicalSkyInterface2), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetCIEDirectNormalIlluminanceHandler(this.GetCIEDirectNormalIlluminance_ImplIMRPhysicalSkyInterface2), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         

@@ -128,9 +128,9 @@ namespace Autodesk.Max.Remoting
         private void RollupMouseMessage_ImplMSPlugin(nint hDlg, uint message, nuint wParam, nint lParam) { ((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam); }
         /// <summary>
         /// On the owning thread the ref partID goes straight through to the body. When marshalled,
-        /// partID travels inside the object array given to Invoke.
+        /// partID travels inside the object array given to Invoke and is copied back from it.
         /// </summary>
-        RefResult IMSPlugin.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate) { if (!InvokeRequired) { return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate); } return (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), new object[] { changeInt, hTarget, partID, message, propagate }); }
+        RefResult IMSPlugin.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate) { if (!InvokeRequired) { return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate); } object[] args = new object[] { changeInt, hTarget, partID, message, propagate }; var __Result = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), args); partID = (nuint)args[2]; return __Result; }
         /// <summary>
         /// changeInt and hTarget are unwrapped here, on the owning thread. Each must be null or an
         /// IImplementable wrapper, or the member access throws.

@@ -555,9 +555,12 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         if ( !InvokeRequired ){
             return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
         }
-        // On this path partID is boxed into the argument array, and the caller's variable is not
+        // On this path partID is boxed into the argument array, and the caller's variable is
         // reassigned from it afterwards.
-        return (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), new object[] { changeInt, hTarget, partID, message, propagate});
+        object[] args = new object[] { changeInt, hTarget, partID, message, propagate};
+        RefResult result = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), args);
+        partID = (UIntPtr)args[2];
+        return result;
             
     }       
         

@@ -682,9 +682,12 @@ namespace Autodesk.Max.Remoting
 			if (InvokeRequired)
 			{
 				// On the Invoke path, partID is boxed into the argument array. Changes made by the
-				// native call are lost, while the direct path updates the caller's variable. Both
-				// paths return the same RefResult.
-				return (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), changeInt, hTarget, partID, message, propagate);
+				// native call are copied back from it, as the direct path updates the caller's
+				// variable. Both paths return the same RefResult.
+				object[] args = new object[] { changeInt, hTarget, partID, message, propagate };
+				RefResult result = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), args);
+				partID = (nuint)args[2];
+				return result;
 			}
 			return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
 		}

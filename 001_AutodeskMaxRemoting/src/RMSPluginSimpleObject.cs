@@ -393,12 +393,15 @@ namespace Autodesk.Max.Remoting
          }
          else
          {
-            return (Autodesk.Max.RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), new object[] {
+            object[] args = new object[] {
                         changeInt,
                         hTarget,
                         partID,
                         message,
-                        propagate});
+                        propagate};
+            Autodesk.Max.RefResult result = (Autodesk.Max.RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), args);
+            partID = (UIntPtr)args[2];
+            return result;
          }
       }
 

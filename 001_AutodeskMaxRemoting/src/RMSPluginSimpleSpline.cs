@@ -270,11 +270,18 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Both object arguments are unwrapped inside the *_Impl* method on the owning thread.
 		/// partID is a ref parameter, and on the marshalled path it travels inside the argument
-		/// array.
+		/// array and is copied back from it.
 		/// </summary>
 		RefResult IMSPlugin.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate)
 		{
-			return this.InvokeRequired ? (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), new object[] { changeInt, hTarget, partID, message, propagate }) : this.NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { changeInt, hTarget, partID, message, propagate };
+				RefResult result = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), args);
+				partID = (UIntPtr)args[2];
+				return result;
+			}
+			return this.NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
 		}
 		
 		private RefResult NotifyRefChanged_ImplMSPlugin(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate)

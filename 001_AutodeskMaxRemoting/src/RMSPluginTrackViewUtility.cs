@@ -175,9 +175,10 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// partID is a ref parameter. On the inline path it is passed by reference to the _Impl
-        /// method. On the Invoke path the current value is boxed into the argument array.
+        /// method. On the Invoke path the current value is boxed into the argument array and
+        /// copied back from it after the call.
         /// </summary>
-        Autodesk.Max.RefResult Autodesk.Max.IMSPlugin.NotifyRefChanged(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref UIntPtr partID, Autodesk.Max.RefMessage message, bool propagate) { if(this.InvokeRequired) return (Autodesk.Max.RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), new object[] { changeInt, hTarget, partID, message, propagate}); else return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate); }
+        Autodesk.Max.RefResult Autodesk.Max.IMSPlugin.NotifyRefChanged(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref UIntPtr partID, Autodesk.Max.RefMessage message, bool propagate) { if(this.InvokeRequired) { object[] args = new object[] { changeInt, hTarget, partID, message, propagate}; var result = (Autodesk.Max.RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), args); partID = (UIntPtr)args[2]; return result; } else return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate); }
         /// <summary>
         /// changeInt and hTarget are unwrapped separately. Either one may be null, and null is
         /// forwarded as null.

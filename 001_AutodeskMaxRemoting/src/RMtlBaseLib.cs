@@ -129,10 +129,15 @@ namespace Autodesk.Max.Remoting
         int IMtlBaseList.FindMtlByName(ref string name)
         {
             // Invoke receives a copy of name in its array. Any change the native search makes to
-            // the ref string is never copied back to the caller on this path. It is copied back
-            // only when the call runs directly.
+            // the ref string is copied back from that array to the caller, as it is when the call
+            // runs directly.
             if (this.InvokeRequired)
-                return (int)this.Invoke(new FindMtlByNameHandlerAutodesk_Max_IMtlBaseList(FindMtlByName_ImplMtlBaseList), new object[] { name });
+            {
+                object[] args = new object[] { name };
+                int index = (int)this.Invoke(new FindMtlByNameHandlerAutodesk_Max_IMtlBaseList(FindMtlByName_ImplMtlBaseList), args);
+                name = (string)args[0];
+                return index;
+            }
             else
                 return this.FindMtlByName_ImplMtlBaseList(ref name);
         }

@@ -89,9 +89,9 @@ namespace Autodesk.Max.Remoting
         }
         int IMtlList.FindMtlByName(ref string name)
         {
-            // On the marshalled path the name travels inside the argument array, and only the
-            // returned index is passed back to the caller.
-            if (InvokeRequired) return (int)Invoke(new FindMtlByNameHandlerAutodesk_Max_IMtlList(FindMtlByName_ImplMtlList), new object[] { name });
+            // On the marshalled path the name travels inside the argument array, and both the
+            // returned index and the name from that array are passed back to the caller.
+            if (InvokeRequired) { object[] args = new object[] { name }; int index = (int)Invoke(new FindMtlByNameHandlerAutodesk_Max_IMtlList(FindMtlByName_ImplMtlList), args); name = (string)args[0]; return index; }
             // Direct path: the name is passed by reference straight through to the library.
             return FindMtlByName_ImplMtlList(ref name);
         }

@@ -464,10 +464,20 @@ namespace Autodesk.Max.Remoting
             private String GetResourceStringAsMSTR_Impl(uint resourceId) => Impl.GetResourceStringAsMSTR(resourceId);
 
             /// <summary>
-            /// Marshalled path: resourceString is passed inside the Invoke argument array. The
-            /// direct path passes it by ref to the SDK.
+            /// Marshalled path: resourceString is passed inside the Invoke argument array and
+            /// copied back from it. The direct path passes it by ref to the SDK.
             /// </summary>
-            public override bool GetResourceStringAsMSTR(uint resourceId, ref string resourceString) => InvokeRequired ? (bool)Invoke(new GetResourceStringAsMSTRHandler_(GetResourceStringAsMSTR_Impl), resourceId, resourceString) : GetResourceStringAsMSTR_Impl(resourceId, ref resourceString);
+            public override bool GetResourceStringAsMSTR(uint resourceId, ref string resourceString)
+            {
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { resourceId, resourceString };
+                    bool ok = (bool)Invoke(new GetResourceStringAsMSTRHandler_(GetResourceStringAsMSTR_Impl), args);
+                    resourceString = (string)args[1];
+                    return ok;
+                }
+                return GetResourceStringAsMSTR_Impl(resourceId, ref resourceString);
+            }
             private bool GetResourceStringAsMSTR_Impl(uint resourceId, ref string resourceString) => Impl.GetResourceStringAsMSTR(resourceId, ref resourceString);
             /// <summary>
             /// Looks up the string in the module given by hinstance rather than the default one
@@ -478,9 +488,19 @@ namespace Autodesk.Max.Remoting
 
             /// <summary>
             /// Same split as the other ref overload: the direct path forwards by ref, and the
-            /// marshalled path hands the current value to Invoke.
+            /// marshalled path hands the current value to Invoke and copies it back afterwards.
             /// </summary>
-            public override bool GetResourceStringAsMSTR(nint hinstance, uint resourceId, ref string resourceString) => InvokeRequired ? (bool)Invoke(new GetResourceStringAsMSTRHandler___(GetResourceStringAsMSTR_Impl), hinstance, resourceId, resourceString) : GetResourceStringAsMSTR_Impl(hinstance, resourceId, ref resourceString);
+            public override bool GetResourceStringAsMSTR(nint hinstance, uint resourceId, ref string resourceString)
+            {
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { hinstance, resourceId, resourceString };
+                    bool ok = (bool)Invoke(new GetResourceStringAsMSTRHandler___(GetResourceStringAsMSTR_Impl), args);
+                    resourceString = (string)args[2];
+                    return ok;
+                }
+                return GetResourceStringAsMSTR_Impl(hinstance, resourceId, ref resourceString);
+            }
             private bool GetResourceStringAsMSTR_Impl(nint hinstance, uint resourceId, ref string resourceString) => Impl.GetResourceStringAsMSTR(hinstance, resourceId, ref resourceString);
 
             #endregion GetResourceStringAsMSTR

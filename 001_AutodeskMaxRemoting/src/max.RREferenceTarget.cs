@@ -528,7 +528,8 @@ namespace Autodesk.Max.Remoting
 
 		/// <summary>
 		/// partID is passed by reference on the direct path. On the marshalled path its current
-		/// value is placed in the array and the handler receives it from there.
+		/// value is placed in the array, the handler receives it from there, and the value the
+		/// handler leaves in the array is copied back to partID.
 		/// </summary>
 		RefResult IReferenceMaker.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
 		{
@@ -536,7 +537,10 @@ namespace Autodesk.Max.Remoting
 			{
 				return NotifyRefChanged_ImplReferenceMaker(changeInt, hTarget, ref partID, message, propagate);
 			}
-			return (RefResult)(object)Invoke((NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker)NotifyRefChanged_ImplReferenceMaker, new object[5] { changeInt, hTarget, partID, message, propagate });
+			object[] args = new object[5] { changeInt, hTarget, partID, message, propagate };
+			RefResult result = (RefResult)(object)Invoke((NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker)NotifyRefChanged_ImplReferenceMaker, args);
+			partID = (nuint)args[2];
+			return result;
 		}
 
 		/// <summary>
