@@ -40,9 +40,7 @@ public class RTCBGraphParams : Proxy, IImplementable, ITCBGraphParams
     public override bool Equals(object? obj)
     {
         if (obj == null) return false;
-        // Casts without checking the type, so any object that is not an ITCBGraphParams throws
-        // here.
-        return Equals((ITCBGraphParams) obj);
+        return Equals(obj as ITCBGraphParams);
     }
 
     public bool Equals(ITCBGraphParams? other)

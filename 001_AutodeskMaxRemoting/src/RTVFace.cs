@@ -104,13 +104,10 @@ public class RTVFace : Proxy, IImplementable, ITVFace
 
     public override int GetHashCode() => Implementation.GetHashCode();
 
-    /// <summary>
-    /// Casts without checking the type, so any object that is not an ITVFace throws.
-    /// </summary>
     public override bool Equals(object? obj)
     {
         if (obj == null) return false;
-        return Equals((ITVFace) obj);
+        return Equals(obj as ITVFace);
     }
 
     public bool Equals(ITVFace? other)

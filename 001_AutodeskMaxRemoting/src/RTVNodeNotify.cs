@@ -51,8 +51,7 @@ public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
     public override bool Equals(object? obj)
     {
         if (obj == null) return false;
-        // Casts without checking the type, so any object that is not an ITVNodeNotify throws.
-        return Equals((ITVNodeNotify) obj);
+        return Equals(obj as ITVNodeNotify);
     }
 
     public bool Equals(ITVNodeNotify? other)

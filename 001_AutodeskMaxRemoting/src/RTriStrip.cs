@@ -159,9 +159,7 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     public override bool Equals(object? obj)
     {
         if (obj == null) return false;
-        // Casts without checking the type, so comparing against anything that is not an ITriStrip
-        // throws instead of returning false.
-        return Equals((ITriStrip) obj);
+        return Equals(obj as ITriStrip);
     }
 
     public bool Equals(ITriStrip? other)

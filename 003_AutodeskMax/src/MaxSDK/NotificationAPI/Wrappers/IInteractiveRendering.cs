@@ -100,15 +100,11 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Casts obj directly, so comparing with an object of an unrelated type throws
-        /// InvalidCastException rather than returning false.
-        /// </summary>
         public override bool Equals(object? obj)
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient);
             }
             return false;
         }
