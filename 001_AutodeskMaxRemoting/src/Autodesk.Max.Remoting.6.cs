@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (Autodesk.Max.IParamDef)Invoke(new System.Func<Autodesk.Max.IParamDef>(() => this.Paramdefs)); var v_ = Impl.Paramdefs; return v_ == null ? null : new RParamDef (v_, __Sync) { }; }
             // The assigned value must be an RParamDef, or the cast throws InvalidCastException. A
             // null value throws NullReferenceException when Implementation is read.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = (Autodesk.Max.IParamDef)((RParamDef)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = value == null ? null : (Autodesk.Max.IParamDef)((RParamDef)value).Implementation; }
         }
     
         /// <summary>
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (Autodesk.Max.IClassDesc2)Invoke(new System.Func<Autodesk.Max.IClassDesc2>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc2 (v_, __Sync) { }; }
             // Only an RClassDesc2 is accepted here. Other IClassDesc2 implementations fail the
             // cast, and null fails on Implementation.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (Autodesk.Max.IClassDesc2)((RClassDesc2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc2)((RClassDesc2)value).Implementation; }
         }
     
         /// <summary>
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var v_ = Impl.DlgProc; return v_ == null ? null : new RParamMap2UserDlgProc (v_, __Sync) { }; }
             // The value must be an RParamMap2UserDlgProc. A null value or another implementation
             // throws before Impl is touched.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((RParamMap2UserDlgProc)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((RParamMap2UserDlgProc)value).Implementation; }
         }
     
         public System.Int32 Category {
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>>(() => this.MapSpecs)); var v_ = Impl.MapSpecs; return v_ == null ? null : new RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec> (v_, __Sync); }
             // Only an RTab of Imap_spec is accepted. The underlying tab, not the wrapper, is
             // stored in Impl.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)value).Implementation; }
         }
     
         /// <summary>
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting {
             // Wraps on every read, and returns a non-null RRollout even when Impl.Rollout is null.
             get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout (v_, __Sync) { }; }
             // Requires an RRollout. Null or a foreign implementation throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
         }
     
         /// <summary>
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting {
             // Wraps on every read with no null check.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.ClassParams)); var v_ = Impl.ClassParams; return v_ == null ? null : new RIParamBlock2 (v_, __Sync) { }; }
             // Requires an RIParamBlock2. Null or a foreign implementation throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = (Autodesk.Max.IIParamBlock2)((RIParamBlock2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = value == null ? null : (Autodesk.Max.IIParamBlock2)((RIParamBlock2)value).Implementation; }
         }
     
         /// <summary>

@@ -2520,13 +2520,13 @@ namespace Autodesk.Max.Remoting {
 		/// The setter casts the value to RPoint3, so a non-RPoint3 value throws
 		/// InvalidCastException and null throws NullReferenceException.
 		/// </summary>
-		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = value == null ? null : (ITVFace) ((RTVFace) value).Implementation; } }
 
-		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = value == null ? null : (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = value == null ? null : (ITVFace) ((RTVFace) value).Implementation; } }
 
 		public int NumMaps_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumMaps_)); return Impl.NumMaps_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumMaps_ = value)); return; } Impl.NumMaps_ = value; } }
 
@@ -2536,19 +2536,19 @@ namespace Autodesk.Max.Remoting {
 		/// The setter only accepts an RBitArray, because the value is cast to that class to reach
 		/// its Implementation.
 		/// </summary>
-		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = (IPerData) ((RPerData) value).Implementation; } }
+		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = value == null ? null : (IPerData) ((RPerData) value).Implementation; } }
 
 		public ushort MtlIndex { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MtlIndex)); return Impl.MtlIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlIndex = value)); return; } Impl.MtlIndex = value; } }
 
-		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
 
 		public uint DispFlags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags)); return Impl.DispFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; } Impl.DispFlags = value; } }
 
@@ -2556,15 +2556,15 @@ namespace Autodesk.Max.Remoting {
 
 		public int NormalsBuilt { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalsBuilt)); return Impl.NormalsBuilt; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalsBuilt = value)); return; } Impl.NormalsBuilt = value; } }
 
-		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
+		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
 
 		/// <summary>
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an
 		/// RTab&lt;IStrip&gt; for the same unwrapping reason as the other field setters.
 		/// </summary>
-		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = (ITab<IStrip>) ((RTab<IStrip>) value).Implementation; } }
+		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) ((RTab<IStrip>) value).Implementation; } }
 
-		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = (ITab<uint>) ((RTab<uint>) value).Implementation; } }
+		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = value == null ? null : (ITab<uint>) ((RTab<uint>) value).Implementation; } }
 
 		public int NormalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalCount)); return Impl.NormalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalCount = value)); return; } Impl.NormalCount = value; } }
 
@@ -2577,7 +2577,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3[] TexCoords { get { throw new System.NotSupportedException(); } }
 
-		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = (ITab<ITriStrip>) ((RTab<ITriStrip>) value).Implementation; } }
+		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = value == null ? null : (ITab<ITriStrip>) ((RTab<ITriStrip>) value).Implementation; } }
 
 		public System.IntPtr VFlags { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.VFlags)); return Impl.VFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VFlags = value)); return; } Impl.VFlags = value; } }
 

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
       get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
       // The value must be an RConfigurationBlock, otherwise the cast throws; a null value throws
       // NullReferenceException when Implementation is read.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
     }
     public bool Controller {
       get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Controller)); return Impl.Controller; }

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
       // The value must be an RValue, otherwise the cast throws; null throws when Implementation is
       // read.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
     }
     public int IndentLevel {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IndentLevel)); return Impl.IndentLevel; }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IValue Owner {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = (IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IValue)((RValue)value).Implementation; }
     }
   }
 }

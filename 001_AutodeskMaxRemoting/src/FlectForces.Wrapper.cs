@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3, otherwise the cast throws; null throws when Implementation
       // is read.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
     }
     public IPoint3 ApplyAt {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.ApplyAt)); var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
     }
     public int Num {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Num)); return Impl.Num; }

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.List; return v_ == null ? null : new RDWORDTab(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
-        Impl.List = (Autodesk.Max.IDWORDTab) ((RDWORDTab)value).Implementation;
+        Impl.List = value == null ? null : (Autodesk.Max.IDWORDTab) ((RDWORDTab)value).Implementation;
       }
     }
     #endregion
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Edges; return v_ == null ? null : new RTab<Autodesk.Max.IMEdge>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-        Impl.Edges = (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((RTab<Autodesk.Max.IMEdge>)value).Implementation;
+        Impl.Edges = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((RTab<Autodesk.Max.IMEdge>)value).Implementation;
       }
     }
     #endregion

@@ -15,9 +15,9 @@ namespace Autodesk.Max.Remoting {
         /// the same reference. The setter only accepts an RTab; any other ITab fails the cast, and
         /// null throws.
         /// </summary>
-        public ITab<IAppDataChunk> Chunks { get { if (InvokeRequired) return (ITab<IAppDataChunk>)Invoke(new System.Func<ITab<IAppDataChunk>>(() => this.Chunks)); var v_ = Impl.Chunks; return v_ == null ? null : new RTab<IAppDataChunk>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Chunks = value)); return; } Impl.Chunks = (ITab<IAppDataChunk>)( (RTab<IAppDataChunk>)value ).Implementation; } }
+        public ITab<IAppDataChunk> Chunks { get { if (InvokeRequired) return (ITab<IAppDataChunk>)Invoke(new System.Func<ITab<IAppDataChunk>>(() => this.Chunks)); var v_ = Impl.Chunks; return v_ == null ? null : new RTab<IAppDataChunk>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Chunks = value)); return; } Impl.Chunks = value == null ? null : (ITab<IAppDataChunk>)( (RTab<IAppDataChunk>)value ).Implementation; } }
 
-        public IAppDataChunk LastSearch { get { if (InvokeRequired) return (IAppDataChunk)Invoke(new System.Func<IAppDataChunk>(() => this.LastSearch)); var v_ = Impl.LastSearch; return v_ == null ? null : new RAppDataChunk(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastSearch = value)); return; } Impl.LastSearch = (IAppDataChunk)( (RAppDataChunk)value ).Implementation; } }
+        public IAppDataChunk LastSearch { get { if (InvokeRequired) return (IAppDataChunk)Invoke(new System.Func<IAppDataChunk>(() => this.LastSearch)); var v_ = Impl.LastSearch; return v_ == null ? null : new RAppDataChunk(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastSearch = value)); return; } Impl.LastSearch = value == null ? null : (IAppDataChunk)( (RAppDataChunk)value ).Implementation; } }
 
         /// <summary>
         /// A null result stays null instead of being wrapped, so callers can test for a missing

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// The getter wraps with the shared sync object; the setter requires an RTab and throws on
         /// null.
         /// </summary>
-        public ITab<char> Data { get { if (InvokeRequired) return (ITab<char>)Invoke(new System.Func<ITab<char>>(() => this.Data)); var v_ = Impl.Data; return v_ == null ? null : new RTab<char>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = (ITab<char>)( (RTab<char>)value ).Implementation; } }
+        public ITab<char> Data { get { if (InvokeRequired) return (ITab<char>)Invoke(new System.Func<ITab<char>>(() => this.Data)); var v_ = Impl.Data; return v_ == null ? null : new RTab<char>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = value == null ? null : (ITab<char>)( (RTab<char>)value ).Implementation; } }
 
         private delegate void SetSizeHandler( int size );			public void SetSize( int size ) { if ( InvokeRequired ) { Invoke( new SetSizeHandler( SetSize_ImplAnyKey ), size ); return; } SetSize_ImplAnyKey( size ); }
         private void SetSize_ImplAnyKey( int size ) { Impl.SetSize( size ); }

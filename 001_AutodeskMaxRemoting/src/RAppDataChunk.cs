@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// ClassID is the only property re-wrapped; the others are values or arrays passed straight
         /// through.
         /// </summary>
-        public IClass_ID ClassID { get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.ClassID)); var v_ = Impl.ClassID; return v_ == null ? null : new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassID = value)); return; } Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
+        public IClass_ID ClassID { get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.ClassID)); var v_ = Impl.ClassID; return v_ == null ? null : new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassID = value)); return; } Impl.ClassID = value == null ? null : (IClass_ID)( (RClass_ID)value ).Implementation; } }
 
         public SClass_ID SuperClassID { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SuperClassID)); return Impl.SuperClassID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SuperClassID = value)); return; } Impl.SuperClassID = value; } }
 

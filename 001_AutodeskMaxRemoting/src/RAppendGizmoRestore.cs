@@ -14,9 +14,9 @@ namespace Autodesk.Max.Remoting {
         /// Setters accept only the matching R wrapper types; a null or foreign implementation
         /// throws on the cast.
         /// </summary>
-        public ISpecialFX Fx { get { var fx = ( __Sync != null && __Sync.InvokeRequired ) ? (ISpecialFX)__Sync.Invoke(new Func<ISpecialFX>(() => Impl.Fx), null) : Impl.Fx; return fx == null ? null : new RSpecialFX(fx, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; } Impl.Fx = (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
+        public ISpecialFX Fx { get { var fx = ( __Sync != null && __Sync.InvokeRequired ) ? (ISpecialFX)__Sync.Invoke(new Func<ISpecialFX>(() => Impl.Fx), null) : Impl.Fx; return fx == null ? null : new RSpecialFX(fx, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; } Impl.Fx = value == null ? null : (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
 
-        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (IINode)( (RINode)value ).Implementation; } }
+        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)( (RINode)value ).Implementation; } }
 
     }
 }

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
                 { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
                     // The value must be an RIAutoBackup. Any other implementation throws
                     // InvalidCastException, and null throws NullReferenceException.
-                    Impl.MAutobackupInterface = (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;
+                    Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;
                 }
             
         }

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = (global::Autodesk.Max.IBitmap) ((Remoting.RBitmap)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmap) ((Remoting.RBitmap)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMBitmapList Next
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMBitmapList can be linked. Other types and null throw on the cast.
-                Impl.Next = (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
+                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
             } 
         }
         #endregion

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }
 				// Only an RClassDesc can be assigned. Any other IClassDesc, or null, throws.
-				Impl.Dll = (IClassDesc) ((RClassDesc) value).Implementation;
+				Impl.Dll = value == null ? null : (IClassDesc) ((RClassDesc) value).Implementation;
 			}
 		}
 	}

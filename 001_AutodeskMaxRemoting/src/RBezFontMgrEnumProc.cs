@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
 				// Only an RBezFontManager can be assigned. Any other manager, or null, throws.
-				Impl.Mgr = (IBezFontManager) ((RBezFontManager) value).Implementation;
+				Impl.Mgr = value == null ? null : (IBezFontManager) ((RBezFontManager) value).Implementation;
 			}
 		}
 

@@ -1054,7 +1054,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
 			// The value must be an RPatchCapInfo. Any other type throws InvalidCastException from
 			// the cast, and null throws NullReferenceException when Implementation is read.
-			Impl.PatchCap = (IPatchCapInfo)((RPatchCapInfo)value).Implementation;
+			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((RPatchCapInfo)value).Implementation;
 		}
 	}
 
@@ -1080,7 +1080,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Splines = value)); return; }
 			// Only an RSpline3D is accepted. Any other ISpline3D fails the cast.
-			Impl.Splines = (ISpline3D)((RSpline3D)value).Implementation;
+			Impl.Splines = value == null ? null : (ISpline3D)((RSpline3D)value).Implementation;
 		}
 	}
 
@@ -1133,7 +1133,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
 			// The setter requires an RShapeVSel. A foreign IShapeVSel or null throws.
-			Impl.VertSel = (IShapeVSel)((RShapeVSel)value).Implementation;
+			Impl.VertSel = value == null ? null : (IShapeVSel)((RShapeVSel)value).Implementation;
 		}
 	}
 
@@ -1146,7 +1146,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
 			// The setter requires an RShapeSSel. A foreign IShapeSSel or null throws.
-			Impl.SegSel = (IShapeSSel)((RShapeSSel)value).Implementation;
+			Impl.SegSel = value == null ? null : (IShapeSSel)((RShapeSSel)value).Implementation;
 		}
 	}
 
@@ -1159,7 +1159,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
 			// The setter requires an RShapePSel. A foreign IShapePSel or null throws.
-			Impl.PolySel = (IShapePSel)((RShapePSel)value).Implementation;
+			Impl.PolySel = value == null ? null : (IShapePSel)((RShapePSel)value).Implementation;
 		}
 	}
 

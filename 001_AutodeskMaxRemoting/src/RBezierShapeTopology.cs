@@ -74,7 +74,7 @@ var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
 // Only an RTab<int> can be assigned. Any other ITab<int> throws InvalidCastException, and null
 // throws NullReferenceException.
-Impl.Kcount = (ITab<int>) ((RTab<int>) value).Implementation;
+Impl.Kcount = value == null ? null : (ITab<int>) ((RTab<int>) value).Implementation;
 }
 }
 public IBitArray Closed
@@ -84,7 +84,7 @@ var v_ = Impl.Closed; return v_ == null ? null : new RBitArray(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
 // Only an RBitArray can be assigned. It is unwrapped to its host object before being stored.
-Impl.Closed = (IBitArray) ((RBitArray) value).Implementation;
+Impl.Closed = value == null ? null : (IBitArray) ((RBitArray) value).Implementation;
 }
 }
 public void Build(IBezierShape shape) {

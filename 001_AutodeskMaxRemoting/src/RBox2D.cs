@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                     // The value must be an RPoint2. Any other IPoint2, or null, throws on the
                     // cast.
-                    Impl.Min = (IPoint2)((RPoint2)value).Implementation;
+                    Impl.Min = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
               }
         }
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-                    Impl.Max = (IPoint2)((RPoint2)value).Implementation;
+                    Impl.Max = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
               }
         }
 

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                     // Only an RPoint3 can be assigned. Any other IPoint3 or null throws on the
                     // cast.
-                    Impl.Pmin = (IPoint3)((RPoint3)value).Implementation;
+                    Impl.Pmin = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
               }
         }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
-                    Impl.Pmax = (IPoint3)((RPoint3)value).Implementation;
+                    Impl.Pmax = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
               }
         }
 

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
-				Impl.B = (IBox3)((RBox3)(object)value).Implementation;
+				Impl.B = value == null ? null : (IBox3)((RBox3)(object)value).Implementation;
 			}
 		}
 

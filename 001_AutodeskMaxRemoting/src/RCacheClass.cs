@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 				// Only RPoint3 values are accepted. Other IPoint3 implementations fail the cast.
-				Impl.Vel = (IPoint3)((RPoint3)(object)value).Implementation;
+				Impl.Vel = value == null ? null : (IPoint3)((RPoint3)(object)value).Implementation;
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
-				Impl.Pos = (IPoint3)((RPoint3)(object)value).Implementation;
+				Impl.Pos = value == null ? null : (IPoint3)((RPoint3)(object)value).Implementation;
 			}
 		}
 	}

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
 				// The setter accepts only an RValue; any other IValue fails the cast.
-				Impl.Code = (IValue)((RValue)(object)value).Implementation;
+				Impl.Code = value == null ? null : (IValue)((RValue)(object)value).Implementation;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
-				Impl.Id = (IValue)((RValue)(object)value).Implementation;
+				Impl.Id = value == null ? null : (IValue)((RValue)(object)value).Implementation;
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; }
 				// Only an RPoint3 is accepted; any other IPoint3, or null, makes the cast or the
 				// member access throw.
-				this.Impl.Pt = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
+				this.Impl.Pt = value == null ? null : ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Meshverts = value)); return; }
-				this.Impl.Meshverts = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
+				this.Impl.Meshverts = value == null ? null : ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
 			}
 		}
 	}

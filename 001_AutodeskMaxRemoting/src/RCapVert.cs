@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
 				// The setter needs an RCapVert; null or another ICapVert implementation throws, so
 				// a link cannot be cleared through this wrapper.
-				this.Impl.Prev = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
+				this.Impl.Prev = value == null ? null : ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-				this.Impl.Next = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
+				this.Impl.Next = value == null ? null : ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Smaller = value)); return; }
-				this.Impl.Smaller = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
+				this.Impl.Smaller = value == null ? null : ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bigger = value)); return; }
-				this.Impl.Bigger = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
+				this.Impl.Bigger = value == null ? null : ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
 	}

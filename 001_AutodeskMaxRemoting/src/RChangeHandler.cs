@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; }
-				Impl.Fn = (IValue)((RValue)value).Implementation;
+				Impl.Fn = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}	
 	
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Attribute = value)); return; }
-				Impl.Attribute = (IValue)((RValue)value).Implementation;
+				Impl.Attribute = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}	
 	
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
-				Impl.Id = (IValue)((RValue)value).Implementation;
+				Impl.Id = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}	
 	
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HandleAt = value)); return; }
-				Impl.HandleAt = (IValue)((RValue)value).Implementation;
+				Impl.HandleAt = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}	
 	
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Targets = value)); return; }
-				Impl.Targets = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation;
+				Impl.Targets = value == null ? null : (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation;
 			}
 		}	
 		

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
       // The setter accepts only an RValue; any other IValue throws InvalidCastException, and null
       // throws NullReferenceException.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = (Autodesk.Max.IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Color
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IIColorSwatch)Invoke(new System.Func<IIColorSwatch>(() => this.Csw)); var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
       // The setter accepts only an RIColorSwatch; other implementations fail the cast.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = (Autodesk.Max.IIColorSwatch)((RIColorSwatch)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = value == null ? null : (Autodesk.Max.IIColorSwatch)((RIColorSwatch)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Csw
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     public IValue Title
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = (Autodesk.Max.IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Title

@@ -31,7 +31,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
 	    // Only an RArray is accepted; any other IArray fails the cast, and a null value throws
 	    // before anything is assigned.
-	    Impl.ItemArray = (IArray)((RArray)value).Implementation;
+	    Impl.ItemArray = value == null ? null : (IArray)((RArray)value).Implementation;
 	  }
 	}
 	public int Selection {

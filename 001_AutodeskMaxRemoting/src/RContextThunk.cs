@@ -26,7 +26,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
 	    // The setter accepts only an RThunk; any other IThunk, or null, throws before the
 	    // assignment.
-	    Impl.Thunk = (IThunk)((RThunk)value).Implementation;
+	    Impl.Thunk = value == null ? null : (IThunk)((RThunk)value).Implementation;
 	  }
 	}
 	public IValue Frame {
@@ -35,7 +35,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
 	    // Only an RValue is accepted; any other IValue, or null, throws.
-	    Impl.Frame = (IValue)((RValue)value).Implementation;
+	    Impl.Frame = value == null ? null : (IValue)((RValue)value).Implementation;
 	  }
 	}
 

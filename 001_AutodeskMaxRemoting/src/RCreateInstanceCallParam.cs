@@ -47,7 +47,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
       get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
       // The setter requires an RClassDesc; any other IClassDesc makes the cast throw
       // InvalidCastException, and a null value throws NullReferenceException.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((RClassDesc)value).Implementation; }
    }
 }
 } /* namespace Autodesk.Max.Remoting */

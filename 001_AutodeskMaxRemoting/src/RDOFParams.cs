@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
 				// Throws InvalidCastException unless value is an RMatrix3 proxy. A null value
 				// throws NullReferenceException.
-				Impl.EeTM = (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.EeTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
 			}
 		}
 	}

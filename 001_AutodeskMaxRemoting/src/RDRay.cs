@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Throws InvalidCastException unless value is an RDPoint3 proxy. A null value
 				// throws NullReferenceException.
-				Impl.P = (IDPoint3)((RDPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IDPoint3)((RDPoint3)value).Implementation;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.
-				Impl.Dir = (IDPoint3)((RDPoint3)value).Implementation;
+				Impl.Dir = value == null ? null : (IDPoint3)((RDPoint3)value).Implementation;
 			}
 		}
 	}

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
 				// The value must be an RValue proxy. Only its native implementation is stored, not
 				// the proxy.
-				Impl.Target = (__CPP.IValue)((global::Autodesk.Max.Remoting.RValue)(object)value).Implementation;
+				Impl.Target = value == null ? null : (__CPP.IValue)((global::Autodesk.Max.Remoting.RValue)(object)value).Implementation;
 			}
 		}
 	}

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The value must be an RChangeFGObject; any other implementation or null throws on
 				// the cast.
-				Impl.FgProc = (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
 				// Setters accept only the matching R wrapper type; anything else fails the cast.
-				Impl.MpIP = (IIObjParam)((RIObjParam)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((RIObjParam)(value)).Implementation;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
-				Impl.Anchor = (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.Anchor = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
-				Impl.LastPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.LastPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.StartPoint = value)); return; }
-				Impl.StartPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.StartPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
 	}

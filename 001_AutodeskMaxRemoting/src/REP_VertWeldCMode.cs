@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The cast requires an RChangeFGObject; null or a foreign implementation throws.
-				Impl.FgProc = (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				// Only an RPatchObject is accepted; the cast throws on anything else, including
 				// null.
-				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
-				Impl.MpIP = (IIObjParam)((RIObjParam)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((RIObjParam)(value)).Implementation;
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
-				Impl.Anchor = (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.Anchor = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
-				Impl.LastPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.LastPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
 	}

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (IEaseCurveList)Invoke(new System.Func<IEaseCurveList>(() => this.El)); var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
 			// Throws InvalidCastException unless value is an REaseCurveList proxy. A null value
 			// throws NullReferenceException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = (IEaseCurveList)((REaseCurveList)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = value == null ? null : (IEaseCurveList)((REaseCurveList)value).Implementation; }
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.TheScene = value)); return; }
                 // The setter accepts only an RIScene: any other IIScene implementation throws
                 // InvalidCastException, and null throws NullReferenceException.
-                this.Impl.TheScene = (IIScene)((RIScene)value).Implementation;
+                this.Impl.TheScene = value == null ? null : (IIScene)((RIScene)value).Implementation;
             }
         }
     }

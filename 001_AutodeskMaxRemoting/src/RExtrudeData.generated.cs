@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; }
                 // Only an RPoint3 is accepted; any other IPoint3 implementation, or null, throws.
-                this.Impl.Edge = (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Edge = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BevelDir = value)); return; }
-                this.Impl.BevelDir = (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.BevelDir = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 

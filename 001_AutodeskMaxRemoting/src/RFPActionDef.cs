@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
                 // Only an RMaxIcon is accepted; any other implementation or null throws on the
                 // cast.
-                Impl.Icon = (Autodesk.Max.IMaxIcon)((RMaxIcon)value).Implementation;
+                Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((RMaxIcon)value).Implementation;
             }
         }
 
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
                 // The value must be an RFPMacroEmitter; other types or null throw.
-                Impl.MacroEmitter = (Autodesk.Max.IFPMacroEmitter)((RFPMacroEmitter)value).Implementation;
+                Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((RFPMacroEmitter)value).Implementation;
             }
         }
     }

@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionDef = value)); return; }
-                Impl.ActionDef = (Autodesk.Max.IFPActionDef)((RFPActionDef)value).Implementation;
+                Impl.ActionDef = value == null ? null : (Autodesk.Max.IFPActionDef)((RFPActionDef)value).Implementation;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
                 // Only an RTab wrapper can be assigned; its implementation is stored, not the
                 // wrapper.
-                Impl.Params = (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((RTab<Autodesk.Max.IFPParamDef>)value).Implementation;
+                Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((RTab<Autodesk.Max.IFPParamDef>)value).Implementation;
             }
         }
     }

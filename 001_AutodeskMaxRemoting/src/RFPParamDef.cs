@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
                 // Only an RFPParamOptions is accepted. Any other IFPParamOptions makes the cast
                 // throw, and null leads to a NullReferenceException.
-                Impl.Options = (IFPParamOptions)((RFPParamOptions)value).Implementation;
+                Impl.Options = value == null ? null : (IFPParamOptions)((RFPParamOptions)value).Implementation;
             }
         }
 	}

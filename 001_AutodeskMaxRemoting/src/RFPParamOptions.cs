@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
                 // Only an RFPValue is accepted. Other IFPValue implementations throw on the cast,
                 // and null leads to a NullReferenceException.
-                Impl.RangeLow = (IFPValue)((RFPValue)value).Implementation;
+                Impl.RangeLow = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
             }
         }
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
                 // Same restriction as RangeLow: the value must be an RFPValue, or the cast throws.
-                Impl.RangeHigh = (IFPValue)((RFPValue)value).Implementation;
+                Impl.RangeHigh = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
             }
         }
 		/// <summary>
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
                 // Only an RFPValidator is accepted. A null value leads to a NullReferenceException
                 // rather than clearing the validator.
-                Impl.Validator = (IFPValidator)((RFPValidator)value).Implementation;
+                Impl.Validator = value == null ? null : (IFPValidator)((RFPValidator)value).Implementation;
             }
         }
 		/// <summary>
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyargDefault = value)); return; }
                 // The value must be an RFPValue, or the cast throws.
-                Impl.KeyargDefault = (IFPValue)((RFPValue)value).Implementation;
+                Impl.KeyargDefault = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
             }
         }
 	}

@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
                 // Only an RFPParamDef is accepted. Any other implementation, or null, makes this
                 // line throw.
-                Impl.SetterParam = (IFPParamDef)((RFPParamDef)value).Implementation;
+                Impl.SetterParam = value == null ? null : (IFPParamDef)((RFPParamDef)value).Implementation;
             }
         }
 	}

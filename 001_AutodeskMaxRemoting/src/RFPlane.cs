@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 Normal  {
             // Each read returns a new RPoint3 wrapper on the same sync object.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Normal)); var v_ = Impl.Normal; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; } Impl.Normal = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; } Impl.Normal = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 Center  {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>

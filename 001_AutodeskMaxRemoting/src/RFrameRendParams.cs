@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ambient = value)); return; }
                 // Only RColor values are accepted; any other IColor fails the cast and throws.
-                this.Impl.Ambient = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+                this.Impl.Ambient = value == null ? null : ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
         }
         
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Background = value)); return; }
-                this.Impl.Background = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+                this.Impl.Background = value == null ? null : ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
         }
         
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; }
-                this.Impl.GlobalLightLevel = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+                this.Impl.GlobalLightLevel = value == null ? null : ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
         }
         
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; }
-                this.Impl.BlowupCenter = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
+                this.Impl.BlowupCenter = value == null ? null : ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; }
-                this.Impl.BlowupFactor = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
+                this.Impl.BlowupFactor = value == null ? null : ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
             }
         }
         

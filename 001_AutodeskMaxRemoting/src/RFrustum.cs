@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MPosEye)); var v_ = Impl.MPosEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // The setter casts straight to RPoint3, so a point from any other wrapper class
             // throws, and a null value throws before reaching Impl.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosEye = value)); return; } Impl.MPosEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosEye = value)); return; } Impl.MPosEye = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirEye  {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MDirEye)); var v_ = Impl.MDirEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirEye = value)); return; } Impl.MDirEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirEye = value)); return; } Impl.MDirEye = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirUp  {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MDirUp)); var v_ = Impl.MDirUp; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirUp = value)); return; } Impl.MDirUp = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirUp = value)); return; } Impl.MDirUp = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
             // Same pattern for 2D points: a fresh RPoint2 per read, and only RPoint2 values are
             // taken on set.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.MCenterBias)); var v_ = Impl.MCenterBias; return v_ == null ? null : new RPoint2(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterBias = value)); return; } Impl.MCenterBias = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterBias = value)); return; } Impl.MCenterBias = value == null ? null : (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint2 MCenterScale  {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.MCenterScale)); var v_ = Impl.MCenterScale; return v_ == null ? null : new RPoint2(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterScale = value)); return; } Impl.MCenterScale = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterScale = value)); return; } Impl.MCenterScale = value == null ? null : (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         
         /// <summary>

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MMatrix = value)); return; }
-                Impl.MMatrix = (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.MMatrix = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
                 // Only an RNameTab is accepted; any other INameTab, or null, throws on the cast.
-                Impl.MNames = (INameTab)((RNameTab)value).Implementation;
+                Impl.MNames = value == null ? null : (INameTab)((RNameTab)value).Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MScale = value)); return; }
-                Impl.MScale = (IPoint3)((RPoint3)value).Implementation;
+                Impl.MScale = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
         #endregion

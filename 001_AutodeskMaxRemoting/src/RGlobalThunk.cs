@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RValue proxy; any other implementation fails the cast.
             set
             {
-                Impl.Cell = (IValue)((RValue)value).Implementation;
+                Impl.Cell = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 

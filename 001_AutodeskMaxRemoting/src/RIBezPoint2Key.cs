@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter accepts only an RPoint2 proxy. Any other IPoint2 throws
 				// InvalidCastException on the cast, and null throws when Implementation is read.
-				Impl.Intan = (IPoint2)((RPoint2)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = (IPoint2)((RPoint2)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-				Impl.Val = (IPoint2)((RPoint2)value).Implementation;
+				Impl.Val = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = (IPoint2)((RPoint2)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = (IPoint2)((RPoint2)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
 	}

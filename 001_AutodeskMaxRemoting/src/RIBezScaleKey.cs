@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				Impl.Intan = (IPoint3)((RPoint3)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = (IPoint3)((RPoint3)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter requires an RScaleValue instance. Any other IScaleValue fails the
 				// cast.
-				Impl.Val = (IScaleValue)((RScaleValue)value).Implementation;
+				Impl.Val = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = (IPoint3)((RPoint3)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = (IPoint3)((RPoint3)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 	}

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
 				// The setter requires an RQuat instance. Null or any other IQuat fails.
-				Impl.Q = (IQuat)((RQuat)value).Implementation;
+				Impl.Q = value == null ? null : (IQuat)((RQuat)value).Implementation;
 			}
 		}
 	}

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
                 // The setter accepts only an RIGameTCBKey. Any other IIGameTCBKey throws
                 // InvalidCastException, and null throws NullReferenceException.
-                Impl.TcbKey = (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
+                Impl.TcbKey = value == null ? null : (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezierKey = value)); return; }
                 // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
-                Impl.BezierKey = (IIGameBezierKey)((RIGameBezierKey)value).Implementation;
+                Impl.BezierKey = value == null ? null : (IIGameBezierKey)((RIGameBezierKey)value).Implementation;
             }
         }
 
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.LinearKey = value)); return; }
                 // Only an RIGameLinearKey wrapper is accepted.
-                Impl.LinearKey = (IIGameLinearKey)((RIGameLinearKey)value).Implementation;
+                Impl.LinearKey = value == null ? null : (IIGameLinearKey)((RIGameLinearKey)value).Implementation;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.SampleKey = value)); return; }
                 // Only an RIGameSampleKey wrapper is accepted.
-                Impl.SampleKey = (IIGameSampleKey)((RIGameSampleKey)value).Implementation;
+                Impl.SampleKey = value == null ? null : (IIGameSampleKey)((RIGameSampleKey)value).Implementation;
             }
         }
 

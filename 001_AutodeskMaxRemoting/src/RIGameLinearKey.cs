@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
                 // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
                 // InvalidCastException.
-                Impl.Pval = (IPoint3)((RPoint3)value).Implementation;
+                Impl.Pval = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
                 // Only an RQuat wrapper is accepted.
-                Impl.Qval = (IQuat)((RQuat)value).Implementation;
+                Impl.Qval = value == null ? null : (IQuat)((RQuat)value).Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
                 // Only an RScaleValue wrapper is accepted.
-                Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
+                Impl.Sval = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
             }
         }
 

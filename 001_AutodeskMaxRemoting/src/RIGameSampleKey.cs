@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
 				// The setter accepts only an RPoint3: any other IPoint3 makes the cast throw
 				// InvalidCastException, and a null value throws when Implementation is read.
-				Impl.Pval = (IPoint3)((RPoint3)value).Implementation;
+				Impl.Pval = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }
-				Impl.P4val = (IPoint4)((RPoint4)value).Implementation;
+				Impl.P4val = value == null ? null : (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
 				// As with Pval, the value must be this remoting wrapper type so that its
 				// underlying object can be unwrapped and stored.
-				Impl.Qval = (IQuat)((RQuat)value).Implementation;
+				Impl.Qval = value == null ? null : (IQuat)((RQuat)value).Implementation;
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
-				Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
+				Impl.Sval = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Gval; return v_ == null ? null : new RGMatrix(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gval = value)); return; }
-				Impl.Gval = (IGMatrix)((RGMatrix)value).Implementation;
+				Impl.Gval = value == null ? null : (IGMatrix)((RGMatrix)value).Implementation;
 			}
 		}
 

@@ -33,7 +33,7 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RScaleValue; any other IScaleValue, or null, makes this cast
 			// throw.
-			Impl.Val = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;
 		}
 	}
 #endregion

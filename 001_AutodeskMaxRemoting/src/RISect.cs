@@ -118,7 +118,7 @@ public class RISect : Proxy, IImplementable, IISect {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
             // The setter only accepts an RRenderInstance; any other IRenderInstance throws
             // InvalidCastException, and null throws NullReferenceException.
-            Impl.Inst = (IRenderInstance)(((RRenderInstance)value).Implementation);
+            Impl.Inst = value == null ? null : (IRenderInstance)(((RRenderInstance)value).Implementation);
         }
     }
 
@@ -138,7 +138,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Bc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bc = value)); return; }
-            Impl.Bc = (IPoint3)(((RPoint3)value).Implementation);
+            Impl.Bc = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
@@ -148,7 +148,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.P; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-            Impl.P = (IPoint3)(((RPoint3)value).Implementation);
+            Impl.P = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
@@ -158,7 +158,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Pc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pc = value)); return; }
-            Impl.Pc = (IPoint3)(((RPoint3)value).Implementation);
+            Impl.Pc = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
@@ -192,7 +192,7 @@ public class RISect : Proxy, IImplementable, IISect {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             // Stores the innermost object, not the wrapper. Reading Next back therefore gives a
             // new RISect.
-            Impl.Next = (IISect)(((RISect)value).Implementation);
+            Impl.Next = value == null ? null : (IISect)(((RISect)value).Implementation);
         }
     }
 

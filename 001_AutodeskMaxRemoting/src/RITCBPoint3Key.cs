@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The value assigned must be an RPoint3 proxy; any other IPoint3 throws an invalid
 			// cast.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IPoint3)((RPoint3)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value == null ? null : (IPoint3)((RPoint3)(Object)value).Implementation; }
 		}
 	}
 }

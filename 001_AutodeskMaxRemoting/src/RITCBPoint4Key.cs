@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RPoint4(v_, __Sync); }
 			// Only RPoint4 proxies can be assigned; any other IPoint4 implementation fails the
 			// cast.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IPoint4)((RPoint4)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value == null ? null : (IPoint4)((RPoint4)(Object)value).Implementation; }
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RAngAxis(v_, __Sync); }
 			// The assigned value must be an RAngAxis proxy, because the cast unwraps it to its
 			// implementation object.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IAngAxis)((RAngAxis)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value == null ? null : (IAngAxis)((RAngAxis)(Object)value).Implementation; }
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync); }
 			// Only RScaleValue proxies are accepted here; any other IScaleValue throws an invalid
 			// cast on assignment.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IScaleValue)((RScaleValue)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value == null ? null : (IScaleValue)((RScaleValue)(Object)value).Implementation; }
 		}
 	}
 }

@@ -28,7 +28,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PShader = value)); return; }
 			// The setter accepts only an RShader proxy: a null value or any other IShader
 			// implementation throws on the cast before the native object is touched.
-			Impl.PShader = (IShader)((RShader)(object)value).Implementation;
+			Impl.PShader = value == null ? null : (IShader)((RShader)(object)value).Implementation;
 		}
 	}
 
@@ -41,7 +41,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMtl = value)); return; }
 			// Same rule as PShader: value must be an RMtl proxy and must not be null.
-			Impl.PMtl = (IMtl)((RMtl)(object)value).Implementation;
+			Impl.PMtl = value == null ? null : (IMtl)((RMtl)(object)value).Implementation;
 		}
 	}
 
@@ -130,7 +130,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.AmbIllumOut = value)); return; }
 			// Colour setters unwrap an RColor to its native object; a plain IColor or null throws
 			// here, unlike SetUserIllumOutput, which accepts null.
-			Impl.AmbIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.AmbIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -142,7 +142,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.DiffIllumOut = value)); return; }
-			Impl.DiffIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.DiffIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -154,7 +154,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.TransIllumOut = value)); return; }
-			Impl.TransIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.TransIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -166,7 +166,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SelfIllumOut = value)); return; }
-			Impl.SelfIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.SelfIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -178,7 +178,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SpecIllumOut = value)); return; }
-			Impl.SpecIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.SpecIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -190,7 +190,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.ReflIllumOut = value)); return; }
-			Impl.ReflIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.ReflIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -216,7 +216,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; }
-			Impl.UserIllumOut = (IColor)((RColor)(object)value).Implementation;
+			Impl.UserIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -252,7 +252,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalC = value)); return; }
-			Impl.FinalC = (IColor)((RColor)(object)value).Implementation;
+			Impl.FinalC = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 
@@ -264,7 +264,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalT = value)); return; }
-			Impl.FinalT = (IColor)((RColor)(object)value).Implementation;
+			Impl.FinalT = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}
 

@@ -435,7 +435,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Undonotify = value)); return; }
-			((IImageFilter)impl).Undonotify = (IUndoNotify)((RUndoNotify)(object)value).Implementation;
+			((IImageFilter)impl).Undonotify = value == null ? null : (IUndoNotify)((RUndoNotify)(object)value).Implementation;
 		}
 	}
 

@@ -201,7 +201,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
             // The value must be an RAlertData; other IAlertData types fail the cast.
-            Impl.Alerts = (IAlertData)(((RAlertData)value).Implementation);
+            Impl.Alerts = value == null ? null : (IAlertData)(((RAlertData)value).Implementation);
         }
     }
 
@@ -300,7 +300,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
             // The value must be an RMaxJob, and a null value throws before anything is assigned.
-            Impl.MaxJob = (IMaxJob)(((RMaxJob)value).Implementation);
+            Impl.MaxJob = value == null ? null : (IMaxJob)(((RMaxJob)value).Implementation);
         }
     }
 
@@ -311,7 +311,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
             // The value must be an RCombustionJob; other ICombustionJob types fail the cast.
-            Impl.CombustionJob = (ICombustionJob)(((RCombustionJob)value).Implementation);
+            Impl.CombustionJob = value == null ? null : (ICombustionJob)(((RCombustionJob)value).Implementation);
         }
     }
 

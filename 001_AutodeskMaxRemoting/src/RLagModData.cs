@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 			// Setters accept only values of the matching R wrapper type; any other implementation
 			// of the interface throws InvalidCastException, and null throws
 			// NullReferenceException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
 		}
 
 		public int Id {
@@ -29,17 +29,17 @@ namespace Autodesk.Max.Remoting {
 
 		public IINode SelfNode {
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.SelfNode)); var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = (IINode)((RINode)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = value == null ? null : (IINode)((RINode)value).Implementation; }
 		}
 
 		public ITab<ISpringClass> SpringList {
 			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); var v_ = Impl.SpringList; return v_ == null ? null : new RTab<ISpringClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = value == null ? null : (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
 		}
 
 		public ITab<ICacheClass> WholeFrameCache {
 			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); var v_ = Impl.WholeFrameCache; return v_ == null ? null : new RTab<ICacheClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = value == null ? null : (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
 		}
 
 		/// <summary>
@@ -47,23 +47,23 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public ITab<byte> Esel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); var v_ = Impl.Esel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Wsel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); var v_ = Impl.Wsel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Psel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); var v_ = Impl.Psel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public IMatrix3 InverseTM {
 			// The returned RMatrix3 is bound to the same sync object as this wrapper.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.InverseTM)); var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 
 		public bool IsMesh {
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3 HitPoint {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.HitPoint)); var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public bool IsHit {
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
 
 		public ITab<IPoint3> PointCache {
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); var v_ = Impl.PointCache; return v_ == null ? null : new RTab<IPoint3> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
 		}
 		#endregion
 	}

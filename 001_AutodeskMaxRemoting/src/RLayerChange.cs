@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
             // A new node wrapper on each read; compare results with Equals, not by reference.
             get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
             // Only an RINode is accepted; a null or another IINode throws before Impl changes.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IILayer Oldlayer  {
             get { if (InvokeRequired) return (Autodesk.Max.IILayer)Invoke(new System.Func<Autodesk.Max.IILayer>(() => this.Oldlayer)); var v_ = Impl.Oldlayer; return v_ == null ? null : new RILayer(v_, __Sync);}
             // Old and new layer setters take only RILayer values.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Oldlayer = value)); return; } Impl.Oldlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Oldlayer = value)); return; } Impl.Oldlayer = value == null ? null : (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IILayer Newlayer  {
             get { if (InvokeRequired) return (Autodesk.Max.IILayer)Invoke(new System.Func<Autodesk.Max.IILayer>(() => this.Newlayer)); var v_ = Impl.Newlayer; return v_ == null ? null : new RILayer(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Newlayer = value)); return; } Impl.Newlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Newlayer = value)); return; } Impl.Newlayer = value == null ? null : (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
         }
         
     }

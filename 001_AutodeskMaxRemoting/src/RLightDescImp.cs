@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint3 Pos  {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Pos)); var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IColor Col  {
             // Only RColor values are accepted on set.
             get { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.Col)); var v_ = Impl.Col; return v_ == null ? null : new RColor(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Col = value)); return; } Impl.Col = (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Col = value)); return; } Impl.Col = value == null ? null : (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
         }
         
     }

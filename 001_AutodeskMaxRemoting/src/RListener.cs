@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditStream = value)); return; }
 					// The setter accepts only an RWindowStream; any other IWindowStream fails the
 					// cast.
-					Impl.EditStream = (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.EditStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacrorecStream = value)); return; }
-					Impl.MacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MacrorecStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniEditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniEditStream = value)); return; }
-					Impl.MiniEditStream = (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MiniEditStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniMacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniMacrorecStream = value)); return; }
-					Impl.MiniMacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MiniMacrorecStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePipe = value)); return; }
 					// Only an RPipe is accepted; other IPipe implementations throw on the cast.
-					Impl.SourcePipe = (IPipe)((RPipe)value).Implementation;
+					Impl.SourcePipe = value == null ? null : (IPipe)((RPipe)value).Implementation;
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvw = value)); return; }
 					// Only an RListenerViewWindow is accepted; other implementations throw on the
 					// cast.
-					Impl.Lvw = (IListenerViewWindow)((RListenerViewWindow)value).Implementation;
+					Impl.Lvw = value == null ? null : (IListenerViewWindow)((RListenerViewWindow)value).Implementation;
 			}
 		}
 

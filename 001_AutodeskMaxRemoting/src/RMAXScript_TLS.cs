@@ -71,12 +71,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// Setters of object-typed fields accept only the matching R proxy: any other
 		// implementation throws InvalidCastException, and null throws NullReferenceException,
 		// because the proxy's Implementation is unwrapped before it is stored.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	
 	public IMAXScript_TLS Prev {
 		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	
 	public IntPtr MyThread {
@@ -98,19 +98,19 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// Same pattern as Next: reading wraps the stored item in a new proxy, and writing unwraps
 		// a proxy of the matching type.
 		get { if (InvokeRequired) return (INewCollectableLinkedListItem)Invoke(new System.Func<INewCollectableLinkedListItem>(() => this.LastNewCollectable)); var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = (INewCollectableLinkedListItem)((RNewCollectableLinkedListItem)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = value == null ? null : (INewCollectableLinkedListItem)((RNewCollectableLinkedListItem)value).Implementation; }
 	}
 	
 	public ICharStream CurrentStdout {
 		// The setter needs an RCharStream; a stream from elsewhere cannot be assigned directly.
 		get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.CurrentStdout)); var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = (ICharStream)((RCharStream)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = value == null ? null : (ICharStream)((RCharStream)value).Implementation; }
 	}
 	
 	public IString UndoLabel {
 		// Only an RString proxy is accepted; its Implementation is what gets stored.
 		get { if (InvokeRequired) return (IString)Invoke(new System.Func<IString>(() => this.UndoLabel)); var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = (IString)((RString)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = value == null ? null : (IString)((RString)value).Implementation; }
 	}
 	
 	public bool ForceListenerOpen {
@@ -122,27 +122,27 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// The IValue fields all take RValue proxies on write and return new RValue wrappers on
 		// read.
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrame)); var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentScanFrame {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentScanFrame)); var v_ = Impl.CurrentScanFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScanFrame = value)); return; } Impl.CurrentScanFrame = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScanFrame = value)); return; } Impl.CurrentScanFrame = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentLocalsFrame {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLocalsFrame)); var v_ = Impl.CurrentLocalsFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLocalsFrame = value)); return; } Impl.CurrentLocalsFrame = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLocalsFrame = value)); return; } Impl.CurrentLocalsFrame = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentResult {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentResult)); var v_ = Impl.CurrentResult; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentResult = value)); return; } Impl.CurrentResult = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentResult = value)); return; } Impl.CurrentResult = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue LastNewHeapValue {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LastNewHeapValue)); var v_ = Impl.LastNewHeapValue; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewHeapValue = value)); return; } Impl.LastNewHeapValue = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewHeapValue = value)); return; } Impl.LastNewHeapValue = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int StackLimit {
@@ -157,12 +157,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IStruct CurrentStruct {
 		get { if (InvokeRequired) return (IStruct)Invoke(new System.Func<IStruct>(() => this.CurrentStruct)); var v_ = Impl.CurrentStruct; return v_ == null ? null : new RStruct(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStruct = value)); return; } Impl.CurrentStruct = (IStruct)((RStruct)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStruct = value)); return; } Impl.CurrentStruct = value == null ? null : (IStruct)((RStruct)value).Implementation; }
 	}
 	
 	public IValue CurrentContainer {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentContainer)); var v_ = Impl.CurrentContainer; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentContainer = value)); return; } Impl.CurrentContainer = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentContainer = value)); return; } Impl.CurrentContainer = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int ContainerIndex {
@@ -172,17 +172,17 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue ContainerProp {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ContainerProp)); var v_ = Impl.ContainerProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerProp = value)); return; } Impl.ContainerProp = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerProp = value)); return; } Impl.ContainerProp = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentProp {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentProp)); var v_ = Impl.CurrentProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentProp = value)); return; } Impl.CurrentProp = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentProp = value)); return; } Impl.CurrentProp = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue SourceFile {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.SourceFile)); var v_ = Impl.SourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFile = value)); return; } Impl.SourceFile = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFile = value)); return; } Impl.SourceFile = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -220,7 +220,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentLevel {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLevel)); var v_ = Impl.CurrentLevel; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLevel = value)); return; } Impl.CurrentLevel = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLevel = value)); return; } Impl.CurrentLevel = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public Boolean UseTimeContext {
@@ -235,12 +235,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentCoordsys {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentCoordsys)); var v_ = Impl.CurrentCoordsys; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentCoordsys = value)); return; } Impl.CurrentCoordsys = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentCoordsys = value)); return; } Impl.CurrentCoordsys = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CenterMode {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CenterMode)); var v_ = Impl.CenterMode; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CenterMode = value)); return; } Impl.CenterMode = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CenterMode = value)); return; } Impl.CenterMode = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int RandAccum {
@@ -261,7 +261,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IMSZipPackage CurrentPkg {
 		get { if (InvokeRequired) return (IMSZipPackage)Invoke(new System.Func<IMSZipPackage>(() => this.CurrentPkg)); var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
 		// The setter needs an RMSZipPackage proxy; the getter returns a new one on every read.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = (IMSZipPackage)((RMSZipPackage)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = value == null ? null : (IMSZipPackage)((RMSZipPackage)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -285,7 +285,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IControl CurrentController {
 		// Only an RControl proxy can be assigned here.
 		get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.CurrentController)); var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = (IControl)((RControl)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = value == null ? null : (IControl)((RControl)value).Implementation; }
 	}
 	
 	public Boolean TryMode {
@@ -297,12 +297,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// Exception fields take and return proxies of the exact R type, just like the other
 		// object-typed fields.
 		get { if (InvokeRequired) return (IMAXScriptException)Invoke(new System.Func<IMAXScriptException>(() => this.CurrentException)); var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = (IMAXScriptException)((RMAXScriptException)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = value == null ? null : (IMAXScriptException)((RMAXScriptException)value).Implementation; }
 	}
 	
 	public IUnknownSystemException CurrentUnknownSystemException {
 		get { if (InvokeRequired) return (IUnknownSystemException)Invoke(new System.Func<IUnknownSystemException>(() => this.CurrentUnknownSystemException)); var v_ = Impl.CurrentUnknownSystemException; return v_ == null ? null : new RUnknownSystemException(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentUnknownSystemException = value)); return; } Impl.CurrentUnknownSystemException = (IUnknownSystemException)((RUnknownSystemException)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentUnknownSystemException = value)); return; } Impl.CurrentUnknownSystemException = value == null ? null : (IUnknownSystemException)((RUnknownSystemException)value).Implementation; }
 	}
 	
 	public Boolean ThreadNotActive {
@@ -317,7 +317,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue ErrSourceFile {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ErrSourceFile)); var v_ = Impl.ErrSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFile = value)); return; } Impl.ErrSourceFile = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFile = value)); return; } Impl.ErrSourceFile = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	public UIntPtr ErrSourcePos {
@@ -332,7 +332,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentFrameOwner {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrameOwner)); var v_ = Impl.CurrentFrameOwner; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrameOwner = value)); return; } Impl.CurrentFrameOwner = (IValue)((RValue)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrameOwner = value)); return; } Impl.CurrentFrameOwner = value == null ? null : (IValue)((RValue)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -361,7 +361,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IStringStream ResourceValueReader {
 		// Only an RStringStream proxy can be assigned.
 		get { if (InvokeRequired) return (IStringStream)Invoke(new System.Func<IStringStream>(() => this.ResourceValueReader)); var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = (IStringStream)((RStringStream)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = value == null ? null : (IStringStream)((RStringStream)value).Implementation; }
 	}
 	
 #endregion

@@ -527,7 +527,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-      ((ICollectable)Impl).Next = (ICollectable)(((RCollectable)value).Implementation);
+      ((ICollectable)Impl).Next = value == null ? null : (ICollectable)(((RCollectable)value).Implementation);
     }
   }
   ICollectable ICollectable.Prev
@@ -539,7 +539,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-      ((ICollectable)Impl).Prev = (ICollectable)(((RCollectable)value).Implementation);
+      ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)(((RCollectable)value).Implementation);
     }
   }
   /// <summary>

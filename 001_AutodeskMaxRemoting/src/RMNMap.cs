@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
 				// Only an RMNMapFace is accepted here. Any other IMNMapFace fails the cast, and
 				// null throws on the Implementation access.
-				Impl.F_ = ((IMNMapFace)((RMNMapFace)value).Implementation);
+				Impl.F_ = value == null ? null : ((IMNMapFace)((RMNMapFace)value).Implementation);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
 				// The value must be an RPoint3, for the same reason as the F_ setter.
-				Impl.V_ = ((IPoint3)((RPoint3)value).Implementation);
+				Impl.V_ = value == null ? null : ((IPoint3)((RPoint3)value).Implementation);
 			}
 		}
 

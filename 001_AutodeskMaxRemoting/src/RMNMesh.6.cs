@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
                 // value must be an RMNVert. Any other IMNVert fails the cast with
                 // InvalidCastException, and null throws when Implementation is read.
-                this.Impl.V_ = (Autodesk.Max.IMNVert)((RMNVert)value).Implementation;
+                this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((RMNVert)value).Implementation;
             }
         }
 
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
                 // Requires an RMNEdge proxy. Null or a foreign implementation throws.
-                this.Impl.E_ = (Autodesk.Max.IMNEdge)((RMNEdge)value).Implementation;
+                this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((RMNEdge)value).Implementation;
             }
         }
 
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
                 // Requires an RMNFace proxy. Null or a foreign implementation throws.
-                this.Impl.F_ = (Autodesk.Max.IMNFace)((RMNFace)value).Implementation;
+                this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((RMNFace)value).Implementation;
             }
         }
 
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
                 // value must be an RPerData proxy, or the cast throws.
-                this.Impl.Vd = (Autodesk.Max.IPerData)((RPerData)value).Implementation;
+                this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)((RPerData)value).Implementation;
             }
         }
 
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
                 // value must be an RBitArray proxy, or the cast throws.
-                this.Impl.VdSupport = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
+                this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
             }
         }
 
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ed = value)); return; }
-                this.Impl.Ed = (Autodesk.Max.IPerData)((RPerData)value).Implementation;
+                this.Impl.Ed = value == null ? null : (Autodesk.Max.IPerData)((RPerData)value).Implementation;
             }
         }
 
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EdSupport = value)); return; }
-                this.Impl.EdSupport = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
+                this.Impl.EdSupport = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
             }
         }
 
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
                 // value must be an RTab<int>. Another ITab<int> implementation throws
                 // InvalidCastException.
-                this.Impl.Vedg = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
+                this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
             }
         }
 
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vfac = value)); return; }
-                this.Impl.Vfac = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
+                this.Impl.Vfac = value == null ? null : (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
             }
         }
 

@@ -25,7 +25,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     // The value must be an RPoint3; any other IPoint3, or null, throws on the cast before the
     // point is set.
     set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-      Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+      Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
     }
   }
   public int Orig {

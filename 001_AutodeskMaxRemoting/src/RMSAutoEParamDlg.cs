@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
 				// The setter throws unless value is exactly the matching R wrapper type; null also
 				// throws.
-				Impl.SecondaryDlgs = (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
 			}
 		}
 	
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = (ISFXParamDlg)((RSFXParamDlg)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (ISFXParamDlg)((RSFXParamDlg)value).Implementation;
 			}
 		}
 	
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = (IMSPlugin)((RMSPlugin)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)((RMSPlugin)value).Implementation;
 			}
 		}
 	
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = (IRollout)((RRollout)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)((RRollout)value).Implementation;
 			}
 		}
 	
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sfx = value)); return; }
-				Impl.Sfx = (ISpecialFX)((RSpecialFX)value).Implementation;
+				Impl.Sfx = value == null ? null : (ISpecialFX)((RSpecialFX)value).Implementation;
 			}
 		}
 	
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = (IIRendParams)((RIRendParams)value).Implementation;
+				Impl.Ip = value == null ? null : (IIRendParams)((RIRendParams)value).Implementation;
 			}
 		}
 	}

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
-				Impl.SecondaryDlgs = (ITab<IParamDlg>)((RTab<IParamDlg>)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<IParamDlg>)((RTab<IParamDlg>)value).Implementation;
 			}
 		}
 	
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = (IParamDlg)((RParamDlg)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (IParamDlg)((RParamDlg)value).Implementation;
 			}
 		}
 	
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = (IMSPlugin)((RMSPlugin)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)((RMSPlugin)value).Implementation;
 			}
 		}
 	
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = (IRollout)((RRollout)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)((RRollout)value).Implementation;
 			}
 		}
 	
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; }
 				// Only an RReferenceTarget or a subclass of it is accepted, and other
 				// IReferenceTarget implementations throw.
-				Impl.Mtl = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+				Impl.Mtl = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
 			}
 		}
 	
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = (IIMtlParams)((RIMtlParams)value).Implementation;
+				Impl.Ip = value == null ? null : (IIMtlParams)((RIMtlParams)value).Implementation;
 			}
 		}
 	
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; }
-				Impl.TexDadMgr = (ITexDADMgr)((RTexDADMgr)value).Implementation;
+				Impl.TexDadMgr = value == null ? null : (ITexDADMgr)((RTexDADMgr)value).Implementation;
 			}
 		}
 	
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; }
-				Impl.MtlDadMgr = (IMtlDADMgr)((RMtlDADMgr)value).Implementation;
+				Impl.MtlDadMgr = value == null ? null : (IMtlDADMgr)((RMtlDADMgr)value).Implementation;
 			}
 		}
 	

@@ -20,12 +20,12 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     public RMSCustAttrib(IMSCustAttrib impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    public IIObjParam Cip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Cip)); var v_ = Impl.Cip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cip = value)); return; } Impl.Cip = (IIObjParam)((RIObjParam)(object)value).Implementation; } }
+    public IIObjParam Cip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Cip)); var v_ = Impl.Cip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cip = value)); return; } Impl.Cip = value == null ? null : (IIObjParam)((RIObjParam)(object)value).Implementation; } }
 
     /// <summary>
     /// Same rule as Cip: the setter accepts only an RIMtlParams wrapper.
     /// </summary>
-    public IIMtlParams Mip { get { if (InvokeRequired) return (IIMtlParams)Invoke(new System.Func<IIMtlParams>(() => this.Mip)); var v_ = Impl.Mip; return v_ == null ? null : new RIMtlParams(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mip = value)); return; } Impl.Mip = (IIMtlParams)((RIMtlParams)(object)value).Implementation; } }
+    public IIMtlParams Mip { get { if (InvokeRequired) return (IIMtlParams)Invoke(new System.Func<IIMtlParams>(() => this.Mip)); var v_ = Impl.Mip; return v_ == null ? null : new RIMtlParams(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mip = value)); return; } Impl.Mip = value == null ? null : (IIMtlParams)((RIMtlParams)(object)value).Implementation; } }
 
     public string Name_ { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name_)); return Impl.Name_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name_ = value)); return; } Impl.Name_ = value; } }
 

@@ -49,7 +49,7 @@ public class RMSCustAttribDef : Proxy, IImplementable, IMSCustAttribDef, System.
         return Implementation.Equals(((IImplementable)(object)other).Implementation);
     }
 
-    public IValue DefData { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DefData)); var v_ = Impl.DefData; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DefData = value)); return; } Impl.DefData = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DefData { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DefData)); var v_ = Impl.DefData; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DefData = value)); return; } Impl.DefData = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 
     public string Source { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Source)); return Impl.Source; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value; } }
 

@@ -17,6 +17,6 @@ public class RMSDisplayFilterCallback : RDisplayFilterCallback, IMSDisplayFilter
 
     public char[] Dname { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Dname)); return Impl.Dname; } }
 
-    public IValue DisplayFiltersFns { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DisplayFiltersFns)); var v_ = Impl.DisplayFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DisplayFiltersFns = value)); return; } Impl.DisplayFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DisplayFiltersFns { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DisplayFiltersFns)); var v_ = Impl.DisplayFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DisplayFiltersFns = value)); return; } Impl.DisplayFiltersFns = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 }
 }

@@ -10,7 +10,7 @@ public class RMSInterval : RValue, IMSInterval, IValue, ICollectable, System.IEq
     public RMSInterval(IMSInterval impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    public IInterval Interval { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Interval)); var v_ = Impl.Interval; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interval = value)); return; } Impl.Interval = (IInterval)((RInterval)(object)value).Implementation; } }
+    public IInterval Interval { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Interval)); var v_ = Impl.Interval; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interval = value)); return; } Impl.Interval = value == null ? null : (IInterval)((RInterval)(object)value).Implementation; } }
 
     public IValue ClassOfVf(IValue arg_list, int count)
     {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Only an RMtl is accepted; any other IMtl or null throws on the cast.
-				Impl.Delegate = (IMtl)((RMtl)value).Implementation;
+				Impl.Delegate = value == null ? null : (IMtl)((RMtl)value).Implementation;
 			}
 		}
 	}

@@ -31,7 +31,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; }
-                Impl.Locals = (IValue)((RValue)value).Implementation;
+                Impl.Locals = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 
@@ -79,7 +79,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ref = value)); return; }
-                Impl.Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }
 
@@ -95,7 +95,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblocks = value)); return; }
-                Impl.Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
+                Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
             }
         }
 
@@ -111,7 +111,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Iload = value)); return; }
-                Impl.Iload = (IILoad)((RILoad)value).Implementation;
+                Impl.Iload = value == null ? null : (IILoad)((RILoad)value).Implementation;
             }
         }
 

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
             // cast with InvalidCastException. Unlike the other members, this property does not
             // check InvokeRequired, so it runs on whatever thread calls it.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-                Impl.Plugin = (Autodesk.Max.IMSPlugin)((RMSPlugin)value).Implementation;
+                Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((RMSPlugin)value).Implementation;
             }
         }
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BaseObj = value)); return; }
-                Impl.BaseObj = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.BaseObj = value == null ? null : (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }
 

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
                 // The value must be an RIObjParam wrapper. Any other IIObjParam implementation
                 // makes this cast throw InvalidCastException, and a null value throws
                 // NullReferenceException before reaching the wrapped object.
-                this.Impl.Ip = ((IIObjParam)(((RIObjParam)(value)).Implementation));
+                this.Impl.Ip = value == null ? null : ((IIObjParam)(((RIObjParam)(value)).Implementation));
             }
         }
         
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
             // wrapped object never holds a wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-                ((IMSPlugin)(this.Impl)).Locals = ((IValue)(((RValue)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Locals = value == null ? null : ((IValue)(((RValue)(value)).Implementation));
             }
         }
         
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RReferenceTarget wrapper; other implementations fail the cast.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-                ((IMSPlugin)(this.Impl)).Ref = ((IReferenceTarget)(((RReferenceTarget)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((RReferenceTarget)(value)).Implementation));
             }
         }
         
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
             // cast.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-                ((IMSPlugin)(this.Impl)).Pblocks = ((ITab<IIParamBlock2>)(((RTab<IIParamBlock2>)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((RTab<IIParamBlock2>)(value)).Implementation));
             }
         }
         
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-                ((IMSPlugin)(this.Impl)).Iload = ((IILoad)(((RILoad)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Iload = value == null ? null : ((IILoad)(((RILoad)(value)).Implementation));
             }
         }
         /// <summary>
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RValueMetaClass wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-                ((IValue)(this.Impl)).Tag = ((IValueMetaClass)(((RValueMetaClass)(value)).Implementation));
+                ((IValue)(this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((RValueMetaClass)(value)).Implementation));
             }
         }
         
@@ -2505,7 +2505,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RCollectable wrapper; the same holds for Prev below.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-                ((ICollectable)(this.Impl)).Next = ((ICollectable)(((RCollectable)(value)).Implementation));
+                ((ICollectable)(this.Impl)).Next = value == null ? null : ((ICollectable)(((RCollectable)(value)).Implementation));
             }
         }
         
@@ -2517,7 +2517,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-                ((ICollectable)(this.Impl)).Prev = ((ICollectable)(((RCollectable)(value)).Implementation));
+                ((ICollectable)(this.Impl)).Prev = value == null ? null : ((ICollectable)(((RCollectable)(value)).Implementation));
             }
         }
         

@@ -36,7 +36,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // The value must be an RIObjParam proxy. Any other IIObjParam throws InvalidCastException,
         // and null throws NullReferenceException when Implementation is read.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation; }
         
         
         
@@ -59,7 +59,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // Only an RValue is accepted. Other IValue instances and null throw before the wrapped
         // object is changed.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
         
         
         
@@ -114,7 +114,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // The value must be an RReferenceTarget. A subclass proxy passes the cast, but an
         // unrelated IReferenceTarget throws InvalidCastException.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; }
         
         
         
@@ -134,7 +134,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         // The value must be exactly an RTab<IIParamBlock2> or a subclass of it.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
         
         
         
@@ -151,7 +151,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation; }
         
         
         
@@ -661,7 +661,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation; }
         
         
         
@@ -3417,7 +3417,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
         
         
         
@@ -3434,7 +3434,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
         
         
         

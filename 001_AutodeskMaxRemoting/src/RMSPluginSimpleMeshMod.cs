@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
                 // Setters accept only proxies: any other implementation throws
                 // InvalidCastException, and a null value throws NullReferenceException. The inner
                 // object is what reaches the real plugin.
-                Impl.Ip_ = (IIObjParam)((RIObjParam)value).Implementation;
+                Impl.Ip_ = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation;
             }
         }
         public IMatrix3Value Transform
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Transform = value)); return; }
-                Impl.Transform = (IMatrix3Value)((RMatrix3Value)value).Implementation;
+                Impl.Transform = value == null ? null : (IMatrix3Value)((RMatrix3Value)value).Implementation;
             }
         }
         public IMatrix3Value InverseTransform
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTransform = value)); return; }
-                Impl.InverseTransform = (IMatrix3Value)((RMatrix3Value)value).Implementation;
+                Impl.InverseTransform = value == null ? null : (IMatrix3Value)((RMatrix3Value)value).Implementation;
             }
         }
         public IPoint3Value Min
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-                Impl.Min = (IPoint3Value)((RPoint3Value)value).Implementation;
+                Impl.Min = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Max
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-                Impl.Max = (IPoint3Value)((RPoint3Value)value).Implementation;
+                Impl.Max = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Center
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
-                Impl.Center = (IPoint3Value)((RPoint3Value)value).Implementation;
+                Impl.Center = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Extent
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
-                Impl.Extent = (IPoint3Value)((RPoint3Value)value).Implementation;
+                Impl.Extent = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IBox3Value Bbox
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bbox = value)); return; }
-                Impl.Bbox = (IBox3Value)((RBox3Value)value).Implementation;
+                Impl.Bbox = value == null ? null : (IBox3Value)((RBox3Value)value).Implementation;
             }
         }
         #endregion

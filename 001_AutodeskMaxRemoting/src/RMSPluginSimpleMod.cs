@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 				// The setter accepts only an RIObjParam. Any other IIObjParam throws
 				// InvalidCastException, and null throws NullReferenceException when Implementation
 				// is read.
-				Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation;
+				Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation;
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vec = value)); return; }
-				Impl.Vec = (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Vec = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
-				Impl.Extent = (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Extent = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-				Impl.Min = (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Min = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-				Impl.Max = (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Max = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
-				Impl.Center = (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Center = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastIn = value)); return; }
-				Impl.LastIn = (IPoint3)((RPoint3)value).Implementation;
+				Impl.LastIn = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastOut = value)); return; }
-				Impl.LastOut = (IPoint3)((RPoint3)value).Implementation;
+				Impl.LastOut = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-				((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation;
+				((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-				((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+				((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
 			}
 		}
 
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-				((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
+				((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
 			}
 		}
 
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-				((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation;
+				((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation;
 			}
 		}
 
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-				((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation;
+				((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation;
 			}
 		}
 
@@ -2171,7 +2171,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-				((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation;
+				((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation;
 			}
 		}
 
@@ -2183,7 +2183,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-				((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation;
+				((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation;
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-            Impl.Ip = (Autodesk.Max.IIObjParam)((Autodesk.Max.Remoting.RIObjParam)(object)value).Implementation;
+            Impl.Ip = value == null ? null : (Autodesk.Max.IIObjParam)((Autodesk.Max.Remoting.RIObjParam)(object)value).Implementation;
          }
       }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)(object)value).Implementation;
+            ((Autodesk.Max.IMSPlugin)Impl).Locals = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)(object)value).Implementation;
          }
       }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Ref = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)(object)value).Implementation;
+            ((Autodesk.Max.IMSPlugin)Impl).Ref = value == null ? null : (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)(object)value).Implementation;
          }
       }
 
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Pblocks = (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)(object)value).Implementation;
+            ((Autodesk.Max.IMSPlugin)Impl).Pblocks = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)(object)value).Implementation;
          }
       }
 
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Iload = (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)(object)value).Implementation;
+            ((Autodesk.Max.IMSPlugin)Impl).Iload = value == null ? null : (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)(object)value).Implementation;
          }
       }
 
@@ -460,7 +460,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; }
-            ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)(object)value).Implementation;
+            ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)(object)value).Implementation;
          }
       }
 
@@ -2279,7 +2279,7 @@ namespace Autodesk.Max.Remoting
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
+            ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
 

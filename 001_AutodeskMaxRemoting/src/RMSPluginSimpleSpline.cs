@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 			// A new wrapper is built on every get even when the inner value is null, unlike the
 			// method returns below, which give null for null.
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = (IValue)((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
 		}
 
 		short IMSPlugin.Flags_
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
 			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 		IILoad IMSPlugin.Iload
 		{
 			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation; }
 		}
 
 		/// <summary>
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
 		IValueMetaClass IValue.Tag
 		{
 			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation; }
 		}
 
 		/// <summary>
@@ -1498,13 +1498,13 @@ namespace Autodesk.Max.Remoting
 		ICollectable ICollectable.Next
 		{
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
 		}
 
 		ICollectable ICollectable.Prev
 		{
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
 		}
 
 		/// <summary>

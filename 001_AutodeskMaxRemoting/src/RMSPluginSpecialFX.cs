@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
 				// The value must be an RIRendParams, since the setter casts to it and stores the
 				// object it holds. Any other type throws InvalidCastException, and null throws
 				// NullReferenceException.
-				this.Impl.Ip = (IIRendParams)((RIRendParams)value).Implementation;
+				this.Impl.Ip = value == null ? null : (IIRendParams)((RIRendParams)value).Implementation;
 			}
 		}
 		#endregion

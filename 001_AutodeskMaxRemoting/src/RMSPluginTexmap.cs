@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting {
       // The assigned value must be an RValue wrapper. Any other IValue fails the cast, and null
       // fails when Implementation is read. Only the unwrapped implementation is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-        ((IMSPlugin)Impl).Locals = (IValue)((RValue)(object)value).Implementation;
+        ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting {
 
     #region Ref_4 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-        ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)(object)value).Implementation;
+        ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting {
     #region Pblocks_5 set
       // The setter accepts only an RTab<IIParamBlock2> and stores its implementation.
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-        ((IMSPlugin)Impl).Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)(object)value).Implementation;
+        ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting {
 
     #region Iload_6 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-        ((IMSPlugin)Impl).Iload = (IILoad)((RILoad)(object)value).Implementation;
+        ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting {
 
     #region Tag_21 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-        ((IValue)Impl).Tag = (IValueMetaClass)((RValueMetaClass)(object)value).Implementation;
+        ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -1739,7 +1739,7 @@ namespace Autodesk.Max.Remoting {
 
     #region Next_111 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-        ((ICollectable)Impl).Next = (ICollectable)((RCollectable)(object)value).Implementation;
+        ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -1759,7 +1759,7 @@ namespace Autodesk.Max.Remoting {
 
     #region Prev_112 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-        ((ICollectable)Impl).Prev = (ICollectable)((RCollectable)(object)value).Implementation;
+        ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
 

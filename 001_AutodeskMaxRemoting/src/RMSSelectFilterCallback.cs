@@ -13,6 +13,6 @@ public class RMSSelectFilterCallback : RSelectFilterCallback, IMSSelectFilterCal
 
     public char[] Dname { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Dname)); return Impl.Dname; } }
 
-    public IValue SelectFiltersFns { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.SelectFiltersFns)); var v_ = Impl.SelectFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelectFiltersFns = value)); return; } Impl.SelectFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue SelectFiltersFns { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.SelectFiltersFns)); var v_ = Impl.SelectFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelectFiltersFns = value)); return; } Impl.SelectFiltersFns = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 }
 }

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			// The setter unwraps to the native object, so the value must be an RSimpleManipulator;
 			// any other ISimpleManipulator fails the cast with InvalidCastException, and null
 			// fails with NullReferenceException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ISimpleManipulator)((RSimpleManipulator)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleManipulator)((RSimpleManipulator)(object)value).Implementation; }
 		}
 
 	};

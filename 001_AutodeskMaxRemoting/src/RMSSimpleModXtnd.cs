@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (ISimpleMod)Invoke(new System.Func<ISimpleMod>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleMod(v_, __Sync); }
 			// The value must be an RSimpleMod so that its native object can be stored. Another
 			// implementation throws InvalidCastException and null throws NullReferenceException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ISimpleMod)((RSimpleMod)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleMod)((RSimpleMod)(object)value).Implementation; }
 		}
 
 	};

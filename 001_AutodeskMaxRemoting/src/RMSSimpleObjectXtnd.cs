@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (ISimpleObject)Invoke(new System.Func<ISimpleObject>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleObject(v_, __Sync); }
 			// Only an RSimpleObject can be assigned, because the native object is taken from it.
 			// Null or a foreign type throws.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
 		}
 
 	};

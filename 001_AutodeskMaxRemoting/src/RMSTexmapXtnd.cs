@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The value must be an RTexmap, since its Implementation is what gets stored natively.
 			// Null throws.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ITexmap)((RTexmap)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ITexmap)((RTexmap)(object)value).Implementation; }
 		}
 
 	};

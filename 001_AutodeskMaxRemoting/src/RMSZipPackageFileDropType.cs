@@ -14,7 +14,7 @@ public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileD
 
     public string DropFile { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.DropFile)); return Impl.DropFile; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFile = value)); return; } Impl.DropFile = value; } }
 
-    public IDropType DropFileType { get { if (InvokeRequired) return (IDropType)Invoke(new System.Func<IDropType>(() => this.DropFileType)); var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFileType = value)); return; } Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
+    public IDropType DropFileType { get { if (InvokeRequired) return (IDropType)Invoke(new System.Func<IDropType>(() => this.DropFileType)); var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFileType = value)); return; } Impl.DropFileType = value == null ? null : (IDropType)((RDropType)(object)value).Implementation; } }
 
     bool Autodesk.Max.IFileDropType.CheckDropType(string filename)
     {

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
 				// The value must be an RActionItem, or the cast throws. Null also fails here,
 				// because the cast succeeds and .Implementation is then called on null.
-				Impl.ActionItem = (IActionItem)((RActionItem)value).Implementation;
+				Impl.ActionItem = value == null ? null : (IActionItem)((RActionItem)value).Implementation;
 			}
 		}
 		public string IconName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName)); return Impl.IconName; } }

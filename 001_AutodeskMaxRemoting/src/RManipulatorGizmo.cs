@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting
                 // The assigned value must be an RManipulator; any other implementation fails the
                 // cast with an InvalidCastException, and a null value throws when its
                 // Implementation is read.
-                this.Impl.MpManip = (Autodesk.Max.IManipulator) ((RManipulator) value).Implementation;
+                this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((RManipulator) value).Implementation;
             }
         }
         #endregion
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
                 // The assigned value must be an RValue so its implementation can be stored; other
                 // types throw InvalidCastException and null throws when dereferenced.
-                this.Impl.Map = (Autodesk.Max.IValue) ((RValue) value).Implementation;
+                this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((RValue) value).Implementation;
             }
         }
         #endregion
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Btn = value)); return; }
                 // Only RICustButton values are accepted; the wrapped button is stored, not the
                 // wrapper.
-                this.Impl.Btn = (Autodesk.Max.IICustButton) ((RICustButton) value).Implementation;
+                this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) ((RICustButton) value).Implementation;
             }
         }
         #endregion

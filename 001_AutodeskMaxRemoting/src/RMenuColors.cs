@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
                 // The value must be an RColor; any other IColor fails the cast, and a null value
                 // throws when Implementation is read.
-                Impl.MTitleBarBackgroundColor = (IColor)((RColor)value).Implementation;
+                Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarTextColor = value)); return; }
-                Impl.MTitleBarTextColor = (IColor)((RColor)value).Implementation;
+                Impl.MTitleBarTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemBackgroundColor = value)); return; }
-                Impl.MItemBackgroundColor = (IColor)((RColor)value).Implementation;
+                Impl.MItemBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemTextColor = value)); return; }
-                Impl.MItemTextColor = (IColor)((RColor)value).Implementation;
+                Impl.MItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MLastExecutedItemTextColor = value)); return; }
-                Impl.MLastExecutedItemTextColor = (IColor)((RColor)value).Implementation;
+                Impl.MLastExecutedItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemBackgroundColor = value)); return; }
-                Impl.MHighlightedItemBackgroundColor = (IColor)((RColor)value).Implementation;
+                Impl.MHighlightedItemBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemTextColor = value)); return; }
-                Impl.MHighlightedItemTextColor = (IColor)((RColor)value).Implementation;
+                Impl.MHighlightedItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MBorderColor = value)); return; }
-                Impl.MBorderColor = (IColor)((RColor)value).Implementation;
+                Impl.MBorderColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledShadowColor = value)); return; }
-                Impl.MDisabledShadowColor = (IColor)((RColor)value).Implementation;
+                Impl.MDisabledShadowColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledHighlightColor = value)); return; }
-                Impl.MDisabledHighlightColor = (IColor)((RColor)value).Implementation;
+                Impl.MDisabledHighlightColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }
 

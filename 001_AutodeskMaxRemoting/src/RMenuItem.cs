@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The value must be an RValue proxy; a plain IValue or null fails at the cast or
                 // at Implementation.
-                Impl.Name = (IValue)((RValue)value).Implementation;
+                Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; }
-                Impl.Caption = (IValue)((RValue)value).Implementation;
+                Impl.Caption = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.FltFn = value)); return; }
-                Impl.FltFn = (IValue)((RValue)value).Implementation;
+                Impl.FltFn = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; }
-                Impl.Keyparms = (IValue)((RValue)value).Implementation;
+                Impl.Keyparms = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; }
-                Impl.Menu = (IRCMenu)((RRCMenu)value).Implementation;
+                Impl.Menu = value == null ? null : (IRCMenu)((RRCMenu)value).Implementation;
             }
         }
 

@@ -97,7 +97,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
         { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
             // Only an RTab<IPoint3> is accepted; other ITab implementations throw
             // InvalidCastException.
-            Impl.NewVerts = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
+            Impl.NewVerts = value == null ? null : (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
         }
     }
 

@@ -95,7 +95,7 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
             // The setter accepts only an RMeshCapPoly; any other IMeshCapPoly throws
             // InvalidCastException, and null throws NullReferenceException.
-            Impl.Polys = (IMeshCapPoly) ((RMeshCapPoly)(object)value).Implementation;
+            Impl.Polys = value == null ? null : (IMeshCapPoly) ((RMeshCapPoly)(object)value).Implementation;
         }
     }
 

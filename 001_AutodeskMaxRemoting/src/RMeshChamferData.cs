@@ -81,7 +81,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // Setters require the matching RTab proxy type; a null value throws
             // NullReferenceException when cast.
-            Impl.Vdir = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
+            Impl.Vdir = value == null ? null : (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
         }
     }
 
@@ -94,7 +94,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Vmax = value)); return; }
-            Impl.Vmax = (ITab<float>) ((RTab<float>)(object)value).Implementation;
+            Impl.Vmax = value == null ? null : (ITab<float>) ((RTab<float>)(object)value).Implementation;
         }
     }
 
@@ -107,7 +107,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Mdir = value)); return; }
-            Impl.Mdir = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
+            Impl.Mdir = value == null ? null : (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
         }
     }
 

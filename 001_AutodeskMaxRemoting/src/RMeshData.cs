@@ -107,7 +107,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
             // Accepts only an RGWFace; another IGWFace throws InvalidCastException and null throws
             // NullReferenceException.
-            Impl.Faces = (IGWFace) ((RGWFace)(object)value).Implementation;
+            Impl.Faces = value == null ? null : (IGWFace) ((RGWFace)(object)value).Implementation;
         }
     }
 
@@ -159,7 +159,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Strips = value)); return; }
-            Impl.Strips = (ITab<ITriStrip>) ((RTab<ITriStrip>)(object)value).Implementation;
+            Impl.Strips = value == null ? null : (ITab<ITriStrip>) ((RTab<ITriStrip>)(object)value).Implementation;
         }
     }
 
@@ -201,7 +201,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Xyz = value)); return; }
             // The setter unwraps an RPoint3 to its implementation; other IPoint3 types throw
             // InvalidCastException.
-            Impl.Xyz = (IPoint3) ((RPoint3)(object)value).Implementation;
+            Impl.Xyz = value == null ? null : (IPoint3) ((RPoint3)(object)value).Implementation;
         }
     }
 
@@ -227,7 +227,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Nor = value)); return; }
-            Impl.Nor = (IPoint3) ((RPoint3)(object)value).Implementation;
+            Impl.Nor = value == null ? null : (IPoint3) ((RPoint3)(object)value).Implementation;
         }
     }
 
@@ -240,7 +240,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
-            Impl.NorIndex = (ITab<uint>) ((RTab<uint>)(object)value).Implementation;
+            Impl.NorIndex = value == null ? null : (ITab<uint>) ((RTab<uint>)(object)value).Implementation;
         }
     }
 
@@ -253,7 +253,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
-            Impl.FaceNor = (IPoint3) ((RPoint3)(object)value).Implementation;
+            Impl.FaceNor = value == null ? null : (IPoint3) ((RPoint3)(object)value).Implementation;
         }
     }
 
@@ -317,7 +317,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
-            Impl.MtlArray = (IMaterial) ((RMaterial)(object)value).Implementation;
+            Impl.MtlArray = value == null ? null : (IMaterial) ((RMaterial)(object)value).Implementation;
         }
     }
 
@@ -345,7 +345,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel = value)); return; }
-            Impl.FaceSel = (IBitArray) ((RBitArray)(object)value).Implementation;
+            Impl.FaceSel = value == null ? null : (IBitArray) ((RBitArray)(object)value).Implementation;
         }
     }
 
@@ -358,7 +358,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
-            Impl.EdgeSel = (IBitArray) ((RBitArray)(object)value).Implementation;
+            Impl.EdgeSel = value == null ? null : (IBitArray) ((RBitArray)(object)value).Implementation;
         }
     }
 }

@@ -1799,7 +1799,7 @@ namespace Autodesk.Max.Remoting
       // which map null to null.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
-        Impl.VMove = (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
+        Impl.VMove = value == null ? null : (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
       }
     }
     public ITab<IVertMove> VClone_
@@ -1810,7 +1810,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VClone_ = value)); return; }
-        Impl.VClone_ = (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
+        Impl.VClone_ = value == null ? null : (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
       }
     }
     /// <summary>
@@ -1825,7 +1825,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VDelete_ = value)); return; }
-        Impl.VDelete_ = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.VDelete_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public ITab<IFaceCreate> FCreate_
@@ -1836,7 +1836,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
-        Impl.FCreate_ = (ITab<IFaceCreate>)((RTab<IFaceCreate>)(value)).Implementation;
+        Impl.FCreate_ = value == null ? null : (ITab<IFaceCreate>)((RTab<IFaceCreate>)(value)).Implementation;
       }
     }
     public ITab<IFaceRemap> FRemap_
@@ -1847,7 +1847,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
-        Impl.FRemap_ = (ITab<IFaceRemap>)((RTab<IFaceRemap>)(value)).Implementation;
+        Impl.FRemap_ = value == null ? null : (ITab<IFaceRemap>)((RTab<IFaceRemap>)(value)).Implementation;
       }
     }
     public ITab<IFaceChange> FChange_
@@ -1858,7 +1858,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FChange_ = value)); return; }
-        Impl.FChange_ = (ITab<IFaceChange>)((RTab<IFaceChange>)(value)).Implementation;
+        Impl.FChange_ = value == null ? null : (ITab<IFaceChange>)((RTab<IFaceChange>)(value)).Implementation;
       }
     }
     public ITab<IFaceSmooth> FSmooth_
@@ -1869,7 +1869,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FSmooth_ = value)); return; }
-        Impl.FSmooth_ = (ITab<IFaceSmooth>)((RTab<IFaceSmooth>)(value)).Implementation;
+        Impl.FSmooth_ = value == null ? null : (ITab<IFaceSmooth>)((RTab<IFaceSmooth>)(value)).Implementation;
       }
     }
     public IBitArray FDelete_
@@ -1880,7 +1880,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FDelete_ = value)); return; }
-        Impl.FDelete_ = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.FDelete_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Vsel
@@ -1891,7 +1891,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; }
-        Impl.Vsel = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Vsel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Esel
@@ -1902,7 +1902,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; }
-        Impl.Esel = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Esel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Fsel
@@ -1913,7 +1913,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Fsel = value)); return; }
-        Impl.Fsel = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Fsel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Vhide
@@ -1924,7 +1924,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vhide = value)); return; }
-        Impl.Vhide = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Vhide = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IMapDelta Map_
@@ -1935,7 +1935,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Map_ = value)); return; }
-        Impl.Map_ = (IMapDelta)((RMapDelta)(value)).Implementation;
+        Impl.Map_ = value == null ? null : (IMapDelta)((RMapDelta)(value)).Implementation;
       }
     }
     public IBitArray MapSupport_
@@ -1946,7 +1946,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSupport_ = value)); return; }
-        Impl.MapSupport_ = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.MapSupport_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     /// <summary>
@@ -1960,7 +1960,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
-        Impl.Vd = (IVDataDelta)((RVDataDelta)(value)).Implementation;
+        Impl.Vd = value == null ? null : (IVDataDelta)((RVDataDelta)(value)).Implementation;
       }
     }
     public IBitArray VdSupport
@@ -1971,7 +1971,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
-        Impl.VdSupport = (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.VdSupport = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     /// <summary>

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
         // value must be an RGWFace. Any other IGWFace throws InvalidCastException, and null throws
         // NullReferenceException when Implementation is read.
-        Impl.Faces = (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
+        Impl.Faces = value == null ? null : (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
       }
     }
     public Autodesk.Max.IPoint3 FaceNor{
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
         // Same rule as Faces: only an RPoint3 is accepted, and its implementation is stored.
-        Impl.FaceNor = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+        Impl.FaceNor = value == null ? null : (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     public Autodesk.Max.IGWFace NorFaces{
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.NorFaces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorFaces = value)); return; }
-        Impl.NorFaces = (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
+        Impl.NorFaces = value == null ? null : (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
       }
     }
     public System.UInt32 MapFlags{
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel = value)); return; }
-        Impl.FaceSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+        Impl.FaceSel = value == null ? null : (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
       }
     }
     public Autodesk.Max.IBitArray EdgeSel{
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
-        Impl.EdgeSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+        Impl.EdgeSel = value == null ? null : (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
       }
     }
     /// <summary>
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Xyz = value)); return; }
-        Impl.Xyz = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+        Impl.Xyz = value == null ? null : (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     public System.Int32 NumNor{
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Nor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Nor = value)); return; }
-        Impl.Nor = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+        Impl.Nor = value == null ? null : (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     /// <summary>
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.NorIndex; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<System.UInt32>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
-        Impl.NorIndex = (ITab<System.UInt32>)((Autodesk.Max.Remoting.RTab<System.UInt32>)value).Implementation;
+        Impl.NorIndex = value == null ? null : (ITab<System.UInt32>)((Autodesk.Max.Remoting.RTab<System.UInt32>)value).Implementation;
       }
     }
     public System.Int32[] NumRGB{
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
         // Only an RMaterial is accepted, and the native material behind it is what gets stored.
-        Impl.MtlArray = (IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
+        Impl.MtlArray = value == null ? null : (IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
       }
     }
   }

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Sets; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; }
-        Impl.Sets = (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;
+        Impl.Sets = value == null ? null : (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;
       }
     }
   }

@@ -73,7 +73,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSurfFuse = value)); return; }
 			// The setter only accepts an RTab; any other ITab implementation throws on the cast,
 			// and a null value throws on reading Implementation.
-			Impl.MSurfFuse = (ITab<INURBSFuseSurfaceCV>)((RTab<INURBSFuseSurfaceCV>)(object)value).Implementation;
+			Impl.MSurfFuse = value == null ? null : (ITab<INURBSFuseSurfaceCV>)((RTab<INURBSFuseSurfaceCV>)(object)value).Implementation;
 		}
 	}
 
@@ -85,7 +85,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MCurveFuse = value)); return; }
-			Impl.MCurveFuse = (ITab<INURBSFuseCurveCV>)((RTab<INURBSFuseCurveCV>)(object)value).Implementation;
+			Impl.MCurveFuse = value == null ? null : (ITab<INURBSFuseCurveCV>)((RTab<INURBSFuseCurveCV>)(object)value).Implementation;
 		}
 	}
 

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINode Node  {
             get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
     }

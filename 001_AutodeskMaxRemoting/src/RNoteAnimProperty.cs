@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting  {
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
 				// The value must be an RNoteTrack; another type throws InvalidCastException, and
 				// null throws a NullReferenceException.
-				Impl.Note = (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;
+				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;
 			}
 		}
 

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             // Each read wraps the material in a new RMtl.
             get { if (InvokeRequired) return (Autodesk.Max.IMtl)Invoke(new System.Func<Autodesk.Max.IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync);}
             // Only an RMtl is accepted; any other IMtl throws on the cast.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
         }
         
         /// <summary>

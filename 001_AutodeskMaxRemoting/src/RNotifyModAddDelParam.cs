@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINode Node  {
             get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IModifier Mod  {
             // Each read wraps the modifier in a new RModifier.
             get { if (InvokeRequired) return (Autodesk.Max.IModifier)Invoke(new System.Func<Autodesk.Max.IModifier>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IModContext Mc  {
             // The setter takes only an RModContext.
             get { if (InvokeRequired) return (Autodesk.Max.IModContext)Invoke(new System.Func<Autodesk.Max.IModContext>(() => this.Mc)); var v_ = Impl.Mc; return v_ == null ? null : new RModContext(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; } Impl.Mc = (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; } Impl.Mc = value == null ? null : (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
         }
         
     }

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IINodeTab OrigNodes  {
             // The list comes back wrapped in a new RINodeTab on each read.
             get { if (InvokeRequired) return (Autodesk.Max.IINodeTab)Invoke(new System.Func<Autodesk.Max.IINodeTab>(() => this.OrigNodes)); var v_ = Impl.OrigNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OrigNodes = value)); return; } Impl.OrigNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OrigNodes = value)); return; } Impl.OrigNodes = value == null ? null : (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINodeTab ClonedNodes  {
             get { if (InvokeRequired) return (Autodesk.Max.IINodeTab)Invoke(new System.Func<Autodesk.Max.IINodeTab>(() => this.ClonedNodes)); var v_ = Impl.ClonedNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClonedNodes = value)); return; } Impl.ClonedNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClonedNodes = value)); return; } Impl.ClonedNodes = value == null ? null : (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         
         /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
         // The setter needs an RLightState; any other ILightState fails the cast, and a null value
         // throws when Implementation is read.
-        Impl.Ls = (ILightState)((RLightState)value).Implementation;
+        Impl.Ls = value == null ? null : (ILightState)((RLightState)value).Implementation;
       }
     }
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-        Impl.Inode = (IINode)((RINode)value).Implementation;
+        Impl.Inode = value == null ? null : (IINode)((RINode)value).Implementation;
       }
     }
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightPos = value)); return; }
-        Impl.LightPos = (IPoint3)((RPoint3)value).Implementation;
+        Impl.LightPos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
       }
     }
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToWorld = value)); return; }
-        Impl.LightToWorld = (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.LightToWorld = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToLight = value)); return; }
-        Impl.WorldToLight = (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.WorldToLight = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
 
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToCam = value)); return; }
-        Impl.LightToCam = (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.LightToCam = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
 
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToLight = value)); return; }
-        Impl.CamToLight = (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.CamToLight = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
 

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
 			    // The setter requires an RObject; any other IObject fails the cast, and null
 			    // throws on the Implementation read.
-			    Impl.Obj = (Impl.IObject)((Autodesk.Max.Remoting.RObject)value).Implementation;
+			    Impl.Obj = value == null ? null : (Impl.IObject)((Autodesk.Max.Remoting.RObject)value).Implementation;
 			}
 		}
 		public void OSSetFlag(uint f)

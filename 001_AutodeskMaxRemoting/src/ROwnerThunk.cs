@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
           // The setter accepts only an RValue; any other IValue makes the cast throw, and null
           // throws when Implementation is read.
-          Impl.Cell = (IValue) ((RValue) value).Implementation;
+          Impl.Cell = value == null ? null : (IValue) ((RValue) value).Implementation;
       }
     }
   }

@@ -105,7 +105,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// Only an RParamDimension can be assigned here. A null or foreign implementation
 				// throws.
-				Impl.Dim = (Autodesk.Max.IParamDimension)(((Autodesk.Max.Remoting.RParamDimension)(object)value).Implementation);
+				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)(((Autodesk.Max.Remoting.RParamDimension)(object)value).Implementation);
 			}
 		}
 		public ParamType2 Type {

@@ -61,7 +61,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
 				// Only RBitmapInfo is accepted. A null value throws.
-				Impl.Bi = (Autodesk.Max.IBitmapInfo)(((Autodesk.Max.Remoting.RBitmapInfo)(object)value).Implementation);
+				Impl.Bi = value == null ? null : (Autodesk.Max.IBitmapInfo)(((Autodesk.Max.Remoting.RBitmapInfo)(object)value).Implementation);
 			}
 		}
 		public IBitmap Bm {
@@ -69,7 +69,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				var v_ = Impl.Bm; return v_ == null ? null : new RBitmap(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; }
-				Impl.Bm = (Autodesk.Max.IBitmap)(((Autodesk.Max.Remoting.RBitmap)(object)value).Implementation);
+				Impl.Bm = value == null ? null : (Autodesk.Max.IBitmap)(((Autodesk.Max.Remoting.RBitmap)(object)value).Implementation);
 			}
 		}
 		public void Load()

@@ -25,7 +25,7 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParticleGroupNode = value)); return; }
 				// Only RINode values can be assigned. A null value throws.
-				Impl.ParticleGroupNode = (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
+				Impl.ParticleGroupNode = value == null ? null : (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
 			}
 		}
 		public IINode ActionListNode {
@@ -33,7 +33,7 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 				var v_ = Impl.ActionListNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionListNode = value)); return; }
-				Impl.ActionListNode = (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
+				Impl.ActionListNode = value == null ? null : (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
 			}
 		}
 }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
              // The setter accepts only an RPatchObject; any other IPatchObject, including null,
              // throws on the cast or on Implementation.
-             Impl.Po = (IPatchObject)((RPatchObject)value).Implementation;
+             Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)value).Implementation;
          }
      }
      #endregion

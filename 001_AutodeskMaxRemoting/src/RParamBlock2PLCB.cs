@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
                 // The value must be an RParamVersionDesc. Any other implementation throws
                 // InvalidCastException, and null throws NullReferenceException when Implementation
                 // is read.
-                Impl.Versions = (IParamVersionDesc)((RParamVersionDesc)value).Implementation;
+                Impl.Versions = value == null ? null : (IParamVersionDesc)((RParamVersionDesc)value).Implementation;
             }
         }
             
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Curdesc = value)); return; }
                 // Only an RParamBlockDesc2 proxy is accepted here. Its wrapped native object is
                 // what gets stored.
-                Impl.Curdesc = (IParamBlockDesc2)((RParamBlockDesc2)value).Implementation;
+                Impl.Curdesc = value == null ? null : (IParamBlockDesc2)((RParamBlockDesc2)value).Implementation;
             }
         }
             
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
                 // Only an RReferenceTarget proxy is accepted, and null fails when Implementation
                 // is dereferenced.
-                Impl.Targ = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.Targ = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }
             

@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// The setter accepts only an RParamDimension. Any other IParamDimension throws
 				// InvalidCastException, and null throws when Implementation is read.
-				Impl.Dim = (Autodesk.Max.IParamDimension)((Autodesk.Max.Remoting.RParamDimension)value).Implementation;
+				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((Autodesk.Max.Remoting.RParamDimension)value).Implementation;
 			}
 		}
 
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Def; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Def = value)); return; }
-				Impl.Def = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.Def = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.MsDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsDef = value)); return; }
-				Impl.MsDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.MsDef = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.CurDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurDef = value)); return; }
-				Impl.CurDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.CurDef = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeLow; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
-				Impl.RangeLow = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.RangeLow = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeHigh; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
-				Impl.RangeHigh = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.RangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
-				Impl.Validator = (Autodesk.Max.IPBValidator)((Autodesk.Max.Remoting.RPBValidator)value).Implementation;
+				Impl.Validator = value == null ? null : (Autodesk.Max.IPBValidator)((Autodesk.Max.Remoting.RPBValidator)value).Implementation;
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Accessor; return v_ == null ? null : new Autodesk.Max.Remoting.RPBAccessor(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Accessor = value)); return; }
-				Impl.Accessor = (Autodesk.Max.IPBAccessor)((Autodesk.Max.Remoting.RPBAccessor)value).Implementation;
+				Impl.Accessor = value == null ? null : (Autodesk.Max.IPBAccessor)((Autodesk.Max.Remoting.RPBAccessor)value).Implementation;
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.ClassId; return v_ == null ? null : new Autodesk.Max.Remoting.RClass_ID(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; }
-				Impl.ClassId = (Autodesk.Max.IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation;
+				Impl.ClassId = value == null ? null : (Autodesk.Max.IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation;
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Maps; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<short>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maps = value)); return; }
-				Impl.Maps = (Autodesk.Max.ITab<short>)((Autodesk.Max.Remoting.RTab<short>)value).Implementation;
+				Impl.Maps = value == null ? null : (Autodesk.Max.ITab<short>)((Autodesk.Max.Remoting.RTab<short>)value).Implementation;
 			}
 		}
 

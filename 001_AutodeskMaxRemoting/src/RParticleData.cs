@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
                 // The setter only accepts RPoint3; any other IPoint3 implementation throws on the
                 // cast, and a null value throws as well.
-                Impl.Position = (IPoint3)((RPoint3)value).Implementation;
+                Impl.Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Velocity = value)); return; }
-                Impl.Velocity = (IPoint3)((RPoint3)value).Implementation;
+                Impl.Velocity = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tform = value)); return; }
-                Impl.Tform = (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.Tform = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Src = value)); return; }
-                Impl.Src = (IObject)((RObject)value).Implementation;
+                Impl.Src = value == null ? null : (IObject)((RObject)value).Implementation;
             }
         }
         #endregion

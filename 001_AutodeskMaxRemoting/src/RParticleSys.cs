@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
                 // Only an RTab is accepted. Any other ITab throws InvalidCastException, and null
                 // throws NullReferenceException before the assignment.
-                this.Impl.Points = ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
+                this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
             }
         }
         
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vels = value)); return; }
-                this.Impl.Vels = ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
+                this.Impl.Vels = value == null ? null : ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
             }
         }
         
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ages = value)); return; }
-                this.Impl.Ages = ((ITab<int>)(((RTab<int>)(value)).Implementation));
+                this.Impl.Ages = value == null ? null : ((ITab<int>)(((RTab<int>)(value)).Implementation));
             }
         }
         
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
-                this.Impl.Radius = ((ITab<float>)(((RTab<float>)(value)).Implementation));
+                this.Impl.Radius = value == null ? null : ((ITab<float>)(((RTab<float>)(value)).Implementation));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }
-                this.Impl.Tension = ((ITab<float>)(((RTab<float>)(value)).Implementation));
+                this.Impl.Tension = value == null ? null : ((ITab<float>)(((RTab<float>)(value)).Implementation));
             }
         }
         

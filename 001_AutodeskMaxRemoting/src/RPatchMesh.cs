@@ -2061,7 +2061,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The assigned value is cast to RPatch. Any other IPatch implementation throws
 				// InvalidCastException, and null throws NullReferenceException.
-				Impl.Patches = (IPatch)((RPatch)value).Implementation;
+				Impl.Patches = value == null ? null : (IPatch)((RPatch)value).Implementation;
 			}
 		}
 
@@ -2075,7 +2075,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
 				// The value must be an RPatchVec. Null throws NullReferenceException.
-				Impl.Vecs = (IPatchVec)((RPatchVec)value).Implementation;
+				Impl.Vecs = value == null ? null : (IPatchVec)((RPatchVec)value).Implementation;
 			}
 		}
 
@@ -2089,7 +2089,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
 				// The value must be an RPatchEdge. Null throws NullReferenceException.
-				Impl.Edges = (IPatchEdge)((RPatchEdge)value).Implementation;
+				Impl.Edges = value == null ? null : (IPatchEdge)((RPatchEdge)value).Implementation;
 			}
 		}
 
@@ -2104,7 +2104,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hooks = value)); return; }
 				// The value must be the RTab wrapper with the same element type, not just any
 				// ITab.
-				Impl.Hooks = (ITab<IHookPoint>)((RTab<IHookPoint>)value).Implementation;
+				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)((RTab<IHookPoint>)value).Implementation;
 			}
 		}
 
@@ -2117,7 +2117,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkers = value)); return; }
-				Impl.HookTopoMarkers = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkers = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
 
@@ -2130,7 +2130,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersA = value)); return; }
-				Impl.HookTopoMarkersA = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkersA = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
 
@@ -2143,7 +2143,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersB = value)); return; }
-				Impl.HookTopoMarkersB = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkersB = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
 
@@ -2157,7 +2157,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
 				// The value must be an RPoint3. Null throws NullReferenceException.
-				Impl.Normals = (IPoint3)((RPoint3)value).Implementation;
+				Impl.Normals = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
@@ -2184,7 +2184,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
 				// The value must be an RPatchVert. Null throws NullReferenceException.
-				Impl.Verts = (IPatchVert)((RPatchVert)value).Implementation;
+				Impl.Verts = value == null ? null : (IPatchVert)((RPatchVert)value).Implementation;
 			}
 		}
 
@@ -2197,7 +2197,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumTVerts_ = value)); return; }
-				Impl.NumTVerts_ = (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NumTVerts_ = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
 
@@ -2210,7 +2210,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TVerts = value)); return; }
-				Impl.TVerts = (ITab<IPatchTVert>)((RTab<IPatchTVert>)value).Implementation;
+				Impl.TVerts = value == null ? null : (ITab<IPatchTVert>)((RTab<IPatchTVert>)value).Implementation;
 			}
 		}
 
@@ -2223,7 +2223,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TvPatches = value)); return; }
-				Impl.TvPatches = (ITab<ITVPatch>)((RTab<ITVPatch>)value).Implementation;
+				Impl.TvPatches = value == null ? null : (ITab<ITVPatch>)((RTab<ITVPatch>)value).Implementation;
 			}
 		}
 
@@ -2237,7 +2237,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
 				// The value must be an RBitArray. Null throws NullReferenceException.
-				Impl.VecSel_ = (IBitArray)((RBitArray)value).Implementation;
+				Impl.VecSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
 
@@ -2250,7 +2250,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; }
-				Impl.VertSel_ = (IBitArray)((RBitArray)value).Implementation;
+				Impl.VertSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
 
@@ -2263,7 +2263,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel_ = value)); return; }
-				Impl.EdgeSel_ = (IBitArray)((RBitArray)value).Implementation;
+				Impl.EdgeSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
 
@@ -2276,7 +2276,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchSel_ = value)); return; }
-				Impl.PatchSel_ = (IBitArray)((RBitArray)value).Implementation;
+				Impl.PatchSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
 
@@ -2380,7 +2380,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExtrudeDeltas = value)); return; }
-				Impl.ExtrudeDeltas = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.ExtrudeDeltas = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
 
@@ -2403,7 +2403,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeNormals = value)); return; }
-				Impl.EdgeNormals = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.EdgeNormals = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
 
@@ -2416,7 +2416,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewEdges = value)); return; }
-				Impl.NewEdges = (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NewEdges = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
 
@@ -2429,7 +2429,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
-				Impl.NewVerts = (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NewVerts = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
 
@@ -2442,7 +2442,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BevelEdges = value)); return; }
-				Impl.BevelEdges = (IBitArray)((RBitArray)value).Implementation;
+				Impl.BevelEdges = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
 
@@ -2455,7 +2455,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeDistances = value)); return; }
-				Impl.EdgeDistances = (ITab<float>)((RTab<float>)value).Implementation;
+				Impl.EdgeDistances = value == null ? null : (ITab<float>)((RTab<float>)value).Implementation;
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
 				// The setter only takes an RPOModRecord; any other IPOModRecord, or null, throws
 				// on the cast.
-				Impl.Rec = (IPOModRecord) ((RPOModRecord)value).Implementation;
+				Impl.Rec = value == null ? null : (IPOModRecord) ((RPOModRecord)value).Implementation;
 			}
 		}
 		public IPatchObject Po
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = (IPatchObject) ((RPatchObject)value).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject) ((RPatchObject)value).Implementation;
 			}
 		}
 	}

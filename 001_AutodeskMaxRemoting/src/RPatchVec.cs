@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = (IPoint3) ((RPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) ((RPoint3)value).Implementation;
 			}
 		}
 		public int Vert
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The setter needs an RTab<int>; a plain ITab<int> or null throws on the cast.
-				Impl.Patches = (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public uint Flags

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = (IPoint3) ((RPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) ((RPoint3)value).Implementation;
 			}
 		}
 		public ITab<int> Vectors
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
 				// All three list setters need an RTab<int>; null or another ITab<int>
 				// implementation throws on the cast.
-				Impl.Vectors = (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Vectors = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public ITab<int> Patches
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				Impl.Patches = (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public ITab<int> Edges
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-				Impl.Edges = (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Edges = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public uint Flags

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (ITab<IILoad>)Invoke(new System.Func<ITab<IILoad>>(() => this.RegisteredILoads)); var v_ = Impl.RegisteredILoads; return v_ == null ? null : new RTab<IILoad>(v_, __Sync); }
 			// The setter stores the native object of an RTab<IILoad>; any other ITab
 			// implementation throws InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RegisteredILoads = value)); return; } Impl.RegisteredILoads = (ITab<IILoad>)((RTab<IILoad>)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RegisteredILoads = value)); return; } Impl.RegisteredILoads = value == null ? null : (ITab<IILoad>)((RTab<IILoad>)(object)value).Implementation; }
 		}
 
 		/// <summary>

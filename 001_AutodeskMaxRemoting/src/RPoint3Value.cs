@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
                 // Accepts only an RPoint3 proxy; any other IPoint3, including a raw
                 // implementation, throws InvalidCastException, and null throws
                 // NullReferenceException.
-                Impl.P = (IPoint3)((RPoint3)(object)value).Implementation;
+                Impl.P = value == null ? null : (IPoint3)((RPoint3)(object)value).Implementation;
             }
         }
 

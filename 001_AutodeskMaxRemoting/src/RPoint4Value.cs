@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // The setter only accepts RPoint4; any other IPoint4 throws InvalidCastException, and null
         // throws NullReferenceException.
-        Impl.P = (IPoint4)((RPoint4)value).Implementation;
+        Impl.P = value == null ? null : (IPoint4)((RPoint4)value).Implementation;
       }
     }
 

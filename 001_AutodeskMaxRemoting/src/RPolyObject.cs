@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
                 // The value must be an RMNMesh; any other IMNMesh implementation throws
                 // InvalidCastException, and null throws NullReferenceException. The unwrapped
                 // object, not the wrapper, is what gets stored.
-                Impl.Mm = (IMNMesh)((RMNMesh)value).Implementation;
+                Impl.Mm = value == null ? null : (IMNMesh)((RMNMesh)value).Implementation;
             }
         }
 
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 // Only an RPoint3 is accepted here; any other IPoint3 throws InvalidCastException.
-                Impl.P = (IPoint3)((RPoint3)value).Implementation;
+                Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 

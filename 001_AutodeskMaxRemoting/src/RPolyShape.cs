@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
-                this.Impl.VertSel = ((Autodesk.Max.IShapeVSel)(((Autodesk.Max.Remoting.RShapeVSel)(value)).Implementation));
+                this.Impl.VertSel = value == null ? null : ((Autodesk.Max.IShapeVSel)(((Autodesk.Max.Remoting.RShapeVSel)(value)).Implementation));
             }
         }
         
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
-                this.Impl.SegSel = ((Autodesk.Max.IShapeSSel)(((Autodesk.Max.Remoting.RShapeSSel)(value)).Implementation));
+                this.Impl.SegSel = value == null ? null : ((Autodesk.Max.IShapeSSel)(((Autodesk.Max.Remoting.RShapeSSel)(value)).Implementation));
             }
         }
         
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
-                this.Impl.PolySel = ((Autodesk.Max.IShapePSel)(((Autodesk.Max.Remoting.RShapePSel)(value)).Implementation));
+                this.Impl.PolySel = value == null ? null : ((Autodesk.Max.IShapePSel)(((Autodesk.Max.Remoting.RShapePSel)(value)).Implementation));
             }
         }
         
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MorphCap = value)); return; }
-                this.Impl.MorphCap = ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
+                this.Impl.MorphCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
             }
         }
         
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GridCap = value)); return; }
-                this.Impl.GridCap = ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
+                this.Impl.GridCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
-                this.Impl.PatchCap = ((Autodesk.Max.IPatchCapInfo)(((Autodesk.Max.Remoting.RPatchCapInfo)(value)).Implementation));
+                this.Impl.PatchCap = value == null ? null : ((Autodesk.Max.IPatchCapInfo)(((Autodesk.Max.Remoting.RPatchCapInfo)(value)).Implementation));
             }
         }
         
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.CachedHier = value)); return; }
-                this.Impl.CachedHier = ((Autodesk.Max.IShapeHierarchy)(((Autodesk.Max.Remoting.RShapeHierarchy)(value)).Implementation));
+                this.Impl.CachedHier = value == null ? null : ((Autodesk.Max.IShapeHierarchy)(((Autodesk.Max.Remoting.RShapeHierarchy)(value)).Implementation));
             }
         }
         
@@ -789,7 +789,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
-                this.Impl.BdgBox = ((Autodesk.Max.IBox3)(((Autodesk.Max.Remoting.RBox3)(value)).Implementation));
+                this.Impl.BdgBox = value == null ? null : ((Autodesk.Max.IBox3)(((Autodesk.Max.Remoting.RBox3)(value)).Implementation));
             }
         }
         

@@ -43,7 +43,7 @@ public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyTh
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NestedPropName = value)); return; }
 				// The setter accepts only an RValue. Any other IValue implementation fails this
 				// cast with InvalidCastException.
-				Impl.NestedPropName = (Autodesk.Max.IValue)(((Autodesk.Max.Remoting.RValue)(object)value).Implementation);
+				Impl.NestedPropName = value == null ? null : (Autodesk.Max.IValue)(((Autodesk.Max.Remoting.RValue)(object)value).Implementation);
 			}
 		}
 }

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
         /// throws NullReferenceException. The same pattern applies to every wrapped property down
         /// to PToneOp.
         /// </summary>
-        public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
+        public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = value == null ? null : (IRenderer) ((RRenderer) value).Implementation; } }
         
         public int ProjType { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ProjType)); return this.Impl.ProjType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; } this.Impl.ProjType = value; } }
         
@@ -39,9 +39,9 @@ namespace Autodesk.Max.Remoting {
         
         public bool Antialias { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Antialias)); return this.Impl.Antialias; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Antialias = value)); return; } this.Impl.Antialias = value; } }
         
-        public IMatrix3 CamToWorld { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToWorld)); var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToWorld = value)); return; } this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 CamToWorld { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToWorld)); var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToWorld = value)); return; } this.Impl.CamToWorld = value == null ? null : (IMatrix3) ((RMatrix3) value).Implementation; } }
         
-        public IMatrix3 WorldToCam { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToCam)); var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToCam = value)); return; } this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 WorldToCam { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToCam)); var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToCam = value)); return; } this.Impl.WorldToCam = value == null ? null : (IMatrix3) ((RMatrix3) value).Implementation; } }
         
         public float NearRange { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearRange)); return this.Impl.NearRange; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearRange = value)); return; } this.Impl.NearRange = value; } }
         
@@ -51,13 +51,13 @@ namespace Autodesk.Max.Remoting {
         
         public float FrameDur { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FrameDur)); return this.Impl.FrameDur; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameDur = value)); return; } this.Impl.FrameDur = value; } }
         
-        public ITexmap EnvMap { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
+        public ITexmap EnvMap { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } this.Impl.EnvMap = value == null ? null : (ITexmap) ((RTexmap) value).Implementation; } }
         
-        public IColor GlobalLightLevel { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.GlobalLightLevel)); var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; } this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
+        public IColor GlobalLightLevel { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.GlobalLightLevel)); var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; } this.Impl.GlobalLightLevel = value == null ? null : (IColor) ((RColor) value).Implementation; } }
         
-        public IAtmospheric Atmos { get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
+        public IAtmospheric Atmos { get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } this.Impl.Atmos = value == null ? null : (IAtmospheric) ((RAtmospheric) value).Implementation; } }
         
-        public IToneOperator PToneOp { get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
+        public IToneOperator PToneOp { get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } this.Impl.PToneOp = value == null ? null : (IToneOperator) ((RToneOperator) value).Implementation; } }
         
         public int Time { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time)); return this.Impl.Time; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; } this.Impl.Time = value; } }
         

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
 			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = value == null ? null : (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
 		}
 
 		public int Width { 
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
 			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
 		}
 
 		private delegate bool IsKindOfHandlerAutodesk_Max_IValue(Autodesk.Max.IValueMetaClass c);
@@ -1232,12 +1232,12 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 
 		Autodesk.Max.ICollectable ICollectable.Prev { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
 		}
 
 		/// <summary>

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
 		         // The setter needs an RPoint3 specifically: any other IPoint3 throws
 		         // InvalidCastException, and a null value throws NullReferenceException.
-		         Impl.Startpos = (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
+		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
 		         
 		    }
 		}
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } 
 		         // Accepts only RScriptItem, the same restriction as the Startpos setter.
-		         Impl.Items = (Autodesk.Max.IScriptItem) ((RScriptItem) value).Implementation;
+		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) ((RScriptItem) value).Implementation;
 		         
 		    }
 		}
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Layers = value)); return; } 
-		         Impl.Layers = (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
+		         Impl.Layers = value == null ? null : (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
 		         
 		    }
 		}
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.EditLayer = value)); return; } 
-		         Impl.EditLayer = (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
+		         Impl.EditLayer = value == null ? null : (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
 		         
 		    }
 		}
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
 		         // Accepts only RScript values; a null value throws.
-		         Impl.Next = (Autodesk.Max.IScript) ((RScript) value).Implementation;
+		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((RScript) value).Implementation;
 		         
 		    }
 		}

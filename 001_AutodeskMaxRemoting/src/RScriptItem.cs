@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.Snip; return v_ == null ? null : new RSnippet(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Snip = value)); return; }
-				this.Impl.Snip = ((Impl.ISnippet)(((RSnippet)(value)).Implementation));
+				this.Impl.Snip = value == null ? null : ((Impl.ISnippet)(((RSnippet)(value)).Implementation));
 			}
 		}
 		
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.FlowPos; return v_ == null ? null : new Rvector(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPos = value)); return; }
-				this.Impl.FlowPos = ((Impl.Ivector)(((Rvector)(value)).Implementation));
+				this.Impl.FlowPos = value == null ? null : ((Impl.Ivector)(((Rvector)(value)).Implementation));
 			}
 		}
 		
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.FlowPivot; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPivot = value)); return; }
-				this.Impl.FlowPivot = ((Impl.IPoint3)(((RPoint3)(value)).Implementation));
+				this.Impl.FlowPivot = value == null ? null : ((Impl.IPoint3)(((RPoint3)(value)).Implementation));
 			}
 		}
 		

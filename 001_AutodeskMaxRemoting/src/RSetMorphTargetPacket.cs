@@ -41,8 +41,8 @@ namespace Autodesk.Max.Remoting {
     /// Each get returns a new RMatrix3 wrapper; the setter accepts only an RMatrix3, and any other
     /// IMatrix3 makes the cast throw.
     /// </summary>
-    public IMatrix3 Tm{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IObject Obj{ get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = (IObject)((RObject)value).Implementation; } }
+    public IMatrix3 Tm{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IObject Obj{ get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((RObject)value).Implementation; } }
     public String Name{ get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Name)); return Impl.Name; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
     public bool ForceCreate{ get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ForceCreate)); return Impl.ForceCreate; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ForceCreate = value)); return; } Impl.ForceCreate = value; } }
   }

@@ -18,9 +18,9 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeHierarchy); }
     public bool Equals(IShapeHierarchy other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
-    public IGenericHierarchy Hier { get { if (InvokeRequired) return (IGenericHierarchy)Invoke(new System.Func<IGenericHierarchy>(() => this.Hier)); var v_ = Impl.Hier; return v_ == null ? null : new RGenericHierarchy(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hier = value)); return; } Impl.Hier = (IGenericHierarchy)((RGenericHierarchy)(object)value).Implementation; } }
+    public IGenericHierarchy Hier { get { if (InvokeRequired) return (IGenericHierarchy)Invoke(new System.Func<IGenericHierarchy>(() => this.Hier)); var v_ = Impl.Hier; return v_ == null ? null : new RGenericHierarchy(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hier = value)); return; } Impl.Hier = value == null ? null : (IGenericHierarchy)((RGenericHierarchy)(object)value).Implementation; } }
 
-    public IBitArray Reverse { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Reverse)); var v_ = Impl.Reverse; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reverse = value)); return; } Impl.Reverse = (IBitArray)((RBitArray)(object)value).Implementation; } }
+    public IBitArray Reverse { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Reverse)); var v_ = Impl.Reverse; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reverse = value)); return; } Impl.Reverse = value == null ? null : (IBitArray)((RBitArray)(object)value).Implementation; } }
 
     private void New_ImplShapeHierarchy(int polys) {
       Impl.New(polys);

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     /// Each read wraps the native table anew. The setter accepts only an RTab of IShapePSel;
     /// another ITab implementation throws InvalidCastException.
     /// </summary>
-    public ITab<IShapePSel> Sets { get { if (InvokeRequired) return (ITab<IShapePSel>)Invoke(new System.Func<ITab<IShapePSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapePSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapePSel>)((RTab<IShapePSel>)(object)value).Implementation; } }
+    public ITab<IShapePSel> Sets { get { if (InvokeRequired) return (ITab<IShapePSel>)Invoke(new System.Func<ITab<IShapePSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapePSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IShapePSel>)((RTab<IShapePSel>)(object)value).Implementation; } }
 
   }
 }

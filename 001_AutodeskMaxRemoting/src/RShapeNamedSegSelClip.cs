@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
     #endregion
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
-    public ITab<IShapeSSel> Sets { get { if (InvokeRequired) return (ITab<IShapeSSel>)Invoke(new System.Func<ITab<IShapeSSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapeSSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
+    public ITab<IShapeSSel> Sets { get { if (InvokeRequired) return (ITab<IShapeSSel>)Invoke(new System.Func<ITab<IShapeSSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapeSSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
 
   }
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     /// Each read wraps the native table anew. The setter accepts only an RTab of IShapeVSel; null
     /// throws NullReferenceException.
     /// </summary>
-    public ITab<IShapeVSel> Sets { get { if (InvokeRequired) return (ITab<IShapeVSel>)Invoke(new System.Func<ITab<IShapeVSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapeVSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
+    public ITab<IShapeVSel> Sets { get { if (InvokeRequired) return (ITab<IShapeVSel>)Invoke(new System.Func<ITab<IShapeVSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapeVSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
 
   }
 }

@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
       // null throws NullReferenceException.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
-        this.Impl.Sel = (IBitArray) ((RBitArray) value).Implementation;
+        this.Impl.Sel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation;
       }
     }
 

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-        this.Impl.Shape = (IBezierShape) ((RBezierShape) value).Implementation;
+        this.Impl.Shape = value == null ? null : (IBezierShape) ((RBezierShape) value).Implementation;
       }
     }
 

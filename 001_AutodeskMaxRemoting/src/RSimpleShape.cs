@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
             }
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 // The assigned value must be an RPolyShape created by this layer; null or another
                 // implementation throws an InvalidCastException or NullReferenceException.
-                Impl.Shape = (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
+                Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-                Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
             }
         }
         public bool SuspendSnap

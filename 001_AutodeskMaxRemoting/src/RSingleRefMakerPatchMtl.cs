@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = (IPatchObject) ((RPatchObject) value).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject) ((RPatchObject) value).Implementation;
 			}
 		}
 	}

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
 				// The value must be an RValue. The native field receives the unwrapped object.
-				Impl.FileName = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
 			}
 		}
 		public Autodesk.Max.IValue Code
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
-				Impl.Code = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+				Impl.Code = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
 			}
 		}
 		public Autodesk.Max.IMSZipPackage Package
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Package = value)); return; }
-				Impl.Package = (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
+				Impl.Package = value == null ? null : (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
 			}
 		}
 		public uint Pos

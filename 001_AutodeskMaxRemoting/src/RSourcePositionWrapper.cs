@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         {
             // The setter casts the incoming value to RValue and throws if it is a different IValue
             // or null.
-            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation); }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = value == null ? null : (Autodesk.Max.IValue)(((RValue)value).Implementation); }
         }
         public System.UInt32 Pos
         {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 				// The value must be an RSingleRefMakerSplineNode proxy, or the cast throws
 				// InvalidCastException. A null value throws NullReferenceException when
 				// Implementation is read. The unwrapped native object is what gets stored.
-				Impl.Noderef = (ISingleRefMakerSplineNode)((RSingleRefMakerSplineNode)(object)value).Implementation;
+				Impl.Noderef = value == null ? null : (ISingleRefMakerSplineNode)((RSingleRefMakerSplineNode)(object)value).Implementation;
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtlref = value)); return; }
 				// Only an RSingleRefMakerSplineMtl proxy is accepted here. Any other
 				// implementation fails the cast, and null fails on Implementation.
-				Impl.Mtlref = (ISingleRefMakerSplineMtl)((RSingleRefMakerSplineMtl)(object)value).Implementation;
+				Impl.Mtlref = value == null ? null : (ISingleRefMakerSplineMtl)((RSingleRefMakerSplineMtl)(object)value).Implementation;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
 				// Only an RBezierShape proxy can be assigned, because its Implementation is what
 				// reaches the native side.
-				Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation;
+				Impl.Shape = value == null ? null : (IBezierShape)((RBezierShape)(object)value).Implementation;
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VselSet = value)); return; }
 				// The value must be an RNamedVertSelSetList; other INamedVertSelSetList
 				// implementations throw on the cast.
-				Impl.VselSet = (INamedVertSelSetList)((RNamedVertSelSetList)(object)value).Implementation;
+				Impl.VselSet = value == null ? null : (INamedVertSelSetList)((RNamedVertSelSetList)(object)value).Implementation;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SselSet = value)); return; }
 				// The value must be an RNamedSegSelSetList proxy; its native list replaces the
 				// current one.
-				Impl.SselSet = (INamedSegSelSetList)((RNamedSegSelSetList)(object)value).Implementation;
+				Impl.SselSet = value == null ? null : (INamedSegSelSetList)((RNamedSegSelSetList)(object)value).Implementation;
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PselSet = value)); return; }
 				// The value must be an RNamedPolySelSetList proxy; its native list replaces the
 				// current one.
-				Impl.PselSet = (INamedPolySelSetList)((RNamedPolySelSetList)(object)value).Implementation;
+				Impl.PselSet = value == null ? null : (INamedPolySelSetList)((RNamedPolySelSetList)(object)value).Implementation;
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterCont = value)); return; }
 				// Only an RMasterPointControl proxy is accepted.
-				Impl.MasterCont = (IMasterPointControl)((RMasterPointControl)(object)value).Implementation;
+				Impl.MasterCont = value == null ? null : (IMasterPointControl)((RMasterPointControl)(object)value).Implementation;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; }
 				// The value must be an RTab<IControl>; the boxing through object is what lets the
 				// generic cast compile.
-				Impl.Cont = (ITab<IControl>)((RTab<IControl>)(object)value).Implementation;
+				Impl.Cont = value == null ? null : (ITab<IControl>)((RTab<IControl>)(object)value).Implementation;
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint1 = value)); return; }
 				// The value must be an RSplineKnot proxy.
-				Impl.KnotPoint1 = (ISplineKnot)((RSplineKnot)(object)value).Implementation;
+				Impl.KnotPoint1 = value == null ? null : (ISplineKnot)((RSplineKnot)(object)value).Implementation;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint2 = value)); return; }
 				// Only an RSplineKnot proxy can be assigned.
-				Impl.KnotPoint2 = (ISplineKnot)((RSplineKnot)(object)value).Implementation;
+				Impl.KnotPoint2 = value == null ? null : (ISplineKnot)((RSplineKnot)(object)value).Implementation;
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointList = value)); return; }
 				// Only an RTab<IPoint3> proxy can be assigned.
-				Impl.PointList = (ITab<IPoint3>)((RTab<IPoint3>)(object)value).Implementation;
+				Impl.PointList = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)(object)value).Implementation;
 			}
 		}
 		#endregion

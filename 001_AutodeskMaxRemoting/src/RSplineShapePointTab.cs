@@ -54,7 +54,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
 			// The setter casts to RTab, so it throws InvalidCastException for any other ITab, and
 			// NullReferenceException for null.
-			Impl.Ptab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 		}
 	}
 
@@ -66,7 +66,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ktab = value)); return; }
-			Impl.Ktab = (ITab<int>)((RTab<int>)value).Implementation;
+			Impl.Ktab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
 		}
 	}
 
@@ -78,7 +78,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ltab = value)); return; }
-			Impl.Ltab = (ITab<int>)((RTab<int>)value).Implementation;
+			Impl.Ltab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
 		}
 	}
 

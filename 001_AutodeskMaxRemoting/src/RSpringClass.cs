@@ -28,7 +28,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 			// Only RPoint3 values are accepted. Any other IPoint3 implementation throws
 			// InvalidCastException.
-			Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
+			Impl.Vel = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 
@@ -40,7 +40,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
-			Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
+			Impl.Pos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 
@@ -52,7 +52,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitPos = value)); return; }
-			Impl.InitPos = (IPoint3)((RPoint3)value).Implementation;
+			Impl.InitPos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 
@@ -88,7 +88,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.LocalPt = value)); return; }
-			Impl.LocalPt = (IPoint3)((RPoint3)value).Implementation;
+			Impl.LocalPt = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 

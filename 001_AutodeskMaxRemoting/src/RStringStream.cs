@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
 				// The setter accepts only an RCharIterator proxy; any other ICharIterator makes
 				// the cast throw, and null throws when Implementation is read.
-				Impl.Cursor = (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
+				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; }
 				// Only an RParser is accepted; the raw parser it holds is what gets stored.
-				Impl.Reader = (IParser)((Autodesk.Max.Remoting.RParser)value).Implementation;
+				Impl.Reader = value == null ? null : (IParser)((Autodesk.Max.Remoting.RParser)value).Implementation;
 			}
 		}
 

@@ -47,13 +47,13 @@ namespace Autodesk.Max.Remoting
             // The value must be an RMaxBmpFileIcon; any other IMaxBmpFileIcon throws
             // InvalidCastException, and null throws NullReferenceException when Implementation is
             // read.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
         }
         public IMaxBmpFileIcon MpInIcon
         {
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpInIcon)); var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // Same rule as MpIcon: only an RMaxBmpFileIcon wrapper is accepted.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = value == null ? null : (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
         }
         public string MIconName
         {

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
                 // The value must be an RPoint3, or the cast throws. A null value throws as well.
-                Impl.V = (IPoint3)((RPoint3)value).Implementation;
+                Impl.V = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }
 

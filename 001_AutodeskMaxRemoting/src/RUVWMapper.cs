@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
                 // The value must be an RMatrix3 proxy. Any other IMatrix3, or null, throws.
-                Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
             }
         }
 

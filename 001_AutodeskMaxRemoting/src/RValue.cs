@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 			// routed through Invoke.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
-				Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation;
+				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation;
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws, and
 		/// setting null throws NullReferenceException.
 		/// </summary>
-		public IXTCObject Obj { get { if (InvokeRequired) return (IXTCObject)Invoke(new System.Func<IXTCObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = (IXTCObject)((RXTCObject)value).Implementation; } }	
+		public IXTCObject Obj { get { if (InvokeRequired) return (IXTCObject)Invoke(new System.Func<IXTCObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IXTCObject)((RXTCObject)value).Implementation; } }	
 		public int Prio { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Prio)); return Impl.Prio; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prio = value)); return; } Impl.Prio = value; } }	
 		public int BranchID { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BranchID)); return Impl.BranchID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BranchID = value)); return; } Impl.BranchID = value; } }	
 	}	

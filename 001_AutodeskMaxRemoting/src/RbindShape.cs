@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
 			// The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
 			// null throws NullReferenceException.
-			Impl.BindPoint = (IPoint3)((RPoint3)value).Implementation;
+			Impl.BindPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.SegPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SegPoint = value)); return; }
-			Impl.SegPoint = (IPoint3)((RPoint3)value).Implementation;
+			Impl.SegPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 		/// Each read gives a new RPathName. The setter accepts only an RPathName and throws on
 		/// null.
 		/// </summary>
-		public IPathName Path { get { if (InvokeRequired) return (IPathName)Invoke(new System.Func<IPathName>(() => this.Path)); var v_ = Impl.Path; return v_ == null ? null : new RPathName(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Path = value)); return; } Impl.Path = (IPathName)((RPathName)(object)value).Implementation; } }
+		public IPathName Path { get { if (InvokeRequired) return (IPathName)Invoke(new System.Func<IPathName>(() => this.Path)); var v_ = Impl.Path; return v_ == null ? null : new RPathName(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Path = value)); return; } Impl.Path = value == null ? null : (IPathName)((RPathName)(object)value).Implementation; } }
 		public IntPtr SelArg { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.SelArg)); return Impl.SelArg; } }
 
 	}

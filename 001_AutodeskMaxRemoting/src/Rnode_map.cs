@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		/// Each read wraps the native value anew, so returned instances are never reference-equal.
 		/// The setter needs an RValue.
 		/// </summary>
-		public IValue ArgList { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ArgList)); var v_ = Impl.ArgList; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ArgList = value)); return; } Impl.ArgList = (IValue)((RValue)(object)value).Implementation; } }
+		public IValue ArgList { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ArgList)); var v_ = Impl.ArgList; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ArgList = value)); return; } Impl.ArgList = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 		public int Count { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
 		public IntPtr SelArg { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.SelArg)); return Impl.SelArg; } }
 		public int GetIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GetIndex)); return Impl.GetIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetIndex = value)); return; } Impl.GetIndex = value; } }
@@ -36,11 +36,11 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Only an RValue can be assigned, and null throws.
 		/// </summary>
-		public IValue GetResultP { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.GetResultP)); var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetResultP = value)); return; } Impl.GetResultP = (IValue)((RValue)(object)value).Implementation; } }
+		public IValue GetResultP { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.GetResultP)); var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetResultP = value)); return; } Impl.GetResultP = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 		/// <summary>
 		/// Each read gives a new RArray, and the setter needs an RArray.
 		/// </summary>
-		public IArray Collection { get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.Collection)); var v_ = Impl.Collection; return v_ == null ? null : new RArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Collection = value)); return; } Impl.Collection = (IArray)((RArray)(object)value).Implementation; } }
+		public IArray Collection { get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.Collection)); var v_ = Impl.Collection; return v_ == null ? null : new RArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Collection = value)); return; } Impl.Collection = value == null ? null : (IArray)((RArray)(object)value).Implementation; } }
 		public short Flags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } }
 
 	}

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // Only an RValue is accepted here. Any other IValue fails the cast, and a null
                 // value throws before anything reaches Impl.
-                Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
             } 
         }
         public metadata_flag DescType

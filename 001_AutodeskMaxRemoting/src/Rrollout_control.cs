@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The setter requires an RValue. Other IValue implementations and null throw on
                 // the cast.
-                Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
             } 
         }
         public global::Autodesk.Max.GlobalDelegates.Delegate17 Creator

@@ -65,7 +65,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
             
             // Only RSrc_info values are accepted. Any other Isrc_info, or null, throws on the cast
             // or dereference.
-            Impl.Next = (Isrc_info)((Rsrc_info)value).Implementation;
+            Impl.Next = value == null ? null : (Isrc_info)((Rsrc_info)value).Implementation;
             
         }
     }
@@ -80,7 +80,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
             // Same rule as Next: the value must be an RChar proxy.
-            Impl.Start = (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
+            Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
             
         }
     }
@@ -95,7 +95,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             
             // The value must be an RValue proxy, since any other IValue throws here.
-            Impl.File = (IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+            Impl.File = value == null ? null : (IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
             
         }
     }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
                 // The value must be an RMAXSuperClass. Other implementations and null fail the
                 // cast.
-                Impl.MxSuperclass = (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;
+                Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;
             } 
         }
         #endregion

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.SunDirection)); var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
             // The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
             // null throws NullReferenceException when Implementation is read.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
         }
         public System.Single Multiplier
         {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.RgbUnitConversion)); var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             // As with SunDirection, only an RAColor is accepted, and null is not.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public System.Single Haze
         {
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.HazeTexture)); var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             // Only an RTexmap is accepted. Null cannot be passed through this setter, because its
             // Implementation is read.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single RedBlueShift
         {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap RedBlueShiftTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.RedBlueShiftTexture)); var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single Saturation
         {
@@ -78,27 +78,27 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap SaturationTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.SaturationTexture)); var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor GroundColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.GroundColor)); var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap GroundColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.GroundColorTexture)); var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor NightColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.NightColor)); var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap NightColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.NightColorTexture)); var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single HorizonHeight
         {
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap BackgroundTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.BackgroundTexture)); var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single SunDiskScale
         {

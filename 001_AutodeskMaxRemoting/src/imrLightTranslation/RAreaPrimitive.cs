@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             // implementation throws InvalidCastException, and null throws NullReferenceException
             // when Implementation is read.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
-                Impl.Rectangle = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
+                Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
             }
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Disc; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disc = value)); return; }
-                Impl.Disc = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
+                Impl.Disc = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
             }
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Sphere; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sphere = value)); return; }
-                Impl.Sphere = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
+                Impl.Sphere = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
             }
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Cylinder; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cylinder = value)); return; }
-                Impl.Cylinder = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);
+                Impl.Cylinder = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);
             }
         }
     }     //  End of Class

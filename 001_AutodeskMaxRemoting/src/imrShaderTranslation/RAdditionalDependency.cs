@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
             // Only an RReferenceTarget is accepted; another IReferenceTarget implementation throws
             // InvalidCastException and null throws when Implementation is read.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefTarg = value)); return; }
-                Impl.RefTarg = (Autodesk.Max.IReferenceTarget)(((RReferenceTarget)value).Implementation);
+                Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(((RReferenceTarget)value).Implementation);
             }
         }
         public bool AssignAsChild {

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shader = value)); return; }
                 // The setter accepts only RMtl; other IMtl values or null throw
                 // NullReferenceException.
-                Impl.Shader = (IMtl)(value as RMtl).Implementation;
+                Impl.Shader = value == null ? null : (IMtl)(value as RMtl).Implementation;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint = value)); return; }
                 // The same rule holds for both specular tints: the value must be an RColor.
-                Impl.SpecularTint = (IColor)(value as RColor).Implementation;
+                Impl.SpecularTint = value == null ? null : (IColor)(value as RColor).Implementation;
             }
         }
 
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint2 = value)); return; }
-                Impl.SpecularTint2 = (IColor)(value as RColor).Implementation;
+                Impl.SpecularTint2 = value == null ? null : (IColor)(value as RColor).Implementation;
             }
         }
 

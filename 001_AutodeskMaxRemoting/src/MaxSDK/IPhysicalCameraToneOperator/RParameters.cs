@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
             { if (InvokeRequired) { Invoke(new System.Action(() => this.WhitePoint = value)); return; }
                 // Only RColor instances can be assigned; a null or foreign IColor makes the
                 // as-cast yield null and throws NullReferenceException.
-                Impl.WhitePoint = (IColor)(value as RColor).Implementation;
+                Impl.WhitePoint = value == null ? null : (IColor)(value as RColor).Implementation;
             }
         }
 

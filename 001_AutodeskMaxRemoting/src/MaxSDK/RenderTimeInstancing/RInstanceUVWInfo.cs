@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
         // The setter accepts only an RPoint3. Any other IPoint3 makes the cast throw, and a null
         // value throws as well.
-        Impl.Value = (IPoint3)((RPoint3)value).Implementation;
+        Impl.Value = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
       }
     }
 

@@ -58,7 +58,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
                 // The setter needs an RMatrix3 proxy. Any other IMatrix3 fails the cast, and null
                 // throws when Implementation is read.
-                Impl.ShutterOpen = (IMatrix3)((RMatrix3)value).Implementation;  
+                Impl.ShutterOpen = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;  
             } }
 			
 
@@ -68,7 +68,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterClose = value)); return; }  
                 // Same rule as ShutterOpen: the value must be an RMatrix3.
-                Impl.ShutterClose = (IMatrix3)((RMatrix3)value).Implementation;  
+                Impl.ShutterClose = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;  
             } }
 			
 
@@ -79,7 +79,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSettings = value)); return; }  
                 // The value must be an RMotionBlurSettings, and its underlying settings object is
                 // what gets stored.
-                Impl.ShutterSettings = (IMotionBlurSettings)((RMotionBlurSettings)value).Implementation;  
+                Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)((RMotionBlurSettings)value).Implementation;  
             } }
 			
 

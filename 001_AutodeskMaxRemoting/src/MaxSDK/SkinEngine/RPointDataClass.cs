@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			// throws NullReferenceException when Implementation is read.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
-				Impl.MInitialPos = (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
+				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			// implementations or null throw.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneIndices = value)); return; }
-				Impl.MBoneIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+				Impl.MBoneIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneWeights = value)); return; }
-				Impl.MBoneWeights = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+				Impl.MBoneWeights = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubCurveIndices = value)); return; }
-				Impl.MSubCurveIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+				Impl.MSubCurveIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegIndices = value)); return; }
-				Impl.MSubSegIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((RStrideArray<int>)value).Implementation;
+				Impl.MSubSegIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((RStrideArray<int>)value).Implementation;
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegDistance = value)); return; }
-				Impl.MSubSegDistance = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+				Impl.MSubSegDistance = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MTangents = value)); return; }
-				Impl.MTangents = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+				Impl.MTangents = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MOPoints = value)); return; }
-				Impl.MOPoints = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+				Impl.MOPoints = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
 			}
 		}
 

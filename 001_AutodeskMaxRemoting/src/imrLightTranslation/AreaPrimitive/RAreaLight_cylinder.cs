@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             // Only an RVectorStruct is accepted; another IVectorStruct implementation throws
             // InvalidCastException and null throws when Implementation is read.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
-                Impl.Axis = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.Axis = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }
         public float Radius {

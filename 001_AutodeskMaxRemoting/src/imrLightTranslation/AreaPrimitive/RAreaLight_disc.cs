@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             // Only an RVectorStruct is accepted; any other IVectorStruct implementation throws
             // InvalidCastException, and null throws when Implementation is read.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
-                Impl.Normal = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }
         public float Radius {

@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 				// Setters accept only RMatrix3; any other IMatrix3 fails the cast, and a null
 				// value throws NullReferenceException on Implementation. The other wrapped-pointer
 				// setters below follow the same rule for their own proxy type.
-				Impl.PMatrices 	= (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.PMatrices 	= value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
 			}
 		}
 		public IPoint3 PPositions
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PPositions = value)); return; }
 			
-				Impl.PPositions 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PPositions 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public IPoint4 POrientationsAsPoint4
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsPoint4 = value)); return; }
 			
-				Impl.POrientationsAsPoint4 	= (IPoint4)((RPoint4)value).Implementation;
+				Impl.POrientationsAsPoint4 	= value == null ? null : (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
 		/// <summary>
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsQuat = value)); return; }
 			
-				Impl.POrientationsAsQuat 	= (IQuat)((RQuat)value).Implementation;
+				Impl.POrientationsAsQuat 	= value == null ? null : (IQuat)((RQuat)value).Implementation;
 			}
 		}
 		public uint NumOrientationsAsQuat
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PScales = value)); return; }
 			
-				Impl.PScales 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PScales 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumScales
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PViewportMaterials = value)); return; }
 			
-				Impl.PViewportMaterials 	= (AMG.IBaseMaterialHandle)((RBaseMaterialHandle)value).Implementation;
+				Impl.PViewportMaterials 	= value == null ? null : (AMG.IBaseMaterialHandle)((RBaseMaterialHandle)value).Implementation;
 			}
 		}
 		public uint NumViewportMaterials
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel1 = value)); return; }
 			
-				Impl.PUVWMapChannel1 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel1 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel1
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel2 = value)); return; }
 			
-				Impl.PUVWMapChannel2 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel2 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel2
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel3 = value)); return; }
 			
-				Impl.PUVWMapChannel3 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel3 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel3
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel4 = value)); return; }
 			
-				Impl.PUVWMapChannel4 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel4 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel4
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel5 = value)); return; }
 			
-				Impl.PUVWMapChannel5 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel5 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel5
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel6 = value)); return; }
 			
-				Impl.PUVWMapChannel6 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel6 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel6
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel7 = value)); return; }
 			
-				Impl.PUVWMapChannel7 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel7 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel7
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel8 = value)); return; }
 			
-				Impl.PUVWMapChannel8 	= (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel8 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel8
@@ -459,7 +459,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PColors = value)); return; }
 			
-				Impl.PColors 	= (IAColor)((RAColor)value).Implementation;
+				Impl.PColors 	= value == null ? null : (IAColor)((RAColor)value).Implementation;
 			}
 		}
 		public uint NumColors
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PVertexColorsAsColor = value)); return; }
 			
-				Impl.PVertexColorsAsColor 	= (IColor)((RColor)value).Implementation;
+				Impl.PVertexColorsAsColor 	= value == null ? null : (IColor)((RColor)value).Implementation;
 			}
 		}
 		public uint NumVertexColorsAsColor
