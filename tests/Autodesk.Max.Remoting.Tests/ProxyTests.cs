@@ -96,10 +96,13 @@ namespace Autodesk.Max.Remoting.Tests
         public void NullHostValueGivesNullAndAPropertyRunsOnTheHostThread()
         {
             var next = Api<ICapVert>(null, typeof(IImplementable));
-            var impl = Api<ICapVert>((name, args) => name == "get_Next" ? next : null, typeof(IImplementable));
+            object cleared = next;
+            var impl = Api<ICapVert>((name, args) => { if (name == "set_Next") cleared = args[0]; return name == "get_Next" ? next : null; }, typeof(IImplementable));
 
             Assert.Null(new RCapVert(impl, host).Prev);
             Assert.Same(next, ((IImplementable)new RCapVert(impl, host).Next).Implementation);
+            new RCapVert(impl, host).Next = null;
+            Assert.Null(cleared);
             var key = Api<IIBoolFloatKey>((name, args) => name == "get_Val" ? (object)2f : null, typeof(IImplementable));
             Assert.Equal(2f, new RIBoolFloatKey(key, host).Val);
             Assert.Equal(host.ThreadId, Fake.Of(key).LastThreadId);
