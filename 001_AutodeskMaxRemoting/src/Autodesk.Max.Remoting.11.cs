@@ -196,7 +196,6 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (global::Autodesk.Max.IMatrix3)Invoke(new System.Func<global::Autodesk.Max.IMatrix3>(() => this.Identity));
-					// Identity is read on the calling thread with no marshaling, unlike Create.
 					var v_ = Impl.Identity; return v_ == null ? null : new RMatrix3(v_, __Sync);
 				}
 			}

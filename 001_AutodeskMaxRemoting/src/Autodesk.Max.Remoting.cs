@@ -403,7 +403,7 @@ namespace Autodesk.Max.Remoting
     public Autodesk.Max.IINode NodeRef {
       get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.NodeRef));
         // The returned node is wrapped with the same synchronizer as this record, so calls on it
-        // go to the same owning thread. This getter calls Impl directly, not through Invoke.
+        // go to the same owning thread.
         var v_ = Impl.NodeRef; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
     #region F
     
     /// <summary>
-    /// Returns the native array directly, without Invoke and without wrapping.
+    /// Returns the native array without wrapping.
     /// </summary>
     public uint[] F => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.F)) : Impl.F;
 

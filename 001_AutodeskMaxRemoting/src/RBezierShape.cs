@@ -1038,8 +1038,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	}
 
 	/// <summary>
-	/// Reads Impl.BindList on the calling thread with no marshalling. A new RArray wrapper is built
-	/// on every read.
+	/// A new RArray wrapper is built on every read.
 	/// </summary>
 	public IArray<IbindShape> BindList => InvokeRequired ? (IArray<IbindShape>)Invoke(new System.Func<IArray<IbindShape>>(() => this.BindList)) : new MaxSDK.RArray<IbindShape>(Impl.BindList, base.__Sync);
 

@@ -4,8 +4,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for an IBox2D. Only SetEmpty and IncreaseBy are marshalled; the properties reach Impl
-    /// directly on the calling thread.
+    /// Proxy for an IBox2D. SetEmpty and IncreaseBy are marshalled.
     /// </summary>
     public class RBox2D : Proxy, IImplementable, IBox2D, IEquatable<IBox2D>, IDisposable, INativeObject {
         private IBox2D impl;
@@ -42,7 +41,6 @@ namespace Autodesk.Max.Remoting
         {
               get
               { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Empty));
-                    // This reads the box directly, without an InvokeRequired check.
                     return Impl.Empty;
               }
               set

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         {
               get
               { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.B));
-                    // B is read on the calling thread and wrapped each time, without Invoke.
+                    // B is wrapped each time it is read.
                     var v_ = Impl.B; return v_ == null ? null : new RBox2(v_, __Sync);
               }
               set

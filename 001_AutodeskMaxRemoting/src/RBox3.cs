@@ -44,7 +44,6 @@ namespace Autodesk.Max.Remoting {
         {
               get
               { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pmin));
-                    // Pmin and Pmax are read and written on the calling thread, without Invoke.
                     var v_ = Impl.Pmin; return v_ == null ? null : new RPoint3(v_, __Sync);
               }
               set

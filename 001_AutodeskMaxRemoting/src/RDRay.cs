@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public IDPoint3 P {
 			get { if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.P));
-				// Each read creates a new proxy without Invoke.
+				// Each read creates a new proxy.
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }

@@ -7,10 +7,8 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps an IDataClassDesc so it can be used from any thread. Calls through the IClassDesc
     /// interface run on the thread of the sync object when InvokeRequired is true; otherwise they
-    /// run directly. The public data properties below always go straight to the inner object
-    /// without marshalling. Wrapped arguments are unwrapped before each inner call. Interface
-    /// results are rewrapped with the same sync object, so calls on them are marshalled the same
-    /// way.
+    /// run directly. Wrapped arguments are unwrapped before each inner call. Interface results are
+    /// rewrapped with the same sync object, so calls on them are marshalled the same way.
     /// </summary>
     public class RDataClassDesc : Autodesk.Max.Remoting.MaxSDK.Util.RNoncopyable, IDataClassDesc
     {
@@ -39,8 +37,6 @@ namespace Autodesk.Max.Remoting
         /// <seealso cref="Autodesk.Max.IDataClassDesc.Category_"/>
         public string Category_
         {
-            // The data properties read and write the inner object on the calling thread, without
-            // checking InvokeRequired. Only the IClassDesc members below are marshalled.
             get
             { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Category_));
                 return Impl.Category_;

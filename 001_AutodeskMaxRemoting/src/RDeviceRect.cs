@@ -74,7 +74,6 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Top = value)); return; }
-				// Writes straight through to the native rectangle, without going through Invoke.
 				Impl.Top = value;
 			}
 		}

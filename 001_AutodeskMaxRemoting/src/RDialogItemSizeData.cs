@@ -75,8 +75,6 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; }
-				// Writes the handle straight through to the native data, without going through
-				// Invoke.
 				Impl.Hwnd = value;
 			}
 		}

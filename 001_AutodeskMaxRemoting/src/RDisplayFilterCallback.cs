@@ -25,8 +25,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.On));
-				// The filter status is read and written directly on the native object, without
-				// going through Invoke.
 				return Impl.On;
 			}
 			set

@@ -32,8 +32,6 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-				// Writes the number straight through to the native object, without going through
-				// Invoke.
 				Impl.Value = value;
 			}
 		}

@@ -2,9 +2,6 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Style fields are read and written directly on the calling thread, with no marshalling.
-    /// </summary>
     public class REditorStyleDef : Proxy, IImplementable, IEditorStyleDef
     {
         private IEditorStyleDef impl;

@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public class RFaceChange : Proxy, IImplementable, IFaceChange, IEquatable<IFaceChange>, IDisposable, INativeObject {
         /// <summary>
-        /// The wrapped delta. Its F, Flags and Val are exposed directly, without marshalling.
+        /// The wrapped delta.
         /// </summary>
         private IFaceChange impl;
 
@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public class RFaceClusterList : Proxy, IImplementable, IFaceClusterList, IEquatable<IFaceClusterList>, IDisposable, INativeObject {
         /// <summary>
-        /// The wrapped cluster list. Clust and Count are not marshalled, but the indexer is.
+        /// The wrapped cluster list.
         /// </summary>
         private IFaceClusterList impl;
 
@@ -1177,8 +1177,7 @@ namespace Autodesk.Max.Remoting {
         #region Properties
 
         /// <summary>
-        /// Each array property returns whatever the wrapped object returns, read on the calling
-        /// thread.
+        /// Each array property returns whatever the wrapped object returns.
         /// </summary>
         public uint[] Vert => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.Vert)) : Impl.Vert;
 
@@ -1284,7 +1283,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         /// <summary>
-        /// Returns the wrapped remap's array without marshalling.
+        /// Returns the wrapped remap's array.
         /// </summary>
         public uint[] V => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.V)) : Impl.V;
 

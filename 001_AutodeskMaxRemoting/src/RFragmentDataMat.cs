@@ -18,8 +18,8 @@ namespace Autodesk.Max.Remoting
         #region "IParticleMatData"
 
         /// <summary>
-        /// Explicit IParticleMatData members pass straight through to the wrapped object, and each
-        /// one casts Impl.
+        /// Explicit IParticleMatData members forward to the wrapped object, and each one casts
+        /// Impl.
         /// </summary>
         ushort IParticleMatData.Mtltbl
         {

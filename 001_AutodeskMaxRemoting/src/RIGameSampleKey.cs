@@ -87,9 +87,8 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Pval
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));
-				// Unlike the scene and skin wrappers, key accessors never check InvokeRequired and
-				// always run on the caller's thread. Each get builds a new RPoint3, so repeated
-				// reads give distinct wrappers that still compare equal through Implementation.
+				// Each get builds a new RPoint3, so repeated reads give distinct wrappers that
+				// still compare equal through Implementation.
 				var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }

@@ -22,8 +22,6 @@ namespace Autodesk.Max.Remoting {
 		/*! Get the current value for this key */
 		/*! Set the current value for this key */
 		public float Val {
-			// Unlike the tree view members, these accessors call the wrapped key directly on the
-			// calling thread, without checking InvokeRequired.
 			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val)); return Impl.Val; }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value; }
 		}

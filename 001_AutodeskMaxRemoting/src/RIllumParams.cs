@@ -4,8 +4,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting;
 
 /// <summary>
-/// Proxy over a native IIllumParams. Property accessors call Impl directly on the calling thread,
-/// while the named methods and NUserIllumChannels marshal through Invoke when InvokeRequired.
+/// Proxy over a native IIllumParams. Property accessors and the named methods marshal through
+/// Invoke when InvokeRequired.
 /// </summary>
 public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
 {

@@ -421,8 +421,6 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	{
 		get
 		{ if (InvokeRequired) return (ITimeChange)Invoke(new System.Func<ITimeChange>(() => this.TimeChange));
-			// Unlike the other members, TimeChange and Undonotify read impl without marshalling,
-			// on the calling thread.
 			var v_ = ((IImageFilter)impl).TimeChange; return v_ == null ? null : new RTimeChange(v_, __Sync);
 		}
 	}

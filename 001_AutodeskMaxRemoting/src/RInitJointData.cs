@@ -8,8 +8,7 @@ using DotNetUtilities;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Joint setup proxy whose members read and write Impl directly on the calling thread, without
-	/// Invoke.
+	/// Joint setup proxy whose members read and write Impl.
 	/// </summary>
 	public class RInitJointData : Proxy, IImplementable, IInitJointData
 	{

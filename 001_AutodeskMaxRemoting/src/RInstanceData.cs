@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass));
-                // Explicit IMSpin members pass straight through; they match RFragmentData's.
+                // Explicit IMSpin members forward to the wrapped object; they match RFragmentData's.
                 return ((IMSpin)Impl).Mass;
             }
             set

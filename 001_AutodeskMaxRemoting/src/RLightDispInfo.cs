@@ -11,10 +11,6 @@ namespace Autodesk.Max.Remoting
     {
         ILightDispInfo impl;
 
-        /// <summary>
-        /// Unlike the interface-based proxies, no call here checks InvokeRequired; every property
-        /// goes straight to the wrapped object on the calling thread.
-        /// </summary>
         public RLightDispInfo (ILightDispInfo impl, ISynchronizeInvoke sync) : base(sync) {
             this.impl = impl;
         }

@@ -17,8 +17,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValueHolderMember)Invoke(new System.Func<IValueHolderMember>(() => this.LoopResult));
-				// This runs on the calling thread with no Invoke. A fresh proxy is made on every
-				// read.
+				// A fresh proxy is made on every read.
 				var v_ = Impl.LoopResult; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 			set

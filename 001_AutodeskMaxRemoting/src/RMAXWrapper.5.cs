@@ -513,10 +513,6 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     // be null.
     return ((IValue)Impl)._SetProperty((prop != null) ? (IValue)((prop as IImplementable).Implementation) : null, (val != null) ? (IValue)((val as IImplementable).Implementation) : null, (prop_name_as_parsed != null) ? (IValue)((prop_name_as_parsed as IImplementable).Implementation) : null);
   }
-  /// <summary>
-  /// Next and Prev are read and written directly on the calling thread, with no InvokeRequired
-  /// check.
-  /// </summary>
   ICollectable ICollectable.Next
   {
     get
@@ -543,8 +539,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     }
   }
   /// <summary>
-  /// The flag fields are plain byte and short accessors. They go straight to Impl on the calling
-  /// thread, with no marshalling.
+  /// The flag fields are plain byte and short accessors.
   /// </summary>
   byte ICollectable.Flags
   {

@@ -44,8 +44,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, this.__Sync);
             }
             // The setter accepts only an RMSPlugin. Any other IMSPlugin implementation fails the
-            // cast with InvalidCastException. Unlike the other members, this property does not
-            // check InvokeRequired, so it runs on whatever thread calls it.
+            // cast with InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
                 Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((RMSPlugin)value).Implementation;
             }

@@ -46,9 +46,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IIObjParam Ip
         {
-            // Unlike the methods below, the field-style accessors in this class do not check
-            // InvokeRequired. They read and write the wrapped object on whatever thread calls
-            // them.
             get
             { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip));
                 // A new wrapper is built on every read, so two reads give two distinct wrapper
@@ -543,8 +540,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-                // Like the other field-style accessors, this reads without marshalling and always
-                // builds a new wrapper.
+                // This always builds a new wrapper.
                 var v_ = ((IValue)(this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
             }
             // The value must be an RValueMetaClass wrapper.
@@ -2499,7 +2495,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-                // Read without marshalling. A new wrapper is built on each read.
+                // A new wrapper is built on each read.
                 var v_ = ((ICollectable)(this.Impl)).Next; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
             // The value must be an RCollectable wrapper; the same holds for Prev below.
@@ -2525,8 +2521,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
-                // The byte and short flag fields are copied through unchanged, without
-                // marshalling.
+                // The byte and short flag fields are copied through unchanged.
                 return ((ICollectable)(this.Impl)).Flags;
             }
             set

@@ -72,7 +72,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      short IMSPlugin.Flags_ {
     
                 
-        // Value types pass through unwrapped, and this accessor does not marshal.
+        // Value types pass through unwrapped.
         get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_;  }
         
         
@@ -3406,8 +3406,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     
      /// <summary>
-     /// Collectable links are read and written on the calling thread without marshalling. The
-     /// setter accepts only an RCollectable, and null throws.
+     /// The setter accepts only an RCollectable, and null throws.
      /// </summary>
      ICollectable ICollectable.Next {
     
@@ -3445,7 +3444,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
     
      /// <summary>
-     /// Flag bytes pass through unchanged and are not marshalled.
+     /// Flag bytes pass through unchanged.
      /// </summary>
      byte ICollectable.Flags {
     

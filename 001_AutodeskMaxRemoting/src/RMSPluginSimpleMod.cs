@@ -728,8 +728,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Like the other plain properties, Tag is not marshalled. Each read gives a new
-		/// RValueMetaClass even when the native tag is null.
+		/// Each read gives a new RValueMetaClass even when the native tag is null.
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
@@ -2160,8 +2159,8 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The collector list links Next and Prev are neither marshalled nor null-checked. A read
-		/// wraps whatever the native field holds, and a write requires an RCollectable.
+		/// The collector list links Next and Prev are not null-checked. A read wraps whatever the
+		/// native field holds, and a write requires an RCollectable.
 		/// </summary>
 		ICollectable ICollectable.Next
 		{

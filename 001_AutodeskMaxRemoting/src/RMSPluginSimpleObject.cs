@@ -46,8 +46,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Field-style accessor that runs on the caller's thread without Invoke. The setter requires
-      /// an RValue proxy and stores its underlying object.
+      /// The setter requires an RValue proxy and stores its underlying object.
       /// </summary>
       Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals
       {
@@ -62,7 +61,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Plain value passthrough on the caller's thread. A short needs no wrapping.
+      /// Plain value passthrough. A short needs no wrapping.
       /// </summary>
       short Autodesk.Max.IMSPlugin.Flags_
       {
@@ -77,7 +76,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Plain value passthrough on the caller's thread, not marshalled.
+      /// Plain value passthrough.
       /// </summary>
       int Autodesk.Max.IMSPlugin.Version
       {
@@ -92,8 +91,8 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Runs on the caller's thread. The getter wraps without a null check, and the setter only
-      /// accepts an RReferenceTarget proxy.
+      /// The getter wraps without a null check, and the setter only accepts an RReferenceTarget
+      /// proxy.
       /// </summary>
       Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref
       {
@@ -124,7 +123,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Runs on the caller's thread. The setter only accepts an RILoad proxy.
+      /// The setter only accepts an RILoad proxy.
       /// </summary>
       Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload
       {
@@ -450,7 +449,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Runs on the caller's thread. The setter only accepts an RValueMetaClass proxy.
+      /// The setter only accepts an RValueMetaClass proxy.
       /// </summary>
       Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag
       {
@@ -2255,8 +2254,8 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Runs on the caller's thread. The getter returns null when the underlying value is null, and
-      /// the setter accepts null or an RCollectable proxy.
+      /// The getter returns null when the underlying value is null, and the setter accepts null or
+      /// an RCollectable proxy.
       /// </summary>
       Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next
       {
@@ -2284,7 +2283,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Byte flags are copied by value on the caller's thread.
+      /// Byte flags are copied by value.
       /// </summary>
       byte Autodesk.Max.ICollectable.Flags
       {

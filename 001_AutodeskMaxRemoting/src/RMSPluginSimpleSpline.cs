@@ -329,8 +329,8 @@ namespace Autodesk.Max.Remoting
 		#region IValue overrides
 
 		/// <summary>
-		/// Tag follows the unmarshalled wrap-on-read, unwrap-on-write pattern; the setter requires
-		/// an RValueMetaClass.
+		/// Tag follows the wrap-on-read, unwrap-on-write pattern; the setter requires an
+		/// RValueMetaClass.
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{

@@ -36,10 +36,6 @@ namespace Autodesk.Max.Remoting
         //
 
         Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; } }
-        /// <summary>
-        /// Plain value fields are passed straight through with no thread hop. Only the members that
-        /// use InvokeRequired below are moved to the owning thread.
-        /// </summary>
         short Autodesk.Max.IMSPlugin.Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; } }
         int Autodesk.Max.IMSPlugin.Version { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; } }
         /// <summary>
@@ -905,9 +901,6 @@ namespace Autodesk.Max.Remoting
 
         Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
         Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
-        /// <summary>
-        /// Byte and short flag fields pass straight through to Impl with no thread hop.
-        /// </summary>
         byte Autodesk.Max.ICollectable.Flags { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags = value)); return; } Impl.Flags = value; } }
         byte Autodesk.Max.ICollectable.Flags2 { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags2)); return Impl.Flags2; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; } }
         short Autodesk.Max.ICollectable.Flags3 { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.ICollectable)this).Flags3)); return Impl.Flags3; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; } }

@@ -187,8 +187,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IManipulator)Invoke(new System.Func<Autodesk.Max.IManipulator>(() => this.MpManip));
-                // Unlike the methods above, this getter and the setter below read and write the
-                // implementation directly on the calling thread, without InvokeRequired or Invoke.
                 var v_ = this.Impl.MpManip; return v_ == null ? null : new RManipulator(v_, this.__Sync);
             }
             set

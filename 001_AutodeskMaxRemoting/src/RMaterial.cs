@@ -4,8 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
 /// <summary>
-/// Proxy for IMaterial. Unlike the other members, the colour and scalar properties read and write
-/// the target directly without checking InvokeRequired.
+/// Proxy for IMaterial.
 /// </summary>
 public class RMaterial : RBaseInterfaceServer, IMaterial {
 

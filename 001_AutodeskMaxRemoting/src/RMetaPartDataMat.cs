@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// Explicit implementation, so Mtltbl can only be reached through an IParticleMatData
-        /// reference. The value goes straight to the native object without marshalling.
+        /// reference.
         /// </summary>
         ushort IParticleMatData.Mtltbl
         {

@@ -81,7 +81,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get 
 			{ if (InvokeRequired) return (global::Autodesk.Max.IObject)Invoke(new System.Func<global::Autodesk.Max.IObject>(() => this.Obj));
-				// Unlike the other getters, this reads on the calling thread.
 				var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync);
 			}
 			set 

@@ -35,8 +35,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
-                // These property accessors do not check InvokeRequired. They read and write Impl
-                // on the calling thread.
                 return this.Impl.Type;
             }
             set
@@ -359,8 +357,7 @@ namespace Autodesk.Max.Remoting
             {
                 if (this.InvokeRequired)
                 {
-                    // Unlike the other properties, MatID is marshalled both when read and when
-                    // written.
+                    // MatID is marshalled both when read and when written.
                     return ((ushort)(this.Invoke(new MatIDHandler(this.MatID_ImplPatch), new object[0])));
                 }
                 return MatID_ImplPatch();

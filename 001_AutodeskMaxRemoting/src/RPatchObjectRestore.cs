@@ -38,7 +38,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
-					// The getter reads the value on the calling thread, not through Invoke.
 					var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync); 
 			}
 			set

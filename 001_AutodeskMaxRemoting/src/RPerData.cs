@@ -114,8 +114,8 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		/// <summary>
-		/// Data is a raw native address read and written without marshalling; it is valid only
-		/// while the native buffer it points to exists.
+		/// Data is a raw native address; it is valid only while the native buffer it points to
+		/// exists.
 		/// </summary>
 		public unsafe nint Data
 		{

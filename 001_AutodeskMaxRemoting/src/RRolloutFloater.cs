@@ -139,8 +139,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Tag is read without Invoke. The getter wraps the result even when it is null, and the
-		/// setter requires an RValueMetaClass.
+		/// The getter wraps the result even when it is null, and the setter requires an
+		/// RValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
 			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
@@ -1227,8 +1227,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Next and Prev are read and written without Invoke. Each read wraps the neighbour even
-		/// when it is null, and writes accept only RCollectable.
+		/// Each read of Next and Prev wraps the neighbour even when it is null, and writes accept
+		/// only RCollectable.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
@@ -1241,8 +1241,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Flags, Flags2 and Flags3 are raw bit fields and are passed through directly, with no
-		/// marshalling.
+		/// Flags, Flags2 and Flags3 are raw bit fields.
 		/// </summary>
 		byte ICollectable.Flags { 
 			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((Autodesk.Max.ICollectable)Impl).Flags; }

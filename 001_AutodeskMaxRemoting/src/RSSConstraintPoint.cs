@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 {
     /// <summary>
     /// Wraps a constraint point. The underscore members go through Invoke when the caller is off
-    /// the owning thread, while Index, Pos and Vel go straight to the wrapped object.
+    /// the owning thread.
     /// </summary>
     public class RSSConstraintPoint : Proxy, IImplementable, ISSConstraintPoint
     {
@@ -73,8 +73,6 @@ namespace Autodesk.Max.Remoting
         // Public properties
         public int Index
         {
-            // Reads and writes the wrapped object directly, without passing through Invoke, unlike
-            // Index_ below.
             get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Index)) : this.Impl.Index;
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } this.Impl.Index = value; }
         }

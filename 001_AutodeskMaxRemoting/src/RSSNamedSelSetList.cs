@@ -6,8 +6,7 @@ using ms = Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a list of named selection sets. Count and Names are marshalled through Invoke, while
-    /// Type and Ptr go straight to the wrapped object.
+    /// Wraps a list of named selection sets. Count and Names are marshalled through Invoke.
     /// </summary>
     public class RSSNamedSelSetList : Proxy, IImplementable, ISSNamedSelSetList
     {
@@ -65,8 +64,6 @@ namespace Autodesk.Max.Remoting
         // Public properties
         public int Type
         {
-            // Type and Ptr read and write the wrapped object directly, without passing through
-            // Invoke.
             get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Type)) : this.Impl.Type;
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } this.Impl.Type = value; }
         }

@@ -21,8 +21,6 @@ namespace Autodesk.Max.Remoting
 		///An instance of a ISingleRefMakerSplineNode class
 		///</remarks>
 		public ISingleRefMakerSplineNode Noderef {
-			// The getter never checks InvokeRequired, so it reads the native object on the calling
-			// thread.
 			get { if (InvokeRequired) return (ISingleRefMakerSplineNode)Invoke(new System.Func<ISingleRefMakerSplineNode>(() => this.Noderef));
 				var v_ = Impl.Noderef; return v_ == null ? null : new RSingleRefMakerSplineNode(v_, __Sync);
 			}

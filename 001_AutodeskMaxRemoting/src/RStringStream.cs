@@ -7,8 +7,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Proxy over IStringStream; some members marshal through Invoke, while the field-like
-	/// properties below touch Impl directly on the caller's thread.
+	/// Proxy over IStringStream; some members marshal through Invoke.
 	/// </summary>
 	public class RStringStream : RCharStream, IStringStream
 	{
@@ -20,8 +19,6 @@ namespace Autodesk.Max.Remoting
 		//RStringStream (local)
 		public string ContentString
 		{
-			// This getter and setter call Impl on whatever thread the caller is on, with no
-			// InvokeRequired check.
 			get
 			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ContentString));
 				return Impl.ContentString;

@@ -20,15 +20,13 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IValueMetaClass Tag
 		{
-			// Unlike LocalBaseClass, this getter reads the tag on the calling thread.
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => this.Tag));
 				var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
 			}
 			// The setter hard-casts to RValueMetaClass, not to IImplementable. Any other
 			// IValueMetaClass implementation, including another wrapper type, fails the cast with
-			// InvalidCastException. The setter also runs on the calling thread, because it is not
-			// routed through Invoke.
+			// InvalidCastException.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
 				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation;

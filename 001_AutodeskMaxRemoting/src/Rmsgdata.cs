@@ -1,8 +1,7 @@
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Wraps message data; its fields are plain values passed straight through without thread
-/// marshalling.
+/// Wraps message data; its fields are plain values.
 /// </summary>
 public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEquatable<Autodesk.Max.Imsgdata>, System.IDisposable, INativeObject 
 {

@@ -13,8 +13,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     /// <summary>
     /// Proxy for an IMatrix44 that marshals each factory call onto the thread of the
-    /// ISynchronizeInvoke passed in. The sixteen element accessors and M read the wrapped matrix
-    /// directly, without marshalling.
+    /// ISynchronizeInvoke passed in.
     /// </summary>
     public partial class RMatrix44 : Proxy, IImplementable, IMatrix44, IEquatable<IMatrix44>, IDisposable
     { 
@@ -280,8 +279,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
 
         /// <summary>
-        /// Returns whatever array the wrapped matrix gives. This proxy makes no copy and does not
-        /// marshal the read.
+        /// Returns whatever array the wrapped matrix gives. This proxy makes no copy.
         /// </summary>
         public float[,] M
         {
