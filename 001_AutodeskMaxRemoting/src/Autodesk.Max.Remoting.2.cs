@@ -390,10 +390,6 @@ namespace Autodesk.Max.Remoting {
       #endregion Impl
    
    } // RHoldSuspend
-   /// <summary>
-   /// Unlike the other proxies, the hook point properties read and write the implementation
-   /// directly on the calling thread, with no InvokeRequired check.
-   /// </summary>
    public class RHookPoint : Proxy, IImplementable, IHookPoint, System.IEquatable<IHookPoint>, System.IDisposable, INativeObject {
       IHookPoint impl;
       public RHookPoint(IHookPoint impl, System.ComponentModel.ISynchronizeInvoke sync)
@@ -598,8 +594,8 @@ namespace Autodesk.Max.Remoting {
       } // RIdentityTM
    } // class RIdentityTM
    /// <summary>
-   /// Lighting result proxy; plain fields are read and written on the calling thread, while channel
-   /// queries and Reset are dispatched through Invoke.
+   /// Lighting result proxy; plain fields, channel queries and Reset are all dispatched through
+   /// Invoke.
    /// </summary>
    public class RIlluminateComponents : RBaseInterfaceServer, IIlluminateComponents, IBaseInterfaceServer, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject {
       internal new IIlluminateComponents Impl { get { return (IIlluminateComponents)this.Implementation; } }
@@ -612,7 +608,7 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       public IPoint3 L { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.L));
             var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
-         // The setter casts to RPoint3 directly; a null value or a point from another
+         // The setter casts to RPoint3 directly; a point from another
          // implementation throws instead of being forwarded.
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
       }
@@ -649,8 +645,8 @@ namespace Autodesk.Max.Remoting {
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularAtten = value)); return; } Impl.SpecularAtten = value; }
       }
       /// <summary>
-      /// Colour getters allocate a new RColor each time; setters require an RColor and throw on
-      /// null or other IColor types.
+      /// Colour getters allocate a new RColor each time; setters require an RColor or null and
+      /// throw on other IColor types.
       /// </summary>
       public IColor RawColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.RawColor));
             var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }

@@ -44,11 +44,11 @@ namespace Autodesk.Max.Remoting {
         /// Pointer to the array of paramdef structures describing each parameter.
         /// </summary>
         public Autodesk.Max.IParamDef Paramdefs {
-            // Every read builds a fresh wrapper with no null check. Callers get a new RParamDef
-            // each time, never the same instance, even when Impl.Paramdefs is null.
+            // Every read builds a fresh wrapper. Callers get a new RParamDef each time, never the
+            // same instance.
             get { if (InvokeRequired) return (Autodesk.Max.IParamDef)Invoke(new System.Func<Autodesk.Max.IParamDef>(() => this.Paramdefs)); var v_ = Impl.Paramdefs; return v_ == null ? null : new RParamDef (v_, __Sync) { }; }
-            // The assigned value must be an RParamDef, or the cast throws InvalidCastException. A
-            // null value throws NullReferenceException when Implementation is read.
+            // The assigned value must be an RParamDef or null, or the cast throws
+            // InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = value == null ? null : (Autodesk.Max.IParamDef)((RParamDef)value).Implementation; }
         }
     
@@ -59,8 +59,8 @@ namespace Autodesk.Max.Remoting {
             // A new wrapper is built on every read with the same synchronizer, so calls through
             // the returned descriptor are marshaled as well.
             get { if (InvokeRequired) return (Autodesk.Max.IClassDesc2)Invoke(new System.Func<Autodesk.Max.IClassDesc2>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc2 (v_, __Sync) { }; }
-            // Only an RClassDesc2 is accepted here. Other IClassDesc2 implementations fail the
-            // cast, and null fails on Implementation.
+            // Only an RClassDesc2 or null is accepted here. Other IClassDesc2 implementations fail
+            // the cast.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc2)((RClassDesc2)value).Implementation; }
         }
     
@@ -157,10 +157,10 @@ namespace Autodesk.Max.Remoting {
         /// Specified the procedure used to process messages for the paramblock.
         /// </summary>
         public Autodesk.Max.IParamMap2UserDlgProc DlgProc {
-            // Wraps on every read with no null check, like the other reference-typed properties.
+            // Wraps on every read, like the other reference-typed properties.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var v_ = Impl.DlgProc; return v_ == null ? null : new RParamMap2UserDlgProc (v_, __Sync) { }; }
-            // The value must be an RParamMap2UserDlgProc. A null value or another implementation
-            // throws before Impl is touched.
+            // The value must be an RParamMap2UserDlgProc or null. Another implementation throws
+            // before Impl is touched.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((RParamMap2UserDlgProc)value).Implementation; }
         }
     
@@ -182,9 +182,9 @@ namespace Autodesk.Max.Remoting {
         /// The optional pointer to a user defined rollout structure.
         /// </summary>
         public Autodesk.Max.IRollout Rollout {
-            // Wraps on every read, and returns a non-null RRollout even when Impl.Rollout is null.
+            // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout (v_, __Sync) { }; }
-            // Requires an RRollout. Null or a foreign implementation throws.
+            // Requires an RRollout or null. A foreign implementation throws.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
         }
     
@@ -192,9 +192,9 @@ namespace Autodesk.Max.Remoting {
         /// The optional pointer to the paramblock that holds the class rollout info.
         /// </summary>
         public Autodesk.Max.IIParamBlock2 ClassParams {
-            // Wraps on every read with no null check.
+            // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.ClassParams)); var v_ = Impl.ClassParams; return v_ == null ? null : new RIParamBlock2 (v_, __Sync) { }; }
-            // Requires an RIParamBlock2. Null or a foreign implementation throws.
+            // Requires an RIParamBlock2 or null. A foreign implementation throws.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = value == null ? null : (Autodesk.Max.IIParamBlock2)((RIParamBlock2)value).Implementation; }
         }
     
@@ -339,8 +339,7 @@ namespace Autodesk.Max.Remoting {
     public System.UInt16 Count_ {
       get {
         if (InvokeRequired) {
-          // Count_ reads Impl.Count_ through InvokeRequired and Invoke, unlike the Count property
-          // above, which reads Impl directly.
+          // Count_ reads Impl.Count_ through InvokeRequired and Invoke.
           return (System.UInt16)Invoke (new RParamBlockDesc2.Count_Handler (this.Count__ImplParamBlockDesc2), new object[] { });
         }
         return Count__ImplParamBlockDesc2 ();
@@ -417,8 +416,7 @@ namespace Autodesk.Max.Remoting {
       } else {
         result = GetParamDef_ImplParamBlockDesc2 (id);
       }
-      // A null result stays null rather than becoming a wrapper around null. The property getters
-      // above do not make this check.
+      // A null result stays null rather than becoming a wrapper around null.
       if (result == null) {
         return null;
       }

@@ -126,8 +126,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
-                // The value must be an RPoint2, because the cast is what unwraps it to the native
-                // point. A null value or another IPoint2 implementation throws here.
+                // The value must be an RPoint2 or null, because the cast is what unwraps it to the
+                // native point. Another IPoint2 implementation throws here.
                 this.Impl.Pmin = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
             }
         }
@@ -415,8 +415,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Plain forwarding, with no thread marshalling. NumVerts and Verts are set independently,
-        /// so keeping them consistent is up to the caller.
+        /// NumVerts and Verts are set independently, so keeping them consistent is up to the
+        /// caller.
         /// </summary>
         public ushort NumVerts
         {
@@ -870,8 +870,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The getter wraps the node with this object's sync. The setter accepts only an RINode,
-        /// and null throws on the cast's member access.
+        /// The getter wraps the node with this object's sync. The setter accepts only an RINode
+        /// or null.
         /// </summary>
         public IINode Inode
         {

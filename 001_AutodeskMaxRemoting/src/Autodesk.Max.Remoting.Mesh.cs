@@ -2518,7 +2518,7 @@ namespace Autodesk.Max.Remoting {
 
 		/// <summary>
 		/// The setter casts the value to RPoint3, so a non-RPoint3 value throws
-		/// InvalidCastException and null throws NullReferenceException.
+		/// InvalidCastException.
 		/// </summary>
 		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((RPoint3) value).Implementation; } }
 

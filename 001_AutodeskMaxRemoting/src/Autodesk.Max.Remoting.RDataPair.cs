@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
-				// The setter only accepts an RValue; any other IValue throws an
-				// InvalidCastException, and null throws a NullReferenceException.
+				// The setter only accepts an RValue or null; any other IValue throws an
+				// InvalidCastException.
 				Impl.V1 = value == null ? null : (IValue)((RValue)value).Implementation;
 			}
 		}

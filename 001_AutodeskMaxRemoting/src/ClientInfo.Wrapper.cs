@@ -38,8 +38,7 @@ namespace Autodesk.Max.Remoting {
     public IConfigurationBlock Cfg {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
       get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
-      // The value must be an RConfigurationBlock, otherwise the cast throws; a null value throws
-      // NullReferenceException when Implementation is read.
+      // The value must be an RConfigurationBlock or null, otherwise the cast throws.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
     }
     public bool Controller {

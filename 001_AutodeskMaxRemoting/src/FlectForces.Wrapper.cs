@@ -41,8 +41,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint3 FlectForce {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      // The value must be an RPoint3, otherwise the cast throws; null throws when Implementation
-      // is read.
+      // The value must be an RPoint3 or null, otherwise the cast throws.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
     }
     public IPoint3 ApplyAt {

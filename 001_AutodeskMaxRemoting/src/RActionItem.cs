@@ -33,7 +33,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             
-            // The value must be an RActionTable. Null or another IActionTable throws.
+            // The value must be an RActionTable or null. Another IActionTable throws.
             Impl.MpTable = value == null ? null : (IActionTable)((Autodesk.Max.Remoting.RActionTable)value).Implementation;
             
         }
@@ -251,7 +251,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
     public IActionTable Table {
         get {
             
-            // Null stays null here, unlike MpTable, which wraps null.
+            // Null stays null here.
             IActionTable ret = InvokeRequired ? (IActionTable)Invoke(new TableHandler(Table_ImplActionItem), new object[] {}) : Table_ImplActionItem();
             if (ret == null) return null;
             return new Autodesk.Max.Remoting.RActionTable(ret, __Sync);

@@ -6,8 +6,7 @@ using IAdjEdgeList = Autodesk.Max.IAdjEdgeList;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy for an edge adjacency list. Methods marshal through Invoke when needed. The field
-  /// properties List, Edges and Nverts read and write the implementation directly, without Invoke.
+  /// Proxy for an edge adjacency list. Methods marshal through Invoke when needed.
   /// </summary>
   public class RAdjEdgeList : Proxy, IImplementable, IAdjEdgeList
   {
@@ -72,7 +71,7 @@ namespace Autodesk.Max.Remoting
     #region List
     /// <summary>
     /// Every get creates a new RDWORDTab around the current native table. Set requires an RDWORDTab
-    /// instance; any other IDWORDTab, or null, makes the cast or member access throw.
+    /// instance or null; any other IDWORDTab makes the cast throw.
     /// </summary>
     public IDWORDTab List {
       get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.List));
@@ -99,7 +98,7 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region Nverts
     /// <summary>
-    /// Plain int, forwarded without wrapping or marshalling.
+    /// Plain int, forwarded without wrapping.
     /// </summary>
     public int Nverts {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nverts));

@@ -6,8 +6,7 @@ using IAdjFaceList = Autodesk.Max.IAdjFaceList;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy for a face adjacency list. The indexer marshals and wraps; List reads and writes the
-  /// implementation directly.
+  /// Proxy for a face adjacency list. The indexer marshals and wraps.
   /// </summary>
   public class RAdjFaceList : Proxy, IImplementable, IAdjFaceList
   {
@@ -70,8 +69,8 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region List
     /// <summary>
-    /// Every get creates a new RTab wrapper. Set accepts only an RTab&lt;IAdjFace&gt; and stores
-    /// its Implementation; other types, or null, throw.
+    /// Every get creates a new RTab wrapper. Set accepts only an RTab&lt;IAdjFace&gt; or null and
+    /// stores its Implementation; other types throw.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IAdjFace> List {
       get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IAdjFace>>(() => this.List));

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
-                // Only an RPoint3 is accepted here. Other IPoint3 types and null throw on the
+                // Only an RPoint3 or null is accepted here. Other IPoint3 types throw on the
                 // cast.
                 Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
             } 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }
-                // Only an RPoint3 is accepted. Other types and null throw.
+                // Only an RPoint3 or null is accepted. Other types throw.
                 Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
             } 
         }

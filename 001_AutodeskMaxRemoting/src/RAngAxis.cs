@@ -6,8 +6,7 @@ using IAngAxis = Autodesk.Max.IAngAxis;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy for an angle-axis rotation. The Set overloads and NumRevs marshal through Invoke; Axis
-  /// and Angle access the implementation directly.
+  /// Proxy for an angle-axis rotation. The Set overloads and NumRevs marshal through Invoke.
   /// </summary>
   public class RAngAxis : Proxy, IImplementable, IAngAxis
   {

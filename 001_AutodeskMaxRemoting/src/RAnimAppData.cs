@@ -12,8 +12,8 @@ namespace Autodesk.Max.Remoting {
 
         /// <summary>
         /// Every get builds a new wrapper, so results compare equal through Equals but are never
-        /// the same reference. The setter only accepts an RTab; any other ITab fails the cast, and
-        /// null throws.
+        /// the same reference. The setter only accepts an RTab or null; any other ITab fails the
+        /// cast.
         /// </summary>
         public ITab<IAppDataChunk> Chunks { get { if (InvokeRequired) return (ITab<IAppDataChunk>)Invoke(new System.Func<ITab<IAppDataChunk>>(() => this.Chunks)); var v_ = Impl.Chunks; return v_ == null ? null : new RTab<IAppDataChunk>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Chunks = value)); return; } Impl.Chunks = value == null ? null : (ITab<IAppDataChunk>)( (RTab<IAppDataChunk>)value ).Implementation; } }
 

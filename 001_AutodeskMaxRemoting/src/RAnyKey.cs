@@ -36,8 +36,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         /// <summary>
-        /// The getter wraps with the shared sync object; the setter requires an RTab and throws on
-        /// null.
+        /// The getter wraps with the shared sync object; the setter requires an RTab or null.
         /// </summary>
         public ITab<char> Data { get { if (InvokeRequired) return (ITab<char>)Invoke(new System.Func<ITab<char>>(() => this.Data)); var v_ = Impl.Data; return v_ == null ? null : new RTab<char>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = value == null ? null : (ITab<char>)( (RTab<char>)value ).Implementation; } }
 

@@ -3,8 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// Chunk proxy. Note that the plain properties below bypass InvokeRequired and touch the host
-    /// on the caller's thread.
+    /// Chunk proxy.
     /// </summary>
     public class RAppDataChunk : Proxy, IImplementable, IAppDataChunk {
         private IAppDataChunk impl;

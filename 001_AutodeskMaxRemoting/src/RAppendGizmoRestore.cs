@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
         public RAppendGizmoRestore(IAppendGizmoRestore impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// Setters accept only the matching R wrapper types; a null or foreign implementation
+        /// Setters accept only the matching R wrapper types or null; a foreign implementation
         /// throws on the cast.
         /// </summary>
         public ISpecialFX Fx { get { var fx = ( __Sync != null && __Sync.InvokeRequired ) ? (ISpecialFX)__Sync.Invoke(new Func<ISpecialFX>(() => Impl.Fx), null) : Impl.Fx; return fx == null ? null : new RSpecialFX(fx, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; } Impl.Fx = value == null ? null : (ISpecialFX)( (RSpecialFX)value ).Implementation; } }

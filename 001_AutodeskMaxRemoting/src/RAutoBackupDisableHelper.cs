@@ -6,9 +6,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Leaf proxy around the auto-backup helper. Unlike the other members in this file,
-    /// MAutobackupInterface does not marshal to the owning thread, so it must be used from that
-    /// thread.
+    /// Leaf proxy around the auto-backup helper.
     /// </summary>
     public class RAutoBackupDisableHelper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IAutoBackupDisableHelper
     {
@@ -76,8 +74,8 @@ namespace Autodesk.Max.Remoting
             
                 set
                 { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
-                    // The value must be an RIAutoBackup. Any other implementation throws
-                    // InvalidCastException, and null throws NullReferenceException.
+                    // The value must be an RIAutoBackup or null. Any other implementation throws
+                    // InvalidCastException.
                     Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;
                 }
             

@@ -7,7 +7,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Font entry proxy; its properties read and write Impl directly, without marshalling.
+	/// Font entry proxy.
 	/// </summary>
 	public class RAvailableFont : Proxy, IImplementable, IAvailableFont {
 

@@ -63,13 +63,12 @@ namespace Autodesk.Max.Remoting
         { 
             get 
             { if (InvokeRequired) return (global::Autodesk.Max.IBMMBitmapList)Invoke(new System.Func<global::Autodesk.Max.IBMMBitmapList>(() => this.Next));
-                // Walking the list creates one new RBMMBitmapList per step. Nothing here checks
-                // the wrapped Next before wrapping it.
+                // Walking the list creates one new RBMMBitmapList per step.
                 var v_ = Impl.Next; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBMMBitmapList(v_, __Sync);
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMBitmapList can be linked. Other types and null throw on the cast.
+                // Only an RBMMBitmapList or null can be linked. Other types throw on the cast.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
             } 
         }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMFilterList is accepted. Other types and null throw.
+                // Only an RBMMFilterList or null is accepted. Other types throw.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMFilterList) ((Remoting.RBMMFilterList)value).Implementation;
             } 
         }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
-                // Only an RBitmapManager is accepted. Other types and null fail the cast.
+                // Only an RBitmapManager or null is accepted. Other types fail the cast.
                 Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) ((Remoting.RBitmapManager)value).Implementation;
             } 
         }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMStorageList can be assigned. Other types and null throw.
+                // Only an RBMMStorageList or null can be assigned. Other types throw.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMStorageList) ((Remoting.RBMMStorageList)value).Implementation;
             } 
         }

@@ -2,8 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Proxy for font info. Its string, flag and metric properties are read and written directly,
-	/// without going through Invoke.
+	/// Proxy for font info.
 	/// </summary>
 	public class RBezFontInfo : Proxy, IImplementable, IBezFontInfo, System.IEquatable<IBezFontInfo>, System.IDisposable, INativeObject {
 		private IBezFontInfo impl;

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Mgr; return v_ == null ? null : new RBezFontManager(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
-				// Only an RBezFontManager can be assigned. Any other manager, or null, throws.
+				// Only an RBezFontManager or null can be assigned. Any other manager throws.
 				Impl.Mgr = value == null ? null : (IBezFontManager) ((RBezFontManager) value).Implementation;
 			}
 		}
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Unlike the Mgr setter, this runs on the host thread and accepts null.
+		/// This runs on the host thread and accepts null.
 		/// </summary>
 		public void SetMgr(IBezFontManager m) {
 			if (InvokeRequired) {

@@ -1051,8 +1051,8 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
-			// The value must be an RPatchCapInfo. Any other type throws InvalidCastException from
-			// the cast, and null throws NullReferenceException when Implementation is read.
+			// The value must be an RPatchCapInfo or null. Any other type throws
+			// InvalidCastException from the cast.
 			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((RPatchCapInfo)value).Implementation;
 		}
 	}
@@ -1084,8 +1084,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	}
 
 	/// <summary>
-	/// This is a separate member from SplineCount. It reads the native field directly, while
-	/// SplineCount goes through the marshalled path.
+	/// This is a separate member from SplineCount. It reads the native field.
 	/// </summary>
 	public int SplineCount_
 	{
@@ -1131,7 +1130,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
-			// The setter requires an RShapeVSel. A foreign IShapeVSel or null throws.
+			// The setter requires an RShapeVSel or null. A foreign IShapeVSel throws.
 			Impl.VertSel = value == null ? null : (IShapeVSel)((RShapeVSel)value).Implementation;
 		}
 	}
@@ -1144,7 +1143,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
-			// The setter requires an RShapeSSel. A foreign IShapeSSel or null throws.
+			// The setter requires an RShapeSSel or null. A foreign IShapeSSel throws.
 			Impl.SegSel = value == null ? null : (IShapeSSel)((RShapeSSel)value).Implementation;
 		}
 	}
@@ -1157,7 +1156,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
-			// The setter requires an RShapePSel. A foreign IShapePSel or null throws.
+			// The setter requires an RShapePSel or null. A foreign IShapePSel throws.
 			Impl.PolySel = value == null ? null : (IShapePSel)((RShapePSel)value).Implementation;
 		}
 	}

@@ -2,8 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Proxy for a shape topology. Calls that need the host thread go through Invoke. Properties
-	/// are read and written on the caller's thread.
+	/// Proxy for a shape topology. Calls that need the host thread go through Invoke.
 	/// </summary>
 	public class RBezierShapeTopology : Proxy, IImplementable, IBezierShapeTopology, System.IEquatable<IBezierShapeTopology>, System.IDisposable, INativeObject {
 private IBezierShapeTopology impl;
@@ -72,8 +71,8 @@ get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(()
 var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
-// Only an RTab<int> can be assigned. Any other ITab<int> throws InvalidCastException, and null
-// throws NullReferenceException.
+// Only an RTab<int> or null can be assigned. Any other ITab<int> throws
+// InvalidCastException.
 Impl.Kcount = value == null ? null : (ITab<int>) ((RTab<int>) value).Implementation;
 }
 }

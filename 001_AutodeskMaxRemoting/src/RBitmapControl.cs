@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         public IValue FileName
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FileName)); var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
-            // The setter unwraps the value, so it must be an RValue; a null or any other IValue
+            // The setter unwraps the value, so it must be an RValue or null; any other IValue
             // implementation fails the cast.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; } Impl.FileName = value == null ? null : (IValue)((RValue)value).Implementation; }
         }

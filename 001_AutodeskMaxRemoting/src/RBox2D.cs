@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-                    // The value must be an RPoint2. Any other IPoint2, or null, throws on the
+                    // The value must be an RPoint2 or null. Any other IPoint2 throws on the
                     // cast.
                     Impl.Min = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
               }

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
-                    // Only an RPoint3 can be assigned. Any other IPoint3 or null throws on the
+                    // Only an RPoint3 or null can be assigned. Any other IPoint3 throws on the
                     // cast.
                     Impl.Pmin = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
               }

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 namespace Autodesk.Max.Remoting
 {
-	/// <summary>
-	/// Properties here are not marshalled and touch the wrapped object on the calling thread.
-	/// </summary>
 	public class RCacheClass: Proxy, IImplementable, ICacheClass, System.IEquatable<ICacheClass>, System.IDisposable, INativeObject
 	{
 		private ICacheClass impl;

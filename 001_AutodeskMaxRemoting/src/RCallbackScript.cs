@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 namespace Autodesk.Max.Remoting
 {
-	/// <summary>
-	/// None of these properties are marshalled to the synchronizing thread.
-	/// </summary>
 	public class RCallbackScript: Proxy, IImplementable, ICallbackScript, System.IEquatable<ICallbackScript>, System.IDisposable, INativeObject
 	{
 		private ICallbackScript impl;

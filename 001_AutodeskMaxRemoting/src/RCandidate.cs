@@ -5,8 +5,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Plain data wrapper: the property accessors read and write the native object directly on the
-	/// calling thread, without Invoke.
+	/// Plain data wrapper.
 	/// </summary>
 	public  class RCandidate : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ICandidate
 	{
@@ -83,8 +82,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; }
-				// Only an RPoint3 is accepted; any other IPoint3, or null, makes the cast or the
-				// member access throw.
+				// Only an RPoint3 or null is accepted; any other IPoint3 makes the cast
+				// throw.
 				this.Impl.Pt = value == null ? null : ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
 			}
 		}

@@ -112,8 +112,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
-				// The setter needs an RCapVert; null or another ICapVert implementation throws, so
-				// a link cannot be cleared through this wrapper.
+				// The setter needs an RCapVert or null; another ICapVert implementation throws.
 				this.Impl.Prev = value == null ? null : ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}

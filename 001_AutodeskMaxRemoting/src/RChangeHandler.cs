@@ -7,8 +7,7 @@ using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Thread-marshalling wrapper around an IChangeHandler, where only ClassName and
-	/// IsRealDependency are sent to the owning thread.
+	/// Thread-marshalling wrapper around an IChangeHandler.
 	/// </summary>
 	public class RChangeHandler : Proxy, IImplementable, IChangeHandler, IEquatable<IChangeHandler>, IDisposable, INativeObject
 	{

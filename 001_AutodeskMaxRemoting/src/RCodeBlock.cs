@@ -6,10 +6,6 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     using Boolean = System.Boolean;
-    /// <summary>
-    /// Unlike the Proxy-based classes, these members touch Impl directly with no InvokeRequired
-    /// check. Callers must already be on the owning thread.
-    /// </summary>
     public class RCodeBlock : RValue, ICodeBlock
     {
         internal new ICodeBlock Impl { get { return (ICodeBlock)Implementation; } }
@@ -21,8 +17,8 @@ namespace Autodesk.Max.Remoting
             // Every read builds a new RValue, so reference equality between two reads does not
             // hold.
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            // The setter only accepts an RValue. Any other IValue, including null, throws on the
-            // cast or dereference.
+            // The setter only accepts an RValue or null. Any other IValue throws on the
+            // cast.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value == null ? null : (IValue)((RValue)value).Implementation; }
         }
 

@@ -5,9 +5,6 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Fields are accessed directly with no thread marshalling, as in RCodeBlock.
-    /// </summary>
     public class RCodeBlockLocalThunk : RThunk, ICodeBlockLocalThunk
     {
         internal new ICodeBlockLocalThunk Impl { get { return (ICodeBlockLocalThunk)Implementation; } }

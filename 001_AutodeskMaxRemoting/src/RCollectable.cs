@@ -6,8 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for a garbage-collectable value. Methods are marshalled, but the Next/Prev/Flags
-    /// members bypass InvokeRequired.
+    /// Proxy for a garbage-collectable value. Methods are marshalled.
     /// </summary>
     public class RCollectable : Proxy, IImplementable, ICollectable
     {
@@ -30,7 +29,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ICollectable Next
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
-            // The value must be an RCollectable. Null throws NullReferenceException.
+            // The value must be an RCollectable or null.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
         }
 
@@ -42,7 +41,6 @@ namespace Autodesk.Max.Remoting
 
         public byte Flags
         {
-            // Direct read with no thread marshalling, unlike the methods below.
             get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags)); return (Byte)Impl.Flags; }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = (Byte)value; }
         }

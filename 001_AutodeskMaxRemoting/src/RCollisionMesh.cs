@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Field accessors go straight to Impl without marshalling. Only SetNode checks InvokeRequired.
+    /// SetNode checks InvokeRequired.
     /// </summary>
     public class RCollisionMesh : RICollision, ICollisionMesh
     {
@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new proxy is built on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.Pblock)); var v_ = (IIParamBlock2)Impl.Pblock; return v_ == null ? null : (Autodesk.Max.IIParamBlock2)new RIParamBlock2(v_, __Sync); }
-            // The value must be an RIParamBlock2 proxy. Other implementations or null throw.
+            // The value must be an RIParamBlock2 proxy or null. Other implementations throw.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((RIParamBlock2)value).Implementation; }
         }
 

@@ -5,8 +5,7 @@ using System.Drawing;
 namespace Autodesk.Max.Remoting
 {
    /// <summary>
-   /// Wraps an IColorPickerControl; every accessor here runs on the calling thread without
-   /// marshalling.
+   /// Wraps an IColorPickerControl.
    /// </summary>
    public class RColorPickerControl: RRolloutControl, IColorPickerControl
    {
@@ -22,8 +21,7 @@ namespace Autodesk.Max.Remoting
     public IValue Color
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
-      // The setter accepts only an RValue; any other IValue throws InvalidCastException, and null
-      // throws NullReferenceException.
+      // The setter accepts only an RValue or null; any other IValue throws InvalidCastException.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 

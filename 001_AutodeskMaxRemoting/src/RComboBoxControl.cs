@@ -29,8 +29,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	    var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
-	    // Only an RArray is accepted; any other IArray fails the cast, and a null value throws
-	    // before anything is assigned.
+	    // Only an RArray or null is accepted; any other IArray fails the cast.
 	    Impl.ItemArray = value == null ? null : (IArray)((RArray)value).Implementation;
 	  }
 	}

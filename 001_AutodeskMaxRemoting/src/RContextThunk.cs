@@ -20,11 +20,11 @@ public class RContextThunk : RThunk, IContextThunk {
 
 	public IThunk Thunk {
 	  get { if (InvokeRequired) return (IThunk)Invoke(new System.Func<IThunk>(() => this.Thunk));
-	    // Every read wraps a non-null thunk in a new RThunk; nothing is marshalled here.
+	    // Every read wraps a non-null thunk in a new RThunk.
 	    var v_ = Impl.Thunk; return v_ == null ? null : new RThunk(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
-	    // The setter accepts only an RThunk; any other IThunk, or null, throws before the
+	    // The setter accepts only an RThunk or null; any other IThunk throws before the
 	    // assignment.
 	    Impl.Thunk = value == null ? null : (IThunk)((RThunk)value).Implementation;
 	  }
@@ -34,7 +34,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	    var v_ = Impl.Frame; return v_ == null ? null : new RValue(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
-	    // Only an RValue is accepted; any other IValue, or null, throws.
+	    // Only an RValue or null is accepted; any other IValue throws.
 	    Impl.Frame = value == null ? null : (IValue)((RValue)value).Implementation;
 	  }
 	}

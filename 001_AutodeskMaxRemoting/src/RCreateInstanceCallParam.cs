@@ -8,10 +8,6 @@ using Autodesk.Max.MaxSDK;
 using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting {
-/// <summary>
-/// Unlike the manager proxy, this class forwards its property accessors directly to Impl without
-/// marshalling through Invoke.
-/// </summary>
 public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCallParam {
    private ICreateInstanceCallParam impl;
    public RCreateInstanceCallParam(ICreateInstanceCallParam impl, ISynchronizeInvoke sync): base(sync) {
@@ -45,8 +41,8 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    }
    public IClassDesc Cd {
       get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-      // The setter requires an RClassDesc; any other IClassDesc makes the cast throw
-      // InvalidCastException, and a null value throws NullReferenceException.
+      // The setter requires an RClassDesc or null; any other IClassDesc makes the cast throw
+      // InvalidCastException.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((RClassDesc)value).Implementation; }
    }
 }

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 
 
 		/// <summary>
-		/// The array getters read straight from the wrapped object without switching threads.
+		/// The array getters read straight from the wrapped object.
 		/// </summary>
 		public bool[] Display {
 			get { if (InvokeRequired) return (bool[])Invoke(new System.Func<bool[]>(() => this.Display));
@@ -132,8 +132,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.EeTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
-				// Throws InvalidCastException unless value is an RMatrix3 proxy. A null value
-				// throws NullReferenceException.
+				// Throws InvalidCastException unless value is an RMatrix3 proxy or null.
 				Impl.EeTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
 			}
 		}

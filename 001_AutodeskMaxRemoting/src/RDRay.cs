@@ -75,8 +75,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				// Throws InvalidCastException unless value is an RDPoint3 proxy. A null value
-				// throws NullReferenceException.
+				// Throws InvalidCastException unless value is an RDPoint3 proxy or null.
 				Impl.P = value == null ? null : (IDPoint3)((RDPoint3)value).Implementation;
 			}
 		}

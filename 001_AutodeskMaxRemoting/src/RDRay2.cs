@@ -74,8 +74,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				// Throws InvalidCastException unless value is an RDPoint2 proxy. A null value
-				// throws NullReferenceException.
+				// Throws InvalidCastException unless value is an RDPoint2 proxy or null.
 				Impl.P = value == null ? null : (IDPoint2)((RDPoint2)value).Implementation;
 			}
 		}

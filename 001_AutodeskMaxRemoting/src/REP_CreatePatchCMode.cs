@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
-				// The value must be an RChangeFGObject; any other implementation or null throws on
+				// The value must be an RChangeFGObject or null; any other implementation throws on
 				// the cast.
 				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
 			}

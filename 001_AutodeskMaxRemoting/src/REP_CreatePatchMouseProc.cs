@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Mouse callback wrapper whose properties read and write the native state directly, without
-	/// switching threads.
+	/// Mouse callback wrapper.
 	/// </summary>
 	public class REP_CreatePatchMouseProc
 		: RMouseCallBack
@@ -43,7 +42,8 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
-				// Setters accept only the matching R wrapper type; anything else fails the cast.
+				// Setters accept only the matching R wrapper type or null; anything else fails the
+				// cast.
 				Impl.MpIP = value == null ? null : (IIObjParam)((RIObjParam)(value)).Implementation;
 			}
 		}

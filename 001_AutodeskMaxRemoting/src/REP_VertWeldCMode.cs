@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Vertex-weld command mode wrapper; the properties access native state directly on the calling
-	/// thread.
+	/// Vertex-weld command mode wrapper.
 	/// </summary>
 	public class REP_VertWeldCMode
 		: RCommandMode
@@ -30,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
-				// The cast requires an RChangeFGObject; null or a foreign implementation throws.
+				// The cast requires an RChangeFGObject or null; a foreign implementation throws.
 				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
 			}
 		}

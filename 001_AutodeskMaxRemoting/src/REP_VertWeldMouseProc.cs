@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Vertex-weld mouse callback wrapper; property access is not marshalled to the owning thread.
+	/// Vertex-weld mouse callback wrapper.
 	/// </summary>
 	public class REP_VertWeldMouseProc
 		: RMouseCallBack
@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				// Only an RPatchObject is accepted; the cast throws on anything else, including
-				// null.
+				// Only an RPatchObject or null is accepted; the cast throws on anything else.
 				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}

@@ -1,8 +1,5 @@
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Text and Bold are passed through without marshalling.
-    /// </summary>
     public class REditTextControl : RRolloutControl, IEditTextControl
     {
         internal IEditTextControl Impl => (IEditTextControl)Implementation;

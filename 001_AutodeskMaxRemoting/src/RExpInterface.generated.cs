@@ -3,7 +3,7 @@
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy over an IExpInterface whose scene property is wrapped but not marshalled.
+    /// Proxy over an IExpInterface whose scene property is wrapped.
     /// </summary>
     public class RExpInterface: Proxy, Autodesk.Max.IExpInterface, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExpInterface>, System.IDisposable, Autodesk.Max.INativeObject
     {
@@ -47,8 +47,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.TheScene = value)); return; }
-                // The setter accepts only an RIScene: any other IIScene implementation throws
-                // InvalidCastException, and null throws NullReferenceException.
+                // The setter accepts only an RIScene or null: any other IIScene implementation
+                // throws InvalidCastException.
                 this.Impl.TheScene = value == null ? null : (IIScene)((RIScene)value).Implementation;
             }
         }

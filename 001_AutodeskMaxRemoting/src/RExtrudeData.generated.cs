@@ -3,8 +3,7 @@
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy over an IExtrudeData. Its fields are read and written on the caller's thread; only
-    /// OperatorEquals goes through the sync object.
+    /// Proxy over an IExtrudeData. OperatorEquals goes through the sync object.
     /// </summary>
     public class RExtrudeData: Proxy, Autodesk.Max.IExtrudeData, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExtrudeData>, System.IDisposable, Autodesk.Max.INativeObject
     {
@@ -94,7 +93,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; }
-                // Only an RPoint3 is accepted; any other IPoint3 implementation, or null, throws.
+                // Only an RPoint3 or null is accepted; any other IPoint3 implementation throws.
                 this.Impl.Edge = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }

@@ -4,10 +4,6 @@ using System;
 namespace Autodesk.Max.Remoting 
 {
 
-    /// <summary>
-    /// Unlike the other wrappers, these properties read and write the wrapped object directly on
-    /// the calling thread without Invoke.
-    /// </summary>
     public class RFPActionDef : Proxy, IImplementable, Autodesk.Max.IFPActionDef, System.IEquatable<Autodesk.Max.IFPActionDef>, System.IDisposable, INativeObject
     {
         internal Autodesk.Max.IFPActionDef Impl
@@ -123,7 +119,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Icon; return v_ == null ? null : new RMaxIcon(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
-                // Only an RMaxIcon is accepted; any other implementation or null throws on the
+                // Only an RMaxIcon or null is accepted; any other implementation throws on the
                 // cast.
                 Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((RMaxIcon)value).Implementation;
             }
@@ -203,12 +199,12 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IFPMacroEmitter MacroEmitter {
             get { if (InvokeRequired) return (Autodesk.Max.IFPMacroEmitter)Invoke(new System.Func<Autodesk.Max.IFPMacroEmitter>(() => this.MacroEmitter));
-                // Always returns a new wrapper, so reference comparison between two reads is
+                // Returns a new wrapper on every read, so reference comparison between two reads is
                 // false; Equals compares the wrapped objects.
                 var v_ = Impl.MacroEmitter; return v_ == null ? null : new RFPMacroEmitter(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
-                // The value must be an RFPMacroEmitter; other types or null throw.
+                // The value must be an RFPMacroEmitter or null; other types throw.
                 Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((RFPMacroEmitter)value).Implementation;
             }
         }

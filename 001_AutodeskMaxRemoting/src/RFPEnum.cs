@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
 {
 
     /// <summary>
-    /// Wraps an enum definition; properties go straight to the wrapped object without thread
-    /// marshalling.
+    /// Wraps an enum definition.
     /// </summary>
     public class RFPEnum : Proxy, IImplementable, Autodesk.Max.IFPEnum, System.IEquatable<Autodesk.Max.IFPEnum>, System.IDisposable, INativeObject
     {
@@ -48,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code> Enumeration {
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>>(() => this.Enumeration));
                 // Each read wraps the table anew; writes accept only an RTab of the same element
-                // type and throw for anything else or null.
+                // type or null and throw for anything else.
                 var v_ = Impl.Enumeration; return v_ == null ? null : new RTab<Autodesk.Max.FPEnum.Ienum_code>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }

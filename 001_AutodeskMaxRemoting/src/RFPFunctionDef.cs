@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
 {
 
     /// <summary>
-    /// Function definition wrapper; like the action definition, its properties bypass the
-    /// owning-thread marshalling.
+    /// Function definition wrapper.
     /// </summary>
     public class RFPFunctionDef : Proxy, IImplementable, Autodesk.Max.IFPFunctionDef, System.IEquatable<Autodesk.Max.IFPFunctionDef>, System.IDisposable, INativeObject
     {

@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Returns the wrapped object itself. The accessors below read and write through it
-        /// directly on the calling thread, without going through the synchronizing object.
+        /// Returns the wrapped object itself.
         /// </summary>
         internal IFPParamDef Impl
         {
@@ -177,8 +176,8 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
-                // Only an RFPParamOptions is accepted. Any other IFPParamOptions makes the cast
-                // throw, and null leads to a NullReferenceException.
+                // Only an RFPParamOptions or null is accepted. Any other IFPParamOptions makes the
+                // cast throw.
                 Impl.Options = value == null ? null : (IFPParamOptions)((RFPParamOptions)value).Implementation;
             }
         }

@@ -117,8 +117,8 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
-                // Only an RFPValue is accepted. Other IFPValue implementations throw on the cast,
-                // and null leads to a NullReferenceException.
+                // Only an RFPValue or null is accepted. Other IFPValue implementations throw on the
+                // cast.
                 Impl.RangeLow = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
             }
         }
@@ -150,8 +150,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
-                // Only an RFPValidator is accepted. A null value leads to a NullReferenceException
-                // rather than clearing the validator.
+                // Only an RFPValidator or null is accepted.
                 Impl.Validator = value == null ? null : (IFPValidator)((RFPValidator)value).Implementation;
             }
         }

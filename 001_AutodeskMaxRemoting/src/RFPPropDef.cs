@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Returns the wrapped descriptor. The accessors below call it directly on the calling
-        /// thread.
+        /// Returns the wrapped descriptor.
         /// </summary>
         internal IFPPropDef Impl
         {
@@ -211,7 +210,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
-                // Only an RFPParamDef is accepted. Any other implementation, or null, makes this
+                // Only an RFPParamDef or null is accepted. Any other implementation makes this
                 // line throw.
                 Impl.SetterParam = value == null ? null : (IFPParamDef)((RFPParamDef)value).Implementation;
             }

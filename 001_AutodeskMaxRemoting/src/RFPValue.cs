@@ -130,8 +130,7 @@ namespace Autodesk.Max.Remoting {
 			// equal only through Equals, not by reference.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
-			// InvalidCastException and null throws NullReferenceException. The same holds for
-			// every wrapped setter below.
+			// InvalidCastException. The same holds for every wrapped setter below.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
 		}
 		

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting
     public class RFSphere : Proxy, Autodesk.Max.IFSphere
     {
         /// <summary>
-        /// The wrapped sphere; Center and Radius read and write it directly, not through Invoke.
+        /// The wrapped sphere.
         /// </summary>
         private Autodesk.Max.IFSphere impl;
         public RFSphere(Autodesk.Max.IFSphere impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}

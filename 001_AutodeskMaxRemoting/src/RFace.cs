@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting {
 		/// <returns>true if this face is hidden, else false.</returns>
 		public bool Hidden {
             get {
-                // Unlike Flags, this read is marshalled when needed.
+                // This read is marshalled when needed.
                 if (!InvokeRequired)
                     return Hidden_ImplFace();
                 else
@@ -815,14 +815,13 @@ namespace Autodesk.Max.Remoting {
             // Every read wraps the current native table in a new RDWORDTab. Two reads return
             // different proxy instances over the same table.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
-            // The assigned value must be an RDWORDTab. Any other IDWORDTab throws
-            // InvalidCastException, and null throws NullReferenceException.
+            // The assigned value must be an RDWORDTab or null. Any other IDWORDTab throws
+            // InvalidCastException.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) ((RDWORDTab) value).Implementation; }
         }
 
         /// <summary>
-        /// Count is read and written directly. Setting it is forwarded to the wrapped list
-        /// unchanged.
+        /// Setting Count is forwarded to the wrapped list unchanged.
         /// </summary>
         public uint Count {
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Count)) : Impl.Count;
@@ -1091,7 +1090,7 @@ namespace Autodesk.Max.Remoting {
         public IDWORDTab Elem {
             // Every read creates a new RDWORDTab proxy bound to this proxy's synchronizer.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
-            // Only an RDWORDTab is accepted. Null or another implementation of IDWORDTab throws
+            // Only an RDWORDTab or null is accepted. Another implementation of IDWORDTab throws
             // before the table is changed.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) ((RDWORDTab) value).Implementation; }
         }

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
     
     /// <summary>
-    /// Proxy for fly-off button data; its members pass through without thread marshalling.
+    /// Proxy for fly-off button data.
     /// </summary>
     public class RFlyOffData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IFlyOffData, Autodesk.Max.IImplementable
     {
@@ -127,8 +127,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpIcon = value)); return; }
-                // The setter accepts only an RMaxBmpFileIcon: any other IMaxBmpFileIcon makes this
-                // cast throw InvalidCastException, and null throws NullReferenceException.
+                // The setter accepts only an RMaxBmpFileIcon or null: any other IMaxBmpFileIcon
+                // makes this cast throw InvalidCastException.
                 this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
             }
         }

@@ -4,8 +4,7 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
     
     /// <summary>
-    /// Proxy for per-frame render parameters. Only Execute is marshalled; the properties go
-    /// straight to the wrapped object on the caller's thread.
+    /// Proxy for per-frame render parameters. Execute is marshalled.
     /// </summary>
     public class RFrameRendParams : Autodesk.Max.Remoting.RBaseInterfaceServer, Autodesk.Max.IFrameRendParams, Autodesk.Max.IBaseInterfaceServer, Autodesk.Max.IInterfaceServer
     {

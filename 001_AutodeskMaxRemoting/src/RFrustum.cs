@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
             // Equals but not by reference.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MPosEye)); var v_ = Impl.MPosEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // The setter casts straight to RPoint3, so a point from any other wrapper class
-            // throws, and a null value throws before reaching Impl.
+            // throws.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosEye = value)); return; } Impl.MPosEye = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         

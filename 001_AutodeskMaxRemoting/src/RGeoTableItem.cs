@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a geometry-table item; its members call Impl directly without marshalling.
+    /// Wraps a geometry-table item.
     /// </summary>
     public class RGeoTableItem : Proxy, IImplementable, IGeoTableItem
     {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
-                // Only an RNameTab is accepted; any other INameTab, or null, throws on the cast.
+                // Only an RNameTab or null is accepted; any other INameTab throws on the cast.
                 Impl.MNames = value == null ? null : (INameTab)((RNameTab)value).Implementation;
             }
         }

@@ -10,8 +10,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Wraps a parameter dimension lookup. Unlike the other wrappers, its members are not
-	/// marshalled and run on the calling thread.
+	/// Wraps a parameter dimension lookup.
 	/// </summary>
 	public class RGetParamDim : Proxy, IImplementable, Autodesk.Max.IGetParamDim
 	{

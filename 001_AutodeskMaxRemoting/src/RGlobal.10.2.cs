@@ -58,8 +58,7 @@ public partial class RGlobal : IGlobal, IImplementable {
 		}
 		public override Autodesk.Max.IFPInterfaceDesc NullInterface {
 			get {
-				// Wraps whatever the host returns without a null check. Each read builds a new
-				// wrapper.
+				// Each read builds a new wrapper.
 				var v_ = Impl.NullInterface; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync);
 			}
 		}

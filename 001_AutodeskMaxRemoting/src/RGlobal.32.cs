@@ -413,9 +413,7 @@ namespace Autodesk.Max.Remoting {
         public override Autodesk.Max.IClass_ID TypeIdChar {
           get {
             // The TypeId getters read Impl directly and are not marshalled, even when
-            // InvokeRequired is true; only the returned RClass_ID carries the sync object. Unlike
-            // the other wrapping getters there is no null check, so a null from Impl is still
-            // wrapped.
+            // InvokeRequired is true; only the returned RClass_ID carries the sync object.
             var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, this.__Sync);
           }
         }

@@ -361,8 +361,7 @@ namespace Autodesk.Max.Remoting
       public override IMacroEntry CurrentDropscript {
         get {
           // Unlike the factory methods, this getter is not marshalled and reads Impl on the
-          // calling thread. It also always wraps the result, so callers get a non-null RMacroEntry
-          // even when the inner value is null.
+          // calling thread.
           var v_ = this.Impl.CurrentDropscript; return v_ == null ? null : new RMacroEntry(v_, this.__Sync);
         }
       }
@@ -407,9 +406,7 @@ namespace Autodesk.Max.Remoting
       }
       public override IIDataObject CurrentDataobject {
         get {
-          // Read directly on the calling thread with no InvokeRequired check. The result is always
-          // wrapped, including a null inner value, so a null check on the returned object never
-          // fires.
+          // Read directly on the calling thread with no InvokeRequired check.
           var v_ = this.Impl.CurrentDataobject; return v_ == null ? null : new RIDataObject(v_, this.__Sync);
         }
       }

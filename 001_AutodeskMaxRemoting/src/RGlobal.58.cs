@@ -336,8 +336,7 @@ namespace Autodesk.Max.Remoting {
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 			/// <summary>
 			/// A new wrapper is made on every read, so two reads give different wrapper objects.
-			/// The property value is not null-checked before wrapping, unlike the Create results,
-			/// and the read of Impl happens on the calling thread.
+			/// The read of Impl happens on the calling thread.
 			/// </summary>
 			public override IInterface_ID KActionMgr10InterfaceID { get { var v_ = Impl.KActionMgr10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync); } }
 		}

@@ -994,8 +994,7 @@ namespace Autodesk.Max.Remoting {
 			public override Autodesk.Max.IIObjParam   Ip {
 				get {
 					// Reads Ip on the calling thread without marshalling. Each read builds a new
-					// RIObjParam, so two reads give different wrapper objects. The value is
-					// wrapped without a null check.
+					// RIObjParam, so two reads give different wrapper objects.
 					var v_ = this.Impl.Ip; return v_ == null ? null : new Remoting.RIObjParam(v_, this.__Sync);
 				}
 			}
@@ -1516,8 +1515,7 @@ namespace Autodesk.Max.Remoting {
 			public override Autodesk.Max.ISimpleParticle EditOb {
 				get {
 					// Each read wraps EditOb in a new RSimpleParticle that shares this
-					// synchronizer. The value is read on the calling thread and is not checked for
-					// null.
+					// synchronizer. The value is read on the calling thread.
 					var v_ = this.Impl.EditOb; return v_ == null ? null : new Remoting.RSimpleParticle(v_, this.__Sync);
 				}
 			}

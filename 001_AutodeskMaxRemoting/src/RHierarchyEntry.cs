@@ -83,8 +83,8 @@ namespace Autodesk.Max.Remoting {
         return Impl.Parent == null ? null : new RHierarchyEntry(Impl.Parent, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
-        // The setter casts to RHierarchyEntry, so only this proxy type may be assigned; any other
-        // type throws InvalidCastException, and so does null.
+        // The setter casts to RHierarchyEntry, so only this proxy type or null may be assigned;
+        // any other type throws InvalidCastException.
         Impl.Parent = value == null ? null : (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
       }
     }
@@ -156,8 +156,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     /// <summary>
-    /// Children_ is marshalled while Children is not; the two are separate members of the
-    /// interface.
+    /// Children_ and Children are separate members of the interface.
     /// </summary>
     public int Children_ {
       get {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy over a single hit record; only Next is marshalled.
+  /// Proxy over a single hit record.
   /// </summary>
   public class RHitRecord : Proxy, IImplementable, IHitRecord,
       IEquatable<IHitRecord>, IDisposable, INativeObject

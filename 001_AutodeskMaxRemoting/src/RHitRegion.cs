@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy over a hit region; every member calls the wrapped object directly on the calling thread.
+  /// Proxy over a hit region.
   /// </summary>
   public class RHitRegion : Proxy, IImplementable, IHitRegion,
       IEquatable<IHitRegion>, IDisposable, INativeObject

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// No calls are marshalled. Getters wrap each point in a new RPoint2 tied to __Sync.
+	/// Getters wrap each point in a new RPoint2 tied to __Sync.
 	/// </summary>
 	public class RIBezPoint2Key : RIKey, IIBezPoint2Key, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{
@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				// The setter accepts only an RPoint2 proxy. Any other IPoint2 throws
-				// InvalidCastException on the cast, and null throws when Implementation is read.
+				// The setter accepts only an RPoint2 proxy or null. Any other IPoint2 throws
+				// InvalidCastException on the cast.
 				Impl.Intan = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
 			}
 		}

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// No calls are marshalled. Getters return a new RPoint3 on each read.
+	/// Getters return a new RPoint3 on each read.
 	/// </summary>
 	public class RIBezPoint3Key : RIKey, IIBezPoint3Key, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{
@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				// The setter requires an RPoint3 instance. Other implementations fail the cast,
-				// and null fails on Implementation.
+				// The setter requires an RPoint3 instance or null. Other implementations fail the
+				// cast.
 				Impl.Intan = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// No calls are marshalled. Getters return a new RPoint4 on each read.
+	/// Getters return a new RPoint4 on each read.
 	/// </summary>
 	public class RIBezPoint4Key : RIKey, IIBezPoint4Key, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{
@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				// The setter requires an RPoint4 instance. Other implementations fail the cast,
-				// and null fails on Implementation.
+				// The setter requires an RPoint4 instance or null. Other implementations fail the
+				// cast.
 				Impl.Intan = value == null ? null : (IPoint4)((RPoint4)value).Implementation;
 			}
 		}

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Only the value is exposed here, and it is read and written on the calling thread.
+	/// Only the value is exposed here.
 	/// </summary>
 	public class RIBezQuatKey : RIKey, IIBezQuatKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

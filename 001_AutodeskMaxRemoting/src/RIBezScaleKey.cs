@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Tangents and lengths are RPoint3 values, while the value itself is an RScaleValue. None of
-	/// these calls are marshalled.
+	/// Tangents and lengths are RPoint3 values, while the value itself is an RScaleValue.
 	/// </summary>
 	public class RIBezScaleKey : RIKey, IIBezScaleKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

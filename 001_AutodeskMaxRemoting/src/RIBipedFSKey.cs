@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// These key fields are accessed directly on the calling thread. Only Mat is wrapped.
+	/// Only Mat is wrapped.
 	/// </summary>
 	public class RIBipedFSKey : RIKey, IIBipedFSKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
-				// The setter requires an RQuat instance. Null or any other IQuat fails.
+				// The setter requires an RQuat instance or null. Any other IQuat fails.
 				Impl.Q = value == null ? null : (IQuat)((RQuat)value).Implementation;
 			}
 		}

@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
 	using Autodesk.Max;
 
 /// <summary>
-/// Proxy for one Bezier key. Unlike the other proxies here, its members read and write the wrapped
-/// key directly on the calling thread, with no marshalling through Invoke.
+/// Proxy for one Bezier key.
 /// </summary>
 public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatable<IIGameBezierKey>, IDisposable, INativeObject
 {
@@ -141,7 +140,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	}
 	
 	/// <summary>
-	/// The set accepts only an RQuat and unwraps it. The get always returns a fresh wrapper.
+	/// The set accepts only an RQuat and unwraps it. The get returns a fresh wrapper each time.
 	/// </summary>
 	public IQuat Qval
 	{ 
@@ -159,7 +158,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	}
 	
 	/// <summary>
-	/// All the P4 members accept only RPoint4 on set and wrap every value they read.
+	/// All the P4 members accept only RPoint4 on set and wrap every non-null value they read.
 	/// </summary>
 	public IPoint4 P4intan
 	{ 

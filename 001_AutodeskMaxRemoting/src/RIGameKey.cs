@@ -6,8 +6,7 @@ using Autodesk.Max.MaxPlus;
 using SRM = System.Runtime.CompilerServices;
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// Key proxy that holds its own impl field instead of deriving from an entity proxy. None of
-    /// its accessors use Invoke, so reads and writes run on the caller's thread.
+    /// Key proxy that holds its own impl field instead of deriving from an entity proxy.
     /// </summary>
     public class RIGameKey : Proxy, IImplementable, IIGameKey {
         private IIGameKey impl;
@@ -81,8 +80,8 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.TcbKey; return v_ == null ? null : new RIGameTCBKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
-                // The setter accepts only an RIGameTCBKey. Any other IIGameTCBKey throws
-                // InvalidCastException, and null throws NullReferenceException.
+                // The setter accepts only an RIGameTCBKey or null. Any other IIGameTCBKey throws
+                // InvalidCastException.
                 Impl.TcbKey = value == null ? null : (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
             }
         }

@@ -6,8 +6,7 @@ using Autodesk.Max.MaxPlus;
 using SRM = System.Runtime.CompilerServices;
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// Linear key proxy. Like RIGameKey it never marshals, so its accessors run on the caller's
-    /// thread.
+    /// Linear key proxy.
     /// </summary>
     public class RIGameLinearKey : Proxy, IImplementable, IIGameLinearKey {
         private IIGameLinearKey impl;

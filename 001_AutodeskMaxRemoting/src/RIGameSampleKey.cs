@@ -92,8 +92,8 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
-				// The setter accepts only an RPoint3: any other IPoint3 makes the cast throw
-				// InvalidCastException, and a null value throws when Implementation is read.
+				// The setter accepts only an RPoint3 or null: any other IPoint3 makes the cast
+				// throw InvalidCastException.
 				Impl.Pval = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}

@@ -105,8 +105,8 @@ namespace Autodesk.Max.Remoting
 			// Each read wraps the native value in a new RPoint3, so changing the returned object
 			// is only seen if the wrapper writes through to the native value.
 			get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
-			// The setter accepts only an RPoint3; any other IPoint3 implementation throws
-			// InvalidCastException, and null throws NullReferenceException.
+			// The setter accepts only an RPoint3 or null; any other IPoint3 implementation throws
+			// InvalidCastException.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }Impl.Pval = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;}
 		}
 		/// <summary> The 4-float Position value at this knot, for use by certain controllers. </summary>

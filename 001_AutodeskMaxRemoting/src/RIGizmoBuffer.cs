@@ -1,8 +1,7 @@
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Thin wrapper over a gizmo buffer; only Cid is exposed and, unlike the other wrappers, it is
-    /// not marshalled through Invoke.
+    /// Thin wrapper over a gizmo buffer; only Cid is exposed.
     /// </summary>
     public class RIGizmoBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIGizmoBuffer, System.IEquatable<IIGizmoBuffer>, System.IDisposable, INativeObject
     {

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 
 /// <summary>
-/// Val is read and written without marshalling; only the returned point is wrapped, in an RPoint3.
+/// Val is wrapped in an RPoint3 when read.
 /// </summary>
 public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 {
@@ -30,7 +30,7 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RPoint3; any other IPoint3, or null, makes this cast throw.
+			// The value must be an RPoint3 or null; any other IPoint3 makes this cast throw.
 			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
 		}
 	}

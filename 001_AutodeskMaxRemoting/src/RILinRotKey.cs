@@ -27,7 +27,7 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RQuat; any other IQuat, or null, makes this cast throw.
+			// The value must be an RQuat or null; any other IQuat makes this cast throw.
 			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)((RQuat)value).Implementation;
 		}
 	}

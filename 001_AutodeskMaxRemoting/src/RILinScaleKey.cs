@@ -9,8 +9,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 
 /// <summary>
-/// Val is read and written without marshalling; only the returned value is wrapped, in an
-/// RScaleValue.
+/// Val is wrapped in an RScaleValue when read.
 /// </summary>
 public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 {
@@ -31,7 +30,7 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RScaleValue; any other IScaleValue, or null, makes this cast
+			// The value must be an RScaleValue or null; any other IScaleValue makes this cast
 			// throw.
 			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;
 		}

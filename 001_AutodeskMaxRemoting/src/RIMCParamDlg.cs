@@ -18,8 +18,8 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Binding = value)); return; } 
-        // The direct cast throws unless value is an RMCDeviceBinding proxy; raw bindings are
-        // refused, and a null value throws NullReferenceException.
+        // The direct cast throws unless value is an RMCDeviceBinding proxy or null; raw bindings
+        // are refused.
         Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)((RMCDeviceBinding)value).Implementation;
       }
     }

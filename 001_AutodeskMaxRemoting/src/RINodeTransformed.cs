@@ -4,10 +4,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Unlike most wrappers here, these members touch the implementation directly on the calling
-    /// thread without Invoke.
-    /// </summary>
     public class RINodeTransformed : RINode, IINodeTransformed
     {
         internal new Autodesk.Max.IINodeTransformed Impl {
@@ -18,10 +14,9 @@ namespace Autodesk.Max.Remoting
         }
 
         public Autodesk.Max.IINode Node {
-            // Always builds a new wrapper, so two reads never return the same object.
+            // Builds a new wrapper on every read, so two reads never return the same object.
             get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); }
-            // Assigning anything other than an RINode throws an InvalidCastException, and
-            // assigning null throws a NullReferenceException.
+            // Assigning anything other than an RINode or null throws an InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (Autodesk.Max.IINode)((RINode)value).Implementation; }
         }
 

@@ -8,8 +8,6 @@ using Autodesk.Max;
 
 /// <summary>
 /// Wraps an IISect and routes any method call through the ISynchronizeInvoke given at construction.
-/// Property reads and writes here go straight to Impl on the calling thread, not through the sync
-/// object.
 /// </summary>
 public class RISect : Proxy, IImplementable, IISect {
     private IISect impl;
@@ -116,8 +114,8 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Inst; return v_ == null ? null : (IRenderInstance)(new RRenderInstance(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
-            // The setter only accepts an RRenderInstance; any other IRenderInstance throws
-            // InvalidCastException, and null throws NullReferenceException.
+            // The setter only accepts an RRenderInstance or null; any other IRenderInstance throws
+            // InvalidCastException.
             Impl.Inst = value == null ? null : (IRenderInstance)(((RRenderInstance)value).Implementation);
         }
     }
@@ -185,8 +183,6 @@ public class RISect : Proxy, IImplementable, IISect {
     
     public IISect Next {
         get { if (InvokeRequired) return (IISect)Invoke(new System.Func<IISect>(() => this.Next));
-            // Even when the underlying Next is null, the getter returns a wrapper rather than
-            // null.
             var v_ = Impl.Next; return v_ == null ? null : (IISect)(new RISect(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }

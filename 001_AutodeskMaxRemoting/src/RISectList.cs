@@ -67,9 +67,6 @@ namespace Autodesk.Max.Remoting
 				((IImplementable)other).Implementation);
 		}
 
-		/// <summary>
-		/// These accessors call the wrapped list directly, with no thread check.
-		/// </summary>
 		public IISect First
 		{
 			get 

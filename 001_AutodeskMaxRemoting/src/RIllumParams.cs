@@ -26,8 +26,8 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PShader = value)); return; }
-			// The setter accepts only an RShader proxy: a null value or any other IShader
-			// implementation throws on the cast before the native object is touched.
+			// The setter accepts only an RShader proxy or null: any other IShader implementation
+			// throws on the cast before the native object is touched.
 			Impl.PShader = value == null ? null : (IShader)((RShader)(object)value).Implementation;
 		}
 	}
@@ -40,7 +40,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMtl = value)); return; }
-			// Same rule as PShader: value must be an RMtl proxy and must not be null.
+			// Same rule as PShader: value must be an RMtl proxy or null.
 			Impl.PMtl = value == null ? null : (IMtl)((RMtl)(object)value).Implementation;
 		}
 	}
@@ -128,8 +128,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.AmbIllumOut = value)); return; }
-			// Colour setters unwrap an RColor to its native object; a plain IColor or null throws
-			// here, unlike SetUserIllumOutput, which accepts null.
+			// Colour setters unwrap an RColor to its native object; a plain IColor throws here.
 			Impl.AmbIllumOut = value == null ? null : (IColor)((RColor)(object)value).Implementation;
 		}
 	}

@@ -57,8 +57,8 @@ namespace Autodesk.Max.Remoting
 		public bool[] Ease => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.Ease)) : Impl.Ease;
 
 		/// <summary>
-		/// Each get makes a new RPoint3; the setter requires an RPoint3 and throws
-		/// InvalidCastException for any other IPoint3 and NullReferenceException for null.
+		/// Each get makes a new RPoint3; the setter requires an RPoint3 or null and throws
+		/// InvalidCastException for any other IPoint3.
 		/// </summary>
 		public IPoint3 Min
 		{

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Same rule as Min: the setter needs a non-null RPoint3.
+		/// Same rule as Min: the setter needs an RPoint3 or null.
 		/// </summary>
 		public IPoint3 PreferredAngle
 		{

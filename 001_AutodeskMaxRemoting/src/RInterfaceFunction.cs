@@ -2,10 +2,6 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// These accessors touch Impl directly, without InvokeRequired, so they run on the calling
-    /// thread.
-    /// </summary>
     public class RInterfaceFunction : RFunction, IInterfaceFunction
     {
         internal new IInterfaceFunction Impl { get { return (IInterfaceFunction)Implementation; } }
@@ -19,8 +15,8 @@ namespace Autodesk.Max.Remoting
         {
             // Every read allocates a new wrapper.
             get { if (InvokeRequired) return (IFPInterfaceDesc)Invoke(new System.Func<IFPInterfaceDesc>(() => this.Fpid)); var v_ = Impl.Fpid; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync); }
-            // Accepts only an RFPInterfaceDesc. Any other IFPInterfaceDesc, or null, throws on the
-            // cast or the member access.
+            // Accepts only an RFPInterfaceDesc or null. Any other IFPInterfaceDesc throws on the
+            // cast.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpid = value)); return; } Impl.Fpid = value == null ? null : (IFPInterfaceDesc)((RFPInterfaceDesc)value).Implementation; }
         }
 

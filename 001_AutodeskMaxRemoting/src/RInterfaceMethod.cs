@@ -3,7 +3,7 @@ using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Fpiv, like the base accessors, is not marshalled. IsDeletedVf is marshalled.
+    /// IsDeletedVf is marshalled.
     /// </summary>
     public class RInterfaceMethod : RInterfaceFunction, IInterfaceMethod
     {
@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public IFPMixinInterfaceValue Fpiv
         {
             get { if (InvokeRequired) return (IFPMixinInterfaceValue)Invoke(new System.Func<IFPMixinInterfaceValue>(() => this.Fpiv)); var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
-            // Needs a concrete RFPMixinInterfaceValue. Null or another implementation throws.
+            // Needs a concrete RFPMixinInterfaceValue or null. Another implementation throws.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
         }
 

@@ -6,8 +6,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
 /// <summary>
-/// Proxy for a menu item identifier; the MpMenu and MpItem properties bypass the owning-thread
-/// marshalling.
+/// Proxy for a menu item identifier.
 /// </summary>
 public class RItemID :  Proxy, IImplementable, IItemID{
 internal IItemID Impl{

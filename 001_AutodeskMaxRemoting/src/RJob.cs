@@ -8,8 +8,7 @@ using System.Drawing;
 using Autodesk.Max;
 
 /// <summary>
-/// Wraps an IJob. Only method calls would go through the sync object; every member shown reads or
-/// writes Impl directly.
+/// Wraps an IJob.
 /// </summary>
 public class RJob : Proxy, IImplementable, IJob {
     private IJob impl;
@@ -196,7 +195,7 @@ public class RJob : Proxy, IImplementable, IJob {
     
     public IAlertData Alerts {
         get { if (InvokeRequired) return (IAlertData)Invoke(new System.Func<IAlertData>(() => this.Alerts));
-            // A new RAlertData is made on every read, even if Impl.Alerts is null.
+            // A new RAlertData is made on every read.
             var v_ = Impl.Alerts; return v_ == null ? null : (IAlertData)(new RAlertData(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
@@ -299,7 +298,7 @@ public class RJob : Proxy, IImplementable, IJob {
             var v_ = Impl.MaxJob; return v_ == null ? null : (IMaxJob)(new RMaxJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
-            // The value must be an RMaxJob, and a null value throws before anything is assigned.
+            // The value must be an RMaxJob or null.
             Impl.MaxJob = value == null ? null : (IMaxJob)(((RMaxJob)value).Implementation);
         }
     }

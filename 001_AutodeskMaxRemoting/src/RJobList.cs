@@ -7,7 +7,7 @@ using System.Runtime.Remoting.Activation;
 using Autodesk.Max;
 
 /// <summary>
-/// Wraps an IJobList. Members read and write Impl directly on the calling thread.
+/// Wraps an IJobList.
 /// </summary>
 public class RJobList : Proxy, IImplementable, IJobList {
     private IJobList impl;

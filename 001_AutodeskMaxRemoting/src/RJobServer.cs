@@ -7,7 +7,7 @@ using System.Runtime.Remoting.Activation;
 using Autodesk.Max;
 
 /// <summary>
-/// Wraps an IJobServer. Its members go straight to Impl without marshalling to the owning thread.
+/// Wraps an IJobServer.
 /// </summary>
 public class RJobServer : Proxy, IImplementable, IJobServer {
     private IJobServer impl;
@@ -76,7 +76,7 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
             var v_ = Impl.HServer; return v_ == null ? null : (IHSERVER)(new RHSERVER(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
-            // Only an RHSERVER is accepted; null throws NullReferenceException.
+            // Only an RHSERVER or null is accepted.
             Impl.HServer = value == null ? null : (IHSERVER)(((RHSERVER)value).Implementation);
         }
     }

@@ -88,7 +88,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
     
     public ITextBufferOutput Output {
         get { if (InvokeRequired) return (ITextBufferOutput)Invoke(new System.Func<ITextBufferOutput>(() => this.Output));
-            // Impl.Output is wrapped fresh on each read, even when it is null.
+            // Impl.Output is wrapped fresh on each read.
             var v_ = Impl.Output; return v_ == null ? null : (ITextBufferOutput)(new RTextBufferOutput(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Output = value)); return; }

@@ -16,9 +16,8 @@ namespace Autodesk.Max.Remoting {
 			// Each read builds a new RTab wrapper, so two reads are distinct wrapper instances
 			// over the same table.
 			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); var v_ = Impl.EdgeSprings; return v_ == null ? null : new RTab<IEdgeBondage> (v_, __Sync); }
-			// Setters accept only values of the matching R wrapper type; any other implementation
-			// of the interface throws InvalidCastException, and null throws
-			// NullReferenceException.
+			// Setters accept only values of the matching R wrapper type or null; any other
+			// implementation of the interface throws InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
 		}
 

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IINode Node  {
             // A new node wrapper on each read; compare results with Equals, not by reference.
             get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
-            // Only an RINode is accepted; a null or another IINode throws before Impl changes.
+            // Only an RINode or null is accepted; another IINode throws before Impl changes.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         

@@ -83,7 +83,6 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
     
     public IILayer OldParent {
         get { if (InvokeRequired) return (IILayer)Invoke(new System.Func<IILayer>(() => this.OldParent));
-            // Wraps even a null OldParent, so callers cannot test the result against null.
             var v_ = Impl.OldParent; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldParent = value)); return; }

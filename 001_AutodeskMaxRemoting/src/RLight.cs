@@ -3,10 +3,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Property access goes straight to Impl on the calling thread; only values returned as
-    /// wrappers carry the sync object.
-    /// </summary>
     public class RLight : RBaseInterfaceServer, ILight
     {
         internal ILight Impl { get { return (ILight)Implementation; } }

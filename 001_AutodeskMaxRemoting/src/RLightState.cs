@@ -101,7 +101,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
             var v_ = Impl.Color; return v_ == null ? null : (IColor)(new RColor(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
-            // Accepts only an RColor; null throws NullReferenceException.
+            // Accepts only an RColor or null.
             Impl.Color = value == null ? null : (IColor)(((RColor)value).Implementation);
         }
     }

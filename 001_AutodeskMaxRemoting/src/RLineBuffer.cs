@@ -13,10 +13,6 @@ namespace Autodesk.Max.Remoting{
 			this.impl = impl;
 		}
 
-		/// <summary>
-		/// Properties in this class read and write the wrapped object directly on the calling
-		/// thread, without Invoke.
-		/// </summary>
 		internal ILineBuffer Impl { get { return impl; } }
 		#endregion
 		public virtual void Dispose() {

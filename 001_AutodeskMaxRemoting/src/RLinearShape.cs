@@ -59,10 +59,6 @@ namespace Autodesk.Max.Remoting{
 		private IInterval ConvertValidity_ImplLinearShape(int t) {
 			return Impl.ConvertValidity(t);
 		}
-		/// <summary>
-		/// Unlike Shape, this property is marshalled to the owning thread and returns null instead
-		/// of wrapping null.
-		/// </summary>
 		public IPolyShape Shape_ {
 			get {
 				IPolyShape result = InvokeRequired ?  (IPolyShape)Invoke(new Shape_Handler(Shape__ImplLinearShape), new object[0] ) : Shape__ImplLinearShape();

@@ -9,10 +9,6 @@ namespace Autodesk.Max.Remoting{
 	/// </summary>
 	public class RListener : RValue,IListener{
 		#region Proxy impl
-		/// <summary>
-		/// Properties in this class are forwarded on the calling thread; only the methods switch
-		/// threads.
-		/// </summary>
 		internal IListener Impl { get { return (IListener)Implementation; } }
 
 		public RListener( IListener impl, ISynchronizeInvoke sync) : base(impl,sync)  {

@@ -15,9 +15,6 @@ namespace Autodesk.Max.Remoting{
 			this.impl = impl;
 		}
 
-		/// <summary>
-		/// Properties in this class are forwarded on the calling thread, without Invoke.
-		/// </summary>
 		internal ILoadSaveRetargetData Impl { get { return impl; } }
 		#endregion
 		public virtual void Dispose() {

@@ -68,9 +68,8 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		/// </summary>
 		public IMAXScript_TLS Next {
 		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
-		// Setters of object-typed fields accept only the matching R proxy: any other
-		// implementation throws InvalidCastException, and null throws NullReferenceException,
-		// because the proxy's Implementation is unwrapped before it is stored.
+		// Setters of object-typed fields accept only the matching R proxy or null: any other
+		// implementation throws InvalidCastException.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	

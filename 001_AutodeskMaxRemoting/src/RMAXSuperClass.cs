@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		#region Properties
 
 		/// <summary>
-		/// The setter casts to RValue, so passing a raw IValue or null throws.
+		/// The setter casts to RValue, so passing a raw IValue throws.
 		/// </summary>
 		public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation;}}
 		public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; }Impl.SclassId = value;}}

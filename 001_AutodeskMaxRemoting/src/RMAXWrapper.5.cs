@@ -517,8 +517,6 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   {
     get
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-      // The getter always wraps, even when the host's Next is null. The result is then an
-      // RCollectable around null, never null itself.
       var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set
@@ -530,7 +528,6 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   {
     get
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-      // Like Next, this always returns a wrapper, even when the host's Prev is null.
       var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set

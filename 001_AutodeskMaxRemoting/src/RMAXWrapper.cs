@@ -50,8 +50,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
     public new Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count) { var impl_ = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplMAXWrapper), new object[] {arg_list, count}) : IsKindOfVf_ImplMAXWrapper(arg_list, count); return impl_ == null ? null : new RValue(impl_, __Sync); }
     private Autodesk.Max.IValue IsKindOfVf_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) { return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as IImplementable).Implementation, count); }
     /// <summary>
-    /// The bool comes back from Invoke boxed as object and is unboxed by the cast. This read-only
-    /// getter still marshals, unlike RefDeleted_.
+    /// The bool comes back from Invoke boxed as object and is unboxed by the cast.
     /// </summary>
     public bool NotOnUndoStack { get { return InvokeRequired ? (bool)Invoke(new NotOnUndoStackHandler(NotOnUndoStack_ImplMAXWrapper), new object[] {}): NotOnUndoStack_ImplMAXWrapper(); }  }
     private bool NotOnUndoStack_ImplMAXWrapper() { return Impl.NotOnUndoStack; }

@@ -101,8 +101,8 @@ public class RMNFace : RFlagUser, IMNFace
       // Each read builds a new RBitArray wrapper around the native array, so two reads are
       // distinct wrapper objects over the same native data.
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Visedg)); var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      // The setter casts the incoming value to RBitArray, so any other IBitArray implementation,
-      // or null, throws InvalidCastException or NullReferenceException instead of being stored.
+      // The setter casts the incoming value to RBitArray, so any other IBitArray implementation
+      // throws InvalidCastException instead of being stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 
@@ -465,7 +465,7 @@ public class RMNFace : RFlagUser, IMNFace
       {
    if(this.InvokeRequired)
    {
-      // Indexer reads are marshalled like methods, unlike the plain properties above.
+      // Indexer reads are marshalled like methods.
       return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFace), new object[] { i });
    }
    else

@@ -81,7 +81,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
       {
    if(this.InvokeRequired)
    {
-      // Indexer reads are marshalled to the owning thread, while Count above is not.
+      // Indexer reads are marshalled to the owning thread.
       return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFaceElement), new object[] { i });
    }
    else

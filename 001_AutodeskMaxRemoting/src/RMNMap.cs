@@ -206,8 +206,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
-				// Only an RMNMapFace is accepted here. Any other IMNMapFace fails the cast, and
-				// null throws on the Implementation access.
+				// Only an RMNMapFace or null is accepted here. Any other IMNMapFace fails the cast.
 				Impl.F_ = value == null ? null : ((IMNMapFace)((RMNMapFace)value).Implementation);
 			}
 		}

@@ -361,10 +361,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate System.IntPtr SpaceAccelHandleHandler();
 
-        /// <summary>
-        /// Unlike the methods above, these field accessors call Impl directly on the caller's
-        /// thread, without an InvokeRequired check.
-        /// </summary>
         public Autodesk.Max.IMNVert V_
         {
             get
@@ -375,8 +371,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
-                // value must be an RMNVert. Any other IMNVert fails the cast with
-                // InvalidCastException, and null throws when Implementation is read.
+                // value must be an RMNVert or null. Any other IMNVert fails the cast with
+                // InvalidCastException.
                 this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((RMNVert)value).Implementation;
             }
         }
@@ -390,7 +386,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
-                // Requires an RMNEdge proxy. Null or a foreign implementation throws.
+                // Requires an RMNEdge proxy or null. A foreign implementation throws.
                 this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((RMNEdge)value).Implementation;
             }
         }
@@ -404,7 +400,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
-                // Requires an RMNFace proxy. Null or a foreign implementation throws.
+                // Requires an RMNFace proxy or null. A foreign implementation throws.
                 this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((RMNFace)value).Implementation;
             }
         }

@@ -3,10 +3,6 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Unlike the other members, P and Orig never check InvokeRequired, so they touch the host object
-/// on whichever thread calls them.
-/// </summary>
 public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
   internal new Autodesk.Max.IMNVert Impl {
     get {
@@ -22,7 +18,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.P));
       var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
     }
-    // The value must be an RPoint3; any other IPoint3, or null, throws on the cast before the
+    // The value must be an RPoint3 or null; any other IPoint3 throws on the cast before the
     // point is set.
     set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
       Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;

@@ -7,8 +7,7 @@ using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Adds the plug-in fields of the parameter dialog. These accessors call Impl directly on the
-	/// caller's thread.
+	/// Adds the plug-in fields of the parameter dialog.
 	/// </summary>
 	public class RMSAutoEParamDlg : RIAutoEParamDlg, IMSAutoEParamDlg, IIAutoEParamDlg, ISFXParamDlg, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
 	{
@@ -33,8 +32,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
-				// The setter throws unless value is exactly the matching R wrapper type; null also
-				// throws.
+				// The setter throws unless value is exactly the matching R wrapper type or null.
 				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
 			}
 		}

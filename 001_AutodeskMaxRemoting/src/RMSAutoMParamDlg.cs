@@ -7,8 +7,7 @@ using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Adds the plug-in fields of the material parameter dialog. All accessors run on the calling
-	/// thread without marshalling.
+	/// Adds the plug-in fields of the material parameter dialog.
 	/// </summary>
 	public class RMSAutoMParamDlg : RIAutoMParamDlg, IMSAutoMParamDlg, IIAutoMParamDlg, IParamDlg, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
 	{
@@ -68,7 +67,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IReferenceTarget Mtl { 
 	        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Mtl)); 
-					// Always wraps the value as RReferenceTarget, so callers cannot downcast the
+					// Wraps the value as RReferenceTarget, so callers cannot downcast the
 					// result to a material wrapper.
 					var v_ = Impl.Mtl; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			} 

@@ -4,8 +4,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Dname returns the implementation's array directly, and the function value is wrapped even when
-/// it is null.
+/// Dname returns the implementation's array directly.
 /// </summary>
 public class RMSDisplayFilterCallback : RDisplayFilterCallback, IMSDisplayFilterCallback, IDisplayFilterCallback, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject
 {

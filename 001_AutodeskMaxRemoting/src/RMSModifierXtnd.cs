@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
-				// Throws unless value is an RModifier, and null throws as well.
+				// Throws unless value is an RModifier or null.
 				Impl.Delegate = value == null ? null : (IModifier)((RModifier)value).Implementation;
 			}
 		}

@@ -581,8 +581,7 @@ namespace Autodesk.Max.Remoting {
 			Impl.Projector = a;
 		}
 		/// <summary>
-		/// This getter wraps the result and maps null to null. It runs through Invoke, unlike
-		/// ExclusionList.
+		/// This getter wraps the result and maps null to null. It runs through Invoke.
 		/// </summary>
 		public root.IExclList  ExclList {
       		get{
@@ -855,7 +854,7 @@ namespace Autodesk.Max.Remoting {
 			return Impl.AttenNearDisplay ;
 		}
 		/// <summary>
-		/// Unlike ExclusionList, both accessors run through Invoke. The getter maps null to null.
+		/// Both accessors run through Invoke. The getter maps null to null.
 		/// The setter accepts any IImplementable proxy, or null.
 		/// </summary>
 		public IExclList ExclusionList_ {

@@ -54,9 +54,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-                // The value must be an RIObjParam wrapper. Any other IIObjParam implementation
-                // makes this cast throw InvalidCastException, and a null value throws
-                // NullReferenceException before reaching the wrapped object.
+                // The value must be an RIObjParam wrapper or null. Any other IIObjParam
+                // implementation makes this cast throw InvalidCastException.
                 this.Impl.Ip = value == null ? null : ((IIObjParam)(((RIObjParam)(value)).Implementation));
             }
         }
@@ -540,7 +539,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-                // This always builds a new wrapper.
+                // A new wrapper is built on each read.
                 var v_ = ((IValue)(this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
             }
             // The value must be an RValueMetaClass wrapper.

@@ -34,8 +34,8 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // The value must be an RIObjParam proxy. Any other IIObjParam throws InvalidCastException,
-        // and null throws NullReferenceException when Implementation is read.
+        // The value must be an RIObjParam proxy or null. Any other IIObjParam throws
+        // InvalidCastException.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation; }
         
         
@@ -57,7 +57,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // Only an RValue is accepted. Other IValue instances and null throw before the wrapped
+        // Only an RValue or null is accepted. Other IValue instances throw before the wrapped
         // object is changed.
         set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
         
@@ -107,7 +107,6 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IReferenceTarget IMSPlugin.Ref {
     
                 
-        // Wrapped without a null check, like the other plain property getters in this class.
         get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
         
         
@@ -652,7 +651,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     
      /// <summary>
-     /// The getter wraps without a null check. The setter accepts only an RValueMetaClass.
+     /// The setter accepts only an RValueMetaClass.
      /// </summary>
      IValueMetaClass IValue.Tag {
     
@@ -3406,12 +3405,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     
      /// <summary>
-     /// The setter accepts only an RCollectable, and null throws.
+     /// The setter accepts only an RCollectable or null.
      /// </summary>
      ICollectable ICollectable.Next {
     
                 
-        // Wrapped without a null check, so the end of a chain shows up as a proxy around null.
         get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); }
         
         

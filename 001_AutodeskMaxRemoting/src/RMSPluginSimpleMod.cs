@@ -278,9 +278,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				// The setter accepts only an RIObjParam. Any other IIObjParam throws
-				// InvalidCastException, and null throws NullReferenceException when Implementation
-				// is read.
+				// The setter accepts only an RIObjParam or null. Any other IIObjParam throws
+				// InvalidCastException.
 				Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation;
 			}
 		}
@@ -561,8 +560,7 @@ namespace Autodesk.Max.Remoting
 			// the native value.
 			IValue val = (InvokeRequired ? ((IValue)Invoke(new GetLocalHandlerAutodesk_Max_IMSPlugin(GetLocal_ImplMSPlugin), index)) : GetLocal_ImplMSPlugin(index));
 			// A null result stays null instead of becoming a wrapper around null. Callers can
-			// therefore test for absence with == null, which the property getters above do not
-			// allow.
+			// therefore test for absence with == null.
 			if (val == null)
 			{
 				return null;
@@ -728,7 +726,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Each read gives a new RValueMetaClass even when the native tag is null.
+		/// Each read gives a new RValueMetaClass.
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
@@ -2159,8 +2157,8 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The collector list links Next and Prev are not null-checked. A read wraps whatever the
-		/// native field holds, and a write requires an RCollectable.
+		/// A read of the collector list links Next and Prev wraps the native link, and a write
+		/// requires an RCollectable or null.
 		/// </summary>
 		ICollectable ICollectable.Next
 		{

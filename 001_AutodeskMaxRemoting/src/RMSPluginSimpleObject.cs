@@ -91,8 +91,7 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// The getter wraps without a null check, and the setter only accepts an RReferenceTarget
-      /// proxy.
+      /// The setter only accepts an RReferenceTarget proxy.
       /// </summary>
       Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref
       {

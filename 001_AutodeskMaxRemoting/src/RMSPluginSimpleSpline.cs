@@ -34,8 +34,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IValue IMSPlugin.Locals
 		{
-			// A new wrapper is built on every get even when the inner value is null, unlike the
-			// method returns below, which give null for null.
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
 		}

@@ -315,9 +315,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				// The value must be an RIRendParams, since the setter casts to it and stores the
-				// object it holds. Any other type throws InvalidCastException, and null throws
-				// NullReferenceException.
+				// The value must be an RIRendParams or null, since the setter casts to it and
+				// stores the object it holds. Any other type throws InvalidCastException.
 				this.Impl.Ip = value == null ? null : (IIRendParams)((RIRendParams)value).Implementation;
 			}
 		}

@@ -76,8 +76,8 @@ namespace Autodesk.Max.Remoting {
 	    #endregion 
 
     #region Locals_2 set
-      // The assigned value must be an RValue wrapper. Any other IValue fails the cast, and null
-      // fails when Implementation is read. Only the unwrapped implementation is stored.
+      // The assigned value must be an RValue wrapper or null. Any other IValue fails the cast.
+      // Only the unwrapped implementation is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
         ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)(object)value).Implementation;
 			}

@@ -31,9 +31,8 @@ namespace Autodesk.Max.Remoting {
 			// Each read builds a new RSimpleManipulator around the native delegate, so two reads
 			// give different wrapper instances over the same object.
 			get { if (InvokeRequired) return (ISimpleManipulator)Invoke(new System.Func<ISimpleManipulator>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleManipulator(v_, __Sync); }
-			// The setter unwraps to the native object, so the value must be an RSimpleManipulator;
-			// any other ISimpleManipulator fails the cast with InvalidCastException, and null
-			// fails with NullReferenceException.
+			// The setter unwraps to the native object, so the value must be an RSimpleManipulator
+			// or null; any other ISimpleManipulator fails the cast with InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleManipulator)((RSimpleManipulator)(object)value).Implementation; }
 		}
 

@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting {
 		public ISimpleMod Delegate {
 			// A new wrapper is made on every read, and it shares this proxy's synchronizer.
 			get { if (InvokeRequired) return (ISimpleMod)Invoke(new System.Func<ISimpleMod>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleMod(v_, __Sync); }
-			// The value must be an RSimpleMod so that its native object can be stored. Another
-			// implementation throws InvalidCastException and null throws NullReferenceException.
+			// The value must be an RSimpleMod or null so that its native object can be stored.
+			// Another implementation throws InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleMod)((RSimpleMod)(object)value).Implementation; }
 		}
 

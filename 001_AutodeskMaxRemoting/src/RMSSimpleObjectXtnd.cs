@@ -25,8 +25,8 @@ namespace Autodesk.Max.Remoting {
 			// Each read wraps the native delegate anew, so compare the results with Equals and not
 			// by reference.
 			get { if (InvokeRequired) return (ISimpleObject)Invoke(new System.Func<ISimpleObject>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleObject(v_, __Sync); }
-			// Only an RSimpleObject can be assigned, because the native object is taken from it.
-			// Null or a foreign type throws.
+			// Only an RSimpleObject or null can be assigned, because the native object is taken
+			// from it. A foreign type throws.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
 		}
 

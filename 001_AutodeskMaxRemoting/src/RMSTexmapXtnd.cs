@@ -20,8 +20,8 @@ namespace Autodesk.Max.Remoting {
 		public RMSTexmapXtnd(IMSTexmapXtnd impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
 		public ITexmap Delegate {
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
-			// The value must be an RTexmap, since its Implementation is what gets stored natively.
-			// Null throws.
+			// The value must be an RTexmap or null, since its Implementation is what gets stored
+			// natively.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = value == null ? null : (ITexmap)((RTexmap)(object)value).Implementation; }
 		}
 

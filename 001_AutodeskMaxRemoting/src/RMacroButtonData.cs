@@ -7,9 +7,8 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Proxy over macro button data. The plain properties touch the wrapped object directly on the
-	/// calling thread; only the members ending in an underscore, Assign and IsActionButton are
-	/// marshalled through Invoke.
+	/// Proxy over macro button data. Its properties, Assign and IsActionButton are marshalled
+	/// through Invoke.
 	/// </summary>
 	public class RMacroButtonData : Proxy, IImplementable, IMacroButtonData, IEquatable<IMacroButtonData>, INativeObject
 	{
@@ -61,8 +60,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
-				// The value must be an RActionItem, or the cast throws. Null also fails here,
-				// because the cast succeeds and .Implementation is then called on null.
+				// The value must be an RActionItem or null, or the cast throws.
 				Impl.ActionItem = value == null ? null : (IActionItem)((RActionItem)value).Implementation;
 			}
 		}

@@ -94,11 +94,11 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
     
     public IConfigurationBlock Cfg {
         get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg));
-            // Each read creates a new RConfigurationBlock, even if Impl.Cfg is null.
+            // Each read creates a new RConfigurationBlock.
             var v_ = Impl.Cfg; return v_ == null ? null : (IConfigurationBlock)(new RConfigurationBlock(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
-            // Accepts only an RConfigurationBlock; null throws NullReferenceException.
+            // Accepts only an RConfigurationBlock or null.
             Impl.Cfg = value == null ? null : (IConfigurationBlock)(((RConfigurationBlock)value).Implementation);
         }
     }

@@ -191,9 +191,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpManip = value)); return; }
-                // The assigned value must be an RManipulator; any other implementation fails the
-                // cast with an InvalidCastException, and a null value throws when its
-                // Implementation is read.
+                // The assigned value must be an RManipulator or null; any other implementation
+                // fails the cast with an InvalidCastException.
                 this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((RManipulator) value).Implementation;
             }
         }
@@ -764,8 +763,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
-                // The assigned value must be an RValue so its implementation can be stored; other
-                // types throw InvalidCastException and null throws when dereferenced.
+                // The assigned value must be an RValue or null so its implementation can be stored;
+                // other types throw InvalidCastException.
                 this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((RValue) value).Implementation;
             }
         }
@@ -776,8 +775,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IICustButton)Invoke(new System.Func<Autodesk.Max.IICustButton>(() => this.Btn));
-                // Each read builds a new RICustButton around the implementation's button, without
-                // marshalling to the owning thread.
+                // Each read builds a new RICustButton around the implementation's button.
                 var v_ = this.Impl.Btn; return v_ == null ? null : new RICustButton(v_, this.__Sync);
             }
             set

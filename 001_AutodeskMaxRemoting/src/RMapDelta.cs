@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
     }
           delegate uint ChangeFlagsHandler();
           /// <summary>
-          /// Marshalled like the methods, unlike Vnum and Fnum above.
+          /// Marshalled like the methods.
           /// </summary>
           public uint ChangeFlags
           {

@@ -12,11 +12,10 @@ namespace Autodesk.Max.Remoting {
 		internal IMatrix3Value Impl => (IMatrix3Value)Implementation;
 		public RMatrix3Value(IMatrix3Value impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 		public IMatrix3 M {
-			// Unlike the other members, M is read and written without thread routing. Each read
-			// wraps the matrix in a new RMatrix3.
+			// Each read wraps the matrix in a new RMatrix3.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			// The setter accepts only an RMatrix3; any other IMatrix3 throws InvalidCastException,
-			// and null throws NullReferenceException.
+			// The setter accepts only an RMatrix3 or null; any other IMatrix3 throws
+			// InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 		public IValue ClassOfVf(IValue arg_list, int count) {

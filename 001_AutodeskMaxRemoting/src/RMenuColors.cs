@@ -5,8 +5,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Unlike the other proxies, the colour properties here read and write the wrapped object
-    /// directly without checking InvokeRequired; only ResetDefaults is marshalled.
+    /// ResetDefaults is marshalled.
     /// </summary>
     public class RMenuColors : Proxy, IImplementable, IMenuColors
     {
@@ -34,8 +33,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
-                // The value must be an RColor; any other IColor fails the cast, and a null value
-                // throws when Implementation is read.
+                // The value must be an RColor or null; any other IColor fails the cast.
                 Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
             }
         }

@@ -12,8 +12,7 @@ using Autodesk.Max.MaxSDK.Materials;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Menu item proxy; its field properties go straight to the wrapped object and only SetupParams
-    /// is marshalled to the owning thread.
+    /// Menu item proxy; SetupParams is marshalled to the owning thread.
     /// </summary>
     public class RMenuItem : RValue, IMenuItem
     {
@@ -34,8 +33,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // The value must be an RValue proxy; a plain IValue or null fails at the cast or
-                // at Implementation.
+                // The value must be an RValue proxy or null; a plain IValue fails at the cast.
                 Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }

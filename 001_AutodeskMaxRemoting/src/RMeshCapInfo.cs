@@ -4,8 +4,8 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for mesh cap info. Faces, Verts and NewVerts are read without marshalling, and each read
-/// is wrapped in a new array or tab proxy.
+/// Proxy for mesh cap info. Each read of Faces, Verts and NewVerts is wrapped in a new array or
+/// tab proxy.
 /// </summary>
 public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquatable<IMeshCapInfo>, System.IDisposable, INativeObject
 {

@@ -4,8 +4,7 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for a mesh capper. Methods and the indexer are marshalled to the owning thread, but the
-/// NumPolys and Polys property accessors read and write the implementation on the calling thread.
+/// Proxy for a mesh capper. Methods and the indexer are marshalled to the owning thread.
 /// </summary>
 public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatable<IMeshCapper>, System.IDisposable, INativeObject
 {
@@ -93,8 +92,8 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
-            // The setter accepts only an RMeshCapPoly; any other IMeshCapPoly throws
-            // InvalidCastException, and null throws NullReferenceException.
+            // The setter accepts only an RMeshCapPoly or null; any other IMeshCapPoly throws
+            // InvalidCastException.
             Impl.Polys = value == null ? null : (IMeshCapPoly) ((RMeshCapPoly)(object)value).Implementation;
         }
     }

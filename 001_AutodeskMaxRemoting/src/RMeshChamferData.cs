@@ -4,8 +4,8 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for chamfer data. Tab properties are wrapped on read and unwrapped on write without
-/// marshalling; methods are marshalled.
+/// Proxy for chamfer data. Tab properties are wrapped on read and unwrapped on write; methods are
+/// marshalled.
 /// </summary>
 public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System.IEquatable<IMeshChamferData>, System.IDisposable, INativeObject
 {
@@ -79,8 +79,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
-            // Setters require the matching RTab proxy type; a null value throws
-            // NullReferenceException when cast.
+            // Setters require the matching RTab proxy type or null.
             Impl.Vdir = value == null ? null : (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
         }
     }

@@ -4,8 +4,7 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for display mesh data. Every property reads or writes the implementation directly on the
-/// calling thread; none use Invoke.
+/// Proxy for display mesh data.
 /// </summary>
 public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IMeshData>, System.IDisposable, INativeObject
 {
@@ -105,8 +104,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
 
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
-            // Accepts only an RGWFace; another IGWFace throws InvalidCastException and null throws
-            // NullReferenceException.
+            // Accepts only an RGWFace or null; another IGWFace throws InvalidCastException.
             Impl.Faces = value == null ? null : (IGWFace) ((RGWFace)(object)value).Implementation;
         }
     }

@@ -1758,10 +1758,6 @@ namespace Autodesk.Max.Remoting
     {
       Impl.Slice(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((N)!= null? ((IPoint3)((N)as IImplementable).Implementation):(IPoint3)null), off, sep, remove, ((fslice)!= null? ((IBitArray)((fslice)as IImplementable).Implementation):(IBitArray)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
     }
-    /// <summary>
-    /// Vnum and Fnum skip the InvokeRequired check and read or write the native object on whatever
-    /// thread the caller is on.
-    /// </summary>
     public uint Vnum
     {
       get
@@ -1785,8 +1781,8 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// The table properties below also skip marshalling. Each get builds a fresh proxy around the
-    /// current native value, so two reads never return the same proxy instance.
+    /// Each get of the table properties below builds a fresh proxy around the current native
+    /// value, so two reads never return the same proxy instance.
     /// </summary>
     public ITab<IVertMove> VMove
     {
@@ -1794,9 +1790,8 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VMove));
         var v_ = Impl.VMove; return v_ == null ? null : new RTab<IVertMove> (v_, __Sync);
       }
-      // The setter casts value straight to RTab<IVertMove>. A null, or any other ITab
-      // implementation, throws here instead of being passed through, unlike method arguments,
-      // which map null to null.
+      // The setter casts value straight to RTab<IVertMove>. Any other ITab implementation
+      // throws here instead of being passed through.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
         Impl.VMove = value == null ? null : (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;

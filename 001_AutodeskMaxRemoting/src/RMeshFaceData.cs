@@ -5,10 +5,6 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
   public partial class RMeshFaceData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshFaceData, IEquatable<IMeshFaceData>, IDisposable{
-    /// <summary>
-    /// The members below read and write Impl directly without checking InvokeRequired, so they run
-    /// on the caller's thread.
-    /// </summary>
     private IMeshFaceData impl;
     public RMeshFaceData(IMeshFaceData impl, ISynchronizeInvoke sync) : base(sync) {
       this.impl = impl;
@@ -46,8 +42,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
-        // value must be an RGWFace. Any other IGWFace throws InvalidCastException, and null throws
-        // NullReferenceException when Implementation is read.
+        // value must be an RGWFace or null. Any other IGWFace throws InvalidCastException.
         Impl.Faces = value == null ? null : (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
       }
     }

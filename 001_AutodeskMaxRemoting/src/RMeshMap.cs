@@ -4,10 +4,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-  /// <summary>
-  /// Mixes two access styles. Flags, Tv, Tf, Vnum and Fnum go straight to Impl on the calling
-  /// thread, while the methods and computed properties marshal to the owning thread.
-  /// </summary>
   public class RMeshMap : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshMap, IEquatable<IMeshMap>, IDisposable{
     private IMeshMap impl;
     public RMeshMap(IMeshMap impl, ISynchronizeInvoke sync) : base(sync) {

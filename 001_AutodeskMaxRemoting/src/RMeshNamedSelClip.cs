@@ -5,8 +5,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy for a named selection clipboard. Both members access Impl directly with no thread
-  /// marshalling, and equality goes by the wrapped implementation.
+  /// Proxy for a named selection clipboard. Equality goes by the wrapped implementation.
   /// </summary>
   public class RMeshNamedSelClip : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshNamedSelClip, IEquatable<IMeshNamedSelClip>, IDisposable{
     private IMeshNamedSelClip impl;

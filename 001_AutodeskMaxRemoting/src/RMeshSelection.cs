@@ -54,8 +54,8 @@ namespace Autodesk.Max.Remoting
 				if (temp == null) return null;
 				return new RBitArray(temp, __Sync);
 			} set {
-				// Unlike the Vsel setter, this setter is marshalled, and it accepts any
-				// IImplementable rather than only an RBitArray.
+				// Unlike the Vsel setter, this setter accepts any IImplementable rather than only
+				// an RBitArray.
 				if (InvokeRequired) Invoke(new _OwnerSelHandlerSetter(_OwnerSel_ImplMeshSelection), value);
 				else _OwnerSel_ImplMeshSelection(value);
 			}

@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Proxy for a modifier context; unlike the other members, its properties touch Impl directly
-	/// without marshalling.
+	/// Proxy for a modifier context.
 	/// </summary>
 	public class RModContext : RBaseInterfaceServer, IModContext, IBaseInterfaceServer, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject {
 		internal new IModContext Impl {
@@ -15,8 +14,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); 
 			var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } 
-			// The setter requires an RMatrix3; any other implementation or null throws on the cast
-			// or dereference.
+			// The setter requires an RMatrix3 or null; any other implementation throws on the cast.
 			Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
 		} }
 		public IBox3 Box { get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.Box)); 

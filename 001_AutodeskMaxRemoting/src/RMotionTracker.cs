@@ -3,9 +3,8 @@ using System;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for a native motion tracker value. Plain fields are read and written straight on the
-    /// native object. Reflection calls go through the owning thread, and their results are wrapped
-    /// again.
+    /// Proxy for a native motion tracker value. Reflection calls go through the owning thread, and
+    /// their results are wrapped again.
     /// </summary>
     public class RMotionTracker : Autodesk.Max.Remoting.RValue, Autodesk.Max.IMotionTracker
     {
@@ -662,7 +661,7 @@ namespace Autodesk.Max.Remoting
         public RMouseToolCommandMode(Autodesk.Max.IMouseToolCommandMode impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
         public Autodesk.Max.IMouseToolCallBack Proc
         {
-            // The callback is wrapped on every read, so callers always get a proxy bound to the
+            // The callback is wrapped on every read, so callers get a proxy bound to the
             // same synchroniser as this mode.
             get { if (InvokeRequired) return (Autodesk.Max.IMouseToolCallBack)Invoke(new System.Func<Autodesk.Max.IMouseToolCallBack>(() => this.Proc)); var v_ = Impl.Proc; return v_ == null ? null : new RMouseToolCallBack(v_, base.__Sync); }
         }

@@ -514,7 +514,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MeditRotate = value)); return; }
                 // The assigned value is cast to RQuat. Any other IQuat implementation throws
-                // InvalidCastException, and null throws NullReferenceException.
+                // InvalidCastException.
                 Impl.MeditRotate = value == null ? null : ((RQuat)value).Implementation as IQuat;
             }
         }

@@ -3,8 +3,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Exposes a material button control. Unlike the other members here, its properties are not
-    /// marshalled and read the native object on the calling thread.
+    /// Exposes a material button control.
     /// </summary>
     public class RMtlButtonControl : RButtonControl, Autodesk.Max.IMtlButtonControl
     {
@@ -15,7 +14,7 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// Each get builds a new wrapper, so two reads are not reference-equal. Set accepts only an
-        /// RValue, and any other value or null throws.
+        /// RValue or null, and any other value throws.
         /// </summary>
         public Autodesk.Max.IValue Mtl { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; } }
 

@@ -71,8 +71,8 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSurfFuse = value)); return; }
-			// The setter only accepts an RTab; any other ITab implementation throws on the cast,
-			// and a null value throws on reading Implementation.
+			// The setter only accepts an RTab or null; any other ITab implementation throws on the
+			// cast.
 			Impl.MSurfFuse = value == null ? null : (ITab<INURBSFuseSurfaceCV>)((RTab<INURBSFuseSurfaceCV>)(object)value).Implementation;
 		}
 	}

@@ -25,8 +25,8 @@ namespace Autodesk.Max.Remoting  {
 				var v_ = Impl.Note; return v_ == null ? null : new RNoteTrack(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
-				// The value must be an RNoteTrack; another type throws InvalidCastException, and
-				// null throws a NullReferenceException.
+				// The value must be an RNoteTrack or null; another type throws
+				// InvalidCastException.
 				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;
 			}
 		}

@@ -4,8 +4,7 @@ using Thread = System.Threading.Thread;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
   /// <summary>
-  /// Value wrapper for a COM automation object; only the Vf methods below switch to the owning
-  /// thread.
+  /// Value wrapper for a COM automation object; the Vf methods below switch to the owning thread.
   /// </summary>
   public class ROLEObject : RValue, IOLEObject {
     internal IOLEObject Impl {

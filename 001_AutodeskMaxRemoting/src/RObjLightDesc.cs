@@ -30,8 +30,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
-        // The setter needs an RLightState; any other ILightState fails the cast, and a null value
-        // throws when Implementation is read.
+        // The setter needs an RLightState or null; any other ILightState fails the cast.
         Impl.Ls = value == null ? null : (ILightState)((RLightState)value).Implementation;
       }
     }

@@ -85,8 +85,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
-			    // The setter requires an RObject; any other IObject fails the cast, and null
-			    // throws on the Implementation read.
+			    // The setter requires an RObject or null; any other IObject fails the cast.
 			    Impl.Obj = value == null ? null : (Impl.IObject)((Autodesk.Max.Remoting.RObject)value).Implementation;
 			}
 		}

@@ -2,9 +2,6 @@ using System.ComponentModel;
 using Thread = System.Threading.Thread;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
-  /// <summary>
-  /// Unlike the snap wrappers, Cell is read and written on the calling thread without Invoke.
-  /// </summary>
   public class ROwnerThunk : RThunk, IOwnerThunk {
     internal IOwnerThunk Impl {
       get { return (IOwnerThunk) Implementation; }
@@ -18,8 +15,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
-          // The setter accepts only an RValue; any other IValue makes the cast throw, and null
-          // throws when Implementation is read.
+          // The setter accepts only an RValue or null; any other IValue makes the cast throw.
           Impl.Cell = value == null ? null : (IValue) ((RValue) value).Implementation;
       }
     }

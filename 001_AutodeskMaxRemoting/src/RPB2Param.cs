@@ -4,8 +4,7 @@ using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Proxy for a parameter definition. Its properties read and write the wrapped object directly and
-/// never marshal through Invoke.
+/// Proxy for a parameter definition.
 /// </summary>
 public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPB2Param
 {
@@ -103,7 +102,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
-				// Only an RParamDimension can be assigned here. A null or foreign implementation
+				// Only an RParamDimension or null can be assigned here. A foreign implementation
 				// throws.
 				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)(((Autodesk.Max.Remoting.RParamDimension)(object)value).Implementation);
 			}

@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 436
 	/// <summary>
 	/// Proxy for a native parameter value. Its members expose the same storage viewed as different
-	/// types. Free, Initialize, ReplaceString and IsConstant marshal to the owning thread; the
-	/// field accessors do not.
+	/// types. Free, Initialize, ReplaceString and IsConstant marshal to the owning thread.
 	/// </summary>
 	public class RPB2Value : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPB2Value {
 		private Autodesk.Max.IPB2Value impl;
@@ -159,8 +158,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Only an RReferenceTarget is accepted on write. A null value throws
-		/// NullReferenceException when Implementation is read.
+		/// Only an RReferenceTarget or null is accepted on write.
 		/// </summary>
 		public Autodesk.Max.IReferenceTarget R { 
 			get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.R));

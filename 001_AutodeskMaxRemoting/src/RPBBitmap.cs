@@ -4,8 +4,7 @@ using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Proxy for a bitmap parameter. Bi and Bm access the wrapped object directly. Load and Clone are
-/// marshalled to the owning thread.
+/// Proxy for a bitmap parameter. Load and Clone are marshalled to the owning thread.
 /// </summary>
 public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPBBitmap
 {
@@ -60,7 +59,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				var v_ = Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
-				// Only RBitmapInfo is accepted. A null value throws.
+				// Only RBitmapInfo or null is accepted.
 				Impl.Bi = value == null ? null : (Autodesk.Max.IBitmapInfo)(((Autodesk.Max.Remoting.RBitmapInfo)(object)value).Implementation);
 			}
 		}

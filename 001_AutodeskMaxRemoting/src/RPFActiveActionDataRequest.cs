@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy for a particle action data request. All members go to Impl on the calling thread.
+	/// Proxy for a particle action data request.
 	/// </summary>
 	public class RPFActiveActionDataRequest : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPFActiveActionDataRequest {
 		private Autodesk.Max.IPFActiveActionDataRequest impl;

@@ -3,8 +3,7 @@ using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Proxy for particle hit data. Node properties are wrapped and unwrapped without any thread
-/// marshalling.
+/// Proxy for particle hit data. Node properties are wrapped and unwrapped.
 /// </summary>
 public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 {
@@ -24,7 +23,7 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 				var v_ = Impl.ParticleGroupNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParticleGroupNode = value)); return; }
-				// Only RINode values can be assigned. A null value throws.
+				// Only RINode values or null can be assigned.
 				Impl.ParticleGroupNode = value == null ? null : (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
 			}
 		}

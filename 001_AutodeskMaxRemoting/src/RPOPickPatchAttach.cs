@@ -35,12 +35,12 @@ namespace Autodesk.Max.Remoting {
      public IPatchObject Po {
          get { if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
              // Wraps on every read, so each get returns a new proxy; compare with Equals, not
-             // reference equality. This getter does not switch threads.
+             // reference equality.
              var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
          }
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-             // The setter accepts only an RPatchObject; any other IPatchObject, including null,
-             // throws on the cast or on Implementation.
+             // The setter accepts only an RPatchObject or null; any other IPatchObject throws on
+             // the cast.
              Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)value).Implementation;
          }
      }

@@ -5,8 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for a parameter-block post-load callback. Unlike the modifier setters, these
-    /// properties read and write the native object on the calling thread without Invoke.
+    /// Proxy for a parameter-block post-load callback.
     /// </summary>
     public class RParamBlock2PLCB : RPostLoadCallback, IParamBlock2PLCB
     {
@@ -34,9 +33,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Versions = value)); return; }
-                // The value must be an RParamVersionDesc. Any other implementation throws
-                // InvalidCastException, and null throws NullReferenceException when Implementation
-                // is read.
+                // The value must be an RParamVersionDesc or null. Any other implementation throws
+                // InvalidCastException.
                 Impl.Versions = value == null ? null : (IParamVersionDesc)((RParamVersionDesc)value).Implementation;
             }
         }
@@ -83,8 +81,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
-                // Only an RReferenceTarget proxy is accepted, and null fails when Implementation
-                // is dereferenced.
+                // Only an RReferenceTarget proxy or null is accepted.
                 Impl.Targ = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }

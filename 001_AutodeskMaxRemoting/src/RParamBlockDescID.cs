@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
 
     /// <summary>
-    /// Wraps a parameter block descriptor so it can be handed to other threads. Its properties read
-    /// and write the wrapped object directly and never marshal through the sync object.
+    /// Wraps a parameter block descriptor so it can be handed to other threads.
     /// </summary>
     public class RParamBlockDescID : Proxy, IImplementable, IParamBlockDescID, IEquatable<IParamBlockDescID>, IDisposable, INativeObject
     {

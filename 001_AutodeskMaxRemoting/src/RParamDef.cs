@@ -19,8 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Wraps a native parameter definition so callers on other threads can reach it. Only IsAsset
-	/// checks InvokeRequired; every other accessor reads or writes Impl on the calling thread.
+	/// Wraps a native parameter definition so callers on other threads can reach it.
 	/// </summary>
 	public class RParamDef : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IParamDef {
 		private Autodesk.Max.IParamDef impl;
@@ -152,8 +151,8 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Dim; return v_ == null ? null : new Autodesk.Max.Remoting.RParamDimension(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
-				// The setter accepts only an RParamDimension. Any other IParamDimension throws
-				// InvalidCastException, and null throws when Implementation is read.
+				// The setter accepts only an RParamDimension or null. Any other IParamDimension
+				// throws InvalidCastException.
 				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((Autodesk.Max.Remoting.RParamDimension)value).Implementation;
 			}
 		}

@@ -8,10 +8,6 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public class RParticleData : Proxy, IImplementable, IParticleData
     {
-        /// <summary>
-        /// Unlike the standin proxies, this class and its subclasses call Impl directly with no
-        /// InvokeRequired check, so they run on the caller's thread.
-        /// </summary>
         IParticleData impl;
         internal IParticleData Impl { get { return impl; } }
         public RParticleData(IParticleData impl, ISynchronizeInvoke sync) : base(sync)
@@ -65,8 +61,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-                // The setter only accepts RPoint3; any other IPoint3 implementation throws on the
-                // cast, and a null value throws as well.
+                // The setter only accepts RPoint3 or null; any other IPoint3 implementation throws
+                // on the cast.
                 Impl.Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }

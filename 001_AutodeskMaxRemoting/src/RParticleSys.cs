@@ -104,8 +104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
-                // Only an RTab is accepted. Any other ITab throws InvalidCastException, and null
-                // throws NullReferenceException before the assignment.
+                // Only an RTab or null is accepted. Any other ITab throws InvalidCastException.
                 this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
             }
         }

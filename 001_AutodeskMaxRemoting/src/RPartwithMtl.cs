@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 
         IObject IParticleData.Src
         {
-            // Reads always produce a plain RObject wrapper and are not upcast to a more derived
+            // Reads produce a plain RObject wrapper and are not upcast to a more derived
             // proxy type.
             get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => ((IParticleData)this).Src)); var v_ = ((IParticleData)Impl).Src; return v_ == null ? null : new RObject(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((RObject)value).Implementation; }

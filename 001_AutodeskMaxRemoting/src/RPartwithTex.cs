@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 IParticleData.Position
         {
             // Each read wraps the native vector in a new RPoint3. A write throws unless it is
-            // given an RPoint3.
+            // given an RPoint3 or null.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); var v_ = ((IParticleData)Impl).Position; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
         }
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 
         IObject IParticleData.Src
         {
-            // Reads always wrap the source in a plain RObject, never a more derived proxy.
+            // Reads wrap the source in a plain RObject, never a more derived proxy.
             get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => ((IParticleData)this).Src)); var v_ = ((IParticleData)Impl).Src; return v_ == null ? null : new RObject(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((RObject)value).Implementation; }
         }

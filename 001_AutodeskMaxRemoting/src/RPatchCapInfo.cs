@@ -10,8 +10,7 @@ namespace Autodesk.Max.Remoting
 {
 	/// <summary>
 	/// Wraps an IPatchCapInfo and marshals method calls onto the thread of the given
-	/// ISynchronizeInvoke; property reads and writes go straight to the wrapped object on the
-	/// calling thread.
+	/// ISynchronizeInvoke.
 	/// </summary>
 	public class RPatchCapInfo : Proxy ,IImplementable,IPatchCapInfo
 		, IEquatable<IPatchCapInfo>, IDisposable, INativeObject
@@ -90,8 +89,8 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> NewVerts
 		{
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
-			// The setter only accepts an RTab; any other ITab implementation throws
-			// InvalidCastException, and null throws NullReferenceException.
+			// The setter only accepts an RTab or null; any other ITab implementation throws
+			// InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
 		}
 

@@ -9,8 +9,7 @@ using Autodesk.Max.Remoting.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Wraps an IPatchEdge; Save and Load run on the owning thread, while the index properties are
-	/// forwarded directly.
+	/// Wraps an IPatchEdge; Save and Load run on the owning thread.
 	/// </summary>
 	public class RPatchEdge : Proxy ,IImplementable,IPatchEdge
 		, IEquatable<IPatchEdge>, IDisposable, INativeObject

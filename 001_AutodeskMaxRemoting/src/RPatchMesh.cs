@@ -2060,7 +2060,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The assigned value is cast to RPatch. Any other IPatch implementation throws
-				// InvalidCastException, and null throws NullReferenceException.
+				// InvalidCastException.
 				Impl.Patches = value == null ? null : (IPatch)((RPatch)value).Implementation;
 			}
 		}
@@ -2074,7 +2074,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
-				// The value must be an RPatchVec. Null throws NullReferenceException.
+				// The value must be an RPatchVec or null.
 				Impl.Vecs = value == null ? null : (IPatchVec)((RPatchVec)value).Implementation;
 			}
 		}
@@ -2088,7 +2088,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-				// The value must be an RPatchEdge. Null throws NullReferenceException.
+				// The value must be an RPatchEdge or null.
 				Impl.Edges = value == null ? null : (IPatchEdge)((RPatchEdge)value).Implementation;
 			}
 		}
@@ -2156,7 +2156,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
-				// The value must be an RPoint3. Null throws NullReferenceException.
+				// The value must be an RPoint3 or null.
 				Impl.Normals = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -2183,7 +2183,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
-				// The value must be an RPatchVert. Null throws NullReferenceException.
+				// The value must be an RPatchVert or null.
 				Impl.Verts = value == null ? null : (IPatchVert)((RPatchVert)value).Implementation;
 			}
 		}
@@ -2236,7 +2236,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
-				// The value must be an RBitArray. Null throws NullReferenceException.
+				// The value must be an RBitArray or null.
 				Impl.VecSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
@@ -2551,9 +2551,6 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private delegate int HookFixTopologyHandler();
-		/// <summary>
-		/// This marshals again, unlike the direct field accessors just above.
-		/// </summary>
 		public int HookFixTopology
 		{
 			get

@@ -459,8 +459,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // distinct wrapper instances.
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.GeomValid)); var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         // The setter casts straight to RInterval, so a value of any other IInterval type throws
-        // InvalidCastException, and a null value throws NullReferenceException at the
-        // Implementation access.
+        // InvalidCastException.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
     }
 
@@ -1130,10 +1129,6 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         return r;
     }
 
-    /// <summary>
-    /// From here on, properties marshal both the getter and the setter, unlike the field-like
-    /// properties above.
-    /// </summary>
     public bool ShowLattice
     {
         get
@@ -2636,8 +2631,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     }
 
     /// <summary>
-    /// Separate from the field-like Propagate property: this one is marshalled and forwards to the
-    /// native Propagate_ member.
+    /// Separate from the field-like Propagate property: this one forwards to the native
+    /// Propagate_ member.
     /// </summary>
     public bool Propagate_
     {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
-				// The setter only takes an RPOModRecord; any other IPOModRecord, or null, throws
+				// The setter only takes an RPOModRecord or null; any other IPOModRecord throws
 				// on the cast.
 				Impl.Rec = value == null ? null : (IPOModRecord) ((RPOModRecord)value).Implementation;
 			}

@@ -5,8 +5,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting 
 {
 	/// <summary>
-	/// Proxy for an IPatchVec; methods with handler delegates marshal to the owning thread, while
-	/// properties act directly on the wrapped object.
+	/// Proxy for an IPatchVec; methods with handler delegates marshal to the owning thread.
 	/// </summary>
 	public class RPatchVec : Proxy, IImplementable, IPatchVec, IEquatable<IPatchVec>, IDisposable, INativeObject
 	{
@@ -95,7 +94,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				// The setter needs an RTab<int>; a plain ITab<int> or null throws on the cast.
+				// The setter needs an RTab<int> or null; a plain ITab<int> throws on the cast.
 				Impl.Patches = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}

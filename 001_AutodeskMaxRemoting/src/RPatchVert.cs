@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
-				// All three list setters need an RTab<int>; null or another ITab<int>
+				// All three list setters need an RTab<int> or null; another ITab<int>
 				// implementation throws on the cast.
 				Impl.Vectors = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
 			}
@@ -323,8 +323,8 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-					// IsHidden is read through Invoke, unlike the plain properties, and so follows
-					// SetHidden on the owning thread.
+					// IsHidden is read through Invoke, and so follows SetHidden on the owning
+					// thread.
 					return InvokeRequired ? 
 					(bool) Invoke(new IsHiddenHandler(IsHidden_ImplPatchVert), new object[] {}) : 
 					IsHidden_ImplPatchVert();

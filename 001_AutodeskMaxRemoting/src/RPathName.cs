@@ -57,8 +57,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSetThunk = value)); return; }
-				// Setters need the concrete proxy types RThunk and RValue; other implementations
-				// or null throw on the cast.
+				// Setters need the concrete proxy types RThunk and RValue, or null; other
+				// implementations throw on the cast.
 				Impl.RootSetThunk = value == null ? null : (IThunk) ((RThunk)value).Implementation;
 			}
 		}

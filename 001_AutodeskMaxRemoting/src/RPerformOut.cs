@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy for native goal and force output. No member here marshals to the owning thread.
+	/// Proxy for native goal and force output.
 	/// </summary>
 	public class RPerformOut : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPerformOut {
 		private Autodesk.Max.IPerformOut impl;

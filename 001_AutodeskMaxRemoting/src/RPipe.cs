@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.MaxSDK.Util.IChar WriteBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteBuffer)); var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            // Any IChar that is not an RChar fails the cast, and a null value throws.
+            // Any IChar that is not an RChar fails the cast.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 

@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
     using Autodesk.Max;
 
     /// <summary>
-    /// Pod object proxy. Fields are read and written directly, while the methods are marshalled
-    /// onto the invoker's thread.
+    /// Pod object proxy. The methods are marshalled onto the invoker's thread.
     /// </summary>
     public partial class RPodObj : RSimpleObject2, IPodObj, ISimpleObject2, ISimpleObject, IGeomObject, IObject, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IDisposable, INativeObject
     {

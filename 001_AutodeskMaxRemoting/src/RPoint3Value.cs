@@ -32,9 +32,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-                // Accepts only an RPoint3 proxy; any other IPoint3, including a raw
-                // implementation, throws InvalidCastException, and null throws
-                // NullReferenceException.
+                // Accepts only an RPoint3 proxy or null; any other IPoint3, including a raw
+                // implementation, throws InvalidCastException.
                 Impl.P = value == null ? null : (IPoint3)((RPoint3)(object)value).Implementation;
             }
         }

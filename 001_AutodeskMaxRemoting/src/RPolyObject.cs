@@ -22,9 +22,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mm = value)); return; }
-                // The value must be an RMNMesh; any other IMNMesh implementation throws
-                // InvalidCastException, and null throws NullReferenceException. The unwrapped
-                // object, not the wrapper, is what gets stored.
+                // The value must be an RMNMesh or null; any other IMNMesh implementation throws
+                // InvalidCastException. The unwrapped object, not the wrapper, is what gets stored.
                 Impl.Mm = value == null ? null : (IMNMesh)((RMNMesh)value).Implementation;
             }
         }

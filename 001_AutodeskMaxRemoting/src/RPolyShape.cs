@@ -8,8 +8,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over a native poly-shape. Each method call runs on the thread that owns the sync
     /// object: when InvokeRequired is true it is marshalled through Invoke, otherwise it runs in
-    /// place. Property accessors are not marshalled and touch the wrapped object on the caller's
-    /// thread.
+    /// place.
     /// </summary>
     public class RPolyShape : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPolyShape
     {
@@ -102,8 +101,7 @@ namespace Autodesk.Max.Remoting
         
         /// <summary>
         /// Each get returns a new wrapper, so two reads are not reference-equal. Set accepts only
-        /// an RShapeVSel; any other implementation fails the cast, and null throws
-        /// NullReferenceException.
+        /// an RShapeVSel or null; any other implementation fails the cast.
         /// </summary>
         public Autodesk.Max.IShapeVSel VertSel
         {

@@ -3,8 +3,7 @@ using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting
 {
 /// <summary>
-/// Proxy for a property thunk. The property accessors here run on the caller's thread and are never
-/// marshalled through Invoke.
+/// Proxy for a property thunk.
 /// </summary>
 public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyThunkEx
 {

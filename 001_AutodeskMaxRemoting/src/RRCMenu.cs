@@ -2,8 +2,7 @@ using System;
 namespace Autodesk.Max.Remoting {
 	using Boolean = System.Boolean;
 	/// <summary>
-	/// Menu proxy; plain properties forward directly while the class-query methods marshal to the
-	/// owning thread.
+	/// Menu proxy; the class-query methods marshal to the owning thread.
 	/// </summary>
 	public class RRCMenu : RValue, Autodesk.Max.IRCMenu {
 		internal new Autodesk.Max.IRCMenu Impl {

@@ -2,7 +2,7 @@ using System;
 namespace Autodesk.Max.Remoting {
 	using Object = System.Object;
 	/// <summary>
-	/// Vertex proxy whose properties forward directly with no thread marshalling.
+	/// Vertex proxy.
 	/// </summary>
 	public class RRVertex : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IRVertex {
 		private Autodesk.Max.IRVertex impl;

@@ -5,7 +5,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy for IRay; the point properties are accessed on the calling thread without marshalling.
+  /// Proxy for IRay.
   /// </summary>
   public class RRay : Proxy, IImplementable, IRay
   {
@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-      // The setter accepts only an RPoint3; any other IPoint3 throws InvalidCastException, and
-      // null throws NullReferenceException.
+      // The setter accepts only an RPoint3 or null; any other IPoint3 throws InvalidCastException.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
     }
 

@@ -5,9 +5,8 @@ namespace Autodesk.Max.Remoting
 {
 	using Array = System.Array;
 	/// <summary>
-	/// Proxy over an IRendParams that marshals some members onto the thread of the given
-	/// ISynchronizeInvoke; plain value properties go straight to the wrapped object on the caller's
-	/// thread.
+	/// Proxy over an IRendParams that marshals members onto the thread of the given
+	/// ISynchronizeInvoke.
 	/// </summary>
 	public class RRendParams : Proxy, IImplementable, IRendParams, IEquatable<IRendParams>, IDisposable, INativeObject
 	{
@@ -199,8 +198,8 @@ namespace Autodesk.Max.Remoting
 			// Each read builds a fresh RTexmap around the current value, so two reads give
 			// distinct but equal proxies.
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
-			// The setter unwraps to the implementation, so value must be an RTexmap; any other
-			// ITexmap, or null, throws here.
+			// The setter unwraps to the implementation, so value must be an RTexmap or null; any
+			// other ITexmap throws here.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)((RTexmap)value).Implementation; }
 		}
 

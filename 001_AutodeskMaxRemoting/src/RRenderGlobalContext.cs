@@ -3,8 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// Wraps a render context for use from other threads. Only members declared with a delegate are
-    /// marshalled through Invoke. The plain properties read and write Impl on the calling thread.
+    /// Wraps a render context for use from other threads.
     /// </summary>
     public class RRenderGlobalContext : RBaseInterfaceServer, IRenderGlobalContext, IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject {
         /// <summary>
@@ -17,9 +16,8 @@ namespace Autodesk.Max.Remoting {
         
         /// <summary>
         /// The getter returns a new wrapper, or null when the native value is null. The setter
-        /// accepts only an RRenderer. Any other IRenderer throws InvalidCastException, and null
-        /// throws NullReferenceException. The same pattern applies to every wrapped property down
-        /// to PToneOp.
+        /// accepts only an RRenderer or null. Any other IRenderer throws InvalidCastException. The
+        /// same pattern applies to every wrapped property down to PToneOp.
         /// </summary>
         public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = value == null ? null : (IRenderer) ((RRenderer) value).Implementation; } }
         

@@ -3,8 +3,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// Wraps render projection data for use from other threads. Only the Map* methods are
-    /// marshalled through Invoke. Properties act on impl directly on the calling thread.
+    /// Wraps render projection data for use from other threads. The Map* methods are marshalled
+    /// through Invoke.
     /// </summary>
     public class RRenderInfo : Proxy, IImplementable, IRenderInfo, IEquatable<IRenderInfo>, IDisposable, INativeObject {
         private IRenderInfo impl;
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
         public bool FieldOdd { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldOdd)); return this.Impl.FieldOdd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldOdd = value)); return; } this.Impl.FieldOdd = value; } }
         
         /// <summary>
-        /// Returns the array from Impl as is, with no copy and no thread marshalling.
+        /// Returns the array from Impl as is, with no copy.
         /// </summary>
         public Int32[] RenderTime { get { if (InvokeRequired) return (Int32[])Invoke(new System.Func<Int32[]>(() => this.RenderTime)); return this.Impl.RenderTime; } }
         

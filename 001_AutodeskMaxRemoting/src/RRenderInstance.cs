@@ -62,7 +62,6 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     }
     public uint Flags
     {
-        // Plain properties like this one read and write Impl directly, without switching threads.
         get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
     }

@@ -4,8 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Proxy over a native rollout. Property accessors call Impl directly on the calling thread;
-	/// only the methods below are marshalled through Invoke.
+	/// Proxy over a native rollout.
 	/// </summary>
 	public class RRollout : RValue, Autodesk.Max.IRollout
 	{
@@ -23,8 +22,8 @@ namespace Autodesk.Max.Remoting
 			// Each get builds a new proxy, so two reads give distinct objects that still compare
 			// equal through their implementations.
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
-			// Setters unwrap the proxy; a value that is not an RValue throws InvalidCastException,
-			// and null throws NullReferenceException.
+			// Setters unwrap the proxy; a value that is not an RValue or null throws
+			// InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 

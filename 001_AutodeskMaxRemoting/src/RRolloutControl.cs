@@ -6,8 +6,7 @@ namespace Autodesk.Max.Remoting
 
   /// <summary>
   /// Proxy for a native rollout control. Calls are marshalled through the ISynchronizeInvoke given
-  /// at construction, and every argument passes through unwrapped. The plain Impl-forwarding
-  /// properties do not marshal and run on the caller's thread.
+  /// at construction, and every argument passes through unwrapped.
   /// </summary>
   public class RRolloutControl : RValue, IRolloutControl
   {
@@ -155,7 +154,7 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// Read-only members are marshalled too, unlike the get/set properties at the top of the class.
+    /// Read-only members are marshalled too.
     /// </summary>
     private delegate string _ControlClassHandler();
     public string _ControlClass

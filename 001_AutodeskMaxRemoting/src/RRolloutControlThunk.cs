@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
   #pragma warning disable 1591
 
   /// <summary>
-  /// Proxy for a native rollout control thunk. Its properties are not marshalled and run on the
-  /// caller's thread.
+  /// Proxy for a native rollout control thunk.
   /// </summary>
   public class RRolloutControlThunk : RThunk, IRolloutControlThunk
   {

@@ -139,8 +139,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// The getter wraps the result even when it is null, and the setter requires an
-		/// RValueMetaClass.
+		/// The getter wraps a non-null result, and the setter requires an RValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
 			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
@@ -1227,8 +1226,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Each read of Next and Prev wraps the neighbour even when it is null, and writes accept
-		/// only RCollectable.
+		/// Each read of Next and Prev wraps a non-null neighbour, and writes accept only
+		/// RCollectable or null.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }

@@ -7,8 +7,7 @@ using ms = Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a particle cache. Its properties read and write the wrapped object directly and never
-    /// pass through Invoke, though the wrappers they return carry the sync object.
+    /// Wraps a particle cache. The wrappers its properties return carry the sync object.
     /// </summary>
     public class RSSParticleCache : Proxy, IImplementable, ISSParticleCache
     {

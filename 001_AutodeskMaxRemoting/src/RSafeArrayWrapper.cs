@@ -1,7 +1,7 @@
 using System;
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Safe array proxy; the array fields forward directly while class queries marshal.
+	/// Safe array proxy; the array fields and class queries marshal.
 	/// </summary>
 	public class RSafeArrayWrapper : RValue, Autodesk.Max.ISafeArrayWrapper {
 		internal new Autodesk.Max.ISafeArrayWrapper Impl {

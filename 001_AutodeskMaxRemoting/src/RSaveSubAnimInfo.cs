@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy pairing a node with an int Type. Both fields go straight to Impl.
+	/// Proxy pairing a node with an int Type.
 	/// </summary>
 	public class RSaveSubAnimInfo : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISaveSubAnimInfo {
 		private Autodesk.Max.ISaveSubAnimInfo impl;

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
 		         // The setter needs an RPoint3 specifically: any other IPoint3 throws
-		         // InvalidCastException, and a null value throws NullReferenceException.
+		         // InvalidCastException.
 		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
 		         
 		    }
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
-		         // Accepts only RScript values; a null value throws.
+		         // Accepts only RScript values or null.
 		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((RScript) value).Implementation;
 		         
 		    }
@@ -648,8 +648,8 @@ namespace Autodesk.Max.Remoting
 		
 		
 		/// <summary>
-		/// Unlike Startpos above, this property is marshalled and maps null to null in both
-		/// directions.
+		/// Unlike Startpos above, this property maps null to null when read as well as when
+		/// written.
 		/// </summary>
 		public  Autodesk.Max.IPoint3 StartPos
 		{
@@ -810,7 +810,7 @@ namespace Autodesk.Max.Remoting
 		
 		
 		/// <summary>
-		/// Read-only and marshalled, in contrast to the unmarshalled EditLayer field.
+		/// Read-only counterpart of the EditLayer field.
 		/// </summary>
 		public  Autodesk.Max.ILayer EditLayer_
 		{

@@ -7,9 +7,8 @@ namespace Autodesk.Max.Remoting {
 	
 	
 	/// <summary>
-	/// Proxy over an Impl.IScriptItem that is bound to an ISynchronizeInvoke. The members in the
-	/// second group marshal onto the sync thread when InvokeRequired. The plain members above them
-	/// touch impl directly on the calling thread.
+	/// Proxy over an Impl.IScriptItem that is bound to an ISynchronizeInvoke. Its members marshal
+	/// onto the sync thread when InvokeRequired.
 	/// </summary>
 	public class RScriptItem : Proxy, IImplementable, IScriptItem, IEquatable<IScriptItem>, IDisposable {
 		
@@ -77,8 +76,8 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		/// <summary>
-		/// These direct accessors skip marshalling. A setter throws InvalidCastException for values
-		/// that are not the matching R* proxy, and NullReferenceException for null.
+		/// A setter throws InvalidCastException for values that are neither the matching R* proxy
+		/// nor null.
 		/// </summary>
 		public ISnippet Snip {
 			get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.Snip));

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy for render server information. All members access Impl on the calling thread.
+	/// Proxy for render server information.
 	/// </summary>
 	public class RServerInfo : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IServerInfo {
 		private Autodesk.Max.IServerInfo impl;
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Writes accept only an RNetworkStatus. Null throws when Implementation is read.
+		/// Writes accept only an RNetworkStatus or null.
 		/// </summary>
 		public Autodesk.Max.INetworkStatus NetStatus { 
 			get { if (InvokeRequired) return (Autodesk.Max.INetworkStatus)Invoke(new System.Func<Autodesk.Max.INetworkStatus>(() => this.NetStatus));

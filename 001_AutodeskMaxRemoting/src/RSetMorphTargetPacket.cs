@@ -7,8 +7,7 @@ namespace Autodesk.Max.Remoting {
   using Object = System.Object;
   using String = System.String;
   /// <summary>
-  /// Wrapper over a morph-target packet. Unlike the interface proxy, its members read and write the
-  /// wrapped object directly, without switching threads.
+  /// Wrapper over a morph-target packet.
   /// </summary>
   public class RSetMorphTargetPacket : Proxy, IImplementable, ISetMorphTargetPacket {
     private ISetMorphTargetPacket impl;

@@ -6,8 +6,7 @@ using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting {
   using Object = System.Object;
   /// <summary>
-  /// Wrapper over a transform packet; members reach the wrapped object directly on the caller's
-  /// thread.
+  /// Wrapper over a transform packet.
   /// </summary>
   public class RSetXFormPacket : Proxy, IImplementable, ISetXFormPacket {
     private ISetXFormPacket impl;

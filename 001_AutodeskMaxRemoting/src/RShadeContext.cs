@@ -25,9 +25,9 @@ namespace Autodesk.Max.Remoting
         public bool BackFace { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackFace)); return Impl.BackFace; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackFace = value)); return; } Impl.BackFace = value; } }
         public int MtlNum { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MtlNum)); return Impl.MtlNum; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlNum = value)); return; } Impl.MtlNum = value; } }
         /// <summary>
-        /// The setter casts the value to RColor. A value that is not an RColor throws
-        /// InvalidCastException, and null throws NullReferenceException when Implementation is
-        /// read. The getter builds a new wrapper, or returns null when Impl.AmbientLight is null.
+        /// The setter casts the value to RColor. A value that is not an RColor or null throws
+        /// InvalidCastException. The getter builds a new wrapper, or returns null when
+        /// Impl.AmbientLight is null.
         /// </summary>
         public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = value == null ? null : (Autodesk.Max.IColor)((RColor)value).Implementation; } }
         public int NLights { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NLights)); return Impl.NLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NLights = value)); return; } Impl.NLights = value; } }
@@ -39,8 +39,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ILightDesc AtmosSkipLight { get { if (InvokeRequired) return (ILightDesc)Invoke(new System.Func<ILightDesc>(() => this.AtmosSkipLight)); var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosSkipLight = value)); return; } Impl.AtmosSkipLight = value == null ? null : (Autodesk.Max.ILightDesc)((RLightDesc)value).Implementation; } }
         /// <summary>
-        /// The setter requires an RRenderGlobalContext. A null value or another
-        /// IRenderGlobalContext implementation throws.
+        /// The setter requires an RRenderGlobalContext or null. Another IRenderGlobalContext
+        /// implementation throws.
         /// </summary>
         public IRenderGlobalContext GlobContext { get { if (InvokeRequired) return (IRenderGlobalContext)Invoke(new System.Func<IRenderGlobalContext>(() => this.GlobContext)); var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobContext = value)); return; } Impl.GlobContext = value == null ? null : (Autodesk.Max.IRenderGlobalContext)((RRenderGlobalContext)value).Implementation; } }
         /// <summary>
@@ -899,8 +899,8 @@ namespace Autodesk.Max.Remoting
             return Impl.Execute( cmd, arg1, arg2, arg3);
         }
         /// <summary>
-        /// Unlike AtmosSkipLight, this setter marshals to the owning thread and accepts any
-        /// IImplementable light, including null.
+        /// Unlike AtmosSkipLight, this setter accepts any IImplementable light, not only an
+        /// RLightDesc.
         /// </summary>
         public ILightDesc AtmosSkipLight_ 
         {

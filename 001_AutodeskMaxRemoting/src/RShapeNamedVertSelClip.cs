@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting {
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>
-    /// Each read wraps the native table anew. The setter accepts only an RTab of IShapeVSel; null
-    /// throws NullReferenceException.
+    /// Each read wraps the native table anew. The setter accepts only an RTab of IShapeVSel or
+    /// null.
     /// </summary>
     public ITab<IShapeVSel> Sets { get { if (InvokeRequired) return (ITab<IShapeVSel>)Invoke(new System.Func<ITab<IShapeVSel>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IShapeVSel>(v_,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
 

@@ -5,8 +5,7 @@ namespace Autodesk.Max.Remoting
 {
   /// <summary>
   /// Proxy over a shape polygon selection. Methods marshal onto the sync object's thread when
-  /// InvokeRequired is true and otherwise call straight through; Polys and Sel touch the wrapped
-  /// object from whatever thread the caller is on.
+  /// InvokeRequired is true and otherwise call straight through.
   /// </summary>
   public class RShapePSel : Proxy, IImplementable, IShapePSel, IEquatable<IShapePSel>, IDisposable, INativeObject
   {
@@ -107,8 +106,7 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel));
         var v_ = this.Impl.Sel; return v_ == null ? null : (IBitArray) new RBitArray(v_, this.__Sync);
       }
-      // Only an RBitArray can be assigned; any other IBitArray throws InvalidCastException, and
-      // null throws NullReferenceException.
+      // Only an RBitArray or null can be assigned; any other IBitArray throws InvalidCastException.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
         this.Impl.Sel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation;

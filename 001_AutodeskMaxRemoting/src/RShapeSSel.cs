@@ -83,8 +83,8 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// Each read wraps anew; the setter accepts only an RBitArray and throws for other types or
-    /// null.
+    /// Each read wraps anew; the setter accepts only an RBitArray or null and throws for other
+    /// types.
     /// </summary>
     public IBitArray Sel
     {

@@ -4,8 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Proxy over a sub-object hit record. Only Next marshals to the owning thread; Dist, Shape, Poly
-  /// and Index read and write the wrapped record directly.
+  /// Proxy over a sub-object hit record.
   /// </summary>
   public class RShapeSubHitRec : Proxy, IImplementable, IShapeSubHitRec, IEquatable<IShapeSubHitRec>, IDisposable, INativeObject
   {
@@ -80,8 +79,8 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// A new RBezierShape wraps each read; the setter accepts only an RBezierShape and throws for
-    /// other types or null.
+    /// A new RBezierShape wraps each read; the setter accepts only an RBezierShape or null and
+    /// throws for other types.
     /// </summary>
     public IBezierShape Shape
     {

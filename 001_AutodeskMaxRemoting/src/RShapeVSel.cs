@@ -52,9 +52,6 @@ IShapeVSel impl;
 	}
 	#endregion
 	
-/// <summary>
-/// Property accessors call Impl directly, with no thread switch, unlike the methods below.
-/// </summary>
 public int Polys { 
 	get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Polys));return Impl.Polys; }
 	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }Impl.Polys = value;}

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                // The setter requires an RIParamBlock proxy: a null value or any other
+                // The setter requires an RIParamBlock proxy or null: any other
                 // IIParamBlock implementation throws before the native object is touched.
                 Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
             }

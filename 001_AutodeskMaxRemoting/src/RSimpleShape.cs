@@ -4,8 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy over a native simple shape; methods marshal to the owning thread, while property
-    /// accessors run directly on the caller's thread.
+    /// Proxy over a native simple shape; methods marshal to the owning thread.
     /// </summary>
     public class RSimpleShape : RShapeObject, Autodesk.Max.ISimpleShape, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.IInterfaceServer
     {
@@ -43,8 +42,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                // The assigned value must be an RPolyShape created by this layer; null or another
-                // implementation throws an InvalidCastException or NullReferenceException.
+                // The assigned value must be an RPolyShape created by this layer or null; another
+                // implementation throws an InvalidCastException.
                 Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
             }
         }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         }
         /// <summary>
         /// The spline exposes two parameter blocks, Ipblock and Pblock; each is wrapped and
-        /// unwrapped separately and neither setter accepts null.
+        /// unwrapped separately.
         /// </summary>
         public Autodesk.Max.IIParamBlock Ipblock
         {
@@ -201,8 +201,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                // Getter is marshalled like a method, unlike the plain field-style properties
-                // above.
+                // Getter is marshalled like a method.
                 if (InvokeRequired)
                     return (bool)Invoke(new DisplayVertTicksDuringCreationHandler(DisplayVertTicksDuringCreation_ImplSimpleSpline));
                 else

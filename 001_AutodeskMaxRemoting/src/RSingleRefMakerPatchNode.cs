@@ -5,8 +5,7 @@ using System.Windows;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Exposes the window handle and patch object. Neither accessor is marshalled onto the owning
-	/// thread.
+	/// Exposes the window handle and patch object.
 	/// </summary>
 	public class RSingleRefMakerPatchNode : RSingleRefMaker, ISingleRefMakerPatchNode
 	{

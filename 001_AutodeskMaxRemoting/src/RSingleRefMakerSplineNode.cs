@@ -5,8 +5,7 @@ using System.Windows;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Exposes the window handle and spline shape. Neither accessor is marshalled onto the owning
-	/// thread.
+	/// Exposes the window handle and spline shape.
 	/// </summary>
 	public class RSingleRefMakerSplineNode : RSingleRefMaker, ISingleRefMakerSplineNode
 	{

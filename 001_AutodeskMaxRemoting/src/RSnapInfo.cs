@@ -19,8 +19,7 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy for snapping state. All members access Impl on the calling thread, so a multi-field
-	/// update is not atomic.
+	/// Proxy for snapping state. A multi-field update is not atomic.
 	/// </summary>
 	public class RSnapInfo : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISnapInfo {
 		private Autodesk.Max.ISnapInfo impl;

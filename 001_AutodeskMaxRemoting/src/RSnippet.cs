@@ -541,8 +541,7 @@ namespace Autodesk.Max.Remoting {
 			return Impl.LoadFile(UpdateTheUI, ErrorType);
 		}
 		/// <summary>
-		/// Start_ is separate from the plain Start field above. This property is marshalled, while
-		/// Start is accessed directly.
+		/// Start_ is separate from the plain Start field above.
 		/// </summary>
 		public int Start_
 		{
@@ -571,7 +570,7 @@ namespace Autodesk.Max.Remoting {
 			Impl.Start_ = s;
 		}
 		/// <summary>
-		/// End_ is the marshalled counterpart to the directly accessed End field.
+		/// End_ is the counterpart to the End field.
 		/// </summary>
 		public int End_
 		{
@@ -625,7 +624,7 @@ namespace Autodesk.Max.Remoting {
 			Impl.ClipName = n;
 		}
 		/// <summary>
-		/// Unlike File, this getter returns null instead of wrapping a null asset user.
+		/// This getter returns null instead of wrapping a null asset user.
 		/// </summary>
 		public Autodesk.Max.MaxSDK.AssetManagement.IAssetUser File_
 		{
@@ -683,7 +682,7 @@ namespace Autodesk.Max.Remoting {
 			Impl.Position = p == null ? null : ((p as IImplementable).Implementation as Autodesk.Max.IIPoint2);
 		}
 		/// <summary>
-		/// Active_ is the marshalled bool form. The int Active field above is accessed directly.
+		/// Active_ is the marshalled bool form of the int Active field above.
 		/// </summary>
 		public bool Active_
 		{
@@ -762,7 +761,7 @@ namespace Autodesk.Max.Remoting {
 			Impl.SetRandStartPercent(rsp);
 		}
 		/// <summary>
-		/// A marshalled count of transitions, separate from the directly accessed NTrans field.
+		/// A marshalled count of transitions, separate from the NTrans field.
 		/// </summary>
 		public int NumTransitions
 		{

@@ -4,8 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Proxy for a script source-file record, built on RValue. Its field properties are accessed
-	/// directly, while the Vf methods are marshalled.
+	/// Proxy for a script source-file record, built on RValue. The Vf methods are marshalled.
 	/// </summary>
 	public class RSourceFileWrapper : Autodesk.Max.Remoting.RValue, Autodesk.Max.ISourceFileWrapper {
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);

@@ -17,14 +17,9 @@ namespace Autodesk.Max.Remoting
                 base(impl, sync)
         {
         }
-        /// <summary>
-        /// Unlike the methods below, Code, Pos and Line read and write Impl directly on the calling
-        /// thread without checking InvokeRequired.
-        /// </summary>
         public Autodesk.Max.IValue Code
         {
-            // The setter casts the incoming value to RValue and throws if it is a different IValue
-            // or null.
+            // The setter casts the incoming value to RValue and throws if it is a different IValue.
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = value == null ? null : (Autodesk.Max.IValue)(((RValue)value).Implementation); }
         }
         public System.UInt32 Pos

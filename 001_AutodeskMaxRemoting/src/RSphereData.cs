@@ -5,8 +5,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Wraps an ISphereData so callers on other threads can hold it; properties pass straight
-	/// through to the wrapped object without marshalling.
+	/// Wraps an ISphereData so callers on other threads can hold it.
 	/// </summary>
 	public class RSphereData: Proxy, IImplementable, ISphereData {
 

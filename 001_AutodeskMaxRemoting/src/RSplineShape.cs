@@ -25,9 +25,8 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Noderef; return v_ == null ? null : new RSingleRefMakerSplineNode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Noderef = value)); return; }
-				// The value must be an RSingleRefMakerSplineNode proxy, or the cast throws
-				// InvalidCastException. A null value throws NullReferenceException when
-				// Implementation is read. The unwrapped native object is what gets stored.
+				// The value must be an RSingleRefMakerSplineNode proxy or null, or the cast throws
+				// InvalidCastException. The unwrapped native object is what gets stored.
 				Impl.Noderef = value == null ? null : (ISingleRefMakerSplineNode)((RSingleRefMakerSplineNode)(object)value).Implementation;
 			}
 		}
@@ -41,13 +40,12 @@ namespace Autodesk.Max.Remoting
 		///</remarks>
 		public ISingleRefMakerSplineMtl Mtlref {
 			get { if (InvokeRequired) return (ISingleRefMakerSplineMtl)Invoke(new System.Func<ISingleRefMakerSplineMtl>(() => this.Mtlref));
-				// Wraps the native material reference maker in a new proxy on every read, without
-				// marshalling to the owning thread.
+				// Wraps the native material reference maker in a new proxy on every read.
 				var v_ = Impl.Mtlref; return v_ == null ? null : new RSingleRefMakerSplineMtl(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtlref = value)); return; }
-				// Only an RSingleRefMakerSplineMtl proxy is accepted here. Any other
-				// implementation fails the cast, and null fails on Implementation.
+				// Only an RSingleRefMakerSplineMtl proxy or null is accepted here. Any other
+				// implementation fails the cast.
 				Impl.Mtlref = value == null ? null : (ISingleRefMakerSplineMtl)((RSingleRefMakerSplineMtl)(object)value).Implementation;
 			}
 		}
@@ -263,7 +261,6 @@ namespace Autodesk.Max.Remoting
 		///</summary>
 		public ISplineKnot KnotPoint2 {
 			get { if (InvokeRequired) return (ISplineKnot)Invoke(new System.Func<ISplineKnot>(() => this.KnotPoint2));
-				// Same as KnotPoint1: the result is wrapped with no thread check.
 				var v_ = Impl.KnotPoint2; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint2 = value)); return; }
@@ -567,8 +564,6 @@ namespace Autodesk.Max.Remoting
 	
 		public IBezierShape Shape_ {
 			get {
-				// Unlike the Shape property, this accessor marshals to the owning thread and
-				// returns null rather than an empty proxy.
 				var value = InvokeRequired ? (IBezierShape) Invoke(new Shape_Handler(Shape__ImplSplineShape)) : Shape__ImplSplineShape();
 				return value == null ? null : new RBezierShape(value, __Sync);
 			}

@@ -3,8 +3,7 @@ using System;
 namespace Autodesk.Max.Remoting;
 
 /// <summary>
-/// Wraps a native spline point table. Unlike the method wrappers, its property accessors call
-/// straight into the underlying object without marshalling to the owning thread.
+/// Wraps a native spline point table.
 /// </summary>
 public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab, IEquatable<ISplineShapePointTab>, IDisposable, INativeObject
 {
@@ -52,8 +51,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
-			// The setter casts to RTab, so it throws InvalidCastException for any other ITab, and
-			// NullReferenceException for null.
+			// The setter casts to RTab, so it throws InvalidCastException for any other ITab.
 			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 		}
 	}

@@ -3,8 +3,7 @@ using System;
 namespace Autodesk.Max.Remoting;
 
 /// <summary>
-/// Holds spring state, with position, velocity, rest point and mass. Each accessor forwards
-/// directly without a thread check.
+/// Holds spring state, with position, velocity, rest point and mass.
 /// </summary>
 public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpringClass>, IDisposable, INativeObject
 {

@@ -3,8 +3,7 @@ using System;
 namespace Autodesk.Max.Remoting;
 
 /// <summary>
-/// Script static interface method proxy. Fpiv accessors skip the thread check, while IsDeletedVf
-/// marshals.
+/// Script static interface method proxy. The Fpiv accessors and IsDeletedVf marshal.
 /// </summary>
 public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod, IInterfaceFunction, IFunction, IValue, ICollectable, IEquatable<ICollectable>, IDisposable, INativeObject
 {

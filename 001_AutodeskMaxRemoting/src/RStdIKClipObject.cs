@@ -6,8 +6,7 @@ using Autodesk.Max.Wrappers;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Proxy over an IK clip object. Unlike the other wrappers, these accessors do not check
-	/// InvokeRequired and always touch the native object on the calling thread.
+	/// Proxy over an IK clip object.
 	/// </summary>
 	public class RStdIKClipObject : RIKClipObject, IStdIKClipObject, IIKClipObject, IEquatable<IIKClipObject>, 
 		IDisposable, INativeObject

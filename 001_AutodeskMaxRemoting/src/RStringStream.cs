@@ -40,8 +40,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
-				// The setter accepts only an RCharIterator proxy; any other ICharIterator makes
-				// the cast throw, and null throws when Implementation is read.
+				// The setter accepts only an RCharIterator proxy or null; any other ICharIterator
+				// makes the cast throw.
 				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
 			}
 		}

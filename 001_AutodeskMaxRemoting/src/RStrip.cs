@@ -93,8 +93,6 @@ namespace Autodesk.Max.Remoting
         /// <param name="vtx"></param>
         public void AddVert(uint vtx)
         {
-            // Only the Add methods marshal; the properties above read and write Impl on the
-            // caller's thread.
             if (this.InvokeRequired) this.Invoke(new AddVertHandler(AddVert_ImplStrip), new object[] { vtx });
             else AddVert_ImplStrip(vtx);
         }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
-        // The cast requires an RPoint2; any other IPoint2, or null, throws here.
+        // The cast requires an RPoint2 or null; any other IPoint2 throws here.
         Impl.Pts = value == null ? null : (IPoint2) ((RPoint2) value).Implementation;
       }
     }

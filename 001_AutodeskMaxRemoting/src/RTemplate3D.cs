@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
-        // The cast requires an RPoint3; any other IPoint3, or null, throws here.
+        // The cast requires an RPoint3 or null; any other IPoint3 throws here.
         Impl.Pts = value == null ? null : (IPoint3) ((RPoint3) value).Implementation;
       }
     }
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting {
     private delegate int Points_Handler();
 
     public int Points_ {
-      // Unlike the plain properties above, this read goes through the owning thread when needed.
+      // This read goes through the owning thread when needed.
       get {
         return InvokeRequired ? (int) Invoke(new Points_Handler(Points__ImplTemplate3D)) : Points__ImplTemplate3D();
       }

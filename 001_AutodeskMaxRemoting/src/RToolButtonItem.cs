@@ -44,9 +44,8 @@ namespace Autodesk.Max.Remoting
             // Each read builds a new wrapper around the current icon, so two reads give distinct
             // wrapper objects that compare equal through Equals.
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpIcon)); var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
-            // The value must be an RMaxBmpFileIcon; any other IMaxBmpFileIcon throws
-            // InvalidCastException, and null throws NullReferenceException when Implementation is
-            // read.
+            // The value must be an RMaxBmpFileIcon or null; any other IMaxBmpFileIcon throws
+            // InvalidCastException.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
         }
         public IMaxBmpFileIcon MpInIcon

@@ -4,8 +4,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a track clip object; Clip is passed through directly, while class ids, key count and
-    /// key values are marshalled to the sync object's thread.
+    /// Wraps a track clip object; Clip, class ids, key count and key values are marshalled to the
+    /// sync object's thread.
     /// </summary>
     public class RTrackClipObject : Proxy, IImplementable, ITrackClipObject
     {

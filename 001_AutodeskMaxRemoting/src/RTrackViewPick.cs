@@ -4,8 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a track view pick; Anim, Client and SubNum are passed through without marshalling, and
-    /// OperatorEquals is marshalled.
+    /// Wraps a track view pick; OperatorEquals is marshalled.
     /// </summary>
     public class RTrackViewPick : Proxy, IImplementable, ITrackViewPick
     {

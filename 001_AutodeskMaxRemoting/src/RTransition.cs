@@ -25,10 +25,6 @@ namespace Autodesk.Max.Remoting
             this.impl = impl;
         }
 
-        /// <summary>
-        /// Exposed internally so the direct properties below can read and write the wrapped object
-        /// without going through Invoke.
-        /// </summary>
         internal ITransition Impl { get { return impl; } }
 
         /// <summary>
@@ -441,7 +437,7 @@ namespace Autodesk.Max.Remoting
         }
         public char[] Note
         {
-            // Returns the wrapped object's array as is, without wrapping or marshalling.
+            // Returns the wrapped object's array as is, without wrapping.
             get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Note)); return Impl.Note; }
         }
         public IntPtr Hwnd

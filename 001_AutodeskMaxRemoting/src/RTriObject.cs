@@ -19,14 +19,10 @@ public class RTriObject : RGeomObject, ITriObject
 
     #region Properties
 
-    /// <summary>
-    /// Unlike the methods below, this property reads and writes the implementation on the calling
-    /// thread without checking InvokeRequired.
-    /// </summary>
     public IMesh Mesh
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
-        // The setter accepts only an RMesh; any other IMesh, including null, throws on the cast
+        // The setter accepts only an RMesh or null; any other IMesh throws on the cast
         // before the implementation is touched.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) ((RMesh) value).Implementation; }
     }

@@ -6,8 +6,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for a UV vertex set. Only Assign marshals to the owning thread. Vid and V are used
-    /// directly on the calling thread.
+    /// Proxy for a UV vertex set. Assign marshals to the owning thread.
     /// </summary>
     public class RUVVertSet : Proxy, IImplementable, IUVVertSet
     {
@@ -67,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.V; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
-                // The value must be an RPoint3, or the cast throws. A null value throws as well.
+                // The value must be an RPoint3 or null, or the cast throws.
                 Impl.V = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
             }
         }

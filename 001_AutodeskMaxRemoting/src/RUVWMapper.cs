@@ -6,8 +6,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for a UVW mapper. The tiling, flip, Type, Cap and Tm properties go straight to the
-    /// implementation without marshalling. Only the methods and NormalMatters check InvokeRequired.
+    /// Proxy for a UVW mapper.
     /// </summary>
     public class RUVWMapper : Proxy, IImplementable, IUVWMapper
     {
@@ -126,7 +125,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
-                // The value must be an RMatrix3 proxy. Any other IMatrix3, or null, throws.
+                // The value must be an RMatrix3 proxy or null. Any other IMatrix3 throws.
                 Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
             }
         }

@@ -4,9 +4,6 @@ using Autodesk.Max.MaxSDK.Remoting;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
-    /// <summary>
-    /// Unlike the method wrappers, these properties touch Impl directly on the calling thread.
-    /// </summary>
     public class RUserGeneric : Proxy, IImplementable, IUserGeneric {
         private IUserGeneric impl;
         public RUserGeneric(IUserGeneric impl, ISynchronizeInvoke sync) : base(sync) {
@@ -35,7 +32,7 @@ namespace Autodesk.Max.Remoting {
     	}
         /// <summary>
         /// The getter returns a new RValue, or null when Impl.Name is null. The setter needs an
-        /// RValue and throws for null or any other IValue.
+        /// RValue or null and throws for any other IValue.
         /// </summary>
         public  IValue Name {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name));

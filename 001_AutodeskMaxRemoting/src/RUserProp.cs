@@ -6,7 +6,7 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Prop follows the same wrapping rules as elsewhere. Getter and Setter delegates pass through
-    /// unchanged, with no thread switch.
+    /// unchanged.
     /// </summary>
     public class RUserProp : Proxy, IImplementable, IUserProp {
         private IUserProp impl;
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
     		return Implementation.Equals(((IImplementable)other).Implementation);  
     	}
         /// <summary>
-        /// A null value or a non-RValue argument makes the setter throw.
+        /// A non-null argument that is not an RValue makes the setter throw.
         /// </summary>
         public  IValue Prop {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Prop));

@@ -3,7 +3,7 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
 /// <summary>
-/// Vertex buffer wrapper; neither property is marshaled, so both run on the calling thread.
+/// Vertex buffer wrapper.
 /// </summary>
 public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IVertexBuffer{
 	private Autodesk.Max.IVertexBuffer impl;
@@ -33,7 +33,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Position));
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-				// Only an RPoint3 can be assigned; another IPoint3 or null throws at the cast.
+				// Only an RPoint3 or null can be assigned; another IPoint3 throws at the cast.
 				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		 }

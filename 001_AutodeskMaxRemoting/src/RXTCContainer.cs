@@ -3,8 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Holds its implementation directly rather than through a mixin base; its properties call Impl
-	/// without marshalling to the owning thread.
+	/// Holds its implementation directly rather than through a mixin base.
 	/// </summary>
 	public class RXTCContainer : Proxy, IImplementable, IXTCContainer {
 		IXTCContainer impl;
@@ -27,8 +26,7 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.Equals( ((IImplementable)other).Implementation );
 		}
 		/// <summary>
-		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws, and
-		/// setting null throws NullReferenceException.
+		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws.
 		/// </summary>
 		public IXTCObject Obj { get { if (InvokeRequired) return (IXTCObject)Invoke(new System.Func<IXTCObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IXTCObject)((RXTCObject)value).Implementation; } }	
 		public int Prio { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Prio)); return Impl.Prio; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prio = value)); return; } Impl.Prio = value; } }	

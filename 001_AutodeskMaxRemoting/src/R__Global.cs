@@ -126,8 +126,8 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IBitmapManager TheManager { get { var v_ = this.Impl.TheManager; return v_ == null ? null : new global::Autodesk.Max.Remoting.RBitmapManager(v_, this.__Sync); } }
         public override global::Autodesk.Max.ITempStore TmpStore { get { var v_ = this.Impl.TmpStore; return v_ == null ? null : new global::Autodesk.Max.Remoting.RTempStore(v_, this.__Sync); } }
         /// <summary>
-        /// Several properties return IClass_ID and each wraps a fresh RClass_ID around whatever the
-        /// wrapped instance returns.
+        /// Several properties return IClass_ID and each wraps a fresh RClass_ID around the value
+        /// the wrapped instance returns, or returns null when that value is null.
         /// </summary>
         public override global::Autodesk.Max.IClass_ID DummyClassID { get { var v_ = this.Impl.DummyClassID; return v_ == null ? null : new global::Autodesk.Max.Remoting.RClass_ID(v_, this.__Sync); } }
         public override global::Autodesk.Max.IEventRouter DeleteRouter { get { var v_ = this.Impl.DeleteRouter; return v_ == null ? null : new global::Autodesk.Max.Remoting.REventRouter(v_, this.__Sync); } }

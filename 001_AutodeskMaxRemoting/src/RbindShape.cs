@@ -8,8 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record wrapper. Plain fields are read and written directly, and only OperatorEquals is
-	/// marshalled.
+	/// Record wrapper. OperatorEquals is marshalled.
 	/// </summary>
 	public class RbindShape : Proxy, IImplementable, IbindShape
 	{
@@ -88,8 +87,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.BindPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
-			// The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
-			// null throws NullReferenceException.
+			// The value must be an RPoint3 or null. Any other IPoint3 throws InvalidCastException.
 			Impl.BindPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
 		}
 	}

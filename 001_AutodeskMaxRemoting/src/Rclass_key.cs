@@ -8,7 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record pairing a class ID with a superclass ID, accessed directly without marshalling.
+	/// Record pairing a class ID with a superclass ID.
 	/// </summary>
 	public class Rclass_key : Proxy, IImplementable, Iclass_key
 	{

@@ -8,7 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Table entry record pairing a key with a class, accessed without marshalling.
+	/// Table entry record pairing a key with a class.
 	/// </summary>
 	public class Rclass_table : Proxy, IImplementable, Iclass_table
 	{

@@ -8,7 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record for an editor window with links to neighbouring entries. No access is marshalled.
+	/// Record for an editor window with links to neighbouring entries.
 	/// </summary>
 	public class Redit_window : Proxy, IImplementable, Iedit_window
 	{

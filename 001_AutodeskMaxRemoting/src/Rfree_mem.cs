@@ -8,8 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record for a block in a linked list of free memory, with size and neighbour links. Accessed
-	/// directly.
+	/// Record for a block in a linked list of free memory, with size and neighbour links.
 	/// </summary>
 	public class Rfree_mem : Proxy, IImplementable, Ifree_mem
 	{

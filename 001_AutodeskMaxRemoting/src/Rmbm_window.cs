@@ -8,7 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record linking a window handle to a bitmap, accessed without marshalling.
+	/// Record linking a window handle to a bitmap.
 	/// </summary>
 	public class Rmbm_window : Proxy, IImplementable, Imbm_window
 	{

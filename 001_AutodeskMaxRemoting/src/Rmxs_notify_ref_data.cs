@@ -51,7 +51,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         }
 
         public System.UIntPtr PartID {
-            // Value-type fields pass straight through without wrapping or marshalling.
+            // Value-type fields pass straight through without wrapping.
             get { if (InvokeRequired) return (System.UIntPtr)Invoke(new System.Func<System.UIntPtr>(() => this.PartID)); return Impl.PartID; }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.PartID = value)); return; } Impl.PartID = value; }
         }

@@ -8,7 +8,7 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Record pairing an integer ID with a script value, accessed directly.
+	/// Record pairing an integer ID with a script value.
 	/// </summary>
 	public class Rmxs_value_id_pair : Proxy, IImplementable, Imxs_value_id_pair
 	{

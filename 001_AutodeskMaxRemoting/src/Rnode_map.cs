@@ -6,9 +6,6 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting {
-	/// <summary>
-	/// All members forward without Invoke, so callers must be on the owning thread.
-	/// </summary>
 	public class Rnode_map : Proxy, IImplementable, Inode_map {
 		private Inode_map impl;
 		public Rnode_map(Inode_map impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
@@ -34,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 		public int GetIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GetIndex)); return Impl.GetIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetIndex = value)); return; } Impl.GetIndex = value; } }
 		public int GetCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GetCount)); return Impl.GetCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetCount = value)); return; } Impl.GetCount = value; } }
 		/// <summary>
-		/// Only an RValue can be assigned, and null throws.
+		/// Only an RValue or null can be assigned.
 		/// </summary>
 		public IValue GetResultP { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.GetResultP)); var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetResultP = value)); return; } Impl.GetResultP = value == null ? null : (IValue)((RValue)(object)value).Implementation; } }
 		/// <summary>

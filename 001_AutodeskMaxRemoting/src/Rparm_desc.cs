@@ -66,8 +66,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // Only an RValue is accepted here. Any other IValue fails the cast, and a null
-                // value throws before anything reaches Impl.
+                // Only an RValue or null is accepted here. Any other IValue fails the cast.
                 Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
             } 
         }

@@ -71,8 +71,8 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             // A new proxy on each read, so comparisons between results must use Equals rather than
             // reference identity.
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MinSpeed)); var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            // Stores the unwrapped implementation; passing anything other than the proxy type
-            // throws.
+            // Stores the unwrapped implementation; passing anything other than the proxy type or
+            // null throws.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 

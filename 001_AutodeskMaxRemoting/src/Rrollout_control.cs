@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // The setter requires an RValue. Other IValue implementations and null throw on
+                // The setter requires an RValue or null. Other IValue implementations throw on
                 // the cast.
                 Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
             } 

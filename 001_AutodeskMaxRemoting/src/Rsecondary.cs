@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }
-                // Only an Rbinding can be assigned. Any other Ibinding, or null, throws.
+                // Only an Rbinding or null can be assigned. Any other Ibinding throws.
                 Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) ((Remoting.Rbinding)value).Implementation;
             } 
         }

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
-                // The value must be an RMAXSuperClass. Other implementations and null fail the
+                // The value must be an RMAXSuperClass or null. Other implementations fail the
                 // cast.
                 Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;
             } 

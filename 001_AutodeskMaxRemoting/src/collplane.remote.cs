@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 		public IMatrix3 Invtm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Invtm)); var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = value == null ? null : (IMatrix3)(((RMatrix3)value).Implementation); } }
 		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = value == null ? null : (IMatrix3)(((RMatrix3)value).Implementation); } }
 		/// <summary>
-		/// Plain values pass straight through with no thread marshalling.
+		/// Plain values pass straight through.
 		/// </summary>
 		public int InitialTime { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.InitialTime)); return Impl.InitialTime; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitialTime = value)); return; } Impl.InitialTime = value; } }
 		/// <summary>

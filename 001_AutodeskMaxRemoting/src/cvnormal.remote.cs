@@ -8,8 +8,7 @@ namespace Autodesk.Max.Remoting
 	{
 		private ICollisionVNormal impl;
 		/// <summary>
-		/// Unlike the other wrappers this class keeps its own field and never marshals calls, so
-		/// every member runs on the calling thread.
+		/// Unlike the other wrappers this class keeps its own field.
 		/// </summary>
 		public RCollisionVNormal(ICollisionVNormal impl, ISynchronizeInvoke sync) : base(sync) { this.impl=impl; }
 		internal ICollisionVNormal Impl { get { return impl; } }

@@ -71,8 +71,8 @@ namespace Autodesk.Max.Remoting.CatAPI
 			// Each read of an assigned node builds a fresh RINode, so repeated reads give distinct
 			// proxy instances; compare them with Equals, not by reference.
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MPelvis)); IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
-			// Only RINode values are accepted: any other IINode, including a null assigned to a
-			// property, fails at the cast instead of being forwarded.
+			// Only RINode values or null are accepted: any other IINode fails at the cast instead
+			// of being forwarded.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPelvis = value)); return; } this.Impl.MPelvis = value == null ? null : (IINode)((RINode)value).Implementation;}
 		}
 

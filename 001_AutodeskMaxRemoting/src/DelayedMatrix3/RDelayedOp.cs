@@ -82,8 +82,8 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Arg = value)); return; }
-                // The value assigned must be an RQuat. Another IQuat implementation throws
-                // InvalidCastException, and null throws NullReferenceException.
+                // The value assigned must be an RQuat or null. Another IQuat implementation throws
+                // InvalidCastException.
                 Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)((RQuat)value).Implementation;
             }
         }

@@ -70,8 +70,8 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }
-                // The value assigned must be an RTab<int>. Any other ITab<int> implementation
-                // throws InvalidCastException, and null throws NullReferenceException.
+                // The value assigned must be an RTab<int> or null. Any other ITab<int>
+                // implementation throws InvalidCastException.
                 Impl.MIndex = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
             }
         }

@@ -62,9 +62,8 @@ namespace Autodesk.Max.Remoting.IKSys {
 		//——属性区
 		#region Properties
 		public Autodesk.Max.IMatrix3 ParentMatrix {
-			// The getter reads the real object directly.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.ParentMatrix)); var v_ = Impl.ParentMatrix; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
-			// The setter only takes an RMatrix3; any other IMatrix3, or null, throws
+			// The setter only takes an RMatrix3 or null; any other IMatrix3 throws
 			// NullReferenceException at the cast.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ParentMatrix = value)); return; } Impl.ParentMatrix = value == null ? null : (value as RMatrix3).Implementation as Autodesk.Max.IMatrix3; }
 		}

@@ -9,8 +9,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 	using Boolean = System.Boolean;
 	
 	/// <summary>
-	/// Proxy for a root link; methods are marshalled, but the point and matrix properties read and
-	/// write the real object directly.
+	/// Proxy for a root link; methods are marshalled.
 	/// </summary>
 	public class RRootLink : Proxy, IImplementable, IRootLink {
 		
@@ -64,10 +63,10 @@ namespace Autodesk.Max.Remoting.IKSys {
 		//——属性区
 		#region Properties
 		public Autodesk.Max.IPoint3 RotXYZ {
-			// Always returns a new wrapper on each read, so two reads give distinct proxies that
+			// Returns a new wrapper on each read, so two reads give distinct proxies that
 			// are still Equal.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.RotXYZ)); var v_ = Impl.RotXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			// Only an RPoint3 is accepted; any other IPoint3, or null, throws at the cast.
+			// Only an RPoint3 or null is accepted; any other IPoint3 throws at the cast.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : (value as RPoint3).Implementation as Autodesk.Max.IPoint3; }
 		}
 
@@ -91,7 +90,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		}
 
 		public Autodesk.Max.IMatrix3 RigidExtend {
-			// The setter accepts only an RMatrix3; other IMatrix3 types or null throw.
+			// The setter accepts only an RMatrix3 or null; other IMatrix3 types throw.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.RigidExtend)); var v_ = Impl.RigidExtend; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : (value as RMatrix3).Implementation as Autodesk.Max.IMatrix3; }
 		}

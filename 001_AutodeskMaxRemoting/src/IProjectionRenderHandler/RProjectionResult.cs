@@ -5,10 +5,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.IProjectionRenderHandler
 {
-    /// <summary>
-    /// Property access is not marshalled: getters and setters touch the native object on whatever
-    /// thread calls them.
-    /// </summary>
     public class RProjectionResult : Proxy, IImplementable, Autodesk.Max.IProjectionRenderHandler.IProjectionResult, IEquatable<Autodesk.Max.IProjectionRenderHandler.IProjectionResult>, IDisposable, INativeObject
     {
         private Autodesk.Max.IProjectionRenderHandler.IProjectionResult impl;

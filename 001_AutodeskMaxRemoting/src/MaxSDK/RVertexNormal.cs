@@ -4,8 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK {
     /// <summary>
-    /// Wraps a vertex normal. Calls made through the methods are marshalled; the property accessors
-    /// call the wrapped object directly on the caller's thread.
+    /// Wraps a vertex normal. Calls made through the methods are marshalled.
     /// </summary>
     public class RVertexNormal : Proxy, IImplementable, IVertexNormal {
         private IVertexNormal impl;
@@ -59,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Norm = value)); return; }
-                // Only RPoint3 values are accepted; any other IPoint3, including null, fails with
+                // Only RPoint3 values or null are accepted; any other IPoint3 fails with
                 // a NullReferenceException at the as-cast.
                 Impl.Norm = value == null ? null : (IPoint3)(value as RPoint3).Implementation;
             }

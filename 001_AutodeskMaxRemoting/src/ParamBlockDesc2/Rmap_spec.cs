@@ -6,8 +6,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting.ParamBlockDesc2
 {
     /// <summary>
-    /// Wraps a parameter-map spec. Its scalar properties read and write the native object directly,
-    /// on the calling thread, without going through Invoke.
+    /// Wraps a parameter-map spec.
     /// </summary>
     public class Rmap_spec : Proxy, IImplementable, Autodesk.Max.ParamBlockDesc2.Imap_spec, IEquatable<Autodesk.Max.ParamBlockDesc2.Imap_spec>, IDisposable, INativeObject
     {
@@ -83,8 +82,8 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
             // Each read allocates a new wrapper, so compare results with Equals rather than by
             // reference.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
-            // Only an RParamMap2UserDlgProc is accepted; any other implementation throws
-            // InvalidCastException, and so does null.
+            // Only an RParamMap2UserDlgProc or null is accepted; any other implementation throws
+            // InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((RParamMap2UserDlgProc)value)).Implementation; }
         }
 

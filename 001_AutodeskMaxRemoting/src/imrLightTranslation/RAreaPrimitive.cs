@@ -71,9 +71,8 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle>(() => this.Rectangle));
                 var v_ = Impl.Rectangle; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle(v_, __Sync);
             }
-            // The setter accepts only an RAreaLight_rectangle; any other IAreaLight_rectangle
-            // implementation throws InvalidCastException, and null throws NullReferenceException
-            // when Implementation is read.
+            // The setter accepts only an RAreaLight_rectangle or null; any other
+            // IAreaLight_rectangle implementation throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
                 Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
             }

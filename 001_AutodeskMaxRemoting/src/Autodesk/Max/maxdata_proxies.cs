@@ -840,9 +840,6 @@ namespace Autodesk.Max {
       }
     }
     
-    /// <summary>
-    /// Field accessors here read and write without marshalling to the owning thread.
-    /// </summary>
     public class RFindCustAttribOwnerDEP : RDependentEnumProc, IFindCustAttribOwnerDEP {
       internal IFindCustAttribOwnerDEP Impl {
         get { return (IFindCustAttribOwnerDEP) Implementation; }

@@ -7,8 +7,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     using Object = System.Object;
     /// <summary>
-    /// Plain data holder proxy: unlike the handle proxies its members do not check InvokeRequired,
-    /// so they run on the calling thread.
+    /// Plain data holder proxy.
     /// </summary>
     public class RConsolidationData : Proxy, IImplementable, IConsolidationData {
         private IConsolidationData impl;
@@ -48,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         public IIConsolidationStrategy Strategy {
             get { if (InvokeRequired) return (IIConsolidationStrategy)Invoke(new System.Func<IIConsolidationStrategy>(() => this.Strategy));
                 // Wraps a non-null Strategy and returns null otherwise; the setter requires an
-                // RIConsolidationStrategy and throws on any other type or null.
+                // RIConsolidationStrategy or null and throws on any other type.
                 var strategy = Impl.Strategy;
                 return strategy == null ? null : new RIConsolidationStrategy(strategy, __Sync);
             }

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     
 /// <summary>
-/// The plain properties below do not marshal, but Assign does, through InvokeRequired.
+/// Assign marshals through InvokeRequired.
 /// </summary>
 public class RRenderRegion : Proxy, IImplementable, IRenderRegion, System.IEquatable<IRenderRegion>, IDisposable, INativeObject
 {
@@ -52,8 +52,8 @@ public bool Equals(IRenderRegion other)
 
     public bool MbScalingBeforeClipping { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbScalingBeforeClipping)); return Impl.MbScalingBeforeClipping; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbScalingBeforeClipping = value)); return; } Impl.MbScalingBeforeClipping = value; } }
     /// <summary>
-    /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2: any other
-    /// IPoint2 throws InvalidCastException, and null throws NullReferenceException.
+    /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2 or null: any
+    /// other IPoint2 throws InvalidCastException.
     /// </summary>
     public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)((RPoint2)value).Implementation; } }
     /// <summary>

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     
 /// <summary>
-/// The properties use no thread marshalling. Each read returns freshly created wrapper objects.
+/// Each read returns freshly created wrapper objects.
 /// </summary>
 public class RSimpleVertexStream : Proxy, IImplementable, ISimpleVertexStream, System.IEquatable<ISimpleVertexStream>, IDisposable, INativeObject
 {

@@ -5,8 +5,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
     /// <summary>
-    /// Wraps hair shading parameters; every accessor runs on the caller's thread with no
-    /// marshalling.
+    /// Wraps hair shading parameters.
     /// </summary>
     public class RShadingParameters : Proxy, IImplementable, IShadingParameters {
         private IShadingParameters impl;
@@ -59,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shader = value)); return; }
-                // The setter accepts only RMtl; other IMtl values or null throw
+                // The setter accepts only RMtl or null; other IMtl values throw
                 // NullReferenceException.
                 Impl.Shader = value == null ? null : (IMtl)(value as RMtl).Implementation;
             }

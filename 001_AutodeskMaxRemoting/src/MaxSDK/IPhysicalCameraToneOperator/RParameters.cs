@@ -5,8 +5,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
     /// <summary>
-    /// Wraps tone operator parameters. No property is marshalled, so access from another thread
-    /// reaches the wrapped object directly.
+    /// Wraps tone operator parameters.
     /// </summary>
     public class RParameters : Proxy, IImplementable, IParameters {
         private IParameters impl;
@@ -60,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.WhitePoint = value)); return; }
-                // Only RColor instances can be assigned; a null or foreign IColor makes the
+                // Only RColor instances or null can be assigned; a foreign IColor makes the
                 // as-cast yield null and throws NullReferenceException.
                 Impl.WhitePoint = value == null ? null : (IColor)(value as RColor).Implementation;
             }

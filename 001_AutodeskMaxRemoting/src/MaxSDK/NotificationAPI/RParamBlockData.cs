@@ -6,8 +6,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 {
     /// <summary>
-    /// Parameter block data wrapper. Unlike the other members shown, its properties call Impl
-    /// directly without Invoke.
+    /// Parameter block data wrapper.
     /// </summary>
     public class RParamBlockData : Proxy, IImplementable, Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData
     {

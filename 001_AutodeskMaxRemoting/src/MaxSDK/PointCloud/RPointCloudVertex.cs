@@ -48,8 +48,8 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	public IDoublePoint3 MPosition
 	{
 		get { if (InvokeRequired) return (IDoublePoint3)Invoke(new System.Func<IDoublePoint3>(() => this.MPosition)); var v_ = Impl.MPosition; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
-		// The setter assumes the value is an RDoublePoint3; any other IDoublePoint3 implementation
-		// throws on the cast, and null throws too.
+		// The setter assumes the value is an RDoublePoint3 or null; any other IDoublePoint3
+		// implementation throws on the cast.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosition = value)); return; } Impl.MPosition = value == null ? null : (IDoublePoint3)((RDoublePoint3)value).Implementation; }
 	}
 	public IUBytePoint4 MColor

@@ -68,8 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
         var v_ = Impl.Value; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-        // The setter accepts only an RPoint3. Any other IPoint3 makes the cast throw, and a null
-        // value throws as well.
+        // The setter accepts only an RPoint3 or null. Any other IPoint3 makes the cast throw.
         Impl.Value = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
       }
     }

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
   using Autodesk.Max.MaxSDK.RenderTimeInstancing;
 
   /// <summary>
-  /// Motion blur settings, read and written directly on the SDK object without a thread switch.
+  /// Motion blur settings.
   /// </summary>
   public class RMotionBlurInfo: Proxy, IImplementable, IMotionBlurInfo {
     private IMotionBlurInfo impl;
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
         var v_ = Impl.ShutterInterval; return v_ == null ? null : new RInterval(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterInterval = value)); return; }
-        // The value must be an RInterval. Any other IInterval, or null, throws.
+        // The value must be an RInterval or null. Any other IInterval throws.
         Impl.ShutterInterval = value == null ? null : (IInterval)((RInterval)value).Implementation;
       }
     }

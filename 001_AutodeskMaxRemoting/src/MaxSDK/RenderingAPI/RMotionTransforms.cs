@@ -10,8 +10,7 @@ using Autodesk.Max.Wrappers;
 using System.ComponentModel.Design;
 
 /// <summary>
-/// Proxy for the transforms at shutter open and close. The properties run on the calling thread and
-/// the comparisons are marshalled.
+/// Proxy for the transforms at shutter open and close. The comparisons are marshalled.
 /// </summary>
 public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
 {
@@ -56,8 +55,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             var v_ = Impl.ShutterOpen; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
-                // The setter needs an RMatrix3 proxy. Any other IMatrix3 fails the cast, and null
-                // throws when Implementation is read.
+                // The setter needs an RMatrix3 proxy or null. Any other IMatrix3 fails the cast.
                 Impl.ShutterOpen = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;  
             } }
 			

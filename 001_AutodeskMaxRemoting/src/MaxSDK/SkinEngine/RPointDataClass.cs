@@ -7,8 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
     using Autodesk.Max.Remoting.Util;
 
 	/// <summary>
-	/// Proxy for per-point skin data. Unlike the other proxies, these members call the wrapped
-	/// object directly on the calling thread without Invoke.
+	/// Proxy for per-point skin data.
 	/// </summary>
 	public class RPointDataClass : Autodesk.Max.Remoting.Proxy,
 		 Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass
@@ -53,8 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MInitialPos));
 				var v_ = Impl.MInitialPos; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
-			// Only an RPoint3 is accepted: any other IPoint3 throws InvalidCastException, and null
-			// throws NullReferenceException when Implementation is read.
+			// Only an RPoint3 or null is accepted: any other IPoint3 throws InvalidCastException.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
 				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
@@ -70,8 +68,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MBoneIndices));
 				var v_ = Impl.MBoneIndices; return v_ == null ? null : new RStrideArray<int>(v_, this.__Sync);
 			}
-			// The setter stores the unwrapped array, so value must be an RStrideArray<int>; other
-			// implementations or null throw.
+			// The setter stores the unwrapped array, so value must be an RStrideArray<int> or null;
+			// other implementations throw.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneIndices = value)); return; }
 				Impl.MBoneIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;

@@ -70,8 +70,8 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.Axis));
                 var v_ = Impl.Axis; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            // Only an RVectorStruct is accepted; another IVectorStruct implementation throws
-            // InvalidCastException and null throws when Implementation is read.
+            // Only an RVectorStruct or null is accepted; another IVectorStruct implementation
+            // throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
                 Impl.Axis = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }

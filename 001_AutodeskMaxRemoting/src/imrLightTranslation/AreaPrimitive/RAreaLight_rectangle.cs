@@ -70,8 +70,8 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.EdgeU));
                 var v_ = Impl.EdgeU; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            // The setter requires an RVectorStruct; other IVectorStruct implementations throw
-            // InvalidCastException and null throws when Implementation is read.
+            // The setter requires an RVectorStruct or null; other IVectorStruct implementations
+            // throw InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeU = value)); return; }
                 Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }

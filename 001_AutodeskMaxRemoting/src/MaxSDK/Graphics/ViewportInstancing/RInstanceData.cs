@@ -11,9 +11,7 @@ using SysInstance = System.Runtime.Remoting.RemotingServices;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 {
 	/// <summary>
-	/// Proxy over an instance-data object. Unlike the methods in the colour-management proxies,
-	/// these property accessors call the wrapped object directly, with no InvokeRequired check, so
-	/// they run on whatever thread the caller is on.
+	/// Proxy over an instance-data object.
 	/// </summary>
 	public class RInstanceData : Proxy, IImplementable, AMGI.IInstanceData, IEquatable<AMGI.IInstanceData>, IDisposable, INativeObject
 	{
@@ -114,9 +112,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMatrices = value)); return; }
 			
-				// Setters accept only RMatrix3; any other IMatrix3 fails the cast, and a null
-				// value throws NullReferenceException on Implementation. The other wrapped-pointer
-				// setters below follow the same rule for their own proxy type.
+				// Setters accept only RMatrix3 or null; any other IMatrix3 fails the cast. The
+				// other wrapped-pointer setters below follow the same rule for their own proxy
+				// type.
 				Impl.PMatrices 	= value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
 			}
 		}

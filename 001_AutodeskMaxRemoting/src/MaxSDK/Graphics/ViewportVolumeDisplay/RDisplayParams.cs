@@ -7,8 +7,8 @@ using Autodesk.Max.Plugins;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 	/// <summary>
-	/// Wraps a display-params object so other threads can reach it. Only CleanUp is marshalled
-	/// through Invoke; every property getter and setter runs on the calling thread.
+	/// Wraps a display-params object so other threads can reach it. CleanUp is marshalled
+	/// through Invoke.
 	/// </summary>
 	public class RDisplayParams : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams, INativeObject{
 		internal Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams Impl { get; }
@@ -37,9 +37,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
 			// Equals, not by reference.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MNodeTM)); var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			// The setter accepts only an RMatrix3. Any other IMatrix3 throws InvalidCastException,
-			// and null throws NullReferenceException. The same rule holds for every wrapped-type
-			// setter below.
+			// The setter accepts only an RMatrix3 or null. Any other IMatrix3 throws
+			// InvalidCastException. The same rule holds for every wrapped-type setter below.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeTM = value)); return; } Impl.MNodeTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		

@@ -7,8 +7,7 @@ using Autodesk.Max.Plugins;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 	/// <summary>
-	/// Proxy for the GPU grid params. As in RDisplayParams, only CleanUp is marshalled. Property
-	/// access stays on the caller's thread.
+	/// Proxy for the GPU grid params. As in RDisplayParams, CleanUp is marshalled.
 	/// </summary>
 	public class RGridGPUParams : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams, INativeObject{
 		internal Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams Impl { get; }
@@ -30,8 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// Each read returns a fresh RTextureHandle around the current handle, so references
 			// taken earlier do not follow later sets.
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.M3DTexture)); var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			// Only an RTextureHandle is accepted here. A null value fails on the Implementation
-			// access.
+			// Only an RTextureHandle or null is accepted here.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3DTexture = value)); return; } Impl.M3DTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		

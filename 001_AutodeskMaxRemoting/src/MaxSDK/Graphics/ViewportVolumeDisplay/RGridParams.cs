@@ -7,8 +7,7 @@ using Autodesk.Max.Plugins;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 	/// <summary>
-	/// Proxy for grid params. It has no marshalled methods, so every property access runs on the
-	/// calling thread.
+	/// Proxy for grid params. It has no marshalled methods.
 	/// </summary>
 	public class RGridParams : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams, INativeObject{
 		internal Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams Impl { get; }
@@ -102,7 +101,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public IPoint3 MpVoxelsPositions { 
 			// A fresh RPoint3 is returned on every read.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelsPositions)); var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			// Only an RPoint3 is accepted. Other IPoint3 types, or null, throw.
+			// Only an RPoint3 or null is accepted. Other IPoint3 types throw.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
