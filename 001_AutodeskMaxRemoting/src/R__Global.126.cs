@@ -64,9 +64,13 @@ public partial class R__Global : IGlobal, IImplementable {
         public bool InvokeRequired => sync.InvokeRequired;
 
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Object pluggableClass) {
-            // This call is forwarded directly, without checking InvokeRequired. It runs on
-            // whatever thread the caller is on.
-            Impl.CreateUnmanagedWrapper(pluggableClass);
+            // When InvokeRequired is true, the call runs on the synchronizer's thread through a
+            // blocking Invoke. Otherwise it is forwarded directly.
+            if (InvokeRequired) {
+                Invoke(new Action<Autodesk.Max.Plugins.Object>(Impl.CreateUnmanagedWrapper), pluggableClass);
+            } else {
+                Impl.CreateUnmanagedWrapper(pluggableClass);
+            }
         }
     }
 
