@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		#region IGlobal.IGlobalIDerivedObject
 		/// <summary>
-		/// Holds the derived-object global. Its one member calls Impl without marshalling.
+		/// Holds the derived-object global. Its one member marshals to the owning thread when needed.
 		/// </summary>
 		public partial class R__GlobalIDerivedObject : Autodesk.Max.IGlobal.IGlobalIDerivedObject, Autodesk.Max.IImplementable
 		{
@@ -421,9 +421,17 @@ namespace Autodesk.Max.Remoting
 			///<summary> Creates the unmanaged wrapper. </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IDerivedObject pluggableClass)
 			{
-				// This call goes straight to Impl on the calling thread, without checking
-				// InvokeRequired or going through sync. The argument is passed as received,
-				// without unwrapping.
+				// When InvokeRequired is true, the call is marshalled through sync to the owning
+				// thread and blocks. The argument is passed as received, without unwrapping.
+				if (InvokeRequired) {
+					Invoke(new CreateUnmanagedWrapperHandler(CreateUnmanagedWrapper_ImplIDerivedObject), (object[])new object[] { pluggableClass });
+					return;
+				}
+				CreateUnmanagedWrapper_ImplIDerivedObject(pluggableClass);
+			}
+			private delegate void CreateUnmanagedWrapperHandler(Autodesk.Max.Plugins.IDerivedObject pluggableClass);
+			private void CreateUnmanagedWrapper_ImplIDerivedObject(Autodesk.Max.Plugins.IDerivedObject pluggableClass)
+			{
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
