@@ -89,8 +89,13 @@ namespace Autodesk.Max.Remoting
             /// <param name="pluggableClass">The Autodesk.Max.Plugins.DisplayFilterCallback to the param.</param>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DisplayFilterCallback pluggableClass)
             {
-                // This call goes to the implementation on the caller's thread. It does not test
-                // InvokeRequired. The plug-in object is passed as is, not unwrapped.
+                // This call is marshalled to the owning thread when InvokeRequired is true.
+                // The plug-in object is passed as is, not unwrapped.
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new Action<Autodesk.Max.Plugins.DisplayFilterCallback>(CreateUnmanagedWrapper), pluggableClass);
+                    return;
+                }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
