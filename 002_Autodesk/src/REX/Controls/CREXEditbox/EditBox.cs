@@ -821,7 +821,11 @@ namespace Autodesk.REX.Controls.CREXEditbox
             // write from triggering validation, and makesel arms the select-all for the click that
             // gave focus.
             if (this.body != null)
+            {
+                EControlState st = this.body.State;
                 SetText(body.CleanUnits(this.Text));
+                this.body.State = st;
+            }
             makesel = true;
         }
         ////////////////////////////////////////////////////////////////////////////////
@@ -909,7 +913,12 @@ namespace Autodesk.REX.Controls.CREXEditbox
         private void enableText()
         {
             // An empty saved text is not written back, so the current text remains.
-            if (orig_text.Length > 0) SetText(orig_text);
+            if (OnDisableAction == EOnDisable.eHIDE_FOREGROUND && orig_text.Length > 0)
+            {
+                EControlState st = this.ControlState;
+                SetText(orig_text);
+                this.body.State = st;
+            }
             if (Enabled)
                 this.BackColor = _default_bg_neutral_color;
         }
