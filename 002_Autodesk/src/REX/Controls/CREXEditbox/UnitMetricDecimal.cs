@@ -14,9 +14,10 @@ namespace Autodesk.REX.Controls.CREXEditbox
 			// Prüfung auf vorhandene Einheit
 			if (this.UnitSymbol.Length > 0)
 			{
-				// The field's own unit is removed first, so only foreign units remain, and these
-				// become factors relative to the field unit.
-				str = str.Replace(UnitSymbol, "");
+				// The field's own unit is removed first (in a metre field only after the other units
+				// are converted), so only foreign units remain, and these become factors relative to the field unit.
+				if (UnitSymbol != "m")
+					str = str.Replace(UnitSymbol, "");
 				
 				string cardinal = str;
 
@@ -40,6 +41,8 @@ namespace Autodesk.REX.Controls.CREXEditbox
 					str = str.Replace("mm", "/1000");
 					str = str.Replace("cm", "/100");
 					str = str.Replace("km", "*1000");
+					str = str.Replace("m", "");
+					cardinal = cardinal.Replace("m", "");
 				}
 				else if (UnitSymbol == "km")
 				{
