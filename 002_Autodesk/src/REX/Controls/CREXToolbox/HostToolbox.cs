@@ -1032,7 +1032,9 @@ namespace Autodesk.REX.Controls.CREXToolbox
                 // Only the display text and the type name are written. The bitmap and description
                 // are not saved, so after loading they come from a fresh ToolboxItem built from
                 // the type.
-                xml.SetAttribute(Serializer_TypeName, hostItem.ToolboxItem.TypeName);
+                xml.SetAttribute(Serializer_TypeName, hostItem.ToolboxItem.AssemblyName != null
+                    ? hostItem.ToolboxItem.TypeName + ", " + hostItem.ToolboxItem.AssemblyName.FullName
+                    : hostItem.ToolboxItem.TypeName);
             }
             else
             {
@@ -1058,7 +1060,8 @@ namespace Autodesk.REX.Controls.CREXToolbox
                     // Workaround. This is done since we do not add GeneralCategory to the collection of tabs.
                     // Therefore, when deserializing, we need to know which tab should be
                     // assigned to GeneralCategory.
-                    tab = GeneralCategory;
+                    tab = new Tab(text);
+                    GeneralCategory = tab;
                 }
                 else
                 {
