@@ -1251,6 +1251,9 @@ namespace Autodesk.REX.Controls
 				// Anything else is validated as it stands.
 				if ((Text.Length == 0) && (!RangeMinCheck && !RangeMaxCheck))
 					{
+					if (freeze)
+						return;
+
 					SetBackColor(_default_bg_neutral_color);
 					engine.SetState(EControlState.eEMPTY);
 
@@ -1566,7 +1569,7 @@ namespace Autodesk.REX.Controls
 					{
 					validateResult = true;
 					}
-				return true;
+				return ValidateControl(val.ToString());
 				}
 
 
