@@ -730,7 +730,8 @@ namespace Autodesk.REX.Controls
 
             bool ret = false;
             // Cleared before parsing, so a failed parse leaves no stale current value behind.
-            engine.SetCurrent2NULL();
+            if (!validateOnly)
+                engine.SetCurrent2NULL();
             if (!freeze)
             {
                 // reformat content
@@ -834,6 +835,7 @@ namespace Autodesk.REX.Controls
                             CorrectValue = text;
 
                             SetBackColor(_default_bg_neutral_color);
+                            ret = true;
                         }
                         else
                         {
