@@ -17,7 +17,7 @@ namespace Autodesk.REX.Controls
 			{
 				// The field's own unit is removed first, so only foreign units remain, and these
 				// become factors relative to the field unit.
-				str = str.Replace(UnitSymbol, "");
+				str = UnitSymbol == "m" ? System.Text.RegularExpressions.Regex.Replace(str, "(?<![ckm])m(?!m)", "") : str.Replace(UnitSymbol, "");
 
 				string cardinal = str;
 
