@@ -87,7 +87,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
     
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      if ((obj != null)) {
+      if ((obj is IDelayedOp)) {
         return this.Equals((obj as IDelayedOp));
       }
       else {
