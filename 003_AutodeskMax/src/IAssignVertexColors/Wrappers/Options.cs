@@ -75,7 +75,7 @@ namespace Autodesk.Max.IAssignVertexColors.Wrappers
       if (obj == null) {
         return false;
       }
-      return this.Equals((global::Autodesk.Max.IAssignVertexColors.IOptions)obj);
+      return this.Equals(obj as global::Autodesk.Max.IAssignVertexColors.IOptions);
     }
     
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
