@@ -43,6 +43,9 @@ public partial class GridParams:
 	private void _Finalize() {
 		deleteUnmanaged();
 	}
+	~GridParams() {
+		Dispose( false );
+	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.GridParams * unmanaged() { return unmanaged_; }
 	/// summary
 	///Returns the raw unmanaged pointer. NOT SAFE TO USE, for advanced use only
