@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             unmanaged_ = unmanaged;
             owning_ = owning;
         }
-        private void Finalize()
+        ~SimpleVertexStream()
         {
             freeManagedResources();
         }
