@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 
       public virtual System.Collections.IEnumerator GetEnumerator()
       {
-         return new NetWrapGen.ListEnumerator((System.Collections.IList)(object)this);
+         return GetEnumeratorT();
       }
 
       public virtual System.Collections.Generic.IEnumerator<Autodesk.Max.IAtmospheric> GetEnumeratorT()
