@@ -18,9 +18,8 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public virtual IEnumerator GetEnumerator() {
-            // The double cast through object lets the generic list be handed to the non-generic
-            // enumerator, which walks it by index.
-            return new ListEnumerator((IList)(object)this);
+            // The generic enumerator also serves as the non-generic one, walking the list by index.
+            return GetEnumeratorT();
         }
 
         public virtual IEnumerator<Autodesk.Max.IEffect> GetEnumeratorT() {
@@ -52,8 +51,8 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public virtual void CopyTo(Autodesk.Max.IEffect[] dest, int startIndex) {
-            for (int i = startIndex; i < Count - startIndex; i++) {
-                dest[i] = this[i];
+            for (int i = 0; i < Count; i++) {
+                dest[startIndex + i] = this[i];
             }
         }
 
