@@ -59,9 +59,9 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares the hash codes of this wrapper and of the other's Implementation, and both
-            // come from the native pointer.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            // Compares the native pointer of this wrapper with that of the other's Implementation.
+            var container = ((Autodesk.Max.IImplementable)other).Implementation as IUnmanagedContainerIHost;
+            return container != null && container.unmanagedIHost() == unmanaged();
         }
         public override bool Equals(object obj)
         {
