@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (obj != null)
+            if (obj is Autodesk.Max.IIWaveSound)
                 return Equals(obj as Autodesk.Max.IIWaveSound);
             return false;
         }
