@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
         /// stands at that moment.
         /// </summary>
         public virtual IEnumerator GetEnumerator() {
-            return new NetWrapGen.ListEnumerator((IList)this);
+            return GetEnumeratorT();
         }
 
         public virtual IEnumerator<IModifier> GetEnumeratorT() {
@@ -63,7 +63,11 @@ namespace Autodesk.Max.Wrappers {
 
         [return:MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool Remove(IModifier value) {
-            owner_.DeleteModifier(IndexOf(value));
+            int index = IndexOf(value);
+            if (index == -1) {
+                return false;
+            }
+            owner_.DeleteModifier(index);
             return true;
         }
 
