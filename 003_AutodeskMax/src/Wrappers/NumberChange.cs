@@ -37,6 +37,10 @@ namespace Autodesk.Max.Wrappers {
             DestroyUnmanaged();
         }
         
+        ~NumberChange() {
+            FinalizeHelperMethod1273();
+        }
+        
         public virtual unsafe global::NumberChange* @unmanaged() {
             return this.unmanaged_;
         }
