@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool SetNumTVertsChannel(int mp, int ct, [MarshalAs(UnmanagedType.U1)] bool keep)
         {
-            return global::Module1.bezd(unmanaged(), mp == 0 ? 1 : 0, ct, keep ? 1 : 0) != 0;
+            return global::Module1.bezd(unmanaged(), mp, ct, keep ? 1 : 0) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool SetNumTVPatchesChannel(int channel, int ct, [MarshalAs(UnmanagedType.U1)] bool keep, int oldCt)
         {
-            return global::Module1.beyy(unmanaged(), channel == 0 ? 1 : 0, ct, keep ? 1 : 0, oldCt) != 0;
+            return global::Module1.beyy(unmanaged(), channel, ct, keep ? 1 : 0, oldCt) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
