@@ -22,6 +22,6 @@ namespace Autodesk.Max.Wrappers {
 
       return (global::SimpleWSMObject2*) nativePtr;
     }
-    public virtual unsafe global::SimpleWSMObject2* unmanagedSimpleWSMObject2() { return this.unmanaged(); } 
+    public virtual unsafe global::SimpleWSMObject2* unmanagedSimpleWSMObject2() { return (global::SimpleWSMObject2*)this.unmanaged(); } 
   }
 }
