@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((obj != null))
 			{
-				return this.Equals((global::Autodesk.Max.ITrackClipObject)obj);
+				return this.Equals(obj as global::Autodesk.Max.ITrackClipObject);
 			}
 			return false;
 		}
