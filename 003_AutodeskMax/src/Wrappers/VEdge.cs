@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
 			owning_ = owning;
 		}
 
-		private void Finalize()
+		~VEdge()
 		{
 			unmanaged_dtor();
 		}
