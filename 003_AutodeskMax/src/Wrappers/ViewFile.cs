@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
 			owning_ = owning;
 		}
 
-		private void Finalize()
+		~ViewFile()
 		{
 			unmanaged_dtor();
 		}
