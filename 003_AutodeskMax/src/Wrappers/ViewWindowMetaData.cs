@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
 			owning_ = owning;
 		}
 
-		private void Finalize()
+		~ViewWindowMetaData()
 		{
 			unmanaged_dtor();
 		}
