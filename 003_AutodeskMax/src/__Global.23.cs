@@ -586,10 +586,24 @@ namespace Autodesk.Max
             public unsafe override System.Drawing.Bitmap GetUIScaledBitmap(System.Drawing.Bitmap bitmap, int monitorID)
             {
                 System.IntPtr __interop_tmp0 = bitmap.GetHbitmap();
-                global::HBITMAP__* __interop_tmp1 = global::Module1.bkcl((global::HBITMAP__*)__interop_tmp0.ToPointer(), monitorID);
-                System.IntPtr __interop_tmp2 = new System.IntPtr(__interop_tmp1);
-                return System.Drawing.Image.FromHbitmap(__interop_tmp2);
+                System.IntPtr __interop_tmp2 = System.IntPtr.Zero;
+                try
+                {
+                    global::HBITMAP__* __interop_tmp1 = global::Module1.bkcl((global::HBITMAP__*)__interop_tmp0.ToPointer(), monitorID);
+                    __interop_tmp2 = new System.IntPtr(__interop_tmp1);
+                    return System.Drawing.Image.FromHbitmap(__interop_tmp2);
+                }
+                finally
+                {
+                    if (__interop_tmp2 != System.IntPtr.Zero && __interop_tmp2 != __interop_tmp0)
+                    {
+                        DeleteObject(__interop_tmp2);
+                    }
+                    DeleteObject(__interop_tmp0);
+                }
             }
+            [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+            private static extern bool DeleteObject(System.IntPtr hObject);
             /// <summary>
             /// The window handle is reinterpreted without validation, and the native result is cast
             /// to int.
