@@ -1278,14 +1278,25 @@ namespace Autodesk.Max
 
         /// <summary>
         /// Converts the managed Bitmap into a new GDI handle each time this is called. That handle
-        /// is passed to native code and is not released here.
+        /// is passed to native code and is released once the call returns.
         /// </summary>
         public unsafe override void DrawIconButton(IntPtr hdc, Bitmap hBitmap, IBox2 wrect, IBox2 brect, bool in_)
         {
             var __arg5 = in_ ? 1 : 0;
-            var __arg1 = (global::HBITMAP__*) hBitmap.GetHbitmap().ToPointer();
-            global::Module1.DrawIconButton((global::HDC__*) hdc.ToPointer(), __arg1, Wrappers.Box2.__ConvertToUnmanaged(wrect), Wrappers.Box2.__ConvertToUnmanaged(brect), __arg5);
+            var __hbm = hBitmap.GetHbitmap();
+            try
+            {
+                var __arg1 = (global::HBITMAP__*) __hbm.ToPointer();
+                global::Module1.DrawIconButton((global::HDC__*) hdc.ToPointer(), __arg1, Wrappers.Box2.__ConvertToUnmanaged(wrect), Wrappers.Box2.__ConvertToUnmanaged(brect), __arg5);
+            }
+            finally
+            {
+                DeleteGdiObject(__hbm);
+            }
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteGdiObject(IntPtr hObject);
 
         /// <summary>
         /// Passes the list window handle straight through. The native spelling of the name is kept
