@@ -58,9 +58,8 @@ namespace Autodesk.Max.Remoting {
 				}
 			}
 			public override void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeChangeCallback pluggableClass ) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.TimeChangeCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				IGlobal.IGlobalTimeChangeCallback tmp = Impl;
-				// This is forwarded on the calling thread without checking InvokeRequired. Callers
-				// that must reach the owning thread have to marshal themselves through Invoke.
 				tmp .  CreateUnmanagedWrapper ( pluggableClass ) ;
 			}
 			private IGlobal.IGlobalTimeChangeCallback impl;

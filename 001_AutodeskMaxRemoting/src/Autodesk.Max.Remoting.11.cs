@@ -552,8 +552,8 @@ namespace Autodesk.Max.Remoting
 			}
 			public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.MaxBakeElement pluggableClass)
 			{
-				// This call runs on whatever thread calls it; it is never marshaled through the
-				// synchronizer, and the plug-in class is handed over unwrapped.
+				if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.MaxBakeElement>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// The plug-in class is handed over unwrapped.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

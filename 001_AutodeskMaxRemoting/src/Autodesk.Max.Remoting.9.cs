@@ -458,8 +458,8 @@ namespace Autodesk.Max.Remoting{
 			#endregion // IImplementable impl
 			/// <inheritdoc/>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Animatable pluggableClass) {
-				// No InvokeRequired check here, unlike the other members. The call always runs on
-				// the calling thread, and pluggableClass is passed as given, without unwrapping.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Animatable>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// pluggableClass is passed as given, without unwrapping.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			/// <inheritdoc/>

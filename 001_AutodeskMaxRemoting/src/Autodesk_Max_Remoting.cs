@@ -277,10 +277,11 @@ public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
 public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// <summary>
-/// This call goes straight to the application with no InvokeRequired check, so it runs on whatever
-/// thread the caller is on. The plug-in object is passed as it is, without unwrapping.
+/// This call reaches the application on the owning thread, through Invoke when InvokeRequired is
+/// true. The plug-in object is passed as it is, without unwrapping.
 /// </summary>
 public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.HSVCallback pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.HSVCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 this.Impl.CreateUnmanagedWrapper(pluggableClass);
 }
 }
@@ -433,9 +434,10 @@ public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
 public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// <summary>
-/// Like the HSV callback version, this runs on the caller's thread without marshalling.
+/// Like the HSV callback version, this runs on the owning thread.
 /// </summary>
 public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ImageFilter pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.ImageFilter>(CreateUnmanagedWrapper), pluggableClass); return; }
 this.Impl.CreateUnmanagedWrapper(pluggableClass);
 }
 }

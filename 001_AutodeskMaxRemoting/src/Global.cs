@@ -291,9 +291,9 @@ namespace Autodesk.Max.Remoting
 					public object Invoke(Delegate method, params object[] args) { return this.sync.Invoke(method, args); }
 					public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 					/// <summary>
-					/// Forwards directly without checking InvokeRequired, so this call runs on the
-					/// caller's thread. The pluggable class is passed as-is, not unwrapped, because
-					/// it is a managed plugin object rather than a proxy.
+					/// Runs on the owning thread, through Invoke when InvokeRequired is true. The
+					/// pluggable class is passed as-is, not unwrapped, because it is a managed
+					/// plugin object rather than a proxy.
 					/// </summary>
 					public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxSDK.RenderingAPI.IEnvironmentContainer pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.RenderingAPI.IEnvironmentContainer>(CreateUnmanagedWrapper), pluggableClass); return; }  Impl.CreateUnmanagedWrapper(pluggableClass); }

@@ -50,10 +50,11 @@ public partial class RGlobal : IGlobal, IImplementable {
 			}
 		}
 		/// <summary>
-		/// Forwards pluggableClass unchanged and runs on the caller's thread, with no
-		/// InvokeRequired check.
+		/// Forwards pluggableClass unchanged and runs on the owning thread, through Invoke when
+		/// InvokeRequired is true.
 		/// </summary>
 		public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPInterface pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.FPInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
 			Impl.CreateUnmanagedWrapper( pluggableClass);
 		}
 		public override Autodesk.Max.IFPInterfaceDesc NullInterface {

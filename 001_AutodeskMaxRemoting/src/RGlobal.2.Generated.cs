@@ -307,10 +307,11 @@ public partial class RGlobal : IGlobal, IImplementable {
         public bool InvokeRequired { get { return sync.InvokeRequired; } }
         private delegate ICUIFrameMsgHandler CreateHandler();
         /// <summary>
-        /// This call is not marshaled. It runs on whatever thread the caller is on, unlike Create
-        /// below, and the pluggable object is handed over without unwrapping.
+        /// This call is marshaled like Create below, and the pluggable object is handed over
+        /// without unwrapping.
         /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIFrameMsgHandler pluggableClass) {
+            if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.CUIFrameMsgHandler>(CreateUnmanagedWrapper), pluggableClass); return; }
             Impl.CreateUnmanagedWrapper(pluggableClass);
         }
         public override ICUIFrameMsgHandler Create() {
@@ -346,10 +347,10 @@ public partial class RGlobal : IGlobal, IImplementable {
         public bool InvokeRequired { get { return sync.InvokeRequired; } }
         private delegate ICUIPosData CreateHandler();
         /// <summary>
-        /// This call is not marshaled either; it runs on the calling thread and passes the
-        /// pluggable object as is.
+        /// This call is marshaled too, and passes the pluggable object as is.
         /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIPosData pluggableClass) {
+            if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.CUIPosData>(CreateUnmanagedWrapper), pluggableClass); return; }
             Impl.CreateUnmanagedWrapper(pluggableClass);
         }
         public override ICUIPosData Create() {

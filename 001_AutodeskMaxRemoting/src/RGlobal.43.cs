@@ -602,11 +602,12 @@ namespace Autodesk.Max.Remoting
           }
 
           /// <summary>
-          /// Unlike Create, this calls the host directly on the calling thread without checking
-          /// InvokeRequired.
+          /// Like Create, this calls the host on the owning thread, through Invoke when
+          /// InvokeRequired is true.
           /// </summary>
           public override void CreateUnmanagedWrapper ( SingleWeakRefMaker pluggableClass )
           {
+              if (InvokeRequired) { Invoke(new System.Action<SingleWeakRefMaker>(CreateUnmanagedWrapper), pluggableClass); return; }
               this.Impl.CreateUnmanagedWrapper(pluggableClass);
           }
 

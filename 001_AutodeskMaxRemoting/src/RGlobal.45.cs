@@ -627,8 +627,7 @@ namespace Autodesk.Max.Remoting
 
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ActionCallback pluggableClass)
             {
-                // This call goes straight to the wrapped factory on the calling thread. Unlike
-                // Create, it is not routed through the synchronizer.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ActionCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

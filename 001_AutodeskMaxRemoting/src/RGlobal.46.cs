@@ -368,8 +368,7 @@ namespace Autodesk.Max.Remoting {
 				}
 				
 				public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Animatable pluggableClass) {
-					// This call runs directly on the caller's thread, with no InvokeRequired
-					// check, unlike every other member of this class.
+					if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Animatable>(CreateUnmanagedWrapper), pluggableClass); return; }
 					Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 				

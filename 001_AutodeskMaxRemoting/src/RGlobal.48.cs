@@ -493,6 +493,7 @@ namespace Autodesk.Max.Remoting
 
             public override void CreateUnmanagedWrapper(BaseInterface pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<BaseInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 
@@ -580,6 +581,7 @@ namespace Autodesk.Max.Remoting
 
             public override void CreateUnmanagedWrapper(BaseInterfaceServer pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<BaseInterfaceServer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -825,12 +825,12 @@ namespace Autodesk.Max.Remoting
         }
       }
       public override void CreateUnmanagedWrapper(EaseCurveList pluggableClass) {
-        // Called straight on the calling thread, bypassing the InvokeRequired dispatch every other
-        // member here uses. The pluggable class is passed as is, not unwrapped.
+        if (InvokeRequired) { Invoke(new System.Action<EaseCurveList>(CreateUnmanagedWrapper), pluggableClass); return; }
+        // The pluggable class is passed as is, not unwrapped.
         this.Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       public override IEaseCurveList Create() {
-        // This Create is marshalled when required, unlike CreateUnmanagedWrapper above.
+        // This Create is marshalled when required, like CreateUnmanagedWrapper above.
         IEaseCurveList _temp_Create_ImplEaseCurveList = this.InvokeRequired ? (IEaseCurveList)this.Invoke(new RGlobalEaseCurveList.CreateHandler(this.Create_ImplEaseCurveList), new object[] {
         }) : this.Create_ImplEaseCurveList();
         return (_temp_Create_ImplEaseCurveList == null) ? null : new REaseCurveList(_temp_Create_ImplEaseCurveList, this.__Sync);

@@ -209,9 +209,8 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Wraps the Effect8 globals. Only GetEffect8 and SupportsBitmap are marshalled;
-		/// CreateUnmanagedWrapper and MKEffect8InterfaceId call the inner object on the caller's
-		/// thread.
+		/// Wraps the Effect8 globals. GetEffect8, SupportsBitmap and CreateUnmanagedWrapper are
+		/// marshalled; MKEffect8InterfaceId calls the inner object on the caller's thread.
 		/// </summary>
 		public class RGlobalEffect8 : IGlobal.IGlobalEffect8, IImplementable
 		{
@@ -257,11 +256,12 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired => sync.InvokeRequired;
 
 			/// <summary>
-			/// Called directly on the current thread with the pluggable class passed unwrapped,
-			/// unlike the other members of this class.
+			/// Called on the owning thread, like the other members of this class, with the
+			/// pluggable class passed unwrapped.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Effect8 pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Effect8>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 

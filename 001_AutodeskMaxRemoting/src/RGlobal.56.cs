@@ -455,11 +455,12 @@ using EaseCurveFunc = Autodesk.Max.Wrappers.EaseCurveFunc;
 				public bool InvokeRequired { get{return sync.InvokeRequired;}}
 
 				/// <summary>
-				/// This call goes straight to Impl on the calling thread, even when InvokeRequired
+				/// This call reaches Impl on the owning thread, through Invoke when InvokeRequired
 				/// is true. pluggableClass is passed without unwrapping, because it is a plug-in
 				/// class and not a proxy.
 				/// </summary>
 				public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GizmoObject pluggableClass) { 
+					if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.GizmoObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 					Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 				/// <summary>

@@ -84,10 +84,11 @@ namespace Autodesk.Max.Remoting {
 			}
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 			/// <summary>
-			/// This call goes straight to the implementation without the InvokeRequired check, so
-			/// it runs on whichever thread calls it, unlike Create.
+			/// This call runs on the owning thread, through Invoke when InvokeRequired is true,
+			/// like Create.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(InterfaceServer pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<InterfaceServer>(CreateUnmanagedWrapper), pluggableClass); return; }
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			private delegate IInterfaceServer CreateHandler();

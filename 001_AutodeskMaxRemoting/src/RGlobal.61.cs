@@ -803,8 +803,8 @@ namespace Autodesk.Max.Remoting
 			/// <param name="pluggableClass" Type="Autodesk.Max.Plugins.IIndirectRefTargContainer">The pluggable class.</param>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IIndirectRefTargContainer pluggableClass)
             {
-                // This call runs on the caller's thread, without an InvokeRequired check. The
-                // argument is passed as given and is not unwrapped to its Implementation.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IIndirectRefTargContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
+                // The argument is passed as given and is not unwrapped to its Implementation.
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -525,11 +525,11 @@ namespace Autodesk.Max.Remoting {
 			#region IGlobalINode Interface implementations
 
 			/// <summary>
-			/// Passed straight to the implementation on the calling thread with no InvokeRequired
-			/// check, and the pluggable object is not unwrapped, so callers on other threads must
-			/// marshal this themselves.
+			/// Runs on the owning thread, through Invoke when InvokeRequired is true, and the
+			/// pluggable object is not unwrapped.
 			/// </summary>
 			public override void CreateUnmanagedWrapper( Autodesk.Max.Plugins.INode pluggableClass ) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.INode>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper( pluggableClass  );
 			}
 			#endregion
@@ -574,10 +574,11 @@ namespace Autodesk.Max.Remoting {
 			#region IGlobalINodeEventCallback Interface implementations
 
 			/// <summary>
-			/// Like the INode factory, this call is not marshalled to the owning thread and the
+			/// Like the INode factory, this call is marshalled to the owning thread and the
 			/// argument is handed over as given.
 			/// </summary>
 			public override void CreateUnmanagedWrapper( Autodesk.Max.Plugins.INodeEventCallback pluggableClass ) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.INodeEventCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper( pluggableClass  );
 			}
 			private delegate Autodesk.Max.IINodeEventCallback CreateHandler();

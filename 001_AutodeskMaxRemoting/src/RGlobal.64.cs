@@ -721,9 +721,8 @@ namespace Autodesk.Max.Remoting
 			}
 			#region Exposed Functions
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRefTargContainer pluggableClass) {
-				// This is the only exposed call that skips the InvokeRequired check. It always
-				// runs on the calling thread, and pluggableClass is passed as is, without
-				// unwrapping.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IRefTargContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// pluggableClass is passed as is, without unwrapping.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			public override IIRefTargContainer CreateInstance(bool holdAsWeakReferences) {

@@ -292,8 +292,8 @@ namespace Autodesk.Max.Remoting {
         }
 
         /// <summary>
-        /// Proxy for the scene event callback factory. Create is marshalled; CreateUnmanagedWrapper
-        /// is forwarded on the calling thread.
+        /// Proxy for the scene event callback factory. Create and CreateUnmanagedWrapper are
+        /// marshalled.
         /// </summary>
         public class RGlobalISceneEventCallback : global::Autodesk.Max.IGlobal.IGlobalISceneEventCallback, Autodesk.Max.Remoting.IImplementable {
             private global::Autodesk.Max.IGlobal.IGlobalISceneEventCallback impl;
@@ -350,11 +350,11 @@ namespace Autodesk.Max.Remoting {
             }
 
             /// <summary>
-            /// Forwards directly without checking InvokeRequired. Whichever thread calls this is
-            /// the thread the implementation runs on. The pluggable class is passed as-is and is
-            /// not unwrapped.
+            /// Marshalled through Invoke when InvokeRequired is true, so the implementation runs on
+            /// the owning thread. The pluggable class is passed as-is and is not unwrapped.
             /// </summary>
             public void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ISceneEventCallback pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ISceneEventCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -9,11 +9,11 @@ namespace Autodesk.Max.Remoting {
   public partial class RGlobal : IGlobal, IImplementable {
     public partial class RGlobalIXRefMaterial : IGlobal.IGlobalIXRefMaterial, IImplementable {
       /// <summary>
-      /// Unlike the other members, this call is neither marshalled through InvokeRequired/Invoke
-      /// nor unwrapped. It runs on the calling thread, and pluggableClass reaches Impl exactly as
-      /// given.
+      /// Like the other members, this call is marshalled through InvokeRequired/Invoke. It is not
+      /// unwrapped: pluggableClass reaches Impl exactly as given.
       /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefMaterial pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IXRefMaterial>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
 

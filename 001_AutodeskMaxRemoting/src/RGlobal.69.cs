@@ -759,11 +759,12 @@ namespace Autodesk.Max.Remoting
 				}
 			}
 			/// <summary>
-			/// This call goes straight to the underlying factory without checking InvokeRequired,
-			/// so it runs on whichever thread calls it.
+			/// This call reaches the underlying factory on the owning thread, through Invoke when
+			/// InvokeRequired is true.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MouseCallBack pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MouseCallBack>(CreateUnmanagedWrapper), pluggableClass); return; }
 				// pluggableClass is a managed plugin type and is passed as is, not unwrapped.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}

@@ -389,11 +389,12 @@ namespace Autodesk.Max.Remoting
 		        }
 	        }
             /// <summary>
-            /// This call is forwarded directly without checking InvokeRequired, so it runs on
-            /// whatever thread calls it. pluggableClass is passed as given, not unwrapped.
+            /// This call is marshalled through Invoke when InvokeRequired is true, so it runs on
+            /// the owning thread. pluggableClass is passed as given, not unwrapped.
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Object pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Object>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -738,8 +738,8 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PolyObject pluggableClass)
 		  {
-			// This call goes straight to impl on the caller's thread and is never marshalled,
-			// unlike Create. pluggableClass is passed without being unwrapped.
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.PolyObject>(CreateUnmanagedWrapper), pluggableClass); return; }
+			// pluggableClass is passed without being unwrapped.
 			Impl.CreateUnmanagedWrapper(pluggableClass);
 		  }
 		public override IPolyObject Create()

@@ -1012,11 +1012,12 @@ namespace Autodesk.Max.Remoting
             }
             
             /// <summary>
-            /// The pluggable class is passed through without unwrapping or marshalling, so this
-            /// runs on whatever thread the caller is on.
+            /// The pluggable class is passed through without unwrapping, and the call is marshalled
+            /// to the owning thread when needed.
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ReferenceTarget pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ReferenceTarget>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             

@@ -1006,8 +1006,8 @@ namespace Autodesk.Max.Remoting {
 			/// <para>The managed base plugin class.</para>
 			/// </param>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleMod pluggableClass) {
-				// pluggableClass is passed as is, not unwrapped, and the call runs on the calling
-				// thread whatever InvokeRequired says.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleMod>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// pluggableClass is passed as is, not unwrapped.
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -1148,8 +1148,8 @@ namespace Autodesk.Max.Remoting {
 			/// <para>The managed base plugin class.</para>
 			/// </param>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMMod pluggableClass) {
-				// Runs directly on the calling thread. The managed plugin object is forwarded
-				// without unwrapping.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleOSMToWSMMod>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// The managed plugin object is forwarded without unwrapping.
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -1420,7 +1420,8 @@ namespace Autodesk.Max.Remoting {
 			/// <para>The managed base plugin class.</para>
 			/// </param>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass) {
-				// Not marshalled. pluggableClass reaches the wrapped factory unchanged.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleOSMToWSMObject>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// pluggableClass reaches the wrapped factory unchanged.
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -1538,7 +1539,8 @@ namespace Autodesk.Max.Remoting {
 			/// <para>The managed base plugin class.</para>
 			/// </param>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleParticle pluggableClass) {
-				// Forwarded directly, with no thread check and no unwrapping of pluggableClass.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleParticle>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// Forwarded with no unwrapping of pluggableClass.
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

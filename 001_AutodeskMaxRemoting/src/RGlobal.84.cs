@@ -33,6 +33,7 @@ public partial class RGlobalSimpleWSMMod :
 
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod pluggableClass)
   {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleWSMMod>(CreateUnmanagedWrapper), pluggableClass); return; }
     this.Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 
@@ -146,10 +147,11 @@ public class RGlobalSingleRefMaker :
   }
 
   /// <summary>
-  /// This is not marshalled; the call runs on whichever thread invokes it.
+  /// This is marshalled; the call runs on the owning thread.
   /// </summary>
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SingleRefMaker pluggableClass)
   {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SingleRefMaker>(CreateUnmanagedWrapper), pluggableClass); return; }
     this.Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 
@@ -353,6 +355,7 @@ public class RGlobalSpaceArrayCallback :
 
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SpaceArrayCallback pluggableClass)
   {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SpaceArrayCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
     this.Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 

@@ -713,10 +713,10 @@ public partial class RGlobal : IGlobal {
             return ret != null ? new RTriObject(ret, __Sync) : null;
         }
         /// <summary>
-        /// Forwards straight to the wrapped object without checking InvokeRequired, so unlike
-        /// Create this call runs on the caller's thread.
+        /// Forwards to the wrapped object on the owning thread, like Create.
         /// </summary>
         public  override void  CreateUnmanagedWrapper(Autodesk.Max.Plugins.TriObject  pluggableClass) {
+            if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.TriObject>(CreateUnmanagedWrapper), pluggableClass); return; }
             Impl.CreateUnmanagedWrapper(pluggableClass);
         }
 

@@ -196,8 +196,7 @@ namespace Autodesk.Max.Remoting {
     
             /// <generated/>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IQuadMenu pluggableClass) {
-                // This forwards straight to Impl on the calling thread without checking
-                // InvokeRequired, so the caller must already be on the owning thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IQuadMenu>(CreateUnmanagedWrapper), pluggableClass); return; }
                 // pluggableClass is passed without unwrapping.
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }

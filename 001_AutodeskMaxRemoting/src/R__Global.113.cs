@@ -313,8 +313,7 @@ namespace Autodesk.Max.Remoting {
 
 			#region R__Global.R__GlobalIMaxRenderElement Methods
 			/// <summary>
-			/// This call is not marshalled. It runs on the caller's thread, unlike the Create
-			/// methods in this file.
+			/// This call is marshalled like the Create methods in this file.
 			/// </summary>
 			public override  void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxRenderElement pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxRenderElement>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }

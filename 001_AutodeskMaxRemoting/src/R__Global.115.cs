@@ -150,8 +150,8 @@ namespace Autodesk.Max.Remoting
 		#region R__GlobalModifier
 
 		/// <summary>
-		/// Wraps the modifier factory. GetInputType is marshalled onto the synchronizer's thread
-		/// when needed, while CreateUnmanagedWrapper always runs on the caller's thread.
+		/// Wraps the modifier factory. GetInputType and CreateUnmanagedWrapper are marshalled onto
+		/// the synchronizer's thread when needed.
 		/// </summary>
 		public partial class R__GlobalModifier : IGlobal.IGlobalModifier, IImplementable
 		{
@@ -511,8 +511,8 @@ namespace Autodesk.Max.Remoting
 		#region R__GlobalMorphControl
 
 		/// <summary>
-		/// Wraps the morph control factory. CreateUnmanagedWrapper is forwarded without thread
-		/// marshalling.
+		/// Wraps the morph control factory. CreateUnmanagedWrapper is marshalled to the owning
+		/// thread when needed.
 		/// </summary>
 		public partial class R__GlobalMorphControl : IGlobal.IGlobalMorphControl, IImplementable
 		{
@@ -717,8 +717,8 @@ namespace Autodesk.Max.Remoting
 		#region R__GlobalMouseCallBack
 
 		/// <summary>
-		/// Wraps the mouse callback factory. It has an unmarshalled CreateUnmanagedWrapper and a
-		/// marshalled Create.
+		/// Wraps the mouse callback factory. Its CreateUnmanagedWrapper and Create are both
+		/// marshalled.
 		/// </summary>
 		public partial class R__GlobalMouseCallBack : IGlobal.IGlobalMouseCallBack, IImplementable
 		{
@@ -772,7 +772,7 @@ namespace Autodesk.Max.Remoting
 			#region function CreateUnmanagedWrapper
 
 			/// <summary>
-			/// This call is not routed through the synchronizer, unlike Create below.
+			/// This call is routed through the synchronizer when needed, like Create below.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MouseCallBack pluggableClass)
 			{

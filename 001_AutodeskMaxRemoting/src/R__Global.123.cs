@@ -150,9 +150,8 @@ namespace Autodesk.Max.Remoting
 
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.NoteTrack pluggableClass)
 			{
-				// This forwards straight to the factory on the calling thread with no
-				// InvokeRequired check, unlike the Create methods in this file. pluggableClass is
-				// passed as is and is not unwrapped.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.NoteTrack>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// pluggableClass is passed as is and is not unwrapped.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

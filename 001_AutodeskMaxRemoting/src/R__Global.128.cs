@@ -743,10 +743,14 @@ namespace Autodesk.Max.Remoting
             }
 
             /// <summary>
-            /// This call is forwarded directly on the caller's thread, with no InvokeRequired check
-            /// and no unwrapping of the managed plug-in class.
+            /// This call is forwarded on the owning thread, with no unwrapping of the managed plug-
+            /// in class.
             /// </summary>
-            public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.OSModifier pluggableClass) => Impl.CreateUnmanagedWrapper(pluggableClass);
+            public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.OSModifier pluggableClass)
+            {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.OSModifier>(CreateUnmanagedWrapper), pluggableClass); return; }
+                Impl.CreateUnmanagedWrapper(pluggableClass);
+            }
         }
         public partial class R__GlobalParamBlock2PLCB : IGlobal.IGlobalParamBlock2PLCB, IImplementable
         {

@@ -142,7 +142,7 @@ if(__retVal == null) return null;
 
 
     /// <summary>
-    /// Carries a single forwarded call, CreateUnmanagedWrapper, which runs on the caller's thread.
+    /// Carries a single forwarded call, CreateUnmanagedWrapper, which runs on the owning thread.
     /// </summary>
     public partial class R__GlobalRendProgressCallback : IGlobal.IGlobalRendProgressCallback, IImplementable {
       #region IImplementable Implementation

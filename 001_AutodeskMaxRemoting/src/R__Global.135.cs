@@ -683,8 +683,8 @@ namespace Autodesk.Max.Remoting {
 
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Sampler pluggableClass)
 			{
-				// This call goes straight to impl on the calling thread, without checking
-				// InvokeRequired or unwrapping the argument.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Sampler>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// The argument is not unwrapped.
 				impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -873,7 +873,7 @@ namespace Autodesk.Max.Remoting
 
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.StdFog pluggableClass)
       {
-        // This is not routed through Invoke, so it runs on whichever thread calls it.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.StdFog>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

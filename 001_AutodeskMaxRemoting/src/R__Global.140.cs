@@ -6,8 +6,7 @@ namespace Autodesk.Max.Remoting
         {
             public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.StdMirror pluggableClass)
             {
-                // Forwarded directly on the calling thread. Unlike the Create methods, this call
-                // does not check InvokeRequired.
+                if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.StdMirror>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -184,8 +183,8 @@ namespace Autodesk.Max.Remoting
 
             public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.StdXYZGen pluggableClass)
             {
-                // Forwarded directly on the calling thread, with no InvokeRequired check. The
-                // pluggable class is passed as given and is not unwrapped.
+                if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.StdXYZGen>(CreateUnmanagedWrapper), pluggableClass); return; }
+                // The pluggable class is passed as given and is not unwrapped.
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -952,9 +952,8 @@ namespace Autodesk.Max.Remoting
 			}
 			public override  void CreateUnmanagedWrapper( Autodesk.Max.Plugins.UserType pluggableClass )
 			{
-				// This call goes straight to the implementation, with no InvokeRequired check and
-				// no dispatch through the invoker. It runs on whatever thread the caller is on. It
-				// also returns nothing, so there is no result to wrap.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.UserType>(CreateUnmanagedWrapper), pluggableClass); return; }
+				// It returns nothing, so there is no result to wrap.
 				Impl.CreateUnmanagedWrapper( pluggableClass );
 			}
 			public override  Autodesk.Max.IUserType Marshal( System.IntPtr handle )

@@ -82,8 +82,8 @@ namespace Autodesk.Max.Remoting
             }
 
             /// <summary>
-            /// Unlike the Create methods, this call is not routed through Invoke, so it runs on
-            /// whatever thread the caller is on.
+            /// Like the Create methods, this call is routed through Invoke when InvokeRequired is
+            /// true.
             /// </summary>
             public override void CreateUnmanagedWrapper(SoundObj pluggableClass)
             {

@@ -867,9 +867,9 @@ namespace Autodesk.Max.Remoting
 			}
 
 			/// <summary>
-			/// Proxy for the physical-camera factory. ClassID is marshalled, while
-			/// CreateUnmanagedWrapper and the nested guard factory are reached directly on the
-			/// caller's thread.
+			/// Proxy for the physical-camera factory. ClassID and CreateUnmanagedWrapper are
+			/// marshalled, while the nested guard factory is reached directly on the caller's
+			/// thread.
 			/// </summary>
 			public partial class R__GlobalIPhysicalCamera : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera, global::Autodesk.Max.IImplementable
 			{
@@ -936,9 +936,8 @@ namespace Autodesk.Max.Remoting
 
 				public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.MaxSDK.IPhysicalCamera pluggableClass)
 				{
-					// This call is not marshalled. It runs on the caller's thread even when
-					// InvokeRequired is true. pluggableClass is passed as given and is not
-					// unwrapped.
+					if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.MaxSDK.IPhysicalCamera>(CreateUnmanagedWrapper), pluggableClass); return; }
+					// pluggableClass is passed as given and is not unwrapped.
 					Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 

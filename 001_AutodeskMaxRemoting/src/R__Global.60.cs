@@ -682,8 +682,7 @@ namespace Autodesk.Max.Remoting
 
 
         /// <summary>
-        /// Factory wrapper for ActionCallback. Create marshals, while CreateUnmanagedWrapper does
-        /// not.
+        /// Factory wrapper for ActionCallback. Create and CreateUnmanagedWrapper marshal.
         /// </summary>
         public partial class R__GlobalActionCallback : global::Autodesk.Max.IGlobal.IGlobalActionCallback, global::Autodesk.Max.IImplementable
         {
@@ -735,10 +734,10 @@ namespace Autodesk.Max.Remoting
         }
       }
       /// <summary>
-      /// Unlike Create, this forwards straight to Impl without checking InvokeRequired, so it runs
-      /// on whichever thread calls it.
+      /// Like Create, this runs on the owning thread, through Invoke when InvokeRequired is true.
       /// </summary>
       public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ActionCallback pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.ActionCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
             public override global::Autodesk.Max.IActionCallback Create() {
@@ -875,10 +874,10 @@ namespace Autodesk.Max.Remoting
         }
       }
       /// <summary>
-      /// Forwards directly with no marshalling, so it runs on the calling thread, as with
-      /// ActionCallback.
+      /// Runs on the owning thread, through Invoke when needed, as with ActionCallback.
       /// </summary>
       public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ActionItem pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.ActionItem>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
         }

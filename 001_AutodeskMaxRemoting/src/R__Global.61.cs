@@ -1424,15 +1424,14 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseBehavior pluggableClass)
             {
-                // Unlike the Create methods, this call goes straight to impl on the calling
-                // thread. It does not check InvokeRequired and does not marshal.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseBehavior>(CreateUnmanagedWrapper), pluggableClass); return; }
                 impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
 
         /// <summary>
-        /// This proxy has a marshalled Create that wraps results in RBaseInterface, and an
-        /// unmarshalled CreateUnmanagedWrapper.
+        /// This proxy has a marshalled Create that wraps results in RBaseInterface, and a
+        /// marshalled CreateUnmanagedWrapper.
         /// </summary>
         public partial class R__GlobalBaseInterface : Autodesk.Max.IGlobal.IGlobalBaseInterface, Autodesk.Max.IImplementable
         {

@@ -182,8 +182,7 @@ namespace Autodesk.Max.Remoting
             /// </remarks>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseObject pluggableClass)
             {
-                // Registration calls the implementation on the caller's thread, with no
-                // InvokeRequired check.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseObject>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -646,7 +646,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// CreateUnmanagedWrapper is the only factory call here, and it is not routed through sync.
+        /// CreateUnmanagedWrapper is the only factory call here, and it is routed through sync when
+        /// needed.
         /// </summary>
         public partial class R__GlobalEffect : Autodesk.Max.IGlobal.IGlobalEffect, IImplementable
             {

@@ -891,9 +891,8 @@ namespace Autodesk.Max.Remoting {
       }
 
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FilterKernel pluggableClass) {
-        // This call goes straight to Impl on the calling thread, with no InvokeRequired check. The
-        // plug-in object is passed as it is, without unwrapping, because it is not a proxy from
-        // this layer.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.FilterKernel>(CreateUnmanagedWrapper), pluggableClass); return; }
+        // The plug-in object is passed as it is, without unwrapping, because it is not a proxy from this layer.
         this.Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

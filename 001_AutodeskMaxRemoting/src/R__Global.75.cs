@@ -372,8 +372,7 @@ namespace Autodesk.Max.Remoting {
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		
 			/// <summary>
-			/// This call goes straight to Impl on the calling thread, with no InvokeRequired check,
-			/// so it is not marshalled to the owning thread the way the Create methods are.
+			/// This call is marshalled to the owning thread the way the Create methods are.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenBoxObject pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<GenBoxObject>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
@@ -394,7 +393,7 @@ if (InvokeRequired) { Invoke(new System.Action<GenBoxObject>(CreateUnmanagedWrap
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		
 			/// <summary>
-			/// This call also goes to Impl on the calling thread without being marshalled.
+			/// This call is marshalled too.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenCamera pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<GenCamera>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
@@ -430,7 +429,7 @@ if (InvokeRequired) { Invoke(new System.Action<GenCamera>(CreateUnmanagedWrapper
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		
 			/// <summary>
-			/// This call also goes to Impl on the calling thread without being marshalled.
+			/// This call is marshalled too.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenCylinder pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<GenCylinder>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
@@ -481,7 +480,7 @@ if (InvokeRequired) { Invoke(new System.Action<GenCylinder>(CreateUnmanagedWrapp
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		
 			/// <summary>
-			/// This call also goes to Impl on the calling thread without being marshalled.
+			/// This call is marshalled too.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenSphere pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<GenSphere>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }

@@ -394,11 +394,12 @@ namespace Autodesk.Max.Remoting
 			#endregion
 
 			/// <summary>
-			/// Unlike the Create methods, this call goes straight to the host on the caller's
-			/// thread without checking InvokeRequired, and there is no result to wrap.
+			/// Like the Create methods, this call reaches the host on the owning thread, through
+			/// Invoke when InvokeRequired is true, and there is no result to wrap.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.GUP pluggableClass)
 			{
+				 if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.GUP>(CreateUnmanagedWrapper), pluggableClass); return; }
 				 Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 
@@ -1230,11 +1231,12 @@ namespace Autodesk.Max.Remoting
 			#endregion
 
 			/// <summary>
-			/// Called on the caller's thread with no marshalling, and the plug-in instance is
+			/// Called on the owning thread, through Invoke when needed, and the plug-in instance is
 			/// passed as it stands rather than unwrapped.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.HelperObject pluggableClass)
 			{
+				 if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.HelperObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 				 Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 
@@ -1439,11 +1441,11 @@ namespace Autodesk.Max.Remoting
 			#endregion
 
 			/// <summary>
-			/// Not marshalled, unlike Create below, so it must already be called on the owning
-			/// thread if the host requires it.
+			/// Marshalled like Create below, so it runs on the owning thread.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.HitByNameDlgCallback pluggableClass)
 			{
+				 if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.HitByNameDlgCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				 Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 

@@ -50,8 +50,7 @@ namespace Autodesk.Max.Remoting
             #region CreateUnmanagedWrapper
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IAtmosphericContainer pluggableClass)
             {
-                // Forwards the plug-in object straight to the underlying factory on the calling
-                // thread; no Invoke is used here.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IAtmosphericContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             #endregion // CreateUnmanagedWrapper

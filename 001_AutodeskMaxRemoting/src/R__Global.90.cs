@@ -705,8 +705,8 @@ public partial class R__Global :  IGlobal, IImplementable
 		/// <seealso cref="Autodesk.Max.IGlobal.IGlobalIIndirectRefTargContainer.CreateUnmanagedWrapper"/>
 		public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IIndirectRefTargContainer pluggableClass)
 		{
-			// Forwarded straight to the implementation on the calling thread, with no
-			// InvokeRequired check. The pluggable class is passed through as given.
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IIndirectRefTargContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
+			// The pluggable class is passed through as given.
 			Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 

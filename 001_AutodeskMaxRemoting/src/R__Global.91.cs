@@ -424,8 +424,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
     /// <summary>
-    /// Forwarded straight to Impl on the calling thread, with no InvokeRequired check, unlike the
-    /// Create methods.
+    /// Forwarded to Impl on the owning thread, like the Create methods.
     /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKMasterControl pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKMasterControl>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
@@ -454,7 +453,7 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKMasterCont
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
     /// <summary>
-    /// Forwarded straight to Impl on the calling thread, without marshalling.
+    /// Forwarded to Impl on the owning thread.
     /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSlaveControl pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKSlaveControl>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
@@ -483,7 +482,7 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKSlaveContr
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
     /// <summary>
-    /// Forwarded straight to Impl on the calling thread, without marshalling.
+    /// Forwarded to Impl on the owning thread.
     /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSolver pluggableClass) {
 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKSolver>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }

@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
             private delegate IILockedTrackImp CreateHandler();
         }
         /// <summary>
-        /// Only CreateUnmanagedWrapper is added beyond the common invoker members, and it is not
+        /// Only CreateUnmanagedWrapper is added beyond the common invoker members, and it is
         /// marshaled.
         /// </summary>
         public partial class R__GlobalILookatControl : IGlobal.IGlobalILookatControl, IImplementable
@@ -123,10 +123,11 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
             /// <summary>
-            /// This forwards straight to Impl on the calling thread and does not check
-            /// InvokeRequired. pluggableClass is passed as given and is not unwrapped.
+            /// This forwards to Impl on the owning thread, through Invoke when InvokeRequired is
+            /// true. pluggableClass is passed as given and is not unwrapped.
             /// </summary>
             public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ILookatControl pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.ILookatControl>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -403,10 +404,11 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
             /// <summary>
-            /// Like the ILookatControl version, this calls Impl directly on the current thread.
+            /// Like the ILookatControl version, this calls Impl on the owning thread.
             /// pluggableClass goes through unchanged.
             /// </summary>
             public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IMenu pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.IMenu>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

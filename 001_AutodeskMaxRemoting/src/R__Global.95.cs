@@ -169,12 +169,11 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 			/// <summary>
-			/// This forwards straight to the wrapped factory on the calling thread, not through
-			/// sync. A caller that must reach the owning thread should wrap the call in Invoke or
-			/// BeginInvoke itself.
+			/// This forwards to the wrapped factory through sync when InvokeRequired is true.
 			/// </summary>
 			public override void CreateUnmanagedWrapper (global::Autodesk.Max.Plugins.IMultiPassCameraEffect pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.IMultiPassCameraEffect>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -228,11 +227,11 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 			/// <summary>
-			/// This forwards on the calling thread, not through sync. Marshal it through Invoke
-			/// when InvokeRequired is true.
+			/// This forwards through sync when InvokeRequired is true.
 			/// </summary>
 			public override void CreateUnmanagedWrapper (global::Autodesk.Max.Plugins.IMultiTile pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.IMultiTile>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -382,11 +381,11 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 			/// <summary>
-			/// This forwards on the calling thread, not through sync. Marshal it through Invoke
-			/// first if the wrapped factory is bound to its owning thread.
+			/// This forwards through sync when InvokeRequired is true.
 			/// </summary>
 			public override void CreateUnmanagedWrapper (global::Autodesk.Max.Plugins.IMCControl pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.IMCControl>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -440,11 +439,11 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 			/// <summary>
-			/// This forwards on the calling thread, not through sync. Marshal it through Invoke
-			/// first if the wrapped factory is bound to its owning thread.
+			/// This forwards through sync when InvokeRequired is true.
 			/// </summary>
 			public override void CreateUnmanagedWrapper (global::Autodesk.Max.Plugins.IMCParamDlg pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<global::Autodesk.Max.Plugins.IMCParamDlg>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -14,8 +14,8 @@ namespace Autodesk.Max.Remoting
             /// <param name="pluggableClass">Managed-code tone operator, usually 'this'</param>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ToneOperator pluggableClass)
             {
-                // This call goes straight to the real object on the calling thread. It does not
-                // check InvokeRequired and does not wrap anything.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ToneOperator>(CreateUnmanagedWrapper), pluggableClass); return; }
+                // It does not wrap anything.
                 impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

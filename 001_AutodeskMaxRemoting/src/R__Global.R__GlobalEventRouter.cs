@@ -190,9 +190,8 @@ namespace Autodesk.Max.Remoting
 
 	#endregion
 			/// <summary>
-			/// Unlike the Create methods, this call is not routed through Invoke. It runs on
-			/// whichever thread calls it, and pluggableClass is passed as is, without being
-			/// unwrapped.
+			/// Like the Create methods, this call is routed through Invoke when InvokeRequired is
+			/// true, and pluggableClass is passed as is, without being unwrapped.
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.EventUser pluggableClass)
 			{

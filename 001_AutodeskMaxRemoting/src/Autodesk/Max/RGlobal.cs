@@ -468,7 +468,7 @@ namespace Autodesk.Max {
 				}
 			}
 			/// <summary>
-			/// Wraps the IMultCurveList factory. Create marshals; CreateUnmanagedWrapper does not.
+			/// Wraps the IMultCurveList factory. Create and CreateUnmanagedWrapper marshal.
 			/// </summary>
 			public class RGlobalMultCurveList : IGlobal.IGlobalMultCurveList, IImplementable {
 				IGlobal.IGlobalMultCurveList impl;
@@ -504,10 +504,11 @@ namespace Autodesk.Max {
 
 
 				/// <summary>
-				/// Unlike Create, this calls Impl directly on the caller's thread without checking
-				/// InvokeRequired, and pluggableClass is passed as is, not unwrapped.
+				/// pluggableClass is passed as is, not unwrapped; the call runs on the owning
+				/// thread, like Create.
 				/// </summary>
 				public void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MultCurveList pluggableClass) {
+					if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MultCurveList>(CreateUnmanagedWrapper), pluggableClass); return; }
 					Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 				/// <summary>
