@@ -14,6 +14,14 @@ namespace Autodesk.Max.Remoting.Tests
         {
             public readonly Factory factory = new Factory();
             public override IGlobal.IGlobalBitArray BitArray => factory;
+            public readonly Gup gup = new Gup();
+            public override IGlobal.IGlobalGUP GUP => gup;
+        }
+
+        class Gup : __Global.__GlobalGUP
+        {
+            public int ThreadId;
+            public override void CreateUnmanagedWrapper(Plugins.GUP pluggableClass) { ThreadId = Thread.CurrentThread.ManagedThreadId; }
         }
 
         class Factory : __Global.__GlobalBitArray
@@ -34,6 +42,8 @@ namespace Autodesk.Max.Remoting.Tests
             var wrapper = Assert.IsType<Autodesk.Max.Wrappers.BitArray>(((IImplementable)bits).Implementation);
             Assert.NotEqual(IntPtr.Zero, wrapper.NativePointer);
             wrapper.Dispose();
+            new R__Global(global, host).GUP.CreateUnmanagedWrapper(null);
+            Assert.Equal(host.ThreadId, global.gup.ThreadId);
         }
     }
 }
