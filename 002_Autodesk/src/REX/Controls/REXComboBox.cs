@@ -1378,7 +1378,8 @@ namespace Autodesk.REX.Controls
             }
 
 
-			engine.SetCurrent2NULL();
+			if (!validateOnly)
+				engine.SetCurrent2NULL();
 
 			if (!freeze)
 				{
@@ -1575,7 +1576,8 @@ namespace Autodesk.REX.Controls
 
 			bool ret = false;
 
-			engine.SetCurrent2NULL();
+			if (!validateOnly)
+				engine.SetCurrent2NULL();
 
 			if (engine.GetDataType() == EControlType.TEXT)
 				return ValidateControl(val.ToString());
@@ -1691,7 +1693,8 @@ namespace Autodesk.REX.Controls
 
 			bool retultToReturn = false;
 
-			engine.SetCurrent2NULL();
+			if (!validateOnly)
+				engine.SetCurrent2NULL();
 
 			// For the TEXT type the numbers are joined with ComplexSeparator and validated as one
 			// string.

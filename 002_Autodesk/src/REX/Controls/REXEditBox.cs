@@ -876,7 +876,8 @@ namespace Autodesk.REX.Controls
             }
 
             bool ret = false;
-            engine.SetCurrent2NULL();
+            if (!validateOnly)
+                engine.SetCurrent2NULL();
             if (DataType == EControlType.TEXT)
             {
                 // Converted with the current culture before text validation.
@@ -963,7 +964,8 @@ namespace Autodesk.REX.Controls
             }
 
             bool ret = false;
-            engine.SetCurrent2NULL();
+            if (!validateOnly)
+                engine.SetCurrent2NULL();
             // A TEXT box receives the list joined with ComplexSeparator.
             if (DataType == EControlType.TEXT)
             {
