@@ -1518,6 +1518,7 @@ namespace Autodesk.REX.Controls
 						engine.SetOrigText(text);
 						this.CorrectValue = text;
 						SetBackColor(_default_bg_neutral_color);
+						ret = true;
 						}
 
 
