@@ -658,6 +658,8 @@ namespace Autodesk.REX.Controls
                 // Empty text with no range check is a valid empty state, not an error.
                 if (Text.Length == 0 && !RangeMinCheck && !RangeMaxCheck)
                 {
+                    if (freeze)
+                        return;
                     this.SetBackColor(_default_bg_neutral_color);
                     engine.SetState(EControlState.eEMPTY);
                     engine.SetOrigText("");
