@@ -2179,10 +2179,12 @@ namespace Autodesk.REX.Controls
 			{
 			freeze = false;
 
+			EControlState state = ControlState;
 			string str = engine.FormatOrigText();
 
 			if (str.Length > 0)
 				SetText(str);
+			engine.SetState(state);
 
 			if (Enabled)
 				this.BackColor = _default_bg_neutral_color;

@@ -1361,6 +1361,7 @@ namespace Autodesk.REX.Controls
         void enableText()
         {
             freeze = false; // we want to turn off freeze again in return method
+            EControlState tmp = ControlState; // FormatOrigText and SetText change it
             String txt = engine.FormatOrigText();
             // If there is no original text, the box is left as it is instead of writing an empty
             // string.
@@ -1368,6 +1369,7 @@ namespace Autodesk.REX.Controls
             {
                 SetText(txt);
             }
+            engine.SetState(tmp);
             // When called while disabled, the colour is left to RefreshDisableState.
             if (Enabled)
             {
