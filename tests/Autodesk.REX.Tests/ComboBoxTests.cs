@@ -24,6 +24,18 @@ namespace Autodesk.REX.Tests
         }
 
         [Fact]
+        public void NumberEqualToItemIsShown()
+        {
+            using (REXComboBox combo = new REXComboBox { DataType = EControlType.DECIMAL })
+            {
+                combo.Items.Add("2");
+                combo.SetValue("=3*4");
+                combo.SetValue(2.0);
+                Assert.Equal("2", combo.Text);
+            }
+        }
+
+        [Fact]
         public void RejectsValueOutOfRange()
         {
             using (REXComboBox combo = new REXComboBox { DataType = EControlType.DECIMAL })

@@ -26,6 +26,25 @@ namespace Autodesk.REX.Tests
             }
         }
 
+        [Theory]
+        [InlineData("1km", 1000.0)]
+        [InlineData("5mm", 0.005)]
+        [InlineData("20cm", 0.2)]
+        [InlineData("2m", 2.0)]
+        public void MetreFieldConvertsOtherMetricUnits(string input, double value)
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.DECIMAL })
+            using (CREXEditbox.EditBox older = new CREXEditbox.EditBox { DataType = CREXEditbox.EditBox.EControlType.DECIMAL })
+            {
+                box.UnitSymbol = "m";
+                older.UnitSymbol = "m";
+                box.SetValue(input);
+                older.SetValue(input);
+                Assert.Equal(value, box.GetValue(), 9);
+                Assert.Equal(value, older.GetValue(), 9);
+            }
+        }
+
         [Fact]
         public void EvaluatesExpressionInput()
         {
@@ -73,6 +92,41 @@ namespace Autodesk.REX.Tests
                 Assert.Equal(2.5, box.GetValue());
                 Assert.Equal("2' - 6\"", box.Text);
                 Assert.Equal(CREXEditbox.EControlState.eOK, box.ControlState);
+            }
+        }
+
+        [Fact]
+        public void ValidatingKeepsValueAndValidTextReportsSuccess()
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.DECIMAL })
+            {
+                box.SetValue("5");
+                Assert.True(box.ValidateValue("7"));
+                Assert.Equal(5.0, box.GetValue());
+            }
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.TEXT })
+            {
+                Assert.True(box.SetComplexValue("beam A"));
+            }
+        }
+
+        [Fact]
+        public void OlderEditBoxReenableKeepsTypedTextAndState()
+        {
+            using (CREXEditbox.EditBox box = new CREXEditbox.EditBox { DataType = CREXEditbox.EditBox.EControlType.DECIMAL })
+            {
+                box.SetValue("5");
+                ((System.Windows.Forms.TextBox)box).Text = "";
+                box.Enabled = false;
+                box.Enabled = true;
+                Assert.Equal("", box.Text);
+
+                box.OnDisableAction = CREXEditbox.EditBox.EOnDisable.eHIDE_FOREGROUND;
+                ((System.Windows.Forms.TextBox)box).Text = "abc";
+                box.Enabled = false;
+                box.Enabled = true;
+                Assert.Equal("abc", box.Text);
+                Assert.Equal(CREXEditbox.EControlState.eFORMAT, box.ControlState);
             }
         }
 

@@ -43,6 +43,26 @@ namespace Autodesk.REX.Tests
         }
 
         [Fact]
+        public void ToolOfOtherAssemblyReloadsIntoToolboxWithoutGeneral()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.AppendChild(doc.CreateElement("layout"));
+            using (HostToolbox source = new HostToolbox(true))
+            {
+                source.GeneralCategory.Items.Add(new HostToolbox.HostItem(new ToolboxItem(typeof(System.Windows.Forms.Button))));
+                source.SaveXml(doc.DocumentElement);
+            }
+
+            using (HostToolbox target = new HostToolbox())
+            {
+                target.LoadXml(doc.DocumentElement);
+                Assert.Same(target.GeneralCategory, target.Categories[0]);
+                HostToolbox.HostItem item = Assert.IsType<HostToolbox.HostItem>(Assert.Single(target.GeneralCategory.Items));
+                Assert.Equal(typeof(System.Windows.Forms.Button).FullName, item.ToolboxItem.TypeName);
+            }
+        }
+
+        [Fact]
         public void LoadRejectsMissingInput()
         {
             using (HostToolbox toolbox = new HostToolbox())
