@@ -26,9 +26,9 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.Equals( ((IImplementable)other).Implementation );
 		}
 		/// <summary>
-		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws.
+		/// The setter unwraps any IXTCObject through its Implementation.
 		/// </summary>
-		public IXTCObject Obj { get { if (InvokeRequired) return (IXTCObject)Invoke(new System.Func<IXTCObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IXTCObject)((RXTCObject)value).Implementation; } }	
+		public IXTCObject Obj { get { if (InvokeRequired) return (IXTCObject)Invoke(new System.Func<IXTCObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IXTCObject)value.Implementation; } }	
 		public int Prio { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Prio)); return Impl.Prio; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prio = value)); return; } Impl.Prio = value; } }	
 		public int BranchID { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BranchID)); return Impl.BranchID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BranchID = value)); return; } Impl.BranchID = value; } }	
 	}	
