@@ -419,9 +419,8 @@ namespace Autodesk.Max.Remoting
 
 				public override bool IsInMainThread 
 				{
-					// When InvokeRequired is true the underlying query runs on the sync object's
-					// thread, so the answer describes that thread, not the caller.
-					get { return InvokeRequired?((bool)Invoke(new IsInMainThreadHandler(this.IsInMainThread_Impl))):(IsInMainThread_Impl()); }
+					// The check is about the calling thread, so it runs here and is not marshalled.
+					get { return IsInMainThread_Impl(); }
 				}
 
 
@@ -474,9 +473,8 @@ namespace Autodesk.Max.Remoting
 
 				public override bool IsExclusivelyInMainOrWorkerThread 
 				{
-					// This is also marshalled when InvokeRequired is true, so the check is made on
-					// the sync object's thread rather than on the caller.
-					get { return InvokeRequired?((bool)Invoke(new IsExclusivelyInMainOrWorkerThreadHandler(this.IsExclusivelyInMainOrWorkerThread_Impl))):(IsExclusivelyInMainOrWorkerThread_Impl()); }
+					// Like IsInMainThread, the check runs on the calling thread.
+					get { return IsExclusivelyInMainOrWorkerThread_Impl(); }
 				}
 
 

@@ -30,6 +30,22 @@ namespace Autodesk.Max.Remoting.Tests
             public override IBitArray Create(int n) { ThreadId = Thread.CurrentThread.ManagedThreadId; return base.Create(n); }
         }
 
+        class Threading : __Global.__GlobalMaxSDK.__GlobalThreadingDebuggingTools
+        {
+            public int MainId;
+            public override bool IsInMainThread => Thread.CurrentThread.ManagedThreadId == MainId;
+            public override bool IsExclusivelyInMainOrWorkerThread => Thread.CurrentThread.ManagedThreadId == MainId;
+        }
+
+        [Fact]
+        public void ThreadChecksAnswerForTheCallersThread()
+        {
+            var proxy = new R__Global.R__GlobalMaxSDK.R__GlobalThreadingDebuggingTools(new Threading { MainId = host.ThreadId }, host);
+
+            Assert.False(proxy.IsInMainThread);
+            Assert.False(proxy.IsExclusivelyInMainOrWorkerThread);
+        }
+
         [Fact]
         public void CreateThroughTheProxyRunsOnTheHostThread()
         {
