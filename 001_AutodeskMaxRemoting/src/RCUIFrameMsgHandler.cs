@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// A non-null argument that is not an ICUIFrameMsgHandler makes this cast throw
-			// InvalidCastException rather than return false.
-			return Equals((Autodesk.Max.ICUIFrameMsgHandler) obj);
+			return Equals(obj as Autodesk.Max.ICUIFrameMsgHandler);
 		}
 		
 		public System.Boolean Equals(Autodesk.Max.ICUIFrameMsgHandler other)

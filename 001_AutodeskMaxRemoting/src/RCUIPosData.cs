@@ -51,9 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// A non-null argument of another type makes this cast throw instead of returning
-			// false.
-			return Equals((Autodesk.Max.ICUIPosData) obj);
+			return Equals(obj as Autodesk.Max.ICUIPosData);
 		}
 		
 		public System.Boolean Equals(Autodesk.Max.ICUIPosData other)

@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if ((object)obj == null)
 			return false;
-			// A non-null obj of another type makes this cast throw.
-			return this.Equals((Autodesk.Max.ICapFace)obj);
+			return this.Equals(obj as Autodesk.Max.ICapFace);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapFace other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if ((object)obj == null)
 			return false;
-			return this.Equals((Autodesk.Max.ICapPatch)obj);
+			return this.Equals(obj as Autodesk.Max.ICapPatch);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapPatch other)

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if ((object)obj == null)
 			return false;
-			return this.Equals((Autodesk.Max.ICapVert)obj);
+			return this.Equals(obj as Autodesk.Max.ICapVert);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapVert other)

@@ -49,9 +49,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// Delegates to the typed overload. An object that is not an IDeviceRect makes the cast
-			// throw rather than return false.
-			return Equals((global::Autodesk.Max.IDeviceRect)obj);
+			return Equals(obj as global::Autodesk.Max.IDeviceRect);
 		}
 
 		///<inheritdoc />

@@ -49,9 +49,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// Delegates to the typed overload. An object of another type makes the cast throw
-			// rather than return false.
-			return Equals((global::Autodesk.Max.IDialogResizer)obj);
+			return Equals(obj as global::Autodesk.Max.IDialogResizer);
 		}
 
 		///<inheritdoc />

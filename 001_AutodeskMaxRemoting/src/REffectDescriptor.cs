@@ -54,9 +54,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            // The cast throws InvalidCastException when obj is not an IEffectDescriptor; there is
-            // no false result for foreign types.
-            return Equals((global::Autodesk.Max.IEffectDescriptor)obj);
+            return Equals(obj as global::Autodesk.Max.IEffectDescriptor);
         }
 
         public bool Equals(global::Autodesk.Max.IEffectDescriptor other)

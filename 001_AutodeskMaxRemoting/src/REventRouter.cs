@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            return Equals((global::Autodesk.Max.IEventRouter)obj);
+            return Equals(obj as global::Autodesk.Max.IEventRouter);
         }
 
         public bool Equals(global::Autodesk.Max.IEventRouter other)

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            return Equals((global::Autodesk.Max.IEventUser)obj);
+            return Equals(obj as global::Autodesk.Max.IEventUser);
         }
 
         public bool Equals(global::Autodesk.Max.IEventUser other)

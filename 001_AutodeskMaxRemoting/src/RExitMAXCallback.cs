@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            return Equals((global::Autodesk.Max.IExitMAXCallback)obj);
+            return Equals(obj as global::Autodesk.Max.IExitMAXCallback);
         }
 
         public bool Equals(global::Autodesk.Max.IExitMAXCallback other)

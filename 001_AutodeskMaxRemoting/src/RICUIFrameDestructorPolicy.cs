@@ -51,8 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// A non-null argument of another type makes this cast throw rather than return false.
-			return Equals((Autodesk.Max.IICUIFrameDestructorPolicy) obj);
+			return Equals(obj as Autodesk.Max.IICUIFrameDestructorPolicy);
 		}
 		
 		public System.Boolean Equals(Autodesk.Max.IICUIFrameDestructorPolicy other)

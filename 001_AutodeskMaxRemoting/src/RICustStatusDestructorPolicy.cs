@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Defers to the typed overload so both Equals paths compare implementations the same
             // way.
-            return Equals((IICustStatusDestructorPolicy)obj);
+            return Equals(obj as IICustStatusDestructorPolicy);
         }
 
         public Boolean Equals(IICustStatusDestructorPolicy other)

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Only a null argument is rejected here; every other argument is handed to the typed
             // overload.
-            return Equals((IICustStatusEditDestructorPolicy)obj);
+            return Equals(obj as IICustStatusEditDestructorPolicy);
         }
 
         public Boolean Equals(IICustStatusEditDestructorPolicy other)

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
             if ((Object)obj == (Object)null)
                 return false;
             // A null argument returns false; every other argument goes to the typed overload.
-            return Equals((IICustToolbarDestructorPolicy)obj);
+            return Equals(obj as IICustToolbarDestructorPolicy);
         }
 
         public Boolean Equals(IICustToolbarDestructorPolicy other)

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
-		public override bool Equals(object obj) => !(obj is null) && Equals((global::Autodesk.Max.IIKey)obj);
+		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKey);
 		/// <inheritdoc />
 		public bool Equals(global::Autodesk.Max.IIKey other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
 		/// <inheritdoc cref="global::Autodesk.Max.IIKey.Time" />

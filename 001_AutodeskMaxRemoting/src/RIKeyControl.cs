@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
-		public override bool Equals(object obj) => !(obj is null) && Equals((global::Autodesk.Max.IIKeyControl)obj);
+		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKeyControl);
 		/// <inheritdoc />
 		public bool Equals(global::Autodesk.Max.IIKeyControl other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
 		/// <summary>

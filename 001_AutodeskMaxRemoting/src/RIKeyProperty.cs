@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
-		public override bool Equals(object obj) => !(obj is null) && Equals((global::Autodesk.Max.IIKeyProperty)obj);
+		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKeyProperty);
 		/// <inheritdoc />
 		public bool Equals(global::Autodesk.Max.IIKeyProperty other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
 		private delegate global::Autodesk.Max.IKeyProperty.PropID PropIDHandler();

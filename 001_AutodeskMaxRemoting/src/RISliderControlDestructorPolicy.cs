@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj) 
 		{
 			if(obj == null) return false;
-			// The cast throws InvalidCastException for objects of another type rather than
-			// returning false.
-			return Equals((global::Autodesk.Max.IISliderControlDestructorPolicy) obj);
+			return Equals(obj as global::Autodesk.Max.IISliderControlDestructorPolicy);
 		}
 		public bool Equals(global::Autodesk.Max.IISliderControlDestructorPolicy other) 
 		{ 

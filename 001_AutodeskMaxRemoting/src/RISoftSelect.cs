@@ -40,8 +40,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj) 
 		{
 			if(obj == null) return false;
-			// Non-IISoftSelect arguments throw on the cast rather than yielding false.
-			return Equals((global::Autodesk.Max.IISoftSelect) obj);
+			return Equals(obj as global::Autodesk.Max.IISoftSelect);
 		}
 		public bool Equals(global::Autodesk.Max.IISoftSelect other) 
 		{ 

@@ -38,8 +38,7 @@ public class RRendContext : Proxy, IImplementable, IRendContext, IEquatable<IRen
             return false;
         }
 
-        // A non-null argument of another type makes this cast throw.
-        return Equals((IRendContext)obj);
+        return Equals(obj as IRendContext);
     }
     public bool Equals(IRendContext? other)
     {

@@ -39,8 +39,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
             return false;
         }
 
-        // A non-null argument of another type throws on this cast rather than giving false.
-        return Equals((IRenderMapsContext)obj);
+        return Equals(obj as IRenderMapsContext);
     }
     public bool Equals(IRenderMapsContext? other)
     {

@@ -37,8 +37,7 @@ public class RRenderPresetsContext : Proxy, IImplementable, IRenderPresetsContex
             return false;
         }
 
-        // Casting a non-null argument of another type throws instead of returning false.
-        return Equals((IRenderPresetsContext)obj);
+        return Equals(obj as IRenderPresetsContext);
     }
     public bool Equals(IRenderPresetsContext? other)
     {

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.DelayedMatrix3.IDelayedOp)obj);
+            return Equals(obj as global::Autodesk.Max.DelayedMatrix3.IDelayedOp);
         }
 
         public bool Equals(global::Autodesk.Max.DelayedMatrix3.IDelayedOp other)

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.FPEnum
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.FPEnum.Ienum_code)obj);
+            return Equals(obj as global::Autodesk.Max.FPEnum.Ienum_code);
         }
 
         public bool Equals(global::Autodesk.Max.FPEnum.Ienum_code other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.GlobalReferenceMaker
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard)obj);
+            return Equals(obj as global::Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard);
         }
 
         public bool Equals(global::Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard other)

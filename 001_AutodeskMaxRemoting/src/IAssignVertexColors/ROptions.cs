@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IAssignVertexColors.IOptions)obj);
+            return Equals(obj as global::Autodesk.Max.IAssignVertexColors.IOptions);
         }
 
         public bool Equals(global::Autodesk.Max.IAssignVertexColors.IOptions other)

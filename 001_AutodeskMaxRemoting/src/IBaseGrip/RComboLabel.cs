@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IBaseGrip.IComboLabel)obj);
+            return Equals(obj as global::Autodesk.Max.IBaseGrip.IComboLabel);
         }
 
         public bool Equals(global::Autodesk.Max.IBaseGrip.IComboLabel other)

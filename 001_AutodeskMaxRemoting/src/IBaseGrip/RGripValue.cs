@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IBaseGrip.IGripValue)obj);
+            return Equals(obj as global::Autodesk.Max.IBaseGrip.IGripValue);
         }
 
         public bool Equals(global::Autodesk.Max.IBaseGrip.IGripValue other)

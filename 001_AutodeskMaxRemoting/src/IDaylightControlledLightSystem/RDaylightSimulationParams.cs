@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams)obj);
+            return Equals(obj as global::Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams);
         }
 
         public bool Equals(global::Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams other)

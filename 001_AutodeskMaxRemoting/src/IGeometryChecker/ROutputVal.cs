@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IGeometryChecker.IOutputVal)obj);
+            return Equals(obj as global::Autodesk.Max.IGeometryChecker.IOutputVal);
         }
 
         public bool Equals(global::Autodesk.Max.IGeometryChecker.IOutputVal other)

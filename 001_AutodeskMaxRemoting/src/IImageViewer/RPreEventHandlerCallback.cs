@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.IImageViewer.IPreEventHandlerCallback)obj);
+            return Equals(obj as global::Autodesk.Max.IImageViewer.IPreEventHandlerCallback);
         }
 
         public bool Equals(global::Autodesk.Max.IImageViewer.IPreEventHandlerCallback other)

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.ILightingUnits.ILightDispInfo)obj);
+            return Equals(obj as global::Autodesk.Max.ILightingUnits.ILightDispInfo);
         }
 
         public bool Equals(global::Autodesk.Max.ILightingUnits.ILightDispInfo other)

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.Interface
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((global::Autodesk.Max.Interface.ISuspendSceneRedrawGuard)obj);
+            return Equals(obj as global::Autodesk.Max.Interface.ISuspendSceneRedrawGuard);
         }
 
         public bool Equals(global::Autodesk.Max.Interface.ISuspendSceneRedrawGuard other)
