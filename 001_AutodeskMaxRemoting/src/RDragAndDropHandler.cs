@@ -39,9 +39,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public int DragEnter(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)
 		{
-			// On the marshalled path the point is boxed into the argument array, so the caller's
-			// pt variable is not the one passed by reference to the native call.
-			return this.InvokeRequired ? (int)this.Invoke(new DragEnterHandler(DragEnter_ImplDragAndDropHandler), window, type, grfKeyState, pt, pdwEffect) : DragEnter_ImplDragAndDropHandler(window, type, grfKeyState, ref pt, pdwEffect);
+			// On the marshalled path the point is boxed into the argument array and copied back
+			// from it afterwards.
+			if (this.InvokeRequired) { object[] args = new object[] { window, type, grfKeyState, pt, pdwEffect }; int result = (int)this.Invoke(new DragEnterHandler(DragEnter_ImplDragAndDropHandler), args); pt = (global::System.Drawing.Point)args[3]; return result; }
+			return DragEnter_ImplDragAndDropHandler(window, type, grfKeyState, ref pt, pdwEffect);
 		}
 
 		private int DragEnter_ImplDragAndDropHandler(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)
@@ -58,9 +59,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public int Drop(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)
 		{
-			// On the marshalled path the point travels boxed in the argument array rather than as
-			// the caller's variable.
-			return this.InvokeRequired ? (int)this.Invoke(new DropHandler(Drop_ImplDragAndDropHandler), window, type, grfKeyState, pt, pdwEffect) : Drop_ImplDragAndDropHandler(window, type, grfKeyState, ref pt, pdwEffect);
+			// On the marshalled path the point travels boxed in the argument array and is copied
+			// back from it.
+			if (this.InvokeRequired) { object[] args = new object[] { window, type, grfKeyState, pt, pdwEffect }; int result = (int)this.Invoke(new DropHandler(Drop_ImplDragAndDropHandler), args); pt = (global::System.Drawing.Point)args[3]; return result; }
+			return Drop_ImplDragAndDropHandler(window, type, grfKeyState, ref pt, pdwEffect);
 		}
 
 		private int Drop_ImplDragAndDropHandler(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)
@@ -79,8 +81,9 @@ namespace Autodesk.Max.Remoting
 		public int DragOver(global::System.IntPtr window, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)
 		{
 			// There is no drop type argument here, so nothing needs unwrapping. The point is boxed
-			// on the marshalled path.
-			return this.InvokeRequired ? (int)this.Invoke(new DragOverHandler(DragOver_ImplDragAndDropHandler), window, grfKeyState, pt, pdwEffect) : DragOver_ImplDragAndDropHandler(window, grfKeyState, ref pt, pdwEffect);
+			// on the marshalled path and copied back.
+			if (this.InvokeRequired) { object[] args = new object[] { window, grfKeyState, pt, pdwEffect }; int result = (int)this.Invoke(new DragOverHandler(DragOver_ImplDragAndDropHandler), args); pt = (global::System.Drawing.Point)args[2]; return result; }
+			return DragOver_ImplDragAndDropHandler(window, grfKeyState, ref pt, pdwEffect);
 		}
 
 		private int DragOver_ImplDragAndDropHandler(global::System.IntPtr window, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect)

@@ -862,9 +862,10 @@ namespace Autodesk.Max.Remoting {
           __result = Create_ImplLinkedEntryT<T>(ref d);
         else {
           CreateHandler<T> handler = new CreateHandler<T>(Create_ImplLinkedEntryT<T>);
-          // On this path d travels boxed in the argument array. Any change the worker makes to it
-          // stays in the array and is not read back here.
-          __result = (ILinkedEntryT<T>)Invoke(handler, new object[]{d});
+          // On this path d travels boxed in the argument array and is read back from it.
+          object[] args = new object[]{d};
+          __result = (ILinkedEntryT<T>)Invoke(handler, args);
+          d = (T)args[0];
         }
         if (__result == null) return null;
         return new RLinkedEntryT<T>(__result, __Sync);

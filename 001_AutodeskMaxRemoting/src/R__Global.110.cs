@@ -885,10 +885,11 @@ namespace Autodesk.Max.Remoting
          }
          public override Autodesk.Max.ILinkedEntryT<T> Create<T>(ref T d)
          {
-            // On the marshalled path, d travels in the params object array. On the inline path, it
-            // is passed by ref straight to the implementation method.
-            var temp_result = InvokeRequired ? (Autodesk.Max.ILinkedEntryT<T>)Invoke(new CreateHandler<T>(Create_ImplLinkedEntryT<T>), d) :
-                                               Create_ImplLinkedEntryT(ref d);
+            // On the marshalled path, d travels in an object array and is copied back from it. On
+            // the inline path, it is passed by ref straight to the implementation method.
+            Autodesk.Max.ILinkedEntryT<T> temp_result;
+            if (InvokeRequired) { object[] args = new object[] { d }; temp_result = (Autodesk.Max.ILinkedEntryT<T>)Invoke(new CreateHandler<T>(Create_ImplLinkedEntryT<T>), args); d = (T)args[0]; }
+            else temp_result = Create_ImplLinkedEntryT(ref d);
             if (temp_result == null) return null;
 
             // The wrapper is built for the same T that was used to create the entry.

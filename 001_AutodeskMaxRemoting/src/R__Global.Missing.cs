@@ -253,7 +253,7 @@ public partial class R__Global {
     }
     private delegate void PopAllocFrameHandler__(ref global::Autodesk.Max.IValue result);
     public override void PopAllocFrame(ref global::Autodesk.Max.IValue result) {
-        if (InvokeRequired) Invoke(new PopAllocFrameHandler__(PopAllocFrame_Impl), new object[] { result }); else PopAllocFrame_Impl(ref result);
+        if (InvokeRequired) { object[] args = new object[] { result }; Invoke(new PopAllocFrameHandler__(PopAllocFrame_Impl), args); result = (global::Autodesk.Max.IValue)args[0]; } else PopAllocFrame_Impl(ref result);
     }
     private void PopAllocFrame_Impl(ref global::Autodesk.Max.IValue result) {
         Impl.PopAllocFrame(ref result);
