@@ -524,6 +524,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				IBMM_IOList _retval = !this.InvokeRequired ? IoList_ImplBitmapManager() : (IBMM_IOList)Invoke(new IoListHandler(IoList_ImplBitmapManager), new object[] { });
+				if (_retval == null) return null;
 				return new RBMM_IOList(_retval, __Sync);
 			}
 			set 

@@ -102,9 +102,8 @@ namespace Autodesk.Max.Remoting
 		{
 		    get
 		    { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Startpos)); 
-		         // A null native point is still wrapped here, so callers never see null from this
-		         // getter, unlike the StartPos property below.
 		         Autodesk.Max.IPoint3  result = Impl.Startpos;
+		         if(result != null)
 		         {
 		         	Autodesk.Max.IPoint3 resultR = new RPoint3(result, this.__Sync);
 		         	result = resultR;
@@ -194,8 +193,8 @@ namespace Autodesk.Max.Remoting
 		{
 		    get
 		    { if (InvokeRequired) return (Autodesk.Max.IScriptItem)Invoke(new System.Func<Autodesk.Max.IScriptItem>(() => this.Items)); 
-		         // Wrapped even when null, the same as Startpos.
 		         Autodesk.Max.IScriptItem  result = Impl.Items;
+		         if(result != null)
 		         {
 		         	Autodesk.Max.IScriptItem resultR = new RScriptItem(result, this.__Sync);
 		         	result = resultR;
@@ -236,6 +235,7 @@ namespace Autodesk.Max.Remoting
 		         // Layers and EditLayer both hand back a fresh RLayer on every read, so two reads
 		         // yield distinct proxies that are nonetheless Equal.
 		         Autodesk.Max.ILayer  result = Impl.Layers;
+		         if(result != null)
 		         {
 		         	Autodesk.Max.ILayer resultR = new RLayer(result, this.__Sync);
 		         	result = resultR;
@@ -256,6 +256,7 @@ namespace Autodesk.Max.Remoting
 		    get
 		    { if (InvokeRequired) return (Autodesk.Max.ILayer)Invoke(new System.Func<Autodesk.Max.ILayer>(() => this.EditLayer)); 
 		         Autodesk.Max.ILayer  result = Impl.EditLayer;
+		         if(result != null)
 		         {
 		         	Autodesk.Max.ILayer resultR = new RLayer(result, this.__Sync);
 		         	result = resultR;

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public Autodesk.Max.IValue Name {
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name));
-				return new Autodesk.Max.Remoting.RValue(Impl.@Name, __Sync);
+				var v_ = Impl.@Name; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
 				// The value must be an RValue or the cast throws. Passing null throws a

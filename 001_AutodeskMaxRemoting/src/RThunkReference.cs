@@ -10,9 +10,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public Autodesk.Max.IThunk Target {
 			get { if (InvokeRequired) return (Autodesk.Max.IThunk)Invoke(new System.Func<Autodesk.Max.IThunk>(() => this.Target));
-				// Always wraps, even when Target is null. Neither the getter nor the setter is
-				// marshalled to the owning thread.
-				return new Autodesk.Max.Remoting.RThunk(Impl.@Target, __Sync);
+				var v_ = Impl.@Target; return v_ == null ? null : new Autodesk.Max.Remoting.RThunk(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
 				// The setter accepts only an RThunk. Any other IThunk makes the cast throw.

@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public Autodesk.Max.IImageFilter Filter {
 			get { if (InvokeRequired) return (Autodesk.Max.IImageFilter)Invoke(new System.Func<Autodesk.Max.IImageFilter>(() => this.Filter));
-				// Always wraps the filter, even when it is null.
-				return new Autodesk.Max.Remoting.RImageFilter(Impl.@Filter, __Sync);
+				var v_ = Impl.@Filter; return v_ == null ? null : new Autodesk.Max.Remoting.RImageFilter(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filter = value)); return; }
 				// The value must be an RImageFilter, and it must not be null.
