@@ -17,9 +17,8 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.@Name; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-				// The value must be an RValue or the cast throws. Passing null throws a
-				// NullReferenceException when Implementation is read.
-				Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).@Implementation;
+				// The value must be an RValue or null, or the cast throws.
+				Impl.Name = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).@Implementation;
 			}
 		}
 		public bool ClearContainer {

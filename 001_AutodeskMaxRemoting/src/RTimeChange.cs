@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.@Filter; return v_ == null ? null : new Autodesk.Max.Remoting.RImageFilter(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filter = value)); return; }
-				// The value must be an RImageFilter, and it must not be null.
-				Impl.Filter = (Autodesk.Max.IImageFilter)((Autodesk.Max.Remoting.RImageFilter)value).@Implementation;
+				// The value must be an RImageFilter or null.
+				Impl.Filter = value == null ? null : (Autodesk.Max.IImageFilter)((Autodesk.Max.Remoting.RImageFilter)value).@Implementation;
 			}
 		}
 	}
