@@ -23,11 +23,13 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
+                if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Cell));
                 var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, __Sync);
             }
             // The value must be an RValue proxy; any other implementation fails the cast.
             set
             {
+                if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
                 Impl.Cell = value == null ? null : (IValue)((RValue)value).Implementation;
             }
         }
