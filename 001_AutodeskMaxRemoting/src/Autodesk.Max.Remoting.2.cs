@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting {
             var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
          // The setter casts to RPoint3 directly; a point from another
          // implementation throws instead of being forwarded.
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
       }
       public float Nl { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Nl));
             return Impl.Nl; }
@@ -650,35 +650,35 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       public IColor RawColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.RawColor));
             var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RawColor = value)); return; } Impl.RawColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RawColor = value)); return; } Impl.RawColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor FilteredColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FilteredColor));
             var v_ = Impl.FilteredColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilteredColor = value)); return; } Impl.FilteredColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilteredColor = value)); return; } Impl.FilteredColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor ShadowColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.ShadowColor));
             var v_ = Impl.ShadowColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowColor = value)); return; } Impl.ShadowColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowColor = value)); return; } Impl.ShadowColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor LightAmbientColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightAmbientColor));
             var v_ = Impl.LightAmbientColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightAmbientColor = value)); return; } Impl.LightAmbientColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightAmbientColor = value)); return; } Impl.LightAmbientColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor LightDiffuseColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightDiffuseColor));
             var v_ = Impl.LightDiffuseColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightDiffuseColor = value)); return; } Impl.LightDiffuseColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightDiffuseColor = value)); return; } Impl.LightDiffuseColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor LightSpecularColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightSpecularColor));
             var v_ = Impl.LightSpecularColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightSpecularColor = value)); return; } Impl.LightSpecularColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightSpecularColor = value)); return; } Impl.LightSpecularColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor FinalColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColor));
             var v_ = Impl.FinalColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColor = value)); return; } Impl.FinalColor = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColor = value)); return; } Impl.FinalColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public IColor FinalColorNS { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColorNS));
             var v_ = Impl.FinalColorNS; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColorNS = value)); return; } Impl.FinalColorNS = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColorNS = value)); return; } Impl.FinalColorNS = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public int NUserIllumOut { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NUserIllumOut));
             return Impl.NUserIllumOut; }
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting {
       }
       public IColor UserIllumOut { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.UserIllumOut));
             var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; } Impl.UserIllumOut = value == null ? null : (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; } Impl.UserIllumOut = value == null ? null : (IColor)((IImplementable)value).Implementation; }
       }
       public int NUserIllumChannels {
          get {

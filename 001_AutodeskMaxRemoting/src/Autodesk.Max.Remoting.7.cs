@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                 // The value must be an RPoint2 or null, because the cast is what unwraps it to the
                 // native point. Another IPoint2 implementation throws here.
-                this.Impl.Pmin = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                this.Impl.Pmin = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
-                this.Impl.Pmax = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                this.Impl.Pmax = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
             }
         }
 
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V0 = value)); return; }
-                this.Impl.V0 = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.V0 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
-                this.Impl.V1 = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.V1 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
-                this.Impl.V2 = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.V2 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
     }
@@ -881,7 +881,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-                this.Impl.Inode = value == null ? null : (IINode)((RINode)value).Implementation;
+                this.Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
             }
         }
 
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vp = value)); return; }
-                this.Impl.Vp = value == null ? null : (IViewExp)((RViewExp)value).Implementation;
+                this.Impl.Vp = value == null ? null : (IViewExp)((IImplementable)value).Implementation;
             }
         }
 
@@ -905,7 +905,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Box = value)); return; }
-                this.Impl.Box = value == null ? null : (IBox3)((RBox3)value).Implementation;
+                this.Impl.Box = value == null ? null : (IBox3)((IImplementable)value).Implementation;
             }
         }
     }
@@ -1020,7 +1020,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PGroup = value)); return; }
-                this.Impl.PGroup = value == null ? null : (IINode)((RINode)value).Implementation;
+                this.Impl.PGroup = value == null ? null : (IINode)((IImplementable)value).Implementation;
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
-                this.Impl.Time = value == null ? null : (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+                this.Impl.Time = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
             }
         }
 
@@ -1044,7 +1044,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Age = value)); return; }
-                this.Impl.Age = value == null ? null : (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+                this.Impl.Age = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
             }
         }
 
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.LifeSpan = value)); return; }
-                this.Impl.LifeSpan = value == null ? null : (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+                this.Impl.LifeSpan = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EventTime = value)); return; }
-                this.Impl.EventTime = value == null ? null : (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+                this.Impl.EventTime = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
             }
         }
 
@@ -1080,7 +1080,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-                this.Impl.Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -1092,7 +1092,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Speed = value)); return; }
-                this.Impl.Speed = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Speed = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -1104,7 +1104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Acceleration = value)); return; }
-                this.Impl.Acceleration = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Acceleration = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -1116,7 +1116,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Orientation = value)); return; }
-                this.Impl.Orientation = value == null ? null : (IQuat)((RQuat)value).Implementation;
+                this.Impl.Orientation = value == null ? null : (IQuat)((IImplementable)value).Implementation;
             }
         }
 
@@ -1128,7 +1128,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Spin = value)); return; }
-                this.Impl.Spin = value == null ? null : (IAngAxis)((RAngAxis)value).Implementation;
+                this.Impl.Spin = value == null ? null : (IAngAxis)((IImplementable)value).Implementation;
             }
         }
 
@@ -1140,7 +1140,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
-                this.Impl.Scale = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Scale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -1167,7 +1167,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                this.Impl.Shape = value == null ? null : (IMesh)((RMesh)value).Implementation;
+                this.Impl.Shape = value == null ? null : (IMesh)((IImplementable)value).Implementation;
             }
         }
     }
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Cb = value)); return; }
-                this.Impl.Cb = value == null ? null : (ISubObjAxisCallback)((RSubObjAxisCallback)value).Implementation;
+                this.Impl.Cb = value == null ? null : (ISubObjAxisCallback)((IImplementable)value).Implementation;
             }
         }
 
@@ -1270,7 +1270,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
-                this.Impl.Node = value == null ? null : (IINode)((RINode)value).Implementation;
+                this.Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation;
             }
         }
 
@@ -1282,7 +1282,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
-                this.Impl.Mc = value == null ? null : (IModContext)((RModContext)value).Implementation;
+                this.Impl.Mc = value == null ? null : (IModContext)((IImplementable)value).Implementation;
             }
         }
     }
@@ -1597,7 +1597,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Uv = value)); return; }
-                this.Impl.Uv = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                this.Impl.Uv = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
             }
         }
 
@@ -1621,7 +1621,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Realpix = value)); return; }
-                this.Impl.Realpix = value == null ? null : (IRealPixel)((RRealPixel)value).Implementation;
+                this.Impl.Realpix = value == null ? null : (IRealPixel)((IImplementable)value).Implementation;
             }
         }
 
@@ -1661,7 +1661,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
-                this.Impl.Color = value == null ? null : (IColor24)((RColor24)value).Implementation;
+                this.Impl.Color = value == null ? null : (IColor24)((IImplementable)value).Implementation;
             }
         }
 
@@ -1673,7 +1673,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Transp = value)); return; }
-                this.Impl.Transp = value == null ? null : (IColor24)((RColor24)value).Implementation;
+                this.Impl.Transp = value == null ? null : (IColor24)((IImplementable)value).Implementation;
             }
         }
 
@@ -1685,7 +1685,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Weight = value)); return; }
-                this.Impl.Weight = value == null ? null : (IColor24)((RColor24)value).Implementation;
+                this.Impl.Weight = value == null ? null : (IColor24)((IImplementable)value).Implementation;
             }
         }
 
@@ -1697,7 +1697,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Veloc = value)); return; }
-                this.Impl.Veloc = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                this.Impl.Veloc = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
             }
         }
 
@@ -1796,7 +1796,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-                this.Impl.Inode = value == null ? null : (IINode)((RINode)value).Implementation;
+                this.Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
             }
         }
 
@@ -1847,7 +1847,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-                this.Impl.P = value == null ? null : (IIPoint2)((RIPoint2)value).Implementation;
+                this.Impl.P = value == null ? null : (IIPoint2)((IImplementable)value).Implementation;
             }
         }
 
@@ -1859,7 +1859,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vpt = value)); return; }
-                this.Impl.Vpt = value == null ? null : (IViewExp)((RViewExp)value).Implementation;
+                this.Impl.Vpt = value == null ? null : (IViewExp)((IImplementable)value).Implementation;
             }
         }
 
@@ -1871,7 +1871,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
-                this.Impl.Mc = value == null ? null : (IModContext)((RModContext)value).Implementation;
+                this.Impl.Mc = value == null ? null : (IModContext)((IImplementable)value).Implementation;
             }
         }
 

@@ -2520,13 +2520,13 @@ namespace Autodesk.Max.Remoting {
 		/// The setter casts the value to RPoint3, so a non-RPoint3 value throws
 		/// InvalidCastException.
 		/// </summary>
-		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((IImplementable) value).Implementation; } }
 
-		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = value == null ? null : (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = value == null ? null : (ITVFace) ((IImplementable) value).Implementation; } }
 
-		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = value == null ? null : (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = value == null ? null : (IPoint3) ((IImplementable) value).Implementation; } }
 
-		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = value == null ? null : (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = value == null ? null : (ITVFace) ((IImplementable) value).Implementation; } }
 
 		public int NumMaps_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumMaps_)); return Impl.NumMaps_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumMaps_ = value)); return; } Impl.NumMaps_ = value; } }
 
@@ -2536,19 +2536,19 @@ namespace Autodesk.Max.Remoting {
 		/// The setter only accepts an RBitArray, because the value is cast to that class to reach
 		/// its Implementation.
 		/// </summary>
-		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
 
-		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = value == null ? null : (IPerData) ((RPerData) value).Implementation; } }
+		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = value == null ? null : (IPerData) ((IImplementable) value).Implementation; } }
 
 		public ushort MtlIndex { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MtlIndex)); return Impl.MtlIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlIndex = value)); return; } Impl.MtlIndex = value; } }
 
-		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
 
-		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
 
-		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
 
-		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = value == null ? null : (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
 
 		public uint DispFlags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags)); return Impl.DispFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; } Impl.DispFlags = value; } }
 
@@ -2556,7 +2556,7 @@ namespace Autodesk.Max.Remoting {
 
 		public int NormalsBuilt { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalsBuilt)); return Impl.NormalsBuilt; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalsBuilt = value)); return; } Impl.NormalsBuilt = value; } }
 
-		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
+		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) ((IImplementable) value).Implementation; } }
 
 		/// <summary>
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an

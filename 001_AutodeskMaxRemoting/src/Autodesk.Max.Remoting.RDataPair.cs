@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
 				// The setter only accepts an RValue or null; any other IValue throws an
 				// InvalidCastException.
-				Impl.V1 = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.V1 = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
-				Impl.V2 = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.V2 = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1Name = value)); return; }
-				Impl.V1Name = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.V1Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2Name = value)); return; }
-				Impl.V2Name = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.V2Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 		

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Only an RValueHolderMember is accepted here; other implementations fail the
 				// cast.
-				Impl.Info = value == null ? null : (IValueHolderMember)((RValueHolderMember)value).Implementation;
+				Impl.Info = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
 			}
 		}
 		

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keys = value)); return; }
-				Impl.Keys = value == null ? null : (INoteKeyTab)((RNoteKeyTab)value).Implementation;
+				Impl.Keys = value == null ? null : (INoteKeyTab)((IImplementable)value).Implementation;
 			}
 		}
 

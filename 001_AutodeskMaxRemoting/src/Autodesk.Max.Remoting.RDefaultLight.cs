@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
 				// Only an RLightState is accepted; other ILightState implementations fail the
 				// cast.
-				Impl.Ls = value == null ? null : (ILightState)((RLightState)value).Implementation;
+				Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
-				Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
     }

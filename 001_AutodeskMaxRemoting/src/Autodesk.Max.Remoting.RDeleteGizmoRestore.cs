@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; }
-				Impl.Fx = value == null ? null : (ISpecialFX)((RSpecialFX)value).Implementation;
+				Impl.Fx = value == null ? null : (ISpecialFX)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting{
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
 				// Only an RINode is accepted; other IINode implementations fail the cast.
-				Impl.Node = value == null ? null : (IINode)((RINode)value).Implementation;
+				Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
       get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
       // The value must be an RConfigurationBlock or null, otherwise the cast throws.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((IImplementable)value).Implementation; }
     }
     public bool Controller {
       get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Controller)); return Impl.Controller; }

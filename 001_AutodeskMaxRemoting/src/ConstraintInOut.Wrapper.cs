@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
       // Each read creates a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3 or null; any other IPoint3 makes the cast throw.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; } Impl.Vel = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; } Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public float Speed {
       get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Speed)); return Impl.Speed; }
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
     }
     public IPoint3 Pos {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public IPoint3 DesGoal {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.DesGoal)); var v_ = Impl.DesGoal; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DesGoal = value)); return; } Impl.DesGoal = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DesGoal = value)); return; } Impl.DesGoal = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
   }
 }

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
       // Each read makes a new RValue that shares this proxy's sync object.
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
       // The value must be an RValue or null, otherwise the cast throws.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
     }
     public int IndentLevel {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IndentLevel)); return Impl.IndentLevel; }
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IValue Owner {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IValue)((IImplementable)value).Implementation; }
     }
   }
 }

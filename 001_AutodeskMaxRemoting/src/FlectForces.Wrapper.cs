@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3 or null, otherwise the cast throws.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public IPoint3 ApplyAt {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.ApplyAt)); var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public int Num {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Num)); return Impl.Num; }

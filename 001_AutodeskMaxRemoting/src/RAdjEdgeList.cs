@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.List; return v_ == null ? null : new RDWORDTab(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
-        Impl.List = value == null ? null : (Autodesk.Max.IDWORDTab) ((RDWORDTab)value).Implementation;
+        Impl.List = value == null ? null : (Autodesk.Max.IDWORDTab) ((IImplementable)value).Implementation;
       }
     }
     #endregion

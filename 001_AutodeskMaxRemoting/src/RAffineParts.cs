@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 // Only an RPoint3 or null is accepted here. Other IPoint3 types throw on the
                 // cast.
-                Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
+                Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IQuat Q
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
                 // The value must be an RQuat, or the cast throws.
-                Impl.Q = value == null ? null : (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
+                Impl.Q = value == null ? null : (global::Autodesk.Max.IQuat) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IQuat U
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; }
-                Impl.U = value == null ? null : (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
+                Impl.U = value == null ? null : (global::Autodesk.Max.IQuat) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IPoint3 K
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }
                 // Only an RPoint3 or null is accepted. Other types throw.
-                Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
+                Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
             } 
         }
         public float F

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Axis; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
-        Impl.Axis = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3)value).Implementation;
+        Impl.Axis = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
       }
     }
     #endregion

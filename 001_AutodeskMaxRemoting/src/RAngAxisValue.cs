@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; }
-        Impl.Aa = value == null ? null : (Autodesk.Max.IAngAxis) ((RAngAxis)value).Implementation;
+        Impl.Aa = value == null ? null : (Autodesk.Max.IAngAxis) ((IImplementable)value).Implementation;
       }
     }
     #endregion

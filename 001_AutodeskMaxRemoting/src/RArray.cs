@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
 				// The setter casts to RValue, so only RValue instances are accepted here.
-				Impl.Data = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.Data = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Only RBezFontInfo instances can be assigned; any other IBezFontInfo makes the
 				// cast throw.
-				Impl.Info = value == null ? null : (IBezFontInfo)((RBezFontInfo)value).Implementation;
+				Impl.Info = value == null ? null : (IBezFontInfo)((IImplementable)value).Implementation;
 			}
 		}
 		public IDllData DllData { get { if (InvokeRequired) return (IDllData)Invoke(new System.Func<IDllData>(() => this.DllData));
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DllData = value)); return; }
 				// The setter accepts only RDllData wrappers.
-				Impl.DllData = value == null ? null : (IDllData)((RDllData)value).Implementation;
+				Impl.DllData = value == null ? null : (IDllData)((IImplementable)value).Implementation;
 			}
 		}
 		public IntPtr DllIndex { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DllIndex));

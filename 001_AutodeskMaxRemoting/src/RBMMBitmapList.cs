@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmap) ((Remoting.RBitmap)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmap) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMBitmapList Next
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMBitmapList or null can be linked. Other types throw on the cast.
-                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
+                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMBitmapList) ((IImplementable)value).Implementation;
             } 
         }
         #endregion

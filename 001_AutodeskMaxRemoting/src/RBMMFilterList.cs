@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapFilter) ((Remoting.RBitmapFilter)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapFilter) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMFilterList Next
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMFilterList or null is accepted. Other types throw.
-                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMFilterList) ((Remoting.RBMMFilterList)value).Implementation;
+                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMFilterList) ((IImplementable)value).Implementation;
             } 
         }
         #endregion

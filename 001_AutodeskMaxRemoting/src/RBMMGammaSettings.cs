@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
                 // Only an RBitmapManager or null is accepted. Other types fail the cast.
-                Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) ((Remoting.RBitmapManager)value).Implementation;
+                Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBitmapInfo Bi
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
                 // The value must be an RBitmapInfo, or the cast throws.
-                Impl.Bi = value == null ? null : (global::Autodesk.Max.IBitmapInfo) ((Remoting.RBitmapInfo)value).Implementation;
+                Impl.Bi = value == null ? null : (global::Autodesk.Max.IBitmapInfo) ((IImplementable)value).Implementation;
             } 
         }
         public bool Out

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapStorage) ((Remoting.RBitmapStorage)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapStorage) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMStorageList Next
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 // Only an RBMMStorageList or null can be assigned. Other types throw.
-                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMStorageList) ((Remoting.RBMMStorageList)value).Implementation;
+                Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMStorageList) ((IImplementable)value).Implementation;
             } 
         }
         #endregion

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }
 				// Only an RClassDesc or null can be assigned. Any other IClassDesc throws.
-				Impl.Dll = value == null ? null : (IClassDesc) ((RClassDesc) value).Implementation;
+				Impl.Dll = value == null ? null : (IClassDesc) ((IImplementable) value).Implementation;
 			}
 		}
 	}

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Metrics = value)); return; }
 				// Only an RBezFontMetrics can be assigned. Its host object is what gets stored.
-				Impl.Metrics = value == null ? null : (IBezFontMetrics) ((RBezFontMetrics) value).Implementation;
+				Impl.Metrics = value == null ? null : (IBezFontMetrics) ((IImplementable) value).Implementation;
 			}
 		}
 

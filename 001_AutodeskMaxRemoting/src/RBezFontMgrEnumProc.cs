@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
 				// Only an RBezFontManager or null can be assigned. Any other manager throws.
-				Impl.Mgr = value == null ? null : (IBezFontManager) ((RBezFontManager) value).Implementation;
+				Impl.Mgr = value == null ? null : (IBezFontManager) ((IImplementable) value).Implementation;
 			}
 		}
 

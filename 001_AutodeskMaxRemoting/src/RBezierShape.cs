@@ -1053,7 +1053,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
 			// The value must be an RPatchCapInfo or null. Any other type throws
 			// InvalidCastException from the cast.
-			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((RPatchCapInfo)value).Implementation;
+			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -1079,7 +1079,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Splines = value)); return; }
 			// Only an RSpline3D is accepted. Any other ISpline3D fails the cast.
-			Impl.Splines = value == null ? null : (ISpline3D)((RSpline3D)value).Implementation;
+			Impl.Splines = value == null ? null : (ISpline3D)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -1131,7 +1131,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
 			// The setter requires an RShapeVSel or null. A foreign IShapeVSel throws.
-			Impl.VertSel = value == null ? null : (IShapeVSel)((RShapeVSel)value).Implementation;
+			Impl.VertSel = value == null ? null : (IShapeVSel)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -1144,7 +1144,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
 			// The setter requires an RShapeSSel or null. A foreign IShapeSSel throws.
-			Impl.SegSel = value == null ? null : (IShapeSSel)((RShapeSSel)value).Implementation;
+			Impl.SegSel = value == null ? null : (IShapeSSel)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -1157,7 +1157,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
 			// The setter requires an RShapePSel or null. A foreign IShapePSel throws.
-			Impl.PolySel = value == null ? null : (IShapePSel)((RShapePSel)value).Implementation;
+			Impl.PolySel = value == null ? null : (IShapePSel)((IImplementable)value).Implementation;
 		}
 	}
 

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
    {
       internal new IBitArrayValue Impl { get { return (IBitArrayValue)Implementation; } }
       public RBitArrayValue(IBitArrayValue impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-      public IBitArray Bits { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Bits)); var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = value == null ? null : (IBitArray)((RBitArray)value).Implementation; } }
+      public IBitArray Bits { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Bits)); var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = value == null ? null : (IBitArray)((IImplementable)value).Implementation; } }
       /// <summary>
       /// arg_list is unwrapped before the call, and the result is wrapped as a plain RValue.
       /// Callers therefore get no type-specific proxy back even when the result is a bit array

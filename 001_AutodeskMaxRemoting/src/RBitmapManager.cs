@@ -516,7 +516,7 @@ namespace Autodesk.Max.Remoting
 
 		void Pal_ImplBitmapManager(IBMMVfbPalette pal)
 		{
-			Impl.Pal = pal == null ? null : (IBMMVfbPalette)((RBMMVfbPalette)pal).Implementation;
+			Impl.Pal = pal == null ? null : (IBMMVfbPalette)((IImplementable)pal).Implementation;
 		}
 		
 		public IBMM_IOList IoList
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
 
 		void IoList_ImplBitmapManager(IBMM_IOList list)
 		{
-			Impl.IoList = list == null ? null : (IBMM_IOList)((RBMM_IOList)list).Implementation;
+			Impl.IoList = list == null ? null : (IBMM_IOList)((IImplementable)list).Implementation;
 		}
 		
 		public int DeleteAllMaps

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 
     private IBitmapInfo Bi_ImplBitmapStorage() => this.Impl.Bi;
 
-    private void SetBi_ImplBitmapStorage(IBitmapInfo value) => this.Impl.Bi = value == null ? null : (IBitmapInfo) ((RBitmapInfo) value).Implementation;
+    private void SetBi_ImplBitmapStorage(IBitmapInfo value) => this.Impl.Bi = value == null ? null : (IBitmapInfo) ((IImplementable) value).Implementation;
 
     public string EvalString
     {

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                     // The value must be an RPoint2 or null. Any other IPoint2 throws on the
                     // cast.
-                    Impl.Min = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                    Impl.Min = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
               }
         }
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-                    Impl.Max = value == null ? null : (IPoint2)((RPoint2)value).Implementation;
+                    Impl.Max = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
               }
         }
 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                     // The assigned box must be an RBox2, or the cast throws.
-                    Impl.B = value == null ? null : (IBox2)((RBox2)value).Implementation;
+                    Impl.B = value == null ? null : (IBox2)((IImplementable)value).Implementation;
               }
         }
 

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                     // Only an RPoint3 or null can be assigned. Any other IPoint3 throws on the
                     // cast.
-                    Impl.Pmin = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                    Impl.Pmin = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
               }
         }
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
-                    Impl.Pmax = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                    Impl.Pmax = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
               }
         }
 

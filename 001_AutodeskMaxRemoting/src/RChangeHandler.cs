@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; }
-				Impl.Fn = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.Fn = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}	
 	
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Attribute = value)); return; }
-				Impl.Attribute = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.Attribute = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}	
 	
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
-				Impl.Id = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.Id = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}	
 	
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HandleAt = value)); return; }
-				Impl.HandleAt = value == null ? null : (IValue)((RValue)value).Implementation;
+				Impl.HandleAt = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}	
 	

@@ -19,13 +19,13 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             // The setter only accepts an RValue or null. Any other IValue throws on the
             // cast.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IValue Locals
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = (IValue)Impl.Locals; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 
         public int LocalCount
@@ -38,13 +38,13 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = (IHashTable)Impl.LocalScope; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
             // The value must be an RHashTable, which is unwrapped to its native table.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (IHashTable)((RHashTable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (IHashTable)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IHashTable Handlers
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = (IHashTable)Impl.Handlers; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (IHashTable)((RHashTable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (IHashTable)((IImplementable)value).Implementation; }
         }
 
         public bool Initialized
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IName Name
         {
             get { if (InvokeRequired) return (Autodesk.Max.IName)Invoke(new System.Func<Autodesk.Max.IName>(() => this.Name)); var v_ = (IName)Impl.Name; return v_ == null ? null : (Autodesk.Max.IName)new RName(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IName)((RName)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IName)((IImplementable)value).Implementation; }
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.ICodeBlock)Invoke(new System.Func<Autodesk.Max.ICodeBlock>(() => this.Block)); var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
             // The value must be an RCodeBlock. Other ICodeBlock implementations throw
             // InvalidCastException.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = value == null ? null : (ICodeBlock)((RCodeBlock)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = value == null ? null : (ICodeBlock)((IImplementable)value).Implementation; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Fn)); var v_ = (IValue)Impl.Fn; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             // The value must be an RValue proxy or null.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 
         public uint Count
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue ArgList
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.ArgList)); var v_ = (IValue)Impl.ArgList; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ArgList = value)); return; } Impl.ArgList = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ArgList = value)); return; } Impl.ArgList = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 
         public uint Pos

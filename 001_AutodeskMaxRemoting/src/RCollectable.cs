@@ -30,13 +30,13 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             // The value must be an RCollectable or null.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.ICollectable Prev
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Prev)); var v_ = (ICollectable)Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
         }
 
         public byte Flags

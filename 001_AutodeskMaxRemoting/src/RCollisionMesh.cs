@@ -19,13 +19,13 @@ namespace Autodesk.Max.Remoting
             // A new proxy is built on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.Pblock)); var v_ = (IIParamBlock2)Impl.Pblock; return v_ == null ? null : (Autodesk.Max.IIParamBlock2)new RIParamBlock2(v_, __Sync); }
             // The value must be an RIParamBlock2 proxy or null. Other implementations throw.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((RIParamBlock2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IInterval Validity
         {
             get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.Validity)); var v_ = (IInterval)Impl.Validity; return v_ == null ? null : (Autodesk.Max.IInterval)new RInterval(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = value == null ? null : (IInterval)((RInterval)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = value == null ? null : (IInterval)((IImplementable)value).Implementation; }
         }
 
         public uint OutFi
@@ -37,13 +37,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 OutBary
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.OutBary)); var v_ = (IPoint3)Impl.OutBary; return v_ == null ? null : (Autodesk.Max.IPoint3)new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OutBary = value)); return; } Impl.OutBary = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OutBary = value)); return; } Impl.OutBary = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 Tm
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.Tm)); var v_ = (IMatrix3)Impl.Tm; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         /// <summary>
@@ -53,25 +53,25 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMatrix3 Invtm
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.Invtm)); var v_ = (IMatrix3)Impl.Invtm; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 TmPrev
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.TmPrev)); var v_ = (IMatrix3)Impl.TmPrev; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmPrev = value)); return; } Impl.TmPrev = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmPrev = value)); return; } Impl.TmPrev = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 InvtmPrev
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.InvtmPrev)); var v_ = (IMatrix3)Impl.InvtmPrev; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvtmPrev = value)); return; } Impl.InvtmPrev = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvtmPrev = value)); return; } Impl.InvtmPrev = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IMesh Dmesh
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMesh)Invoke(new System.Func<Autodesk.Max.IMesh>(() => this.Dmesh)); var v_ = (IMesh)Impl.Dmesh; return v_ == null ? null : (Autodesk.Max.IMesh)new RMesh(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dmesh = value)); return; } Impl.Dmesh = value == null ? null : (IMesh)((RMesh)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dmesh = value)); return; } Impl.Dmesh = value == null ? null : (IMesh)((IImplementable)value).Implementation; }
         }
 
         /// <summary>
@@ -93,13 +93,13 @@ namespace Autodesk.Max.Remoting
         {
             // The value is wrapped as a single RCollisionVNormal proxy.
             get { if (InvokeRequired) return (Autodesk.Max.ICollisionVNormal)Invoke(new System.Func<Autodesk.Max.ICollisionVNormal>(() => this.Vnorms)); var v_ = (ICollisionVNormal)Impl.Vnorms; return v_ == null ? null : (Autodesk.Max.ICollisionVNormal)new RCollisionVNormal(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vnorms = value)); return; } Impl.Vnorms = value == null ? null : (ICollisionVNormal)((RCollisionVNormal)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vnorms = value)); return; } Impl.Vnorms = value == null ? null : (ICollisionVNormal)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IPoint3 Fnorms
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Fnorms)); var v_ = (IPoint3)Impl.Fnorms; return v_ == null ? null : (Autodesk.Max.IPoint3)new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnorms = value)); return; } Impl.Fnorms = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnorms = value)); return; } Impl.Fnorms = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         public void SetNode(int t, IINode n)

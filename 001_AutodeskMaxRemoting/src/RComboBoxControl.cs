@@ -30,7 +30,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
 	    // Only an RArray or null is accepted; any other IArray fails the cast.
-	    Impl.ItemArray = value == null ? null : (IArray)((RArray)value).Implementation;
+	    Impl.ItemArray = value == null ? null : (IArray)((IImplementable)value).Implementation;
 	  }
 	}
 	public int Selection {

@@ -26,7 +26,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
 	    // The setter accepts only an RThunk or null; any other IThunk throws before the
 	    // assignment.
-	    Impl.Thunk = value == null ? null : (IThunk)((RThunk)value).Implementation;
+	    Impl.Thunk = value == null ? null : (IThunk)((IImplementable)value).Implementation;
 	  }
 	}
 	public IValue Frame {
@@ -35,7 +35,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
 	    // Only an RValue or null is accepted; any other IValue throws.
-	    Impl.Frame = value == null ? null : (IValue)((RValue)value).Implementation;
+	    Impl.Frame = value == null ? null : (IValue)((IImplementable)value).Implementation;
 	  }
 	}
 

@@ -43,7 +43,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
       get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
       // The setter requires an RClassDesc or null; any other IClassDesc makes the cast throw
       // InvalidCastException.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((RClassDesc)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
    }
 }
 } /* namespace Autodesk.Max.Remoting */

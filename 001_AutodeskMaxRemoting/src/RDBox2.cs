@@ -78,12 +78,12 @@ using Object = System.Object;
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmin)); var v_ = impl.Pmin; return v_ == null ? null : new RDPoint2(v_, __Sync); }
 			// The setter only accepts an RDPoint2 or null; any other IDPoint2 throws an
 			// InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = value == null ? null : (IDPoint2)((RDPoint2)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = value == null ? null : (IDPoint2)((IImplementable)value).Implementation; }
 		}
 		public IDPoint2 Pmax
 		{
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmax)); var v_ = impl.Pmax; return v_ == null ? null : new RDPoint2(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; } impl.Pmax = value == null ? null : (IDPoint2)((RDPoint2)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; } impl.Pmax = value == null ? null : (IDPoint2)((IImplementable)value).Implementation; }
 		}
 
 		private delegate void InitHandler();

@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
 				// Throws InvalidCastException unless value is an RMatrix3 proxy or null.
-				Impl.EeTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.EeTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
 	}

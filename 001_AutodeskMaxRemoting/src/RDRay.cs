@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Throws InvalidCastException unless value is an RDPoint3 proxy or null.
-				Impl.P = value == null ? null : (IDPoint3)((RDPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.
-				Impl.Dir = value == null ? null : (IDPoint3)((RDPoint3)value).Implementation;
+				Impl.Dir = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
 			}
 		}
 	}

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Throws InvalidCastException unless value is an RDPoint2 proxy or null.
-				Impl.P = value == null ? null : (IDPoint2)((RDPoint2)value).Implementation;
+				Impl.P = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Only an RDPoint2 proxy is accepted. Its implementation is what gets stored.
-				Impl.Dir = value == null ? null : (IDPoint2)((RDPoint2)value).Implementation;
+				Impl.Dir = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
 			}
 		}
 	}

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// Every get builds a new RDWORDTab wrapper. The setter requires an RDWORDTab or null;
         /// another IDWORDTab throws InvalidCastException.
         /// </summary>
-        public IDWORDTab Clust { get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (IDWORDTab)((RDWORDTab)value).Implementation; } }
+        public IDWORDTab Clust { get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (IDWORDTab)((IImplementable)value).Implementation; } }
         public uint Count { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
         /// <summary>
         /// Marshalled like the indexer; f and e are passed through without range checks.

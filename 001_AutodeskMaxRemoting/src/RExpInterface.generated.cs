@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.TheScene = value)); return; }
                 // The setter accepts only an RIScene or null: any other IIScene implementation
                 // throws InvalidCastException.
-                this.Impl.TheScene = value == null ? null : (IIScene)((RIScene)value).Implementation;
+                this.Impl.TheScene = value == null ? null : (IIScene)((IImplementable)value).Implementation;
             }
         }
     }

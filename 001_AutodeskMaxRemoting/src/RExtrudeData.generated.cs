@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; }
                 // Only an RPoint3 or null is accepted; any other IPoint3 implementation throws.
-                this.Impl.Edge = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.Edge = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BevelDir = value)); return; }
-                this.Impl.BevelDir = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                this.Impl.BevelDir = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 

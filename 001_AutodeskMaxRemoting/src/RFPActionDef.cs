@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
                 // Only an RMaxIcon or null is accepted; any other implementation throws on the
                 // cast.
-                Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((RMaxIcon)value).Implementation;
+                Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((IImplementable)value).Implementation;
             }
         }
 
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
                 // The value must be an RFPMacroEmitter or null; other types throw.
-                Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((RFPMacroEmitter)value).Implementation;
+                Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((IImplementable)value).Implementation;
             }
         }
     }

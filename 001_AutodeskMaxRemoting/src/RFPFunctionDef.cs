@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionDef = value)); return; }
-                Impl.ActionDef = value == null ? null : (Autodesk.Max.IFPActionDef)((RFPActionDef)value).Implementation;
+                Impl.ActionDef = value == null ? null : (Autodesk.Max.IFPActionDef)((IImplementable)value).Implementation;
             }
         }
 

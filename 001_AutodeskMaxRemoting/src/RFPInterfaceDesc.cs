@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 			// Every get builds a fresh wrapper, so two reads are never the same reference; compare
 			// them with Equals.
 			get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.Id_)); var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = value == null ? null : (Autodesk.Max.IInterface_ID)((RInterface_ID)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = value == null ? null : (Autodesk.Max.IInterface_ID)((IImplementable)value).Implementation; }
 		}
 
 		public string InternalName
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IClassDesc Cd
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IClassDesc)Invoke(new System.Func<Autodesk.Max.IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc)((RClassDesc)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc)((IImplementable)value).Implementation; }
 		}
 
 		public ushort Flags
@@ -73,13 +73,13 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRollout Rollout
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IActionTable ActionTable_
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IActionTable)Invoke(new System.Func<Autodesk.Max.IActionTable>(() => this.ActionTable_)); var v_ = Impl.ActionTable_; return v_ == null ? null : new RActionTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionTable_ = value)); return; } Impl.ActionTable_ = value == null ? null : (Autodesk.Max.IActionTable)((RActionTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionTable_ = value)); return; } Impl.ActionTable_ = value == null ? null : (Autodesk.Max.IActionTable)((IImplementable)value).Implementation; }
 		}
 
 		public void Init()

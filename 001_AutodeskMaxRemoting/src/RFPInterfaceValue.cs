@@ -19,19 +19,19 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IFPInterface Fpi
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IFPInterface)Invoke(new System.Func<Autodesk.Max.IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Fns
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Fns)); var v_ = Impl.Fns; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fns = value)); return; } Impl.Fns = value == null ? null : (Autodesk.Max.IHashTable)((RHashTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fns = value)); return; } Impl.Fns = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Props
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Props)); var v_ = Impl.Props; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.IHashTable)((RHashTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.BaseInterface.LifetimeType Lifetime

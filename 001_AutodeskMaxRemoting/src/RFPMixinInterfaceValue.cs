@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IFPInterface Fpi
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IFPInterface)Invoke(new System.Func<Autodesk.Max.IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.BaseInterface.LifetimeType Lifetime

@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
                 // Only an RFPParamOptions or null is accepted. Any other IFPParamOptions makes the
                 // cast throw.
-                Impl.Options = value == null ? null : (IFPParamOptions)((RFPParamOptions)value).Implementation;
+                Impl.Options = value == null ? null : (IFPParamOptions)((IImplementable)value).Implementation;
             }
         }
 	}

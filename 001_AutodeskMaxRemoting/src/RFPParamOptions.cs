@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
                 // Only an RFPValue or null is accepted. Other IFPValue implementations throw on the
                 // cast.
-                Impl.RangeLow = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
+                Impl.RangeLow = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
                 // Same restriction as RangeLow: the value must be an RFPValue, or the cast throws.
-                Impl.RangeHigh = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
+                Impl.RangeHigh = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
 		/// <summary>
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
                 // Only an RFPValidator or null is accepted.
-                Impl.Validator = value == null ? null : (IFPValidator)((RFPValidator)value).Implementation;
+                Impl.Validator = value == null ? null : (IFPValidator)((IImplementable)value).Implementation;
             }
         }
 		/// <summary>
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyargDefault = value)); return; }
                 // The value must be an RFPValue, or the cast throws.
-                Impl.KeyargDefault = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
+                Impl.KeyargDefault = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
 	}

@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
                 // Only an RFPParamDef or null is accepted. Any other implementation makes this
                 // line throw.
-                Impl.SetterParam = value == null ? null : (IFPParamDef)((RFPParamDef)value).Implementation;
+                Impl.SetterParam = value == null ? null : (IFPParamDef)((IImplementable)value).Implementation;
             }
         }
 	}

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; }
                 // Only an RFPInterface is accepted, or the cast throws.
-                Impl.Fpi = value == null ? null : (IFPInterface)((RFPInterface)value).Implementation;
+                Impl.Fpi = value == null ? null : (IFPInterface)((IImplementable)value).Implementation;
             }
         }
         public IFPValue Value
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-                Impl.Value = value == null ? null : (IFPValue)((RFPValue)value).Implementation;
+                Impl.Value = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.BaseInterface.LifetimeType Lifetime

@@ -131,13 +131,13 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
 			// InvalidCastException. The same holds for every wrapped setter below.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P4" />
 		public IPoint4 P4 {
 			get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4)); var v_ = Impl.P4; return v_ == null ? null : new RPoint4(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; } Impl.P4 = value == null ? null : (IPoint4)((RPoint4)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; } Impl.P4 = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.T" />
@@ -158,97 +158,97 @@ namespace Autodesk.Max.Remoting {
 		/// <see cref="Autodesk.Max.IFPValue.Bm" />
 		public IPBBitmap Bm {
 			get { if (InvokeRequired) return (IPBBitmap)Invoke(new System.Func<IPBBitmap>(() => this.Bm)); var v_ = Impl.Bm; return v_ == null ? null : new RPBBitmap(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } Impl.Bm = value == null ? null : (IPBBitmap)((RPBBitmap)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } Impl.Bm = value == null ? null : (IPBBitmap)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Mtl" />
 		public IMtl Mtl {
 			get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (IMtl)((RMtl)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (IMtl)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Tex" />
 		public ITexmap Tex {
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Tex)); var v_ = Impl.Tex; return v_ == null ? null : new RTexmap(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tex = value)); return; } Impl.Tex = value == null ? null : (ITexmap)((RTexmap)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tex = value)); return; } Impl.Tex = value == null ? null : (ITexmap)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.N" />
 		public IINode N {
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = value == null ? null : (IINode)((RINode)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = value == null ? null : (IINode)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.R" />
 		public IReferenceTarget R {
 			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.M" />
 		public IMatrix3 M {
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aa" />
 		public IAngAxis Aa {
 			get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aa)); var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; } Impl.Aa = value == null ? null : (IAngAxis)((RAngAxis)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; } Impl.Aa = value == null ? null : (IAngAxis)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Q" />
 		public IQuat Q {
 			get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)((RQuat)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ray" />
 		public IRay Ray {
 			get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.Ray)); var v_ = Impl.Ray; return v_ == null ? null : new RRay(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ray = value)); return; } Impl.Ray = value == null ? null : (IRay)((RRay)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ray = value)); return; } Impl.Ray = value == null ? null : (IRay)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P2" />
 		public IPoint2 P2 {
 			get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P2)); var v_ = Impl.P2; return v_ == null ? null : new RPoint2(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; } Impl.P2 = value == null ? null : (IPoint2)((RPoint2)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; } Impl.P2 = value == null ? null : (IPoint2)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bits" />
 		public IBitArray Bits {
 			get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Bits)); var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = value == null ? null : (IBitArray)((RBitArray)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = value == null ? null : (IBitArray)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Cd" />
 		public IClassDesc Cd {
 			get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((RClassDesc)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Msh" />
 		public IMesh Msh {
 			get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Msh)); var v_ = Impl.Msh; return v_ == null ? null : new RMesh(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msh = value)); return; } Impl.Msh = value == null ? null : (IMesh)((RMesh)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msh = value)); return; } Impl.Msh = value == null ? null : (IMesh)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Obj" />
 		public IObject Obj {
 			get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((RObject)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ctrl" />
 		public IControl Ctrl {
 			get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.Ctrl)); var v_ = Impl.Ctrl; return v_ == null ? null : new RControl(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ctrl = value)); return; } Impl.Ctrl = value == null ? null : (IControl)((RControl)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ctrl = value)); return; } Impl.Ctrl = value == null ? null : (IControl)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Intvl" />
 		public IInterval Intvl {
 			get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Intvl)); var v_ = Impl.Intvl; return v_ == null ? null : new RInterval(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intvl = value)); return; } Impl.Intvl = value == null ? null : (IInterval)((RInterval)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intvl = value)); return; } Impl.Intvl = value == null ? null : (IInterval)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Pt" />
@@ -266,13 +266,13 @@ namespace Autodesk.Max.Remoting {
 		/// <see cref="Autodesk.Max.IFPValue.Iobj" />
 		public IIObject Iobj {
 			get { if (InvokeRequired) return (IIObject)Invoke(new System.Func<IIObject>(() => this.Iobj)); var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = value == null ? null : (IIObject)((RIObject)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = value == null ? null : (IIObject)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fpi" />
 		public IFPInterface Fpi {
 			get { if (InvokeRequired) return (IFPInterface)Invoke(new System.Func<IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (IFPInterface)((RFPInterface)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (IFPInterface)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ptr" />
@@ -284,13 +284,13 @@ namespace Autodesk.Max.Remoting {
 		/// <see cref="Autodesk.Max.IFPValue.Clr" />
 		public IColor Clr {
 			get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.Clr)); var v_ = Impl.Clr; return v_ == null ? null : new RColor(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clr = value)); return; } Impl.Clr = value == null ? null : (IColor)((RColor)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clr = value)); return; } Impl.Clr = value == null ? null : (IColor)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aclr" />
 		public IAColor Aclr {
 			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.Aclr)); var v_ = Impl.Aclr; return v_ == null ? null : new RAColor(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aclr = value)); return; } Impl.Aclr = value == null ? null : (IAColor)((RAColor)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aclr = value)); return; } Impl.Aclr = value == null ? null : (IAColor)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fpv" />
@@ -298,13 +298,13 @@ namespace Autodesk.Max.Remoting {
 			// Nested values are wrapped in RFPValue again with the same sync object, so they
 			// marshal onto the same thread.
 			get { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.Fpv)); var v_ = Impl.Fpv; return v_ == null ? null : new RFPValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpv = value)); return; } Impl.Fpv = value == null ? null : (IFPValue)((RFPValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpv = value)); return; } Impl.Fpv = value == null ? null : (IFPValue)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.V" />
 		public IValue V {
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = value == null ? null : (IValue)((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = value == null ? null : (IValue)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Dptr" />
@@ -334,13 +334,13 @@ namespace Autodesk.Max.Remoting {
 		/// <see cref="Autodesk.Max.IFPValue.B3" />
 		public IBox3 B3 {
 			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.B3)); var v_ = Impl.B3; return v_ == null ? null : new RBox3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3 = value)); return; } Impl.B3 = value == null ? null : (IBox3)((RBox3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3 = value)); return; } Impl.B3 = value == null ? null : (IBox3)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bezshape" />
 		public IBezierShape Bezshape {
 			get { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Bezshape)); var v_ = Impl.Bezshape; return v_ == null ? null : new RBezierShape(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bezshape = value)); return; } Impl.Bezshape = value == null ? null : (IBezierShape)((RBezierShape)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bezshape = value)); return; } Impl.Bezshape = value == null ? null : (IBezierShape)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ITab" />

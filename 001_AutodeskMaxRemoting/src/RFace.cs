@@ -817,7 +817,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // The assigned value must be an RDWORDTab or null. Any other IDWORDTab throws
             // InvalidCastException.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) ((RDWORDTab) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
         }
 
         /// <summary>
@@ -938,7 +938,7 @@ namespace Autodesk.Max.Remoting {
             // Returns a new RFace around the current face on every read.
             get { if (InvokeRequired) return (IFace)Invoke(new System.Func<IFace>(() => this.Face)); var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
             // Requires an RFace. The wrapped implementation is stored, not the proxy itself.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = value == null ? null : (IFace) ((RFace) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = value == null ? null : (IFace) ((IImplementable) value).Implementation; }
         }
 
         #endregion
@@ -1092,7 +1092,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // Only an RDWORDTab or null is accepted. Another implementation of IDWORDTab throws
             // before the table is changed.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) ((RDWORDTab) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
         }
 
         public uint Count {

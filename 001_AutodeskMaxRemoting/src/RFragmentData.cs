@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmesh = value)); return; }
-                Impl.Pmesh = value == null ? null : (IMesh)((RMesh)value).Implementation;
+                Impl.Pmesh = value == null ? null : (IMesh)((IImplementable)value).Implementation;
             }
         }
 
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }
-                ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
         ///<summary> The amount an object can stretch if it is cloth or bends if it is made of steel.

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MMatrix = value)); return; }
-                Impl.MMatrix = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.MMatrix = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
                 // Only an RNameTab or null is accepted; any other INameTab throws on the cast.
-                Impl.MNames = value == null ? null : (INameTab)((RNameTab)value).Implementation;
+                Impl.MNames = value == null ? null : (INameTab)((IImplementable)value).Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MScale = value)); return; }
-                Impl.MScale = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.MScale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
         #endregion

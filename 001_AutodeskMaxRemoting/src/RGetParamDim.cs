@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
 			// Only an RParamDimension can be assigned; any other implementation throws
 			// InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = value == null ? null : (IParamDimension)((RParamDimension)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = value == null ? null : (IParamDimension)((IImplementable)value).Implementation; }
 		}
 		
 		public int Index {

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Remoting
 		internal IGizmoClass Impl { get { return (IGizmoClass)Implementation; } }
 		public RGizmoClass(IGizmoClass impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 		public IISkin BonesMod { get { if (InvokeRequired) return (IISkin)Invoke(new System.Func<IISkin>(() => this.BonesMod)); var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = value == null ? null : (IISkin)((RISkin)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = value == null ? null : (IISkin)((IImplementable)value).Implementation; }
 		}
 
 		public IIParamBlock2 PblockGizmoData { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.PblockGizmoData)); var v_ = Impl.PblockGizmoData; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PblockGizmoData = value)); return; } Impl.PblockGizmoData = value == null ? null : (IIParamBlock2)((RIParamBlock2)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PblockGizmoData = value)); return; } Impl.PblockGizmoData = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
         private void Pblock_SetImplGizmoObject(IIParamBlock value)
         {
-            Impl.Pblock = value != null ? (IIParamBlock)((RIParamBlock)value).Implementation : null;
+            Impl.Pblock = value != null ? (IIParamBlock)((IImplementable)value).Implementation : null;
         }
 
         public void InvalidateUI()

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             set
             {
                 if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
-                Impl.Cell = value == null ? null : (IValue)((RValue)value).Implementation;
+                Impl.Cell = value == null ? null : (IValue)((IImplementable)value).Implementation;
             }
         }
 

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
         // The setter casts to RHierarchyEntry, so only this proxy type or null may be assigned;
         // any other type throws InvalidCastException.
-        Impl.Parent = value == null ? null : (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+        Impl.Parent = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
       }
     }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Sibling; return v_ == null ? null : new RHierarchyEntry(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sibling = value)); return; }
-        Impl.Sibling = value == null ? null : (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+        Impl.Sibling = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
       }
     }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
         return Impl.Child == null ? null : new RHierarchyEntry(Impl.Child, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Child = value)); return; }
-        Impl.Child = value == null ? null : (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+        Impl.Child = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
       }
     }
 

@@ -39,14 +39,14 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef)); var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
       // The setter requires an RINode; any other IINode throws on the cast.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = value == null ? null : (IINode)((RINode)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = value == null ? null : (IINode)((IImplementable)value).Implementation; }
     }
 
     public IModContext ModContext
     {
       get { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.ModContext)); var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
       // Needs an RModContext; other implementations throw InvalidCastException.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = value == null ? null : (IModContext)((RModContext)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = value == null ? null : (IModContext)((IImplementable)value).Implementation; }
     }
 
     public uint Distance
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
     public IHitData HitData
     {
       get { if (InvokeRequired) return (IHitData)Invoke(new System.Func<IHitData>(() => this.HitData)); var v_ = Impl.HitData; return v_ == null ? null : new RHitData(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitData = value)); return; } Impl.HitData = value == null ? null : (IHitData)((RHitData)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitData = value)); return; } Impl.HitData = value == null ? null : (IHitData)((IImplementable)value).Implementation; }
     }
 
     /// <summary>

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
     public ICIRCLE Circle
     {
       get { if (InvokeRequired) return (ICIRCLE)Invoke(new System.Func<ICIRCLE>(() => this.Circle)); var v_ = Impl.Circle; return v_ == null ? null : new RCIRCLE(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Circle = value)); return; } Impl.Circle = value == null ? null : (ICIRCLE)((RCIRCLE)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Circle = value)); return; } Impl.Circle = value == null ? null : (ICIRCLE)((IImplementable)value).Implementation; }
     }
 
     /// <summary>

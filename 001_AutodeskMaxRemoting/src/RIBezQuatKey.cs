@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter requires an RQuat instance. It is unwrapped to the native quaternion.
-				Impl.Val = value == null ? null : (IQuat)((RQuat)value).Implementation;
+				Impl.Val = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}
 	}

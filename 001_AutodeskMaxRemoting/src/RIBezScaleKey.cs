@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				Impl.Intan = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter requires an RScaleValue instance. Any other IScaleValue fails the
 				// cast.
-				Impl.Val = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
+				Impl.Val = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 	}

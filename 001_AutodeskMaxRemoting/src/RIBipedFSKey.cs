@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; }
 				// The setter requires an RMatrix3 instance. Other IMatrix3 implementations fail
 				// the cast.
-				Impl.Mat = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.Mat = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
 

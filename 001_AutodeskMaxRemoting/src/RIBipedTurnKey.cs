@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
 				// The setter requires an RQuat instance or null. Any other IQuat fails.
-				Impl.Q = value == null ? null : (IQuat)((RQuat)value).Implementation;
+				Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}
 	}

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
                 // The setter accepts only an RIGameTCBKey or null. Any other IIGameTCBKey throws
                 // InvalidCastException.
-                Impl.TcbKey = value == null ? null : (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
+                Impl.TcbKey = value == null ? null : (IIGameTCBKey)((IImplementable)value).Implementation;
             }
         }
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezierKey = value)); return; }
                 // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
-                Impl.BezierKey = value == null ? null : (IIGameBezierKey)((RIGameBezierKey)value).Implementation;
+                Impl.BezierKey = value == null ? null : (IIGameBezierKey)((IImplementable)value).Implementation;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.LinearKey = value)); return; }
                 // Only an RIGameLinearKey wrapper is accepted.
-                Impl.LinearKey = value == null ? null : (IIGameLinearKey)((RIGameLinearKey)value).Implementation;
+                Impl.LinearKey = value == null ? null : (IIGameLinearKey)((IImplementable)value).Implementation;
             }
         }
 
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.SampleKey = value)); return; }
                 // Only an RIGameSampleKey wrapper is accepted.
-                Impl.SampleKey = value == null ? null : (IIGameSampleKey)((RIGameSampleKey)value).Implementation;
+                Impl.SampleKey = value == null ? null : (IIGameSampleKey)((IImplementable)value).Implementation;
             }
         }
 

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
                 // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
                 // InvalidCastException.
-                Impl.Pval = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
                 // Only an RQuat wrapper is accepted.
-                Impl.Qval = value == null ? null : (IQuat)((RQuat)value).Implementation;
+                Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
             }
         }
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
                 // Only an RScaleValue wrapper is accepted.
-                Impl.Sval = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
+                Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
             }
         }
 

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
 				// The setter accepts only an RPoint3 or null: any other IPoint3 makes the cast
 				// throw InvalidCastException.
-				Impl.Pval = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }
-				Impl.P4val = value == null ? null : (IPoint4)((RPoint4)value).Implementation;
+				Impl.P4val = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
 				// As with Pval, the value must be this remoting wrapper type so that its
 				// underlying object can be unwrapped and stored.
-				Impl.Qval = value == null ? null : (IQuat)((RQuat)value).Implementation;
+				Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
-				Impl.Sval = value == null ? null : (IScaleValue)((RScaleValue)value).Implementation;
+				Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Gval; return v_ == null ? null : new RGMatrix(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gval = value)); return; }
-				Impl.Gval = value == null ? null : (IGMatrix)((RGMatrix)value).Implementation;
+				Impl.Gval = value == null ? null : (IGMatrix)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -31,7 +31,7 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RPoint3 or null; any other IPoint3 makes this cast throw.
-			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 #endregion

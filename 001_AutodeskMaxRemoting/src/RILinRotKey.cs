@@ -28,7 +28,7 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RQuat or null; any other IQuat makes this cast throw.
-			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)((RQuat)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation;
 		}
 	}
 #endregion

@@ -32,7 +32,7 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RScaleValue or null; any other IScaleValue makes this cast
 			// throw.
-			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((IImplementable)value).Implementation;
 		}
 	}
 #endregion

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Binding = value)); return; } 
         // The direct cast throws unless value is an RMCDeviceBinding proxy or null; raw bindings
         // are refused.
-        Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)((RMCDeviceBinding)value).Implementation;
+        Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)((IImplementable)value).Implementation;
       }
     }
     public Autodesk.Max.IIRollupWindow IRoll
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.IRoll = value)); return; } 
         // As above, only an RIRollupWindow proxy is accepted here.
-        Impl.IRoll = value == null ? null : (Autodesk.Max.IIRollupWindow)((RIRollupWindow)value).Implementation;
+        Impl.IRoll = value == null ? null : (Autodesk.Max.IIRollupWindow)((IImplementable)value).Implementation;
       }
     }
   }

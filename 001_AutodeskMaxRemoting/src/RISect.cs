@@ -116,7 +116,7 @@ public class RISect : Proxy, IImplementable, IISect {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
             // The setter only accepts an RRenderInstance or null; any other IRenderInstance throws
             // InvalidCastException.
-            Impl.Inst = value == null ? null : (IRenderInstance)(((RRenderInstance)value).Implementation);
+            Impl.Inst = value == null ? null : (IRenderInstance)(((IImplementable)value).Implementation);
         }
     }
 
@@ -136,7 +136,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Bc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bc = value)); return; }
-            Impl.Bc = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
+            Impl.Bc = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
         }
     }
 
@@ -146,7 +146,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.P; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-            Impl.P = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
+            Impl.P = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
         }
     }
 
@@ -156,7 +156,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Pc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pc = value)); return; }
-            Impl.Pc = value == null ? null : (IPoint3)(((RPoint3)value).Implementation);
+            Impl.Pc = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
         }
     }
 
@@ -188,7 +188,7 @@ public class RISect : Proxy, IImplementable, IISect {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             // Stores the innermost object, not the wrapper. Reading Next back therefore gives a
             // new RISect.
-            Impl.Next = value == null ? null : (IISect)(((RISect)value).Implementation);
+            Impl.Next = value == null ? null : (IISect)(((IImplementable)value).Implementation);
         }
     }
 

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.First = value)); return; }
 				// The setter requires an RISect and stores its native object; any other non-null
 				// type makes the cast throw.
-				Impl.First = value == null ? null : (IISect)((RISect)value).Implementation;
+				Impl.First = value == null ? null : (IISect)((IImplementable)value).Implementation;
 			}
 		}
 		public bool IsEmpty

@@ -63,19 +63,19 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Min
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Min)); var v_ = Impl.Min; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 
 		public IPoint3 Max
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Max)); var v_ = Impl.Max; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 
 		public IPoint3 Damping
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Damping)); var v_ = Impl.Damping; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Damping = value)); else Impl.Damping = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Damping = value)); else Impl.Damping = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 	}
 }

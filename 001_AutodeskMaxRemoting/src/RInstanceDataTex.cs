@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; }
-                ((IWithTex)Impl).Tv = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                ((IWithTex)Impl).Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
         #endregion

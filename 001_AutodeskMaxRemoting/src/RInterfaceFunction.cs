@@ -17,14 +17,14 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IFPInterfaceDesc)Invoke(new System.Func<IFPInterfaceDesc>(() => this.Fpid)); var v_ = Impl.Fpid; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync); }
             // Accepts only an RFPInterfaceDesc or null. Any other IFPInterfaceDesc throws on the
             // cast.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpid = value)); return; } Impl.Fpid = value == null ? null : (IFPInterfaceDesc)((RFPInterfaceDesc)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpid = value)); return; } Impl.Fpid = value == null ? null : (IFPInterfaceDesc)((IImplementable)value).Implementation; }
         }
 
         public IFPFunctionDef Fd
         {
             get { if (InvokeRequired) return (IFPFunctionDef)Invoke(new System.Func<IFPFunctionDef>(() => this.Fd)); var v_ = Impl.Fd; return v_ == null ? null : new RFPFunctionDef(v_, __Sync); }
             // Accepts only an RFPFunctionDef, by the same rule as Fpid.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fd = value)); return; } Impl.Fd = value == null ? null : (IFPFunctionDef)((RFPFunctionDef)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fd = value)); return; } Impl.Fd = value == null ? null : (IFPFunctionDef)((IImplementable)value).Implementation; }
         }
     }
 }

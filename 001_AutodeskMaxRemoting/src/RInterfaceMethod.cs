@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IFPMixinInterfaceValue)Invoke(new System.Func<IFPMixinInterfaceValue>(() => this.Fpiv)); var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
             // Needs a concrete RFPMixinInterfaceValue or null. Another implementation throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)((IImplementable)value).Implementation; }
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER or null is accepted.
-            Impl.HServer = value == null ? null : (IHSERVER)(((RHSERVER)value).Implementation);
+            Impl.HServer = value == null ? null : (IHSERVER)(((IImplementable)value).Implementation);
         }
     }
 

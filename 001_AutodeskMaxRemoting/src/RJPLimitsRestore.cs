@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }
                 // The value must be an RJointParams, or the cast throws InvalidCastException.
-                Impl.Jp = value == null ? null : (IJointParams)((RJointParams)value).Implementation;
+                Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation;
             }
         }
         public float[] Umin {

@@ -200,7 +200,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
             // The value must be an RAlertData; other IAlertData types fail the cast.
-            Impl.Alerts = value == null ? null : (IAlertData)(((RAlertData)value).Implementation);
+            Impl.Alerts = value == null ? null : (IAlertData)(((IImplementable)value).Implementation);
         }
     }
 
@@ -299,7 +299,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
             // The value must be an RMaxJob or null.
-            Impl.MaxJob = value == null ? null : (IMaxJob)(((RMaxJob)value).Implementation);
+            Impl.MaxJob = value == null ? null : (IMaxJob)(((IImplementable)value).Implementation);
         }
     }
 
@@ -310,7 +310,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
             // The value must be an RCombustionJob; other ICombustionJob types fail the cast.
-            Impl.CombustionJob = value == null ? null : (ICombustionJob)(((RCombustionJob)value).Implementation);
+            Impl.CombustionJob = value == null ? null : (ICombustionJob)(((IImplementable)value).Implementation);
         }
     }
 

@@ -77,7 +77,7 @@ public class RJobList : Proxy, IImplementable, IJobList {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Job = value)); return; }
             // Accepts only an RJob; the innermost object is stored.
-            Impl.Job = value == null ? null : (IJob)(((RJob)value).Implementation);
+            Impl.Job = value == null ? null : (IJob)(((IImplementable)value).Implementation);
         }
     }
 

@@ -77,7 +77,7 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER or null is accepted.
-            Impl.HServer = value == null ? null : (IHSERVER)(((RHSERVER)value).Implementation);
+            Impl.HServer = value == null ? null : (IHSERVER)(((IImplementable)value).Implementation);
         }
     }
 

@@ -92,7 +92,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
             var v_ = Impl.Output; return v_ == null ? null : (ITextBufferOutput)(new RTextBufferOutput(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Output = value)); return; }
-            Impl.Output = value == null ? null : (ITextBufferOutput)(((RTextBufferOutput)value).Implementation);
+            Impl.Output = value == null ? null : (ITextBufferOutput)(((IImplementable)value).Implementation);
         }
     }
 
@@ -103,7 +103,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Only an RJobRenderElement is accepted; its innermost object is stored.
-            Impl.Re = value == null ? null : (IJobRenderElement)(((RJobRenderElement)value).Implementation);
+            Impl.Re = value == null ? null : (IJobRenderElement)(((IImplementable)value).Implementation);
         }
     }
 

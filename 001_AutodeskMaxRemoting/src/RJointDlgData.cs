@@ -26,13 +26,13 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IInterpCtrlUI)Invoke(new System.Func<IInterpCtrlUI>(() => this.Ui)); var v_ = Impl.Ui; return v_ == null ? null : new RInterpCtrlUI(v_, __Sync); }
             // The setter only accepts an RInterpCtrlUI. Any other implementation of IInterpCtrlUI
             // throws InvalidCastException.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ui = value)); return; } Impl.Ui = value == null ? null : (IInterpCtrlUI)((RInterpCtrlUI)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ui = value)); return; } Impl.Ui = value == null ? null : (IInterpCtrlUI)((IImplementable)value).Implementation; }
         }
 
         public IJointParams Jp {
             get { if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp)); var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); }
             // Jp must be given as an RJointParams, or the cast throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; } Impl.Jp = value == null ? null : (IJointParams)((RJointParams)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; } Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation; }
         }
 
         #endregion // IJointDlgData Members

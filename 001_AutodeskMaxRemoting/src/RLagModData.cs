@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IINode SelfNode {
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.SelfNode)); var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = value == null ? null : (IINode)((RINode)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = value == null ? null : (IINode)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<ISpringClass> SpringList {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 InverseTM {
 			// The returned RMatrix3 is bound to the same sync object as this wrapper.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.InverseTM)); var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
 		}
 
 		public bool IsMesh {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3 HitPoint {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.HitPoint)); var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 
 		public bool IsHit {

@@ -76,7 +76,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LayerChanged = value)); return; }
             // Accepts only an RILayer, and stores its innermost object.
-            Impl.LayerChanged = value == null ? null : (IILayer)(((RILayer)value).Implementation);
+            Impl.LayerChanged = value == null ? null : (IILayer)(((IImplementable)value).Implementation);
         }
     }
 
@@ -86,7 +86,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
             var v_ = Impl.OldParent; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldParent = value)); return; }
-            Impl.OldParent = value == null ? null : (IILayer)(((RILayer)value).Implementation);
+            Impl.OldParent = value == null ? null : (IILayer)(((IImplementable)value).Implementation);
         }
     }
 

@@ -90,7 +90,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
             // Accepts only an RMatrix3; other IMatrix3 types fail the cast.
-            Impl.Tm = value == null ? null : (IMatrix3)(((RMatrix3)value).Implementation);
+            Impl.Tm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation);
         }
     }
 
@@ -102,7 +102,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
             // Accepts only an RColor or null.
-            Impl.Color = value == null ? null : (IColor)(((RColor)value).Implementation);
+            Impl.Color = value == null ? null : (IColor)(((IImplementable)value).Implementation);
         }
     }
 

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 					// Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
-					Impl.Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+					Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 

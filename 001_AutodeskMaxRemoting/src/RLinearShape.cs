@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Shape; return v_ == null ? null : new RPolyShape(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-					Impl.Shape = value == null ? null : (IPolyShape)((RPolyShape)value).Implementation;
+					Impl.Shape = value == null ? null : (IPolyShape)((IImplementable)value).Implementation;
 			}
 		}
 		#endregion

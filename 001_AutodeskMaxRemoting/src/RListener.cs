@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditStream = value)); return; }
 					// The setter accepts only an RWindowStream; any other IWindowStream fails the
 					// cast.
-					Impl.EditStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.EditStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacrorecStream = value)); return; }
-					Impl.MacrorecStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MacrorecStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniEditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniEditStream = value)); return; }
-					Impl.MiniEditStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MiniEditStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniMacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniMacrorecStream = value)); return; }
-					Impl.MiniMacrorecStream = value == null ? null : (IWindowStream)((RWindowStream)value).Implementation;
+					Impl.MiniMacrorecStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePipe = value)); return; }
 					// Only an RPipe is accepted; other IPipe implementations throw on the cast.
-					Impl.SourcePipe = value == null ? null : (IPipe)((RPipe)value).Implementation;
+					Impl.SourcePipe = value == null ? null : (IPipe)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting{
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvw = value)); return; }
 					// Only an RListenerViewWindow is accepted; other implementations throw on the
 					// cast.
-					Impl.Lvw = value == null ? null : (IListenerViewWindow)((RListenerViewWindow)value).Implementation;
+					Impl.Lvw = value == null ? null : (IListenerViewWindow)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Scale; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
-					Impl.Scale = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+					Impl.Scale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 

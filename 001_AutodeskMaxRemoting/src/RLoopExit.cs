@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LoopResult = value)); return; }
 				// The value must be an RValueHolderMember, or the cast throws. Only its underlying
 				// object is stored.
-				Impl.LoopResult = value == null ? null : (IValueHolderMember)((RValueHolderMember)value).Implementation;
+				Impl.LoopResult = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
 			}
 		}
 	}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting {
             // distinct proxy instances.
             get { if (InvokeRequired) return (IBitmapInfo)Invoke(new System.Func<IBitmapInfo>(() => this.Bi)); var v_ = this.Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, this.__Sync); }
             // The setter unwraps the proxy, so it accepts only an RBitmapInfo.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; } this.Impl.Bi = value == null ? null : (IBitmapInfo)((RBitmapInfo)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; } this.Impl.Bi = value == null ? null : (IBitmapInfo)((IImplementable)value).Implementation; }
         }
         public IBitmap Bm {
             get { if (InvokeRequired) return (IBitmap)Invoke(new System.Func<IBitmap>(() => this.Bm)); var v_ = this.Impl.Bm; return v_ == null ? null : new RBitmap(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } this.Impl.Bm = value == null ? null : (IBitmap)((RBitmap)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } this.Impl.Bm = value == null ? null : (IBitmap)((IImplementable)value).Implementation; }
         }
         public ITab<IMotionTracker> Trackers {
             // The tracker list is wrapped in a new RTab on each read.
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
         }
         public IMotionTracker Dragger {
             get { if (InvokeRequired) return (IMotionTracker)Invoke(new System.Func<IMotionTracker>(() => this.Dragger)); var v_ = this.Impl.Dragger; return v_ == null ? null : new RMotionTracker(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dragger = value)); return; } this.Impl.Dragger = value == null ? null : (IMotionTracker)((RMotionTracker)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dragger = value)); return; } this.Impl.Dragger = value == null ? null : (IMotionTracker)((IImplementable)value).Implementation; }
         }
         public IntPtr MainWindowProc {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MainWindowProc)); return this.Impl.MainWindowProc; }
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Remoting {
         }
         public IGBuffer Gb {
             get { if (InvokeRequired) return (IGBuffer)Invoke(new System.Func<IGBuffer>(() => this.Gb)); var v_ = this.Impl.Gb; return v_ == null ? null : new RGBuffer(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gb = value)); return; } this.Impl.Gb = value == null ? null : (IGBuffer)((RGBuffer)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gb = value)); return; } this.Impl.Gb = value == null ? null : (IGBuffer)((IImplementable)value).Implementation; }
         }
         public IGBufReader Gbr {
             get { if (InvokeRequired) return (IGBufReader)Invoke(new System.Func<IGBufReader>(() => this.Gbr)); var v_ = this.Impl.Gbr; return v_ == null ? null : new RGBufReader(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gbr = value)); return; } this.Impl.Gbr = value == null ? null : (IGBufReader)((RGBufReader)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gbr = value)); return; } this.Impl.Gbr = value == null ? null : (IGBufReader)((IImplementable)value).Implementation; }
         }
         public short Flags_ {
             get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return this.Impl.Flags_; }
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
         }
         public IBitmapNotify BmNotify {
             get { if (InvokeRequired) return (IBitmapNotify)Invoke(new System.Func<IBitmapNotify>(() => this.BmNotify)); var v_ = this.Impl.BmNotify; return v_ == null ? null : new RBitmapNotify(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmNotify = value)); return; } this.Impl.BmNotify = value == null ? null : (IBitmapNotify)((RBitmapNotify)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmNotify = value)); return; } this.Impl.BmNotify = value == null ? null : (IBitmapNotify)((IImplementable)value).Implementation; }
         }
 
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);

@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting {
         public IValue Name {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = this.Impl.Name; return v_ == null ? null : new RValue(v_, this.__Sync); }
             // The setter unwraps the value, so only RValue instances are accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } this.Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } this.Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
         public IClass_ID ClassId {
             get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.ClassId)); var v_ = this.Impl.ClassId; return v_ == null ? null : new RClass_ID(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; } this.Impl.ClassId = value == null ? null : (IClass_ID)((RClass_ID)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; } this.Impl.ClassId = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; }
         }
         /// <summary>
         /// SClass_ID is passed through as is, without a wrapper.
@@ -26,31 +26,31 @@ namespace Autodesk.Max.Remoting {
         public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return this.Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; } this.Impl.SclassId = value; } }
         public IClassDesc Cd {
             get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = this.Impl.Cd; return v_ == null ? null : new RClassDesc(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } this.Impl.Cd = value == null ? null : (IClassDesc)((RClassDesc)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } this.Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
         }
         public IClassDesc2 Cd2 {
             get { if (InvokeRequired) return (IClassDesc2)Invoke(new System.Func<IClassDesc2>(() => this.Cd2)); var v_ = this.Impl.Cd2; return v_ == null ? null : new RClassDesc2(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd2 = value)); return; } this.Impl.Cd2 = value == null ? null : (IClassDesc2)((RClassDesc2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd2 = value)); return; } this.Impl.Cd2 = value == null ? null : (IClassDesc2)((IImplementable)value).Implementation; }
         }
         public short MdFlags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.MdFlags)); return this.Impl.MdFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MdFlags = value)); return; } this.Impl.MdFlags = value; } }
         public int NParms { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NParms)); return this.Impl.NParms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NParms = value)); return; } this.Impl.NParms = value; } }
         public Iparm_desc Parms {
             // The parameter descriptors are wrapped in a new Rparm_desc on each read.
             get { if (InvokeRequired) return (Iparm_desc)Invoke(new System.Func<Iparm_desc>(() => this.Parms)); var v_ = this.Impl.Parms; return v_ == null ? null : new Rparm_desc(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parms = value)); return; } this.Impl.Parms = value == null ? null : (Iparm_desc)((Rparm_desc)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parms = value)); return; } this.Impl.Parms = value == null ? null : (Iparm_desc)((IImplementable)value).Implementation; }
         }
         public IMAXSuperClass Superclass {
             get { if (InvokeRequired) return (IMAXSuperClass)Invoke(new System.Func<IMAXSuperClass>(() => this.Superclass)); var v_ = this.Impl.Superclass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; } this.Impl.Superclass = value == null ? null : (IMAXSuperClass)((RMAXSuperClass)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; } this.Impl.Superclass = value == null ? null : (IMAXSuperClass)((IImplementable)value).Implementation; }
         }
         public short ParamblockRefNo { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.ParamblockRefNo)); return this.Impl.ParamblockRefNo; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParamblockRefNo = value)); return; } this.Impl.ParamblockRefNo = value; } }
         public IValue Category {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Category)); var v_ = this.Impl.Category; return v_ == null ? null : new RValue(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } this.Impl.Category = value == null ? null : (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } this.Impl.Category = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
         public IHashTable Interfaces {
             get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.Interfaces)); var v_ = this.Impl.Interfaces; return v_ == null ? null : new RHashTable(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interfaces = value)); return; } this.Impl.Interfaces = value == null ? null : (IHashTable)((RHashTable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interfaces = value)); return; } this.Impl.Interfaces = value == null ? null : (IHashTable)((IImplementable)value).Implementation; }
         }
 
         private delegate bool BuildParmDescsHandler(IReferenceTarget ref_);

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting{
 
         public IMAXNode Node { 
             get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (global::Autodesk.Max.IMAXNode)((RMAXNode)value).Implementation; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (global::Autodesk.Max.IMAXNode)((IImplementable)value).Implementation; } 
         }
         /// <summary>
         /// When InvokeRequired, the call blocks on the owning thread; a non-null result comes back

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         /// equal only through their underlying object. A set accepts only an RINode; any other
         /// IINode throws InvalidCastException.
         /// </summary>
-        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)((RINode)value).Implementation; } }
+        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation; } }
 
         /// <summary>
         /// The call is marshalled to the owning thread when required and returns nothing, so it

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         /// The setter accepts only an RMAXNode instance and throws InvalidCastException for other
         /// IMAXNode types.
         /// </summary>
-        public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = value == null ? null : (IMAXNode)((RMAXNode)value).Implementation; } }
+        public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = value == null ? null : (IMAXNode)((IImplementable)value).Implementation; } }
 
         /// <summary>
         /// The call is marshalled when InvokeRequired. A non-null result is rewrapped as a basic

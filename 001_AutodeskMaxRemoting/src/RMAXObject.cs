@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         /// Each read wraps the object in a fresh RObject. A write requires an RObject instance, or
         /// the cast throws.
         /// </summary>
-        public IObject Obj { get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((RObject)value).Implementation; } }
+        public IObject Obj { get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((IImplementable)value).Implementation; } }
 
     }
 }

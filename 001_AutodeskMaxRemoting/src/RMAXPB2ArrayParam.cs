@@ -17,8 +17,8 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Each setter accepts only its matching proxy class, RIParamBlock2 or RParamDef.
         /// </summary>
-        public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((RIParamBlock2)value).Implementation; } }
-        public IParamDef Pdef { get { if (InvokeRequired) return (IParamDef)Invoke(new System.Func<IParamDef>(() => this.Pdef)); var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdef = value)); return; } Impl.Pdef = value == null ? null : (IParamDef)((RParamDef)value).Implementation; } }
+        public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; } }
+        public IParamDef Pdef { get { if (InvokeRequired) return (IParamDef)Invoke(new System.Func<IParamDef>(() => this.Pdef)); var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdef = value)); return; } Impl.Pdef = value == null ? null : (IParamDef)((IImplementable)value).Implementation; } }
 
         /// <summary>
         /// The call runs on the owning thread when required. A non-null result is wrapped as a

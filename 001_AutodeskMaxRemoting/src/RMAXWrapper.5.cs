@@ -521,7 +521,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-      ((ICollectable)Impl).Next = value == null ? null : (ICollectable)(((RCollectable)value).Implementation);
+      ((ICollectable)Impl).Next = value == null ? null : (ICollectable)(((IImplementable)value).Implementation);
     }
   }
   ICollectable ICollectable.Prev
@@ -532,7 +532,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-      ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)(((RCollectable)value).Implementation);
+      ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)(((IImplementable)value).Implementation);
     }
   }
   /// <summary>

@@ -103,19 +103,19 @@ public class RMNFace : RFlagUser, IMNFace
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Visedg)); var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
       // The setter casts the incoming value to RBitArray, so any other IBitArray implementation
       // throws InvalidCastException instead of being stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
    }
 
    public Autodesk.Max.IBitArray Edgsel
    {
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Edgsel)); var v_ = Impl.Edgsel; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edgsel = value)); return; } Impl.Edgsel = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edgsel = value)); return; } Impl.Edgsel = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
    }
 
    public Autodesk.Max.IBitArray Bndedg
    {
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Bndedg)); var v_ = Impl.Bndedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bndedg = value)); return; } Impl.Bndedg = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bndedg = value)); return; } Impl.Bndedg = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
    }
 
    delegate void InitHandler();

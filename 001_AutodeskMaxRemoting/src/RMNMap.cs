@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
 				// Only an RMNMapFace or null is accepted here. Any other IMNMapFace fails the cast.
-				Impl.F_ = value == null ? null : ((IMNMapFace)((RMNMapFace)value).Implementation);
+				Impl.F_ = value == null ? null : ((IMNMapFace)((IImplementable)value).Implementation);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
 				// The value must be an RPoint3, for the same reason as the F_ setter.
-				Impl.V_ = value == null ? null : ((IPoint3)((RPoint3)value).Implementation);
+				Impl.V_ = value == null ? null : ((IPoint3)((IImplementable)value).Implementation);
 			}
 		}
 

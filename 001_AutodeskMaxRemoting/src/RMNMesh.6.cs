@@ -373,7 +373,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
                 // value must be an RMNVert or null. Any other IMNVert fails the cast with
                 // InvalidCastException.
-                this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((RMNVert)value).Implementation;
+                this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((IImplementable)value).Implementation;
             }
         }
 
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
                 // Requires an RMNEdge proxy or null. A foreign implementation throws.
-                this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((RMNEdge)value).Implementation;
+                this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((IImplementable)value).Implementation;
             }
         }
 
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
                 // Requires an RMNFace proxy or null. A foreign implementation throws.
-                this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((RMNFace)value).Implementation;
+                this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((IImplementable)value).Implementation;
             }
         }
 
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
                 // value must be an RPerData proxy, or the cast throws.
-                this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)((RPerData)value).Implementation;
+                this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation;
             }
         }
 
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
                 // value must be an RBitArray proxy, or the cast throws.
-                this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
+                this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation;
             }
         }
 
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ed = value)); return; }
-                this.Impl.Ed = value == null ? null : (Autodesk.Max.IPerData)((RPerData)value).Implementation;
+                this.Impl.Ed = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation;
             }
         }
 
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EdSupport = value)); return; }
-                this.Impl.EdSupport = value == null ? null : (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
+                this.Impl.EdSupport = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation;
             }
         }
 

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = value == null ? null : (ISFXParamDlg)((RSFXParamDlg)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (ISFXParamDlg)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = value == null ? null : (IMSPlugin)((RMSPlugin)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = value == null ? null : (IRollout)((RRollout)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sfx = value)); return; }
-				Impl.Sfx = value == null ? null : (ISpecialFX)((RSpecialFX)value).Implementation;
+				Impl.Sfx = value == null ? null : (ISpecialFX)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = value == null ? null : (IIRendParams)((RIRendParams)value).Implementation;
+				Impl.Ip = value == null ? null : (IIRendParams)((IImplementable)value).Implementation;
 			}
 		}
 	}

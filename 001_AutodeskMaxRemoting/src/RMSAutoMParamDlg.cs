@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = value == null ? null : (IParamDlg)((RParamDlg)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (IParamDlg)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = value == null ? null : (IMSPlugin)((RMSPlugin)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = value == null ? null : (IRollout)((RRollout)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; }
 				// Only an RReferenceTarget or a subclass of it is accepted, and other
 				// IReferenceTarget implementations throw.
-				Impl.Mtl = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
+				Impl.Mtl = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = value == null ? null : (IIMtlParams)((RIMtlParams)value).Implementation;
+				Impl.Ip = value == null ? null : (IIMtlParams)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; }
-				Impl.TexDadMgr = value == null ? null : (ITexDADMgr)((RTexDADMgr)value).Implementation;
+				Impl.TexDadMgr = value == null ? null : (ITexDADMgr)((IImplementable)value).Implementation;
 			}
 		}
 	
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; }
-				Impl.MtlDadMgr = value == null ? null : (IMtlDADMgr)((RMtlDADMgr)value).Implementation;
+				Impl.MtlDadMgr = value == null ? null : (IMtlDADMgr)((IImplementable)value).Implementation;
 			}
 		}
 	

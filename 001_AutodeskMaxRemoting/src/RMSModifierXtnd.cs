@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Throws unless value is an RModifier or null.
-				Impl.Delegate = value == null ? null : (IModifier)((RModifier)value).Implementation;
+				Impl.Delegate = value == null ? null : (IModifier)((IImplementable)value).Implementation;
 			}
 		}
 	}

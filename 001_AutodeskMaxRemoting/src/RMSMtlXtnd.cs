@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Only an RMtl or null is accepted; any other IMtl throws on the cast.
-				Impl.Delegate = value == null ? null : (IMtl)((RMtl)value).Implementation;
+				Impl.Delegate = value == null ? null : (IMtl)((IImplementable)value).Implementation;
 			}
 		}
 	}

@@ -31,7 +31,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; }
-                Impl.Locals = value == null ? null : (IValue)((RValue)value).Implementation;
+                Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation;
             }
         }
 
@@ -79,7 +79,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ref = value)); return; }
-                Impl.Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
             }
         }
 
@@ -111,7 +111,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Iload = value)); return; }
-                Impl.Iload = value == null ? null : (IILoad)((RILoad)value).Implementation;
+                Impl.Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation;
             }
         }
 

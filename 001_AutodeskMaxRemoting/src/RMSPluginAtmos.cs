@@ -30,7 +30,7 @@ IMSPluginAtmos
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; }
-                Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation;
+                Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)((IImplementable)value).Implementation;
             }
         }
 

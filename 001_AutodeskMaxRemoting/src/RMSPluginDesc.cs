@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
             // The setter accepts only an RMSPlugin. Any other IMSPlugin implementation fails the
             // cast with InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-                Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((RMSPlugin)value).Implementation;
+                Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((IImplementable)value).Implementation;
             }
         }
 
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BaseObj = value)); return; }
-                Impl.BaseObj = value == null ? null : (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.BaseObj = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation;
             }
         }
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		/// graph marshals to one thread.
 		/// </summary>
 		public RMSPluginLight(root.IMSPluginLight impl,ISynchronizeInvoke sync) : base(impl,sync) {}
-		public root.IExclList ExclusionList {get{ if (InvokeRequired) return (root.IExclList)Invoke(new System.Func<root.IExclList>(() => this.ExclusionList)); var v_ = Impl.ExclusionList; return v_ == null ? null : new RExclList(v_, __Sync);}set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExclusionList = value)); return; }Impl.ExclusionList = value == null ? null : (root.IExclList)((RExclList)value).Implementation;}}
+		public root.IExclList ExclusionList {get{ if (InvokeRequired) return (root.IExclList)Invoke(new System.Func<root.IExclList>(() => this.ExclusionList)); var v_ = Impl.ExclusionList; return v_ == null ? null : new RExclList(v_, __Sync);}set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExclusionList = value)); return; }Impl.ExclusionList = value == null ? null : (root.IExclList)((IImplementable)value).Implementation;}}
 		/// <summary>
 		/// The IInterval and ILightState arguments are passed to the native call as their
 		/// underlying objects. Changes the native side makes to them land in the caller's proxies.

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         /// The getter returns a new RValue on each read. The setter needs an RValue or null: any
         /// other IValue type fails in the cast.
         /// </summary>
-        IValue IMSPlugin.Locals { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; } }
+        IValue IMSPlugin.Locals { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
         /// <summary>
         /// A plain value copied straight through, with no wrapping.
         /// </summary>
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         /// Same rules as Locals: the getter wraps on each read, and the setter accepts only an
         /// RReferenceTarget or null.
         /// </summary>
-        IReferenceTarget IMSPlugin.Ref { get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; } }
+        IReferenceTarget IMSPlugin.Ref { get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; } }
         /// <summary>
         /// The tab wrapper gets the same sync object, so element access through it follows its own
         /// marshalling. The setter accepts only an RTab of this element type.
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The setter accepts only an RILoad or null.
         /// </summary>
-        IILoad IMSPlugin.Iload { get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation; } }
+        IILoad IMSPlugin.Iload { get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; } }
         /// <summary>
         /// A void call with no arguments. When off the owning thread it returns right after Invoke,
         /// so the local call below runs only on the owning thread.
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The getter wraps on each read, and the setter accepts only an RValueMetaClass or null.
         /// </summary>
-        IValueMetaClass IValue.Tag { get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation; } }
+        IValueMetaClass IValue.Tag { get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; } }
         /// <summary>
         /// c is unwrapped inside the body, so a wrapped metaclass can be compared against the
         /// underlying object.
@@ -424,8 +424,8 @@ namespace Autodesk.Max.Remoting
         /// The Next and Prev getters wrap a non-null link, and the setters accept only an
         /// RCollectable or null.
         /// </summary>
-        ICollectable ICollectable.Next { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; } }
-        ICollectable ICollectable.Prev { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; } }
+        ICollectable ICollectable.Next { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; } }
+        ICollectable ICollectable.Prev { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; } }
         /// <summary>
         /// Flags, Flags2 and Flags3 are raw values.
         /// </summary>

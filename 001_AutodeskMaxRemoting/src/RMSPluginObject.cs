@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         internal new IMSPluginObject<TYPE> Impl { get { return (IMSPluginObject<TYPE>)Implementation; } }
 
         public RMSPluginObject(IMSPluginObject<TYPE> impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-        public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation; } }
+        public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation; } }
         public void GetClassName(ref string s)
         {
             // Invoke cannot pass a ref parameter directly, so the string travels in an argument

@@ -36,7 +36,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // The value must be an RIObjParam proxy or null. Any other IIObjParam throws
         // InvalidCastException.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation; }
         
         
         
@@ -59,7 +59,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // Only an RValue or null is accepted. Other IValue instances throw before the wrapped
         // object is changed.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         
         
         
@@ -113,7 +113,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         // The value must be an RReferenceTarget. A subclass proxy passes the cast, but an
         // unrelated IReferenceTarget throws InvalidCastException.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
         
         
         
@@ -150,7 +150,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; }
         
         
         
@@ -660,7 +660,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; }
         
         
         
@@ -3414,7 +3414,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
         
         
         
@@ -3431,7 +3431,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
         
         
         

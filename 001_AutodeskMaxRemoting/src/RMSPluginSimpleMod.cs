@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The setter accepts only an RIObjParam or null. Any other IIObjParam throws
 				// InvalidCastException.
-				Impl.Ip = value == null ? null : (IIObjParam)((RIObjParam)value).Implementation;
+				Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vec = value)); return; }
-				Impl.Vec = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Vec = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
-				Impl.Extent = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Extent = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-				Impl.Min = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Min = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-				Impl.Max = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Max = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
-				Impl.Center = value == null ? null : (IPoint3Value)((RPoint3Value)value).Implementation;
+				Impl.Center = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastIn = value)); return; }
-				Impl.LastIn = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.LastIn = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastOut = value)); return; }
-				Impl.LastOut = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.LastOut = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-				((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation;
+				((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-				((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
+				((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-				((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation;
+				((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-				((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation;
+				((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2168,7 +2168,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-				((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation;
+				((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2180,7 +2180,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-				((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation;
+				((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation;
 			}
 		}
 

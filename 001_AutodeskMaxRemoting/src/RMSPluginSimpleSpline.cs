@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		IValue IMSPlugin.Locals
 		{
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
 		}
 
 		short IMSPlugin.Flags_
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		IReferenceTarget IMSPlugin.Ref
 		{
 			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((RReferenceTarget)value).Implementation : null; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((IImplementable)value).Implementation : null; }
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		IILoad IMSPlugin.Iload
 		{
 			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting
 		IValueMetaClass IValue.Tag
 		{
 			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>
@@ -1496,13 +1496,13 @@ namespace Autodesk.Max.Remoting
 		ICollectable ICollectable.Next
 		{
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
 		}
 
 		ICollectable ICollectable.Prev
 		{
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>

@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The value must be an RIRendParams or null, since the setter casts to it and
 				// stores the object it holds. Any other type throws InvalidCastException.
-				this.Impl.Ip = value == null ? null : (IIRendParams)((RIRendParams)value).Implementation;
+				this.Impl.Ip = value == null ? null : (IIRendParams)((IImplementable)value).Implementation;
 			}
 		}
 		#endregion

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Spinaxis
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Spinaxis)); var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinaxis = value)); return; } Impl.Spinaxis = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinaxis = value)); return; } Impl.Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         public float Stretch

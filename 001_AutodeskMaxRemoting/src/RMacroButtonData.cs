@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
 				// The value must be an RActionItem or null, or the cast throws.
-				Impl.ActionItem = value == null ? null : (IActionItem)((RActionItem)value).Implementation;
+				Impl.ActionItem = value == null ? null : (IActionItem)((IImplementable)value).Implementation;
 			}
 		}
 		public string IconName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName)); return Impl.IconName; } }

@@ -99,7 +99,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
             // Accepts only an RConfigurationBlock or null.
-            Impl.Cfg = value == null ? null : (IConfigurationBlock)(((RConfigurationBlock)value).Implementation);
+            Impl.Cfg = value == null ? null : (IConfigurationBlock)(((IImplementable)value).Implementation);
         }
     }
 
@@ -110,7 +110,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
             // Accepts only an RNetworkStatus, and stores its innermost object.
-            Impl.NetStatus = value == null ? null : (INetworkStatus)(((RNetworkStatus)value).Implementation);
+            Impl.NetStatus = value == null ? null : (INetworkStatus)(((IImplementable)value).Implementation);
         }
     }
 

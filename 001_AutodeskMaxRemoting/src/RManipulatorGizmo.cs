@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpManip = value)); return; }
                 // The assigned value must be an RManipulator or null; any other implementation
                 // fails the cast with an InvalidCastException.
-                this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((RManipulator) value).Implementation;
+                this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((IImplementable) value).Implementation;
             }
         }
         #endregion
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
                 // The assigned value must be an RValue or null so its implementation can be stored;
                 // other types throw InvalidCastException.
-                this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((RValue) value).Implementation;
+                this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((IImplementable) value).Implementation;
             }
         }
         #endregion
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Btn = value)); return; }
                 // Only RICustButton values are accepted; the wrapped button is stored, not the
                 // wrapper.
-                this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) ((RICustButton) value).Implementation;
+                this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) ((IImplementable) value).Implementation;
             }
         }
         #endregion

@@ -26,21 +26,21 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); var v_ = (Impl).Ka; return v_ == null ? null : new RPoint3(v_, __Sync); } 
          // The setter casts to RPoint3, so assigning any other IPoint3 implementation throws
          // InvalidCastException.
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =value == null ? null : ((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Kd { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Kd)); var v_ = (Impl).Kd; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } (Impl).Kd =value == null ? null : ((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } (Impl).Kd =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Ks { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ks)); var v_ = (Impl).Ks; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } (Impl).Ks =value == null ? null : ((RPoint3)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } (Impl).Ks =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 

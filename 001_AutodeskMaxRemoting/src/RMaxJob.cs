@@ -132,7 +132,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
             var v_ = Impl.SceneInfo; return v_ == null ? null : (ISceneInfo)(new RSceneInfo(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.SceneInfo = value)); return; }
-            Impl.SceneInfo = value == null ? null : (ISceneInfo)(((RSceneInfo)value).Implementation);
+            Impl.SceneInfo = value == null ? null : (ISceneInfo)(((IImplementable)value).Implementation);
         }
     }
 
@@ -143,7 +143,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Accepts only an RMaxJobRenderElements; other implementations fail the cast.
-            Impl.Re = value == null ? null : (IMaxJobRenderElements)(((RMaxJobRenderElements)value).Implementation);
+            Impl.Re = value == null ? null : (IMaxJobRenderElements)(((IImplementable)value).Implementation);
         }
     }
 

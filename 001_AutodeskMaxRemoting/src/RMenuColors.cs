@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
                 // The value must be an RColor or null; any other IColor fails the cast.
-                Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarTextColor = value)); return; }
-                Impl.MTitleBarTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MTitleBarTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemBackgroundColor = value)); return; }
-                Impl.MItemBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MItemBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemTextColor = value)); return; }
-                Impl.MItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MLastExecutedItemTextColor = value)); return; }
-                Impl.MLastExecutedItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MLastExecutedItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemBackgroundColor = value)); return; }
-                Impl.MHighlightedItemBackgroundColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MHighlightedItemBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemTextColor = value)); return; }
-                Impl.MHighlightedItemTextColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MHighlightedItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MBorderColor = value)); return; }
-                Impl.MBorderColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MBorderColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledShadowColor = value)); return; }
-                Impl.MDisabledShadowColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MDisabledShadowColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledHighlightColor = value)); return; }
-                Impl.MDisabledHighlightColor = value == null ? null : (IColor)((RColor)value).Implementation;
+                Impl.MDisabledHighlightColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 

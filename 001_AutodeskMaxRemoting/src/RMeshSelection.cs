@@ -12,12 +12,12 @@ namespace Autodesk.Max.Remoting
 	{
 		internal Autodesk.Max.IMeshSelection Impl { get { return (IMeshSelection)Implementation; } }
 		public RMeshSelection(Autodesk.Max.IMeshSelection impl, ISynchronizeInvoke sync) : base (impl,sync) { }
-		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IMAXWrapper)((RMAXWrapper)value).Implementation; } }
+		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IMAXWrapper)((IImplementable)value).Implementation; } }
 		public byte SelType { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.SelType)); return Impl.SelType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelType = value)); return; } Impl.SelType = value; } }
 		/// <summary>
 		/// The Vsel setter accepts only an RBitArray and stores its unwrapped implementation.
 		/// </summary>
-		public IBitArray Vsel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel)); var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; } Impl.Vsel = value == null ? null : (IBitArray)((RBitArray)value).Implementation; } }
+		public IBitArray Vsel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel)); var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; } Impl.Vsel = value == null ? null : (IBitArray)((IImplementable)value).Implementation; } }
 		public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 		public string NssName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.NssName)); return Impl.NssName; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NssName = value)); return; } Impl.NssName = value; } }
 		private delegate IMeshSelection NewSelHandler(Autodesk.Max.IMAXWrapper own, byte stype, int indx);

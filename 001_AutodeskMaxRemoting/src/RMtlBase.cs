@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MeditRotate = value)); return; }
                 // The assigned value is cast to RQuat. Any other IQuat implementation throws
                 // InvalidCastException.
-                Impl.MeditRotate = value == null ? null : ((RQuat)value).Implementation as IQuat;
+                Impl.MeditRotate = value == null ? null : ((IImplementable)value).Implementation as IQuat;
             }
         }
 

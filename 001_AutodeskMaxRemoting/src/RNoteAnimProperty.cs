@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting  {
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
 				// The value must be an RNoteTrack or null; another type throws
 				// InvalidCastException.
-				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;
+				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((IImplementable)value).Implementation;
 			}
 		}
 

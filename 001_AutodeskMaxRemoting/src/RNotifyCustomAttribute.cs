@@ -65,12 +65,12 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 		// equality.
 		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MOwner)); var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
 		// Only an RAnimatable or null can be assigned; other implementations throw.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = value == null ? null : (IAnimatable)((RAnimatable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = value == null ? null : (IAnimatable)((IImplementable)value).Implementation; }
 	}
 	
 	public IAnimatable MCustomAttribute {
 		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MCustomAttribute)); var v_ = Impl.MCustomAttribute; return v_ == null ? null : new RAnimatable(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCustomAttribute = value)); return; } Impl.MCustomAttribute = value == null ? null : (IAnimatable)((RAnimatable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCustomAttribute = value)); return; } Impl.MCustomAttribute = value == null ? null : (IAnimatable)((IImplementable)value).Implementation; }
 	}
 	
 #endregion

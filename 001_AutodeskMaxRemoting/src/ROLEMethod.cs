@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.OleObj = value)); return; }
           // Only a ROLEObject is accepted; other IOLEObject values make the cast throw.
-          Impl.OleObj = value == null ? null : (IOLEObject) ((ROLEObject) value).Implementation;
+          Impl.OleObj = value == null ? null : (IOLEObject) ((IImplementable) value).Implementation;
       }
     }
   }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.ProgID; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProgID = value)); return; }
-          Impl.ProgID = value == null ? null : (IValue) ((RValue) value).Implementation;
+          Impl.ProgID = value == null ? null : (IValue) ((IImplementable) value).Implementation;
       }
     }
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
         // The setter needs an RLightState or null; any other ILightState fails the cast.
-        Impl.Ls = value == null ? null : (ILightState)((RLightState)value).Implementation;
+        Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
       }
     }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-        Impl.Inode = value == null ? null : (IINode)((RINode)value).Implementation;
+        Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
       }
     }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightPos = value)); return; }
-        Impl.LightPos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+        Impl.LightPos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
       }
     }
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToWorld = value)); return; }
-        Impl.LightToWorld = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.LightToWorld = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
       }
     }
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToLight = value)); return; }
-        Impl.WorldToLight = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.WorldToLight = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
       }
     }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToCam = value)); return; }
-        Impl.LightToCam = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.LightToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
       }
     }
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToLight = value)); return; }
-        Impl.CamToLight = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+        Impl.CamToLight = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
       }
     }
 

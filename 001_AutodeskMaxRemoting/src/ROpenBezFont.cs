@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Loader = value)); return; }
-        Impl.Loader = value == null ? null : (IBezFont)((RBezFont)value).Implementation;
+        Impl.Loader = value == null ? null : (IBezFont)((IImplementable)value).Implementation;
       }
     }
     #endregion

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
           // The setter accepts only an RValue or null; any other IValue makes the cast throw.
-          Impl.Cell = value == null ? null : (IValue) ((RValue) value).Implementation;
+          Impl.Cell = value == null ? null : (IValue) ((IImplementable) value).Implementation;
       }
     }
   }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
              // The setter accepts only an RPatchObject or null; any other IPatchObject throws on
              // the cast.
-             Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)value).Implementation;
+             Impl.Po = value == null ? null : (IPatchObject)((IImplementable)value).Implementation;
          }
      }
      #endregion

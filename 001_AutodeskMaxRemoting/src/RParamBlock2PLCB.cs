@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Versions = value)); return; }
                 // The value must be an RParamVersionDesc or null. Any other implementation throws
                 // InvalidCastException.
-                Impl.Versions = value == null ? null : (IParamVersionDesc)((RParamVersionDesc)value).Implementation;
+                Impl.Versions = value == null ? null : (IParamVersionDesc)((IImplementable)value).Implementation;
             }
         }
             
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Curdesc = value)); return; }
                 // Only an RParamBlockDesc2 proxy is accepted here. Its wrapped native object is
                 // what gets stored.
-                Impl.Curdesc = value == null ? null : (IParamBlockDesc2)((RParamBlockDesc2)value).Implementation;
+                Impl.Curdesc = value == null ? null : (IParamBlockDesc2)((IImplementable)value).Implementation;
             }
         }
             
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
                 // Only an RReferenceTarget proxy or null is accepted.
-                Impl.Targ = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation;
+                Impl.Targ = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
             }
         }
             

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
             // Only an RParamDimension is accepted, so the setter fails the cast for any other
             // IParamDimension.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = value == null ? null : (IParamDimension) ((RParamDimension) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = value == null ? null : (IParamDimension) ((IImplementable) value).Implementation; }
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             // wrapped implementation, reads of the same descriptor still compare equal.
             get { if (InvokeRequired) return (IParamBlockDescID)Invoke(new System.Func<IParamBlockDescID>(() => this.Desc)); var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
             // The setter must be given an RParamBlockDescID, or the cast throws.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = value == null ? null : (IParamBlockDescID) ((RParamBlockDescID) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = value == null ? null : (IParamBlockDescID) ((IImplementable) value).Implementation; }
         }
 
         public int Count

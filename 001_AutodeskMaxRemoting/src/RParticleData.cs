@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
                 // The setter only accepts RPoint3 or null; any other IPoint3 implementation throws
                 // on the cast.
-                Impl.Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Velocity = value)); return; }
-                Impl.Velocity = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.Velocity = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tform = value)); return; }
-                Impl.Tform = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.Tform = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Src = value)); return; }
-                Impl.Src = value == null ? null : (IObject)((RObject)value).Implementation;
+                Impl.Src = value == null ? null : (IObject)((IImplementable)value).Implementation;
             }
         }
         #endregion

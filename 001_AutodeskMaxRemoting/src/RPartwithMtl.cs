@@ -18,13 +18,13 @@ namespace Autodesk.Max.Remoting
             // Each read wraps the native vector in a new RPoint3 bound to the same invoker. A
             // write unwraps an RPoint3 and throws for any other IPoint3 implementation.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); var v_ = ((IParticleData)Impl).Position; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         IPoint3 IParticleData.Velocity
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Velocity)); var v_ = ((IParticleData)Impl).Velocity; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Velocity = value)); return; } ((IParticleData)Impl).Velocity = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Velocity = value)); return; } ((IParticleData)Impl).Velocity = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         float IParticleData.Size
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only RMatrix3 values can be assigned; other IMatrix3 implementations fail the cast.
             get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => ((IParticleData)this).Tform)); var v_ = ((IParticleData)Impl).Tform; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         IObject IParticleData.Src
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
             // Reads produce a plain RObject wrapper and are not upcast to a more derived
             // proxy type.
             get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => ((IParticleData)this).Src)); var v_ = ((IParticleData)Impl).Src; return v_ == null ? null : new RObject(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((RObject)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((IImplementable)value).Implementation; }
         }
 
 

@@ -18,13 +18,13 @@ namespace Autodesk.Max.Remoting
             // Each read wraps the native vector in a new RPoint3. A write throws unless it is
             // given an RPoint3 or null.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); var v_ = ((IParticleData)Impl).Position; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         IPoint3 IParticleData.Velocity
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Velocity)); var v_ = ((IParticleData)Impl).Velocity; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Velocity = value)); return; } ((IParticleData)Impl).Velocity = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Velocity = value)); return; } ((IParticleData)Impl).Velocity = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         float IParticleData.Size
@@ -53,14 +53,14 @@ namespace Autodesk.Max.Remoting
         IMatrix3 IParticleData.Tform
         {
             get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => ((IParticleData)this).Tform)); var v_ = ((IParticleData)Impl).Tform; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }
 
         IObject IParticleData.Src
         {
             // Reads wrap the source in a plain RObject, never a more derived proxy.
             get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => ((IParticleData)this).Src)); var v_ = ((IParticleData)Impl).Src; return v_ == null ? null : new RObject(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((RObject)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Src = value)); return; } ((IParticleData)Impl).Src = value == null ? null : (IObject)((IImplementable)value).Implementation; }
         }
 
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch));var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, this.__Sync);}
 			// Only an RPatchMesh is accepted; any other IPatchMesh throws InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }Impl.Patch = value == null ? null : (IPatchMesh)((RPatchMesh)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }Impl.Patch = value == null ? null : (IPatchMesh)((IImplementable)value).Implementation;}
 		}
 
 		public int Index

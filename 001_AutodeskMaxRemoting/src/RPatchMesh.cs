@@ -2061,7 +2061,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The assigned value is cast to RPatch. Any other IPatch implementation throws
 				// InvalidCastException.
-				Impl.Patches = value == null ? null : (IPatch)((RPatch)value).Implementation;
+				Impl.Patches = value == null ? null : (IPatch)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2075,7 +2075,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
 				// The value must be an RPatchVec or null.
-				Impl.Vecs = value == null ? null : (IPatchVec)((RPatchVec)value).Implementation;
+				Impl.Vecs = value == null ? null : (IPatchVec)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2089,7 +2089,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
 				// The value must be an RPatchEdge or null.
-				Impl.Edges = value == null ? null : (IPatchEdge)((RPatchEdge)value).Implementation;
+				Impl.Edges = value == null ? null : (IPatchEdge)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2157,7 +2157,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
 				// The value must be an RPoint3 or null.
-				Impl.Normals = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.Normals = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2184,7 +2184,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
 				// The value must be an RPatchVert or null.
-				Impl.Verts = value == null ? null : (IPatchVert)((RPatchVert)value).Implementation;
+				Impl.Verts = value == null ? null : (IPatchVert)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2237,7 +2237,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
 				// The value must be an RBitArray or null.
-				Impl.VecSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
+				Impl.VecSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2250,7 +2250,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; }
-				Impl.VertSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
+				Impl.VertSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2263,7 +2263,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel_ = value)); return; }
-				Impl.EdgeSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
+				Impl.EdgeSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2276,7 +2276,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchSel_ = value)); return; }
-				Impl.PatchSel_ = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
+				Impl.PatchSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2442,7 +2442,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BevelEdges = value)); return; }
-				Impl.BevelEdges = value == null ? null : (IBitArray)((RBitArray)value).Implementation;
+				Impl.BevelEdges = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}
 

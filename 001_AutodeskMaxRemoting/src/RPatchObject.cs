@@ -460,25 +460,25 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.GeomValid)); var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         // The setter casts straight to RInterval, so a value of any other IInterval type throws
         // InvalidCastException.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
     }
 
     public IInterval TopoValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TopoValid)); var v_ = Impl.TopoValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.TopoValid = value)); else Impl.TopoValid = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TopoValid = value)); else Impl.TopoValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
     }
 
     public IInterval TexmapValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TexmapValid)); var v_ = Impl.TexmapValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.TexmapValid = value)); else Impl.TexmapValid = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TexmapValid = value)); else Impl.TexmapValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
     }
 
     public IInterval SelectValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.SelectValid)); var v_ = Impl.SelectValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.SelectValid = value)); else Impl.SelectValid = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.SelectValid = value)); else Impl.SelectValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
     }
 
     public uint ValidBits
@@ -493,7 +493,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // cached.
         get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch)); var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
         // The value must be an RPatchMesh; the cast rejects other IPatchMesh implementations.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = value == null ? null : (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = value == null ? null : (Autodesk.Max.IPatchMesh)((IImplementable)value).Implementation; }
     }
 
     public int PatchSelSubType
@@ -505,7 +505,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     public IMasterPointControl MasterCont
     {
         get { if (InvokeRequired) return (IMasterPointControl)Invoke(new System.Func<IMasterPointControl>(() => this.MasterCont)); var v_ = Impl.MasterCont; return v_ == null ? null : (IMasterPointControl)new RMasterPointControl(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.MasterCont = value)); else Impl.MasterCont = value == null ? null : (Autodesk.Max.IMasterPointControl)((RMasterPointControl)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.MasterCont = value)); else Impl.MasterCont = value == null ? null : (Autodesk.Max.IMasterPointControl)((IImplementable)value).Implementation; }
     }
 
     public ITab<IControl> VertCont
@@ -527,7 +527,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     public IPatchMesh RememberedPatch
     {
         get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.RememberedPatch)); var v_ = Impl.RememberedPatch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedPatch = value)); else Impl.RememberedPatch = value == null ? null : (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedPatch = value)); else Impl.RememberedPatch = value == null ? null : (Autodesk.Max.IPatchMesh)((IImplementable)value).Implementation; }
     }
 
     public int RememberedIndex
@@ -600,43 +600,43 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // A wrapper is rebuilt around the stored tangent on every read.
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CopiedTangent)); var v_ = Impl.CopiedTangent; return v_ == null ? null : (IPoint3)new RPoint3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopiedTangent = value)); else Impl.CopiedTangent = value == null ? null : (Autodesk.Max.IPoint3)((RPoint3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopiedTangent = value)); else Impl.CopiedTangent = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
     }
 
     public IGenericNamedSelSetList HselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.HselSet)); var v_ = Impl.HselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.HselSet = value)); else Impl.HselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.HselSet = value)); else Impl.HselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
     }
 
     public IGenericNamedSelSetList VselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.VselSet)); var v_ = Impl.VselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VselSet = value)); else Impl.VselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VselSet = value)); else Impl.VselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
     }
 
     public IGenericNamedSelSetList EselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.EselSet)); var v_ = Impl.EselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.EselSet = value)); else Impl.EselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.EselSet = value)); else Impl.EselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
     }
 
     public IGenericNamedSelSetList PselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.PselSet)); var v_ = Impl.PselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.PselSet = value)); else Impl.PselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.PselSet = value)); else Impl.PselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
     }
 
     public ISingleRefMakerPatchNode Noderef
     {
         get { if (InvokeRequired) return (ISingleRefMakerPatchNode)Invoke(new System.Func<ISingleRefMakerPatchNode>(() => this.Noderef)); var v_ = Impl.Noderef; return v_ == null ? null : (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Noderef = value)); else Impl.Noderef = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchNode)((RSingleRefMakerPatchNode)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Noderef = value)); else Impl.Noderef = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchNode)((IImplementable)value).Implementation; }
     }
 
     public ISingleRefMakerPatchMtl Mtlref
     {
         get { if (InvokeRequired) return (ISingleRefMakerPatchMtl)Invoke(new System.Func<ISingleRefMakerPatchMtl>(() => this.Mtlref)); var v_ = Impl.Mtlref; return v_ == null ? null : (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtlref = value)); else Impl.Mtlref = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchMtl)((RSingleRefMakerPatchMtl)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtlref = value)); else Impl.Mtlref = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchMtl)((IImplementable)value).Implementation; }
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
 				// The setter only takes an RPOModRecord or null; any other IPOModRecord throws
 				// on the cast.
-				Impl.Rec = value == null ? null : (IPOModRecord) ((RPOModRecord)value).Implementation;
+				Impl.Rec = value == null ? null : (IPOModRecord) ((IImplementable)value).Implementation;
 			}
 		}
 		public IPatchObject Po
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject) ((RPatchObject)value).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject) ((IImplementable)value).Implementation;
 			}
 		}
 	}

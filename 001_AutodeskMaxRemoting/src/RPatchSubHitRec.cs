@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }
-				Impl.Patch = value == null ? null : (IPatchMesh) ((RPatchMesh)value).Implementation;
+				Impl.Patch = value == null ? null : (IPatchMesh) ((IImplementable)value).Implementation;
 			}
 		}
 		public int Index

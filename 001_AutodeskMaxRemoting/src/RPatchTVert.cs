@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Only an RPoint3 or null is accepted; another IPoint3 throws on the cast.
-				Impl.P = value == null ? null : (IPoint3) ((RPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
 			}
 		}
 		public int Aux1

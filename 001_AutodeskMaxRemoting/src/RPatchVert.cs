@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = value == null ? null : (IPoint3) ((RPoint3)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
 			}
 		}
 		public ITab<int> Vectors

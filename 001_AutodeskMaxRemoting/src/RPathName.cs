@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSetThunk = value)); return; }
 				// Setters need the concrete proxy types RThunk and RValue, or null; other
 				// implementations throw on the cast.
-				Impl.RootSetThunk = value == null ? null : (IThunk) ((RThunk)value).Implementation;
+				Impl.RootSetThunk = value == null ? null : (IThunk) ((IImplementable)value).Implementation;
 			}
 		}
 		public IValue RootSet
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSet = value)); return; }
-				Impl.RootSet = value == null ? null : (IValue) ((RValue)value).Implementation;
+				Impl.RootSet = value == null ? null : (IValue) ((IImplementable)value).Implementation;
 			}
 		}
 	}

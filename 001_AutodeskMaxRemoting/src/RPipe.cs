@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
         public IFileStream Log
         {
             get { if (InvokeRequired) return (IFileStream)Invoke(new System.Func<IFileStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : ((RFileStream)value).Implementation as Autodesk.Max.IFileStream; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IFileStream; }
         }
 
         /// <summary>
@@ -93,13 +93,13 @@ namespace Autodesk.Max.Remoting
         public Isrc_info Markers
         {
             get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Markers)); var v_ = Impl.Markers; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Markers = value)); return; } Impl.Markers = value == null ? null : ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Markers = value)); return; } Impl.Markers = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Isrc_info MarkerTail
         {
             get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.MarkerTail)); var v_ = Impl.MarkerTail; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MarkerTail = value)); return; } Impl.MarkerTail = value == null ? null : ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MarkerTail = value)); return; } Impl.MarkerTail = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar NextSourceStart
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
         public IValue WriteSourceFile
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.WriteSourceFile)); var v_ = Impl.WriteSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceFile = value)); return; } Impl.WriteSourceFile = value == null ? null : ((RValue)value).Implementation as Autodesk.Max.IValue; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceFile = value)); return; } Impl.WriteSourceFile = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IValue; }
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // The setter only accepts RPoint4 or null; any other IPoint4 throws InvalidCastException.
-        Impl.P = value == null ? null : (IPoint4)((RPoint4)value).Implementation;
+        Impl.P = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
       }
     }
 

@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
                 // The setter requires an RBox3 or null. Any other IBox3 makes the cast throw.
-                Impl.BdgBox = value == null ? null : (IBox3)((RBox3)value).Implementation;
+                Impl.BdgBox = value == null ? null : (IBox3)((IImplementable)value).Implementation;
             }
         }
 

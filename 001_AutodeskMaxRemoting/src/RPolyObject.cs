@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mm = value)); return; }
                 // The value must be an RMNMesh or null; any other IMNMesh implementation throws
                 // InvalidCastException. The unwrapped object, not the wrapper, is what gets stored.
-                Impl.Mm = value == null ? null : (IMNMesh)((RMNMesh)value).Implementation;
+                Impl.Mm = value == null ? null : (IMNMesh)((IImplementable)value).Implementation;
             }
         }
 
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 // Only an RPoint3 is accepted here; any other IPoint3 throws InvalidCastException.
-                Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 

@@ -58,13 +58,13 @@ namespace Autodesk.Max.Remoting
       // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
       // The setter accepts only an RPoint3 or null; any other IPoint3 throws InvalidCastException.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
 
     public IPoint3 Dir
     {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Dir)); var v_ = Impl.Dir; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; } Impl.Dir = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; } Impl.Dir = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
 
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RRay(v_, this.__Sync); }
       // Only an RRay or null is accepted; other IRay types throw.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IRay)((RRay)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IRay)((IImplementable)value).Implementation; }
     }
     delegate IValue ClassOfVfHandler(IValue arg_list, int count);
     public IValue ClassOfVf(IValue arg_list, int count)

@@ -200,31 +200,31 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The setter unwraps to the implementation, so value must be an RTexmap or null; any
 			// other ITexmap throws here.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)((RTexmap)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)((IImplementable)value).Implementation; }
 		}
 
 		public IAtmospheric Atmos
 		{
 			get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } Impl.Atmos = value == null ? null : (IAtmospheric)((RAtmospheric)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } Impl.Atmos = value == null ? null : (IAtmospheric)((IImplementable)value).Implementation; }
 		}
 
 		public IEffect Effect
 		{
 			get { if (InvokeRequired) return (IEffect)Invoke(new System.Func<IEffect>(() => this.Effect)); var v_ = Impl.Effect; return v_ == null ? null : new REffect(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effect = value)); return; } Impl.Effect = value == null ? null : (IEffect)((REffect)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effect = value)); return; } Impl.Effect = value == null ? null : (IEffect)((IImplementable)value).Implementation; }
 		}
 
 		public IRadiosityEffect PRadiosity
 		{
 			get { if (InvokeRequired) return (IRadiosityEffect)Invoke(new System.Func<IRadiosityEffect>(() => this.PRadiosity)); var v_ = Impl.PRadiosity; return v_ == null ? null : new RRadiosityEffect(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PRadiosity = value)); return; } Impl.PRadiosity = value == null ? null : (IRadiosityEffect)((RRadiosityEffect)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PRadiosity = value)); return; } Impl.PRadiosity = value == null ? null : (IRadiosityEffect)((IImplementable)value).Implementation; }
 		}
 
 		public IToneOperator PToneOp
 		{
 			get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } Impl.PToneOp = value == null ? null : (IToneOperator)((RToneOperator)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } Impl.PToneOp = value == null ? null : (IToneOperator)((IImplementable)value).Implementation; }
 		}
 
 		public int FirstFrame

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting {
         /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The setter needs
         /// an RBox2.
         /// </summary>
-        public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = value == null ? null : (IBox2) ((RBox2) value).Implementation; } }
+        public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = value == null ? null : (IBox2) ((IImplementable) value).Implementation; } }
         
         private delegate IPoint2 MapWorldToScreenHandler(IPoint3 p, int field);
         /// <summary>

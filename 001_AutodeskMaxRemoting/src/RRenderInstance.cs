@@ -72,7 +72,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
         // Equals.
         get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
         // The setter only accepts an RMtl; any other IMtl makes the cast throw.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = value == null ? null : (IMtl)((RMtl)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = value == null ? null : (IMtl)((IImplementable)value).Implementation; }
     }
 
     public float WireSize
@@ -85,7 +85,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // As with Mtl, only the matching R-wrapper type is accepted here.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh)((RMesh)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh)((IImplementable)value).Implementation; }
     }
 
     public float Vis
@@ -116,37 +116,37 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToWorld)); var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         // The four matrix setters require RMatrix3 values for the same reason.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
     }
 
     public IMatrix3 ObjToCam
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToCam)); var v_ = Impl.ObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToCam = value)); else Impl.ObjToCam = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToCam = value)); else Impl.ObjToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
     }
 
     public IMatrix3 NormalObjToCam
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.NormalObjToCam)); var v_ = Impl.NormalObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.NormalObjToCam = value)); else Impl.NormalObjToCam = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.NormalObjToCam = value)); else Impl.NormalObjToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
     }
 
     public IMatrix3 CamToObj
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToObj)); var v_ = Impl.CamToObj; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.CamToObj = value)); else Impl.CamToObj = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CamToObj = value)); else Impl.CamToObj = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
     }
 
     public IBox3 ObBox
     {
         get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.ObBox)); var v_ = Impl.ObBox; return v_ == null ? null : new RBox3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObBox = value)); else Impl.ObBox = value == null ? null : (IBox3)((RBox3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObBox = value)); else Impl.ObBox = value == null ? null : (IBox3)((IImplementable)value).Implementation; }
     }
 
     public IPoint3 Center
     {
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Center = value)); else Impl.Center = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Center = value)); else Impl.Center = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
 
     public float Radsq

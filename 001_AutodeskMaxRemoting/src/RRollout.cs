@@ -24,32 +24,32 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
 			// Setters unwrap the proxy; a value that is not an RValue or null throws
 			// InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue Title
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable LocalScope
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			// The value must be an RHashTable; a plain IHashTable from elsewhere fails the cast.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue Locals
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue LocalInits
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
 		}
 
 		public int LocalCount
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutControl Controls
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutControl)Invoke(new System.Func<Autodesk.Max.IRolloutControl>(() => this.Controls)); var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = value == null ? null : (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = value == null ? null : (Autodesk.Max.IRolloutControl) ((IImplementable)value).Implementation; }
 		}
 
 		public int ControlCount
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IHashTable Handlers
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable) ((IImplementable)value).Implementation; }
 		}
 
 		public short Flags_
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IInterface Ip
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface) ((RInterface)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface) ((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICharStream Source
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ICharStream)Invoke(new System.Func<Autodesk.Max.ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (Autodesk.Max.ICharStream) ((RCharStream)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (Autodesk.Max.ICharStream) ((IImplementable)value).Implementation; }
 		}
 
 		public bool InitValues
@@ -220,25 +220,25 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutChangeCallback Tcb
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutChangeCallback)Invoke(new System.Func<Autodesk.Max.IRolloutChangeCallback>(() => this.Tcb)); var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = value == null ? null : (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = value == null ? null : (Autodesk.Max.IRolloutChangeCallback) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IIMtlParams Imp
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IIMtlParams)Invoke(new System.Func<Autodesk.Max.IIMtlParams>(() => this.Imp)); var v_ = Impl.Imp; return v_ == null ? null : new RIMtlParams(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Imp = value)); return; } Impl.Imp = value == null ? null : (Autodesk.Max.IIMtlParams) ((RIMtlParams)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Imp = value)); return; } Impl.Imp = value == null ? null : (Autodesk.Max.IIMtlParams) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITexDADMgr TexDadMgr
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITexDADMgr)Invoke(new System.Func<Autodesk.Max.ITexDADMgr>(() => this.TexDadMgr)); var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; } Impl.TexDadMgr = value == null ? null : (Autodesk.Max.ITexDADMgr) ((RTexDADMgr)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; } Impl.TexDadMgr = value == null ? null : (Autodesk.Max.ITexDADMgr) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IMtlDADMgr MtlDadMgr
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IMtlDADMgr)Invoke(new System.Func<Autodesk.Max.IMtlDADMgr>(() => this.MtlDadMgr)); var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; } Impl.MtlDadMgr = value == null ? null : (Autodesk.Max.IMtlDADMgr) ((RMtlDADMgr)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; } Impl.MtlDadMgr = value == null ? null : (Autodesk.Max.IMtlDADMgr) ((IImplementable)value).Implementation; }
 		}
 
 		public IntPtr HwMtlEdit
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutFloater Rof
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutFloater)Invoke(new System.Func<Autodesk.Max.IRolloutFloater>(() => this.Rof)); var v_ = Impl.Rof; return v_ == null ? null : new RRolloutFloater(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rof = value)); return; } Impl.Rof = value == null ? null : (Autodesk.Max.IRolloutFloater) ((RRolloutFloater)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rof = value)); return; } Impl.Rof = value == null ? null : (Autodesk.Max.IRolloutFloater) ((IImplementable)value).Implementation; }
 		}
 
 		public ushort NextId

@@ -26,11 +26,11 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation; } }
+    public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 
-    public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = value == null ? null : (IValue)((RValue)value).Implementation; } }
+    public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 
-    public IValue InitCaption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.InitCaption)); var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitCaption = value)); return; } Impl.InitCaption = value == null ? null : (IValue)((RValue)value).Implementation; } }
+    public IValue InitCaption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.InitCaption)); var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitCaption = value)); return; } Impl.InitCaption = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 
     /// <summary>
     /// Value-type properties such as bool, int, ushort and short are passed through unchanged and
@@ -38,21 +38,21 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool Enabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Enabled)); return Impl.Enabled; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; } Impl.Enabled = value; } }
 
-    public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = value == null ? null : (IValue)((RValue)value).Implementation; } }
+    public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 
     public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
 
     /// <summary>
     /// Same rule as the IValue properties: the setter accepts only an RRollout.
     /// </summary>
-    public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = value == null ? null : (IRollout)((RRollout)value).Implementation; } }
+    public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = value == null ? null : (IRollout)((IImplementable)value).Implementation; } }
 
     public ushort ControlId { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.ControlId)); return Impl.ControlId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ControlId = value)); return; } Impl.ControlId = value; } }
 
     /// <summary>
     /// The setter accepts only an RPB2Param; any other IPB2Param fails the cast.
     /// </summary>
-    public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = value == null ? null : (IPB2Param)((RPB2Param)value).Implementation; } }
+    public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = value == null ? null : (IPB2Param)((IImplementable)value).Implementation; } }
 
     public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
 

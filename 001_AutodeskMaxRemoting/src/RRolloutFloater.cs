@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
 			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = value == null ? null : (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = value == null ? null : (Autodesk.Max.IIRollupWindow) ((IImplementable) value).Implementation; }
 		}
 
 		/// <summary>
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
 			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass) ((RValueMetaClass) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass) ((IImplementable) value).Implementation; }
 		}
 
 		private delegate bool IsKindOfHandlerAutodesk_Max_IValue(Autodesk.Max.IValueMetaClass c);
@@ -1231,12 +1231,12 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable) ((IImplementable) value).Implementation; }
 		}
 
 		Autodesk.Max.ICollectable ICollectable.Prev { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable) ((RCollectable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable) ((IImplementable) value).Implementation; }
 		}
 
 		/// <summary>

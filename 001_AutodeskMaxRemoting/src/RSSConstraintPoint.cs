@@ -84,13 +84,13 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts only an RPoint3; it passes the inner point through, and any other
             // IPoint3 fails the cast.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         public IPoint3 Vel
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             }
             // The setter only accepts an RSplineShape; any other ISplineShape fails the cast with
             // an InvalidCastException.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = value == null ? null : (ISplineShape)((RSplineShape)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = value == null ? null : (ISplineShape)((IImplementable)value).Implementation; }
         }
 
         private delegate bool FilterHandlerAutodesk_Max_IPickNodeCallback( IINode node);

@@ -64,13 +64,13 @@ namespace Autodesk.Max.Remoting
         public IPoint3 S
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.S)); var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
         
         public IQuat Q
         {
             get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)((RQuat)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation; }
         }
         
         /// <summary>

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
 		         // The setter needs an RPoint3 specifically: any other IPoint3 throws
 		         // InvalidCastException.
-		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
+		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;
 		         
 		    }
 		}
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } 
 		         // Accepts only RScriptItem, the same restriction as the Startpos setter.
-		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) ((RScriptItem) value).Implementation;
+		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) ((IImplementable) value).Implementation;
 		         
 		    }
 		}
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Layers = value)); return; } 
-		         Impl.Layers = value == null ? null : (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
+		         Impl.Layers = value == null ? null : (Autodesk.Max.ILayer) ((IImplementable) value).Implementation;
 		         
 		    }
 		}
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.EditLayer = value)); return; } 
-		         Impl.EditLayer = value == null ? null : (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
+		         Impl.EditLayer = value == null ? null : (Autodesk.Max.ILayer) ((IImplementable) value).Implementation;
 		         
 		    }
 		}
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
 		         // Accepts only RScript values or null.
-		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((RScript) value).Implementation;
+		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((IImplementable) value).Implementation;
 		         
 		    }
 		}

@@ -28,9 +28,9 @@ namespace Autodesk.Max.Remoting {
     /// <see cref='Autodesk.Max.IShadeOutput.Flags'/>
     public uint Flags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags)); return Impl.Flags;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.C'/>
-    public IColor C { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.C)); var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = value == null ? null : (IColor)((RColor)value).Implementation;} }
+    public IColor C { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.C)); var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = value == null ? null : (IColor)((IImplementable)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.T'/>
-    public IColor T { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.T)); var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = value == null ? null : (IColor)((RColor)value).Implementation;} }
+    public IColor T { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.T)); var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = value == null ? null : (IColor)((IImplementable)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.Ior'/>
     public float Ior { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ior)); return Impl.Ior;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ior = value)); return; } Impl.Ior = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.GbufId'/>

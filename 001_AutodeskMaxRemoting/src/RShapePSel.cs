@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
       // Only an RBitArray or null can be assigned; any other IBitArray throws InvalidCastException.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
-        this.Impl.Sel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation;
+        this.Impl.Sel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
       }
     }
 

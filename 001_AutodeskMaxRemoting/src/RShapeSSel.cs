@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
-        this.Impl.Sel = value == null ? null : (IBitArray) ((RBitArray) value).Implementation;
+        this.Impl.Sel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
       }
     }
 

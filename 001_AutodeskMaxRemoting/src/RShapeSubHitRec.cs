@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-        this.Impl.Shape = value == null ? null : (IBezierShape) ((RBezierShape) value).Implementation;
+        this.Impl.Shape = value == null ? null : (IBezierShape) ((IImplementable) value).Implementation;
       }
     }
 

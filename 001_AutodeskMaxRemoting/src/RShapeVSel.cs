@@ -61,7 +61,7 @@ public IBitArray Sel {
 	// objects.
 	get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel)); var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
 	// Only an RBitArray can be assigned; any other IBitArray fails the cast.
-	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = value == null ? null : (IBitArray)((RBitArray)value).Implementation;}
+	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = value == null ? null : (IBitArray)((IImplementable)value).Implementation;}
 }
 
 public IShapeVSel Assign (IShapeVSel from) { 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
         /// The getter wraps the modifier as an RSimpleModBase, whatever its more specific
         /// native type. The setter needs an RSimpleModBase proxy.
         /// </summary>
-        public ISimpleModBase Mod { get { if (InvokeRequired) return (ISimpleModBase)Invoke(new System.Func<ISimpleModBase>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RSimpleModBase(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (ISimpleModBase)((RSimpleModBase)value).Implementation; } }
+        public ISimpleModBase Mod { get { if (InvokeRequired) return (ISimpleModBase)Invoke(new System.Func<ISimpleModBase>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RSimpleModBase(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (ISimpleModBase)((IImplementable)value).Implementation; } }
 
 		private IDeformer GetDecayDeformer_ImplSimpleOSMToWSMObject(int t, IDeformer mdef, IPoint3 origin, IInterval iv) {
 		// The modifier deformer, the origin and the interval must each be proxies or null before

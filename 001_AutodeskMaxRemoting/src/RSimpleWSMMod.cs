@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ObRef = value)); return; }
 				// The setter casts directly to RWSMObject, so assigning a value that is not this
 				// wrapper type throws an exception.
-				Impl.ObRef = value == null ? null : (IWSMObject) ((RWSMObject) value).Implementation;
+				Impl.ObRef = value == null ? null : (IWSMObject) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
-				Impl.NodeRef = value == null ? null : (IINode) ((RINode) value).Implementation;
+				Impl.NodeRef = value == null ? null : (IINode) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-				Impl.Pblock = value == null ? null : (IIParamBlock) ((RIParamBlock) value).Implementation;
+				Impl.Pblock = value == null ? null : (IIParamBlock) ((IImplementable) value).Implementation;
 			}
 		}
 

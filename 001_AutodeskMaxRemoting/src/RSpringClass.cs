@@ -27,7 +27,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 			// Only RPoint3 values are accepted. Any other IPoint3 implementation throws
 			// InvalidCastException.
-			Impl.Vel = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -39,7 +39,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
-			Impl.Pos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -51,7 +51,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitPos = value)); return; }
-			Impl.InitPos = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.InitPos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -87,7 +87,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.LocalPt = value)); return; }
-			Impl.LocalPt = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.LocalPt = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 

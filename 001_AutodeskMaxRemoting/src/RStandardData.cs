@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
             // Each read returns a new RPoint3 wrapper. A write throws unless it gets an RPoint3 or
             // null.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis)); var v_ = ((IMSpin)Impl).Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         float IMSpin.Stretch

@@ -21,7 +21,7 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; }
 			// The setter accepts only RFPStaticMethodInterfaceValue. Other implementations throw
 			// InvalidCastException.
-			Impl.Fpiv = value == null ? null : (IFPStaticMethodInterfaceValue)((RFPStaticMethodInterfaceValue)value).Implementation;
+			Impl.Fpiv = value == null ? null : (IFPStaticMethodInterfaceValue)((IImplementable)value).Implementation;
 		}
 	}
 

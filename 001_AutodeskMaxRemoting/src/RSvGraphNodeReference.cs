@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IIGraphNode)Invoke(new System.Func<IIGraphNode>(() => this.GNode)); var v_ = Impl.GNode; return v_ == null ? null : new RIGraphNode(v_, __Sync); }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GNode = value)); return; }
-                Impl.GNode = value == null ? null : (IIGraphNode)((RIGraphNode)value).Implementation;
+                Impl.GNode = value == null ? null : (IIGraphNode)((IImplementable)value).Implementation;
             }
         }
         public SvTraverseStatus Stat

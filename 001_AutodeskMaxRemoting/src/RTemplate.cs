@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
         // The cast requires an RPoint2 or null; any other IPoint2 throws here.
-        Impl.Pts = value == null ? null : (IPoint2) ((RPoint2) value).Implementation;
+        Impl.Pts = value == null ? null : (IPoint2) ((IImplementable) value).Implementation;
       }
     }
 

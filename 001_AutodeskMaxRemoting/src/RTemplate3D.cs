@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
         // The cast requires an RPoint3 or null; any other IPoint3 throws here.
-        Impl.Pts = value == null ? null : (IPoint3) ((RPoint3) value).Implementation;
+        Impl.Pts = value == null ? null : (IPoint3) ((IImplementable) value).Implementation;
       }
     }
 

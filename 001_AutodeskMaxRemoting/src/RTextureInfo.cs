@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 			// the same matrix.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TextTM)); var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The value must be an RMatrix3 or null; any other IMatrix3 makes the cast fail.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
 		}
 
 		public byte[] Tiling {

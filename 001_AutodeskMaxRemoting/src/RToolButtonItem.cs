@@ -46,13 +46,13 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpIcon)); var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // The value must be an RMaxBmpFileIcon or null; any other IMaxBmpFileIcon throws
             // InvalidCastException.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)((IImplementable)value).Implementation; }
         }
         public IMaxBmpFileIcon MpInIcon
         {
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpInIcon)); var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // Same rule as MpIcon: only an RMaxBmpFileIcon wrapper is accepted.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = value == null ? null : (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = value == null ? null : (IMaxBmpFileIcon)((IImplementable)value).Implementation; }
         }
         public string MIconName
         {

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IMacroButtonData)Invoke(new System.Func<IMacroButtonData>(() => this.Md)); var v_ = Impl.Md; return v_ == null ? null : new RMacroButtonData(v_, __Sync); }
             // The value must be an RMacroButtonData wrapper or null, otherwise the cast throws.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Md = value)); else Impl.Md = value == null ? null : (IMacroButtonData)((RMacroButtonData)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Md = value)); else Impl.Md = value == null ? null : (IMacroButtonData)((IImplementable)value).Implementation; }
         }
     }
 }

@@ -43,12 +43,12 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Anim)); var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Only an RReferenceTarget wrapper is accepted as the value.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
         }
         public IReferenceTarget Client
         {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Client)); var v_ = Impl.Client; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Client = value)); else Impl.Client = value == null ? null : (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Client = value)); else Impl.Client = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
         }
         public int SubNum
         {

@@ -311,13 +311,13 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.From)); var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = value == null ? null : (ISnippet)((RSnippet)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = value == null ? null : (ISnippet)((IImplementable)value).Implementation;}
         }
         public ISnippet To
         {
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.To)); var v_ = Impl.To; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.To = value)); return; } Impl.To = value == null ? null : (ISnippet)((RSnippet)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.To = value)); return; } Impl.To = value == null ? null : (ISnippet)((IImplementable)value).Implementation;}
         }
         public int Active
         {
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
             // Creates a new RTranInfo on every read.
             get { if (InvokeRequired) return (ITranInfo)Invoke(new System.Func<ITranInfo>(() => this.TranList)); var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = value == null ? null : (ITranInfo)((RTranInfo)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = value == null ? null : (ITranInfo)((IImplementable)value).Implementation;}
         }
         public char[] Note
         {

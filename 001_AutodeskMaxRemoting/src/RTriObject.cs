@@ -24,13 +24,13 @@ public class RTriObject : RGeomObject, ITriObject
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // The setter accepts only an RMesh or null; any other IMesh throws on the cast
         // before the implementation is touched.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) ((RMesh) value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) ((IImplementable) value).Implementation; }
     }
     public ITessApprox? MDispApprox
     {
         // Returns a new wrapper, or null when the implementation returns null.
         get { if (InvokeRequired) return (ITessApprox?)Invoke(new System.Func<ITessApprox?>(() => this.MDispApprox)); var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDispApprox = value)); return; } Impl.MDispApprox = value == null ? null : (ITessApprox) ((RTessApprox) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDispApprox = value)); return; } Impl.MDispApprox = value == null ? null : (ITessApprox) ((IImplementable) value).Implementation; }
     }
     public bool MSubDivideDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MSubDivideDisplacement)) : Impl.MSubDivideDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MSubDivideDisplacement = value)); else Impl.MSubDivideDisplacement = value; } }
     public bool MDisableDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MDisableDisplacement)) : Impl.MDisableDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MDisableDisplacement = value)); else Impl.MDisableDisplacement = value; } }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
                 // The value must be an RPoint3 or null, or the cast throws.
-                Impl.V = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+                Impl.V = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 

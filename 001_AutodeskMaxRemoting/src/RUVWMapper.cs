@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
                 // The value must be an RMatrix3 proxy or null. Any other IMatrix3 throws.
-                Impl.Tm = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+                Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
             }
         }
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                Impl.Name = value == null ? null : (IValue)((RValue)value).Implementation;
+                Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
             }
         }
         /// <summary>

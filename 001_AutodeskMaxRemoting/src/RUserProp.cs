@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Prop; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prop = value)); return; }
-                Impl.Prop = value == null ? null : (IValue)((RValue)value).Implementation;
+                Impl.Prop = value == null ? null : (IValue)((IImplementable)value).Implementation;
             }
         }
         public  GlobalDelegates.Delegate20 Getter { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.Getter));return Impl.Getter;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Getter = value)); return; }Impl.Getter=value;} }

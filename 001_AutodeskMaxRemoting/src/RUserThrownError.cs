@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-                Impl.Info = value == null ? null : (IValueHolderMember)((RValueHolderMember)value).Implementation;
+                Impl.Info = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
             }
         }
         public  bool DebugBreak {get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DebugBreak));return Impl.DebugBreak;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.DebugBreak = value)); return; }Impl.DebugBreak=value;} }

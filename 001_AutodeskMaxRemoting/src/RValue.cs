@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		/// Hides the base Impl so wrapper code sees the typed IValue. The cast assumes the object
 		/// given to the constructor was an IValue, which the constructor's parameter type enforces.
 		/// </summary>
-		internal new Autodesk.Max.IValue Impl { get { return (Autodesk.Max.IValue)((RCollectable)this).Implementation; } }
+		internal new Autodesk.Max.IValue Impl { get { return (Autodesk.Max.IValue)((IImplementable)this).Implementation; } }
 
 		/// <summary>
 		/// Every wrapper produced from this object gets the same sync object. Chained results

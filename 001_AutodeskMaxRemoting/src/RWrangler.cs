@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 	  /// </summary>
 	  public IIParamBlock2 Pblock {
 		get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((RIParamBlock2)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
 	  }
 	  /// <summary>
 	  /// The arguments are boxed into an object array in delegate parameter order; Invoke relies on

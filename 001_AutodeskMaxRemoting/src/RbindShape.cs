@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
 			// The value must be an RPoint3 or null. Any other IPoint3 throws InvalidCastException.
-			Impl.BindPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.BindPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.SegPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SegPoint = value)); return; }
-			Impl.SegPoint = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+			Impl.SegPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}
 

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }
 			// The setter only accepts the RClass_ID proxy type, so any other IClass_ID fails the
 			// cast.
-			Impl.Cid = value == null ? null : (IClass_ID)((RClass_ID)value).Implementation;
+			Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation;
 		}
 	}
 

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
 			// The setter requires an Rclass_key proxy; any other Iclass_key fails the cast.
-			Impl.Key = value == null ? null : (Iclass_key)((Rclass_key)value).Implementation;
+			Impl.Key = value == null ? null : (Iclass_key)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.MxClass; return v_ == null ? null : new RMAXClass(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MxClass = value)); return; }
-			Impl.MxClass = value == null ? null : (IMAXClass)((RMAXClass)value).Implementation;
+			Impl.MxClass = value == null ? null : (IMAXClass)((IImplementable)value).Implementation;
 		}
 	}
 	}

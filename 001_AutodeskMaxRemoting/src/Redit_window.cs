@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 			// Assigning a link stores the unwrapped record, so the native list sees the real
 			// neighbour. The value must be a Redit_window.
-			Impl.Next = value == null ? null : (Iedit_window)((Redit_window)value).Implementation;
+			Impl.Next = value == null ? null : (Iedit_window)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Prev; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
-			Impl.Prev = value == null ? null : (Iedit_window)((Redit_window)value).Implementation;
+			Impl.Prev = value == null ? null : (Iedit_window)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
-			Impl.FileName = value == null ? null : (IValue)((RValue)value).Implementation;
+			Impl.FileName = value == null ? null : (IValue)((IImplementable)value).Implementation;
 		}
 	}
 

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Next; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-			Impl.Next = value == null ? null : (Ifree_mem)((Rfree_mem)value).Implementation;
+			Impl.Next = value == null ? null : (Ifree_mem)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Prev; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
-			Impl.Prev = value == null ? null : (Ifree_mem)((Rfree_mem)value).Implementation;
+			Impl.Prev = value == null ? null : (Ifree_mem)((IImplementable)value).Implementation;
 		}
 	}
 

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; }
 			// The setter only accepts an RMAXBitMap, so any other IMAXBitMap fails the cast.
-			Impl.Mbm = value == null ? null : (IMAXBitMap)((RMAXBitMap)value).Implementation;
+			Impl.Mbm = value == null ? null : (IMAXBitMap)((IImplementable)value).Implementation;
 		}
 	}
 	}

@@ -39,7 +39,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HSender)); var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // The setter requires the value to be this proxy type; any other implementation of the
             // interface makes the cast throw.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = value == null ? null : (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IInterval ChangeInt {
@@ -47,7 +47,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.ChangeInt)); var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
             // The value must be an interval proxy, and its unwrapped implementation is stored, not
             // the proxy itself.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = value == null ? null : (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
         }
 
         public System.UIntPtr PartID {
@@ -75,7 +75,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HTarg)); var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Same wrapping rule as the sender: a fresh proxy on each read, and the setter
             // requires a proxy argument.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.RefResult Result {

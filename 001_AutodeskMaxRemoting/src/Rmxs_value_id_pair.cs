@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The setter only accepts RValue proxies; any other IValue fails the cast.
-			Impl.Val = value == null ? null : (IValue)((RValue)value).Implementation;
+			Impl.Val = value == null ? null : (IValue)((IImplementable)value).Implementation;
 		}
 	}
 	}

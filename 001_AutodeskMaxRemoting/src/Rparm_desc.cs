@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // Only an RValue or null is accepted here. Any other IValue fails the cast.
-                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
             } 
         }
         public metadata_flag DescType

@@ -64,7 +64,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             get { if (InvokeRequired) return (Autodesk.Max.Ivector)Invoke(new System.Func<Autodesk.Max.Ivector>(() => this.Direction)); var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
             // The setter accepts only a vector proxy; any other implementation of the interface
             // makes the cast throw.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = value == null ? null : (Autodesk.Max.Ivector)((Rvector)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = value == null ? null : (Autodesk.Max.Ivector)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MinSpeed {
@@ -73,17 +73,17 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MinSpeed)); var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             // Stores the unwrapped implementation; passing anything other than the proxy type or
             // null throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MaxSpeed {
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MaxSpeed)); var v_ = Impl.MaxSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSpeed = value)); return; } Impl.MaxSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSpeed = value)); return; } Impl.MaxSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property Stop {
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.Stop)); var v_ = Impl.Stop; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stop = value)); return; } Impl.Stop = value == null ? null : (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stop = value)); return; } Impl.Stop = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
         }
 }
 }

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The setter requires an RValue or null. Other IValue implementations throw on
                 // the cast.
-                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
             } 
         }
         public global::Autodesk.Max.GlobalDelegates.Delegate17 Creator

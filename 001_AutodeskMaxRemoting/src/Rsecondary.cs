@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }
                 // Only an Rbinding or null can be assigned. Any other Ibinding throws.
-                Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) ((Remoting.Rbinding)value).Implementation;
+                Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) ((IImplementable)value).Implementation;
             } 
         }
         #endregion

@@ -64,7 +64,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             
             // Only RSrc_info values or null are accepted. Any other Isrc_info throws on the cast.
-            Impl.Next = value == null ? null : (Isrc_info)((Rsrc_info)value).Implementation;
+            Impl.Next = value == null ? null : (Isrc_info)((IImplementable)value).Implementation;
             
         }
     }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
                 // The value must be an RMAXSuperClass or null. Other implementations fail the
                 // cast.
-                Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;
+                Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((IImplementable)value).Implementation;
             } 
         }
         #endregion

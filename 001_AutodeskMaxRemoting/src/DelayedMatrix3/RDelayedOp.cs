@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Arg = value)); return; }
                 // The value assigned must be an RQuat or null. Another IQuat implementation throws
                 // InvalidCastException.
-                Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)((RQuat)value).Implementation;
+                Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)((IImplementable)value).Implementation;
             }
         }
 

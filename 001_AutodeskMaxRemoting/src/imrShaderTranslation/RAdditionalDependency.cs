@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
             // Only an RReferenceTarget or null is accepted; another IReferenceTarget implementation
             // throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefTarg = value)); return; }
-                Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(((RReferenceTarget)value).Implementation);
+                Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(((IImplementable)value).Implementation);
             }
         }
         public bool AssignAsChild {

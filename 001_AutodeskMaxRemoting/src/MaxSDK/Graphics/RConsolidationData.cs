@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
                 return strategy == null ? null : new RIConsolidationStrategy(strategy, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Strategy = value)); return; }
-                Impl.Strategy = value == null ? null : (IIConsolidationStrategy) ((RIConsolidationStrategy) value).Implementation;
+                Impl.Strategy = value == null ? null : (IIConsolidationStrategy) ((IImplementable) value).Implementation;
             }
         }
         public IIConsolidationKey Key {
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
                 return key == null ? null : new RIConsolidationKey(key, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
-                Impl.Key = value == null ? null : (IIConsolidationKey) ((RIConsolidationKey) value).Implementation;
+                Impl.Key = value == null ? null : (IIConsolidationKey) ((IImplementable) value).Implementation;
             }
         }
     }

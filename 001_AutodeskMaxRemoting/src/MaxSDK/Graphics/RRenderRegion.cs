@@ -55,12 +55,12 @@ public bool Equals(IRenderRegion other)
     /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2 or null: any
     /// other IPoint2 throws InvalidCastException.
     /// </summary>
-    public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)((RPoint2)value).Implementation; } }
+    public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
     /// <summary>
     /// The setter only accepts RFBox2 instances, for the same reason as the point setters.
     /// </summary>
-    public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = value == null ? null : (IFBox2)((RFBox2)value).Implementation; } }
-    public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = value == null ? null : (IPoint2)((RPoint2)value).Implementation; } }
+    public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = value == null ? null : (IFBox2)((IImplementable)value).Implementation; } }
+    public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
 
     public IRenderRegion Assign(IRenderRegion from)
     {

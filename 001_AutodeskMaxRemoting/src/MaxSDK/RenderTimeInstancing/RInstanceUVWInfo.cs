@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
         // The setter accepts only an RPoint3 or null. Any other IPoint3 makes the cast throw.
-        Impl.Value = value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+        Impl.Value = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
       }
     }
 

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterInterval = value)); return; }
         // The value must be an RInterval or null. Any other IInterval throws.
-        Impl.ShutterInterval = value == null ? null : (IInterval)((RInterval)value).Implementation;
+        Impl.ShutterInterval = value == null ? null : (IInterval)((IImplementable)value).Implementation;
       }
     }
 

@@ -56,7 +56,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
                 // The setter needs an RMatrix3 proxy or null. Any other IMatrix3 fails the cast.
-                Impl.ShutterOpen = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;  
+                Impl.ShutterOpen = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
             } }
 			
 
@@ -66,7 +66,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterClose = value)); return; }  
                 // Same rule as ShutterOpen: the value must be an RMatrix3.
-                Impl.ShutterClose = value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;  
+                Impl.ShutterClose = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
             } }
 			
 
@@ -77,7 +77,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSettings = value)); return; }  
                 // The value must be an RMotionBlurSettings, and its underlying settings object is
                 // what gets stored.
-                Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)((RMotionBlurSettings)value).Implementation;  
+                Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)((IImplementable)value).Implementation;  
             } }
 			
 

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			// Only an RPoint3 or null is accepted: any other IPoint3 throws InvalidCastException.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
-				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
+				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;
 			}
 		}
 

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             // Only an RVectorStruct or null is accepted; another IVectorStruct implementation
             // throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
-                Impl.Axis = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.Axis = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }
         }
         public float Radius {

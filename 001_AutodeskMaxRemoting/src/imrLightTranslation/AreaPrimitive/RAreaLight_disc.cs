@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             // Only an RVectorStruct or null is accepted; any other IVectorStruct implementation
             // throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
-                Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }
         }
         public float Radius {

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             // The setter requires an RVectorStruct or null; other IVectorStruct implementations
             // throw InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeU = value)); return; }
-                Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
                 var v_ = Impl.EdgeV; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeV = value)); return; }
-                Impl.EdgeV = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+                Impl.EdgeV = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }
         }
     }     //  End of Class

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 				// Setters accept only RMatrix3 or null; any other IMatrix3 fails the cast. The
 				// other wrapped-pointer setters below follow the same rule for their own proxy
 				// type.
-				Impl.PMatrices 	= value == null ? null : (IMatrix3)((RMatrix3)value).Implementation;
+				Impl.PMatrices 	= value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
 		public IPoint3 PPositions
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PPositions = value)); return; }
 			
-				Impl.PPositions 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PPositions 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public IPoint4 POrientationsAsPoint4
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsPoint4 = value)); return; }
 			
-				Impl.POrientationsAsPoint4 	= value == null ? null : (IPoint4)((RPoint4)value).Implementation;
+				Impl.POrientationsAsPoint4 	= value == null ? null : (IPoint4)((IImplementable)value).Implementation;
 			}
 		}
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsQuat = value)); return; }
 			
-				Impl.POrientationsAsQuat 	= value == null ? null : (IQuat)((RQuat)value).Implementation;
+				Impl.POrientationsAsQuat 	= value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumOrientationsAsQuat
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PScales = value)); return; }
 			
-				Impl.PScales 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PScales 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumScales
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PViewportMaterials = value)); return; }
 			
-				Impl.PViewportMaterials 	= value == null ? null : (AMG.IBaseMaterialHandle)((RBaseMaterialHandle)value).Implementation;
+				Impl.PViewportMaterials 	= value == null ? null : (AMG.IBaseMaterialHandle)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumViewportMaterials
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel1 = value)); return; }
 			
-				Impl.PUVWMapChannel1 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel1 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel1
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel2 = value)); return; }
 			
-				Impl.PUVWMapChannel2 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel2 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel2
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel3 = value)); return; }
 			
-				Impl.PUVWMapChannel3 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel3 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel3
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel4 = value)); return; }
 			
-				Impl.PUVWMapChannel4 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel4 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel4
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel5 = value)); return; }
 			
-				Impl.PUVWMapChannel5 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel5 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel5
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel6 = value)); return; }
 			
-				Impl.PUVWMapChannel6 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel6 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel6
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel7 = value)); return; }
 			
-				Impl.PUVWMapChannel7 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel7 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel7
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel8 = value)); return; }
 			
-				Impl.PUVWMapChannel8 	= value == null ? null : (IPoint3)((RPoint3)value).Implementation;
+				Impl.PUVWMapChannel8 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumUVWMapChannel8
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PColors = value)); return; }
 			
-				Impl.PColors 	= value == null ? null : (IAColor)((RAColor)value).Implementation;
+				Impl.PColors 	= value == null ? null : (IAColor)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumColors
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PVertexColorsAsColor = value)); return; }
 			
-				Impl.PVertexColorsAsColor 	= value == null ? null : (IColor)((RColor)value).Implementation;
+				Impl.PVertexColorsAsColor 	= value == null ? null : (IColor)((IImplementable)value).Implementation;
 			}
 		}
 		public uint NumVertexColorsAsColor

@@ -102,19 +102,19 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// A fresh RPoint3 is returned on every read.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelsPositions)); var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			// Only an RPoint3 or null is accepted. Other IPoint3 types throw.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)((RPoint3)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
 		}
 		
 		
 		public IPoint3 MVoxelsSize { 
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MVoxelsSize)); var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)((RPoint3)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
 			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.MNodeLocalBoundingBox)); var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)((RBox3)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)((IImplementable)value).Implementation; } 
 		}
 		
 		
