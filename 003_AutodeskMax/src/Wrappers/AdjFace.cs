@@ -86,8 +86,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@obj != null)
             {
-                // A non-IAdjFace argument throws InvalidCastException.
-                return this.Equals((Autodesk.Max.IAdjFace)@obj);
+                return this.Equals(@obj as Autodesk.Max.IAdjFace);
             }
             return false;
         }

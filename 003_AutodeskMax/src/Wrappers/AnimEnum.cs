@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((obj != null))
 			{
-				return this.Equals((global::Autodesk.Max.IAnimEnum)obj);
+				return this.Equals(obj as global::Autodesk.Max.IAnimEnum);
 			}
 			return false;
 		}

@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@obj != null)
             {
-                return this.Equals((Autodesk.Max.IAppDataChunk)@obj);
+                return this.Equals(@obj as Autodesk.Max.IAppDataChunk);
             }
             return false;
         }

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((obj != null))
 			{
-				return this.Equals((global::Autodesk.Max.IAssetEnumCallback)obj);
+				return this.Equals(obj as global::Autodesk.Max.IAssetEnumCallback);
 			}
 			return false;
 		}

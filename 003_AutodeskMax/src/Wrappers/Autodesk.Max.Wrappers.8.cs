@@ -820,7 +820,7 @@ namespace Autodesk.Max.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                return Equals(((global::Autodesk.Max.IValueLoadCallback)(obj)));
+                return Equals((obj as global::Autodesk.Max.IValueLoadCallback));
             }
             return false;
         }
@@ -1112,7 +1112,7 @@ namespace Autodesk.Max.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                return Equals(((global::Autodesk.Max.IValueMapper)(obj)));
+                return Equals((obj as global::Autodesk.Max.IValueMapper));
             }
             return false;
         }

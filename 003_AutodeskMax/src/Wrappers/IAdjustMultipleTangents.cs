@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
       if (obj == null) {
         return false;
       }
-      return this.Equals((global::Autodesk.Max.IIAdjustMultipleTangents)obj);
+      return this.Equals(obj as global::Autodesk.Max.IIAdjustMultipleTangents);
     }
     
     protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0) {

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
       if (obj == null) {
         return false;
       }
-      return this.Equals((global::Autodesk.Max.IIAdjustTangents)obj);
+      return this.Equals(obj as global::Autodesk.Max.IIAdjustTangents);
     }
     
     protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0) {

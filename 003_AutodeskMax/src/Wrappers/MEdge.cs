@@ -85,8 +85,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@obj != null)
             {
-                // A non-IMEdge argument throws InvalidCastException on this cast.
-                return this.Equals((Autodesk.Max.IMEdge)@obj);
+                return this.Equals(@obj as Autodesk.Max.IMEdge);
             }
             return false;
         }

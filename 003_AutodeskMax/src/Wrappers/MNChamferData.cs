@@ -114,8 +114,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                // A non-null obj of another type makes this cast throw InvalidCastException.
-                return this.Equals(((global::Autodesk.Max.IMNChamferData)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IMNChamferData));
             }
             else
             {

@@ -96,9 +96,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                // A non-null obj that is not an IMNChamferData10 makes this cast throw
-                // InvalidCastException instead of returning false.
-                return this.Equals(((global::Autodesk.Max.IMNChamferData10)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IMNChamferData10));
             }
             else
             {

@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((global::Autodesk.Max.IMNQuadChamferParameters)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IMNQuadChamferParameters));
             }
             else
             {

@@ -77,15 +77,11 @@ namespace Autodesk.Max.Wrappers
             return this.GetHashCode() == ((object)((global::Autodesk.Max.IImplementable)other).Implementation).GetHashCode();
         }
         
-        /// <summary>
-        /// obj must implement IMXSEditor_Interface. Otherwise the cast throws InvalidCastException
-        /// instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj is not null)
             {
-                return this.Equals((global::Autodesk.Max.IMXSEditor_Interface)obj);
+                return this.Equals(obj as global::Autodesk.Max.IMXSEditor_Interface);
             }
             return false;
         }

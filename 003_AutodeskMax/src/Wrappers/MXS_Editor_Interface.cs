@@ -92,15 +92,11 @@ namespace Autodesk.Max.Wrappers
             return this.GetHashCode() == ((object)((global::Autodesk.Max.IImplementable)other).Implementation).GetHashCode();
         }
         
-        /// <summary>
-        /// obj must implement IMXS_Editor_Interface. Otherwise the cast throws
-        /// InvalidCastException.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj is not null)
             {
-                return this.Equals((global::Autodesk.Max.IMXS_Editor_Interface)obj);
+                return this.Equals(obj as global::Autodesk.Max.IMXS_Editor_Interface);
             }
             return false;
         }

@@ -100,9 +100,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@obj != null)
             {
-                // An object that is not an IMatrix3 throws InvalidCastException on this cast
-                // instead of returning false.
-                return this.Equals((Autodesk.Max.IMatrix3)@obj);
+                return this.Equals(@obj as Autodesk.Max.IMatrix3);
             }
             return false;
         }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((obj != null))
 			{
-				return this.Equals((global::Autodesk.Max.IParamDimensionBase)obj);
+				return this.Equals(obj as global::Autodesk.Max.IParamDimensionBase);
 			}
 			return false;
 		}

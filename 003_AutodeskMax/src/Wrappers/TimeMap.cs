@@ -79,10 +79,9 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj must implement ITimeMap for the cast to succeed.
 			if ((obj != null))
 			{
-				return this.Equals((global::Autodesk.Max.ITimeMap)obj);
+				return this.Equals(obj as global::Autodesk.Max.ITimeMap);
 			}
 			return false;
 		}

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((global::Autodesk.Max.Ilayout_data)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.Ilayout_data));
             }
             return false;
         }
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((global::Autodesk.Max.IGBufData)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IGBufData));
             }
             return false;
         }
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((global::Autodesk.Max.IGMatrix)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IGMatrix));
             }
             return false;
         }
@@ -850,7 +850,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((global::Autodesk.Max.IGPort)(obj)));
+                return this.Equals((obj as global::Autodesk.Max.IGPort));
             }
             return false;
         }

@@ -97,8 +97,7 @@ namespace Autodesk.Max.Animatable.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null object of another type throws an InvalidCastException here.
-            return default(object) != @obj ? Equals((IFlagBitHelper)@obj) : false;
+            return default(object) != @obj ? Equals(@obj as IFlagBitHelper) : false;
         }
         
         // Native property getter for FlagBit

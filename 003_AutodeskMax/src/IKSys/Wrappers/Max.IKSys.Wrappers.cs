@@ -98,7 +98,7 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 		bool result;
 		if (obj != null)
 		{
-			result = Equals((global::Autodesk.Max.IKSys.ILinkChain)obj);
+			result = Equals(obj as global::Autodesk.Max.IKSys.ILinkChain);
 		}
 		else
 		{

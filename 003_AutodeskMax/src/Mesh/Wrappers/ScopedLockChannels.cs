@@ -95,8 +95,7 @@ namespace Autodesk.Max.Mesh.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null object of another type throws an InvalidCastException.
-            return default(object) != @obj ? Equals((IScopedLockChannels)@obj) : false;
+            return default(object) != @obj ? Equals(@obj as IScopedLockChannels) : false;
         }
         
         public virtual unsafe void Reset() {

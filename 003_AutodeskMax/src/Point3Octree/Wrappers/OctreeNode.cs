@@ -78,8 +78,7 @@ namespace Autodesk.Max.Point3Octree.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null object that is not an IOctreeNode throws an InvalidCastException.
-            return default(object) != @obj ? Equals((IOctreeNode)@obj) : false;
+            return default(object) != @obj ? Equals(@obj as IOctreeNode) : false;
         }
         
         /// <summary>

@@ -104,9 +104,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         {
             if (obj != null)
             {
-                // Any non-null object that is not an IIInputData makes this cast throw, instead of
-                // returning false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.IIInputData)obj);
+                return this.Equals(obj as global::Autodesk.Max.MaxSDK.ChannelData.IIInputData);
             }
             else
             {

@@ -103,9 +103,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         {
             if (obj != null)
             {
-                // A non-null argument that is not an IIOutputData throws InvalidCastException
-                // here.
-                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData)obj);
+                return this.Equals(obj as global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData);
             }
             else
             {

@@ -107,9 +107,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj that is not an IIModeSettings makes the cast throw instead of
-            // returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings)obj) : false;
+            return obj != null ? Equals(obj as global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings) : false;
         }
 
         /// <summary>

@@ -103,9 +103,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         {
             if (obj != null)
             {
-                // A non-null object that is not an ICustomFileStreamHeader makes this cast throw,
-                // instead of returning false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)obj);
+                return this.Equals(obj as global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader);
             }
             else
             {

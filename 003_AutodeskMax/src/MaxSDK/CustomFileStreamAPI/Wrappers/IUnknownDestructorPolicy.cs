@@ -103,9 +103,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         {
             if (obj != null)
             {
-                // Objects that do not implement IIUnknownDestructorPolicy make this cast throw
-                // rather than return false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)obj);
+                return this.Equals(obj as global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy);
             }
             else
             {

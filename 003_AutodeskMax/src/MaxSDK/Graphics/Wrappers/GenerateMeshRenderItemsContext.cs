@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null && Equals((global::Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)obj);
+            return obj != null && Equals(obj as global::Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext);
 }
 
         public virtual unsafe global::Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams {

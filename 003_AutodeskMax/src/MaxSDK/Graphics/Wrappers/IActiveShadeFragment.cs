@@ -106,9 +106,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj of another type makes the cast throw InvalidCastException instead of
-            // returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment)obj) : false;
+            return obj != null ? Equals(obj as global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment) : false;
         }
 
         /// <summary>

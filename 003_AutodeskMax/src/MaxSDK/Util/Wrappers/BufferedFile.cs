@@ -84,9 +84,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null object that is not an IBufferedFile throws an InvalidCastException here
-            // rather than returning false.
-            return default(object) != @obj ? Equals((IBufferedFile)@obj) : false;
+            return default(object) != @obj ? Equals(@obj as IBufferedFile) : false;
         }
         
         public virtual unsafe void Close() {

@@ -109,9 +109,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj of an unrelated type makes the cast throw InvalidCastException
-            // instead of returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter)obj) : false;
+            return obj != null ? Equals(obj as global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter) : false;
         }
 
         /// <summary>
