@@ -30,5 +30,27 @@ namespace Autodesk.Max.Tests
             point.Dispose();
             same.Dispose();
         }
+
+        [Fact]
+        public unsafe void EqualsWithAnObjectOfAnotherTypeIsFalse()
+        {
+            Assert.False(new Autodesk.Max.Wrappers.TrackClipObject(null, false).Equals("not a clip"));
+            Assert.False(new Autodesk.Max.IAssignVertexColors.Wrappers.Options(null, false).Equals("not options"));
+            Assert.False(new Autodesk.Max.Wrappers.Box2(null, false).Equals("not a box"));
+        }
+
+        [Fact]
+        public unsafe void CollectionsEnumerateAndRemoveOnlyWhatTheyHold()
+        {
+            var iface = new Autodesk.Max.Wrappers.Interface(null, false);
+            var modifiers = new Autodesk.Max.Wrappers.ModifiersCollection(new Autodesk.Max.Wrappers.IDerivedObject(null, false));
+            foreach (System.Collections.IEnumerable list in new System.Collections.IEnumerable[] { iface.Atmospherics, iface.Effects, modifiers })
+            {
+                foreach (object item in list)
+                    Assert.NotNull(item);
+            }
+
+            Assert.False(modifiers.Remove(new Autodesk.Max.Wrappers.Modifier(null, false)));
+        }
     }
 }
