@@ -87,7 +87,7 @@ namespace Autodesk.Max
         {
           return false;
         }
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

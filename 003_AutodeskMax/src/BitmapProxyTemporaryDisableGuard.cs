@@ -94,7 +94,7 @@ namespace Autodesk.Max
         }
         // Equality compares hash codes, which are the native addresses, so two wrappers over one
         // native pointer are equal.
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

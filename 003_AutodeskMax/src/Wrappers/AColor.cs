@@ -67,7 +67,7 @@ public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
       return false;
     }
     // Equality means the same native address. Use OperatorEquals to compare values instead.
-    return (GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public override bool Equals(object obj)
   {

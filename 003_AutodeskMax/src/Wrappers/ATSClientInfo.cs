@@ -41,7 +41,7 @@ public partial class ATSClientInfo : IImplementable , IUnmanagedContainerATSClie
 		}
 		public  virtual bool Equals(IATSClientInfo other) {
 			if ((object)other==null) return false;
-			 return (GetHashCode()==((object)other.Implementation).GetHashCode());
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

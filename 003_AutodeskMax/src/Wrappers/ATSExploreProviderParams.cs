@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // The other side's Implementation hash is used, so this wrapper equals any wrapper of the
       // same native pointer.
-      return ((this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

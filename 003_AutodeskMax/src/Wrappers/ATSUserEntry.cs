@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // Equal whenever the two native pointers hash alike, even across different wrapper
       // instances.
-      return ((this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares the hash codes of the native addresses, not object identity, so
             // separate wrappers around one pointer compare equal.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

@@ -138,7 +138,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares the hashes of the native addresses, so two wrappers over one
             // structure compare equal.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

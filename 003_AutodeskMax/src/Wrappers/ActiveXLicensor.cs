@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares those address hashes rather than object identity.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equal means both wrappers point at the same native AdjFace.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)@other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

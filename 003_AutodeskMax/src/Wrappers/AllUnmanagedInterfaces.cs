@@ -267,7 +267,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (((object)other) == null)
                 return false;
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality compares pointer hashes, so separate DispInfo wrappers for one native
             // record are equal.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
@@ -663,7 +663,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (((object)other) == null)
                 return false;
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (((object)other) == null)
                 return false;
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Wrappers around the same native constant compare equal because their pointer hashes
             // match.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 		{
 	if (other == null) return false;
 	// Compares hash codes of the native pointers, not the wrapper objects.
-	return GetHashCode() == other.Implementation.GetHashCode();
+	return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality is decided by hash codes, which follow the wrapped native address; two
             // wrappers of a null pointer both give -1 and so compare equal.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equal means both wrappers point at the same native chunk, not that their stored data
             // match.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)@other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}
 }

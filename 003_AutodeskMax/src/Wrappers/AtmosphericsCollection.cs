@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
          for (uint i = 0; i < Count; ++i)
          {
             if ((this[(int)i] == null && value == null)
-               || (this[(int)i] != null && value != null && this[(int)i].GetHashCode() == value.GetHashCode()))
+               || (this[(int)i] != null && value != null && this[(int)i].Equals((object)value)))
             {
                return (int)i;
             }

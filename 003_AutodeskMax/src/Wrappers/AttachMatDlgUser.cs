@@ -47,7 +47,7 @@ public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAtta
 			if ((object)other==null) return false;
 			 // Two wrappers are equal when their address-derived hashes match. The other side is
 			 // read through its Implementation object.
-			 return (GetHashCode()==((object)other.Implementation).GetHashCode());
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

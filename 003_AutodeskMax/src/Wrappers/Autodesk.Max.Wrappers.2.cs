@@ -396,7 +396,7 @@ namespace Autodesk.Max.Wrappers
 			// Compares hash codes, meaning native addresses, and goes through Implementation so a
 			// wrapper reached through another IImplementable still matches the object it stands
 			// for.
-			return (other != null && this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+			return (other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

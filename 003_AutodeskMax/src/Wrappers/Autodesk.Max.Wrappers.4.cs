@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
         // wrappers is the hash of the native address. Two wrappers built separately around one
         // native object therefore compare equal. other must implement IImplementable, or the cast
         // throws.
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (other == null) return false;
       // Compares hash codes, so two separate wrappers over one native list count as equal.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (other == null) return false;
       // Equality is by hash code, which comes from the native address.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
@@ -599,7 +599,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (other == null) return false;
       // Equality is by hash code, which comes from the native address.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)

@@ -138,7 +138,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
             }
             // Equality is identity of the native pointer: two wrappers around the same native
             // object compare equal because GetHashCode is derived from that pointer.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares native address hashes, not wrapper references. A wrapper built
 			// fresh by a getter equals an earlier one for the same native object.
-			return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -769,7 +769,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -373,7 +373,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual bool Equals(IPerezParams other) => other != null && this.GetHashCode() == ((object) other.Implementation).GetHashCode();
+    public virtual bool Equals(IPerezParams other) => other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) => obj != null && this.Equals(obj as IPerezParams);

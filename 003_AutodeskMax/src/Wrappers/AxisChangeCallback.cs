@@ -57,7 +57,7 @@ public partial class AxisChangeCallback : IImplementable , IUnmanagedContainerAx
 		}
 		public  virtual bool Equals(IAxisChangeCallback other) {
 			if ((object)other==null) return false;
-			 return (GetHashCode()==((object)other.Implementation).GetHashCode());
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares pointer-derived hash codes, not the palette contents.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

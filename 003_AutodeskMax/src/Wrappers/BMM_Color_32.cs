@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares hash codes taken from the native pointers, not the colour values.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

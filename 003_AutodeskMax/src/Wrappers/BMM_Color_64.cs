@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
       }
 
       // Equality compares native addresses, not channel values.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

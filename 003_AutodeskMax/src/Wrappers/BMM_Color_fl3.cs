@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is identity of the native object, compared through hash codes of the
             // addresses, not by color values.
-            var rVal = GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);
             return rVal;
         }

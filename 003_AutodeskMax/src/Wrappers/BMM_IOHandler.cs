@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality compares the native-address hashes rather than managed references. A
 			// wrapper returned by Assign or a marshaler therefore equals this one when it wraps
 			// the same pointer.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native-address hashes, so distinct wrappers of one native
 			// CallContext compare equal.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -757,7 +757,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native-address hashes, so distinct wrappers of one native
 			// CameraState compare equal.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -964,7 +964,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native-address hashes, so distinct wrappers of one native
 			// Candidate compare equal.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares hash codes derived from the native pointers.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -65,7 +65,7 @@ public class BaseNode : IImplementable, IUnmanagedContainerBaseNode, IBaseNode
 		{
 			return false;
 		}
-		return GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

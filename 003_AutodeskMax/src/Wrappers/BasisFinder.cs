@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Comparison goes through the other wrapper's Implementation, so it must implement
             // IImplementable.
-            return other == null ? false : this.GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares hash codes, so it holds when both wrappers point at the same
 			// native object.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) 

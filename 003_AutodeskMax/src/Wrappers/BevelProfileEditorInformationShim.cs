@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Compares hash codes, so equality means the same native pointer as seen through the
 			// other wrapper's Implementation.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) 

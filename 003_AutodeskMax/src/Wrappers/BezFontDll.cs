@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 	      return false;
 	    // other must implement IImplementable, or the cast throws. Equality goes by the native
 	    // address hash, not by managed reference.
-	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality rests on the hash of the native pointer. Two wrappers around the same
             // native matrix compare equal even when only one of them owns it.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

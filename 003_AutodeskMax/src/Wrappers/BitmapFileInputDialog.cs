@@ -77,9 +77,8 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				int hashCode = GetHashCode();
 				object implementation = ((IImplementable)other).Implementation;
-				result = hashCode == implementation.GetHashCode();
+				result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 			return result;
 		}

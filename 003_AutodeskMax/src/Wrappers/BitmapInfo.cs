@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares hashes of the native pointers. Two wrappers around the same native
             // info compare equal whether or not either one owns it.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

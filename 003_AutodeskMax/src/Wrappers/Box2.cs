@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (this.GetHashCode() == ((object)((global::Autodesk.Max.IImplementable)other).Implementation).GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality means the same native address. Boxes with identical corners at different
             // addresses are unequal.
-            return GetHashCode() == ((((IImplementable)(object)other).Implementation).GetHashCode());
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((IImplementable)(object)other).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         /// <summary>
         /// U1 marshals the bool as one byte when it crosses into native code.

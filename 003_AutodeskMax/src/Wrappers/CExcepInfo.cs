@@ -104,7 +104,7 @@ using Autodesk.Max;
             // Equality compares hash codes, that is, native addresses. The other object must
             // implement IImplementable or the cast throws.
             if(other == null) return false;
-            else return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

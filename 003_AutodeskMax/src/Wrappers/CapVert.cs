@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual bool Equals(Autodesk.Max.ICapVert other)
 		{
 			if (other == null) { return false; }
-			bool unmanagedthis = GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -142,7 +142,7 @@ namespace Autodesk.Max.Wrappers
 			// distinct wrappers around the same native descriptor compare equal. Hash collisions
 			// between different addresses would also compare equal. Using other.Implementation
 			// makes a user-written descriptor compare by its wrapper's address.
-			return other != null && GetHashCode() == other.Implementation.GetHashCode();
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
         /// <summary>
         /// Determines whether the specified is equal.

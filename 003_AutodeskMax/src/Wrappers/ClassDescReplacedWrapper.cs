@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 			
 			// Compares native addresses via hash codes, so two wrappers built over one struct are
 			// equal.
-			return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

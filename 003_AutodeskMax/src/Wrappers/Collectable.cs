@@ -58,7 +58,7 @@ public partial class Collectable : IImplementable,IUnmanagedContainerCollectable
     {
       return false;
     }
-    return (GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public override bool Equals(object obj)
   {

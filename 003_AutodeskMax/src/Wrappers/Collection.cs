@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares this hash with the hash of the other's Implementation, so it
 			// follows whatever hash each side reports.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj) {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers {
     /// Equality compares this hash with the hash of the other's Implementation, not wrapper
     /// identity.
     /// </summary>
-    public virtual bool Equals(Autodesk.Max.ICollisionVNormal other) { return (other != null)? GetHashCode() == ((IImplementable)other).Implementation.GetHashCode() : false; }
+    public virtual bool Equals(Autodesk.Max.ICollisionVNormal other) { return (other != null)? ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer : false; }
     public override bool Equals(object obj) { return (obj != null)? Equals(obj as Autodesk.Max.ICollisionVNormal) : false; }
     public virtual unsafe Autodesk.Max.IPoint3 Norm {
       get {

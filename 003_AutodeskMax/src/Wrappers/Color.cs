@@ -69,7 +69,7 @@ public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
     }
     // Equality means the same native address. Two colours with equal R, G and B at different
     // addresses are unequal.
-    return (GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public override bool Equals(object obj)
   {

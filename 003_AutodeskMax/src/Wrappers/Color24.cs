@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         {
             // The other side's Implementation is used, so a facade over the same address counts as
             // equal.
-            return other != null && this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

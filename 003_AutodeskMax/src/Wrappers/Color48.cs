@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Compares with the other's Implementation hash, so separate wrappers over one address
             // are equal.
-            return other != null && this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

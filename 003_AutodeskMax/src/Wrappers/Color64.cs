@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Equal when the other's Implementation hashes to the same address, even if it is a
             // different wrapper.
-            return other != null && this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

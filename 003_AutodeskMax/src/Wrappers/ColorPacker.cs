@@ -41,7 +41,7 @@ virtual public bool Equals(IColorPacker other)
 {
     // Compares the native-address hash of this object with that of the other's Implementation.
     // Null is never equal.
-    return ((null == ((object)other))) ? (false) : (bool)((GetHashCode() == ((object)(((Autodesk.Max.IImplementable)(other)).Implementation)).GetHashCode()) ? true : false);
+    return ((null == ((object)other))) ? (false) : (bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 }
 [return: MarshalAs(UnmanagedType.U1)]
 override public bool Equals(object obj)

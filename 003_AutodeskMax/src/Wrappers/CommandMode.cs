@@ -152,7 +152,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality is decided by hash codes alone, and both sides derive them from the native
 			// pointer. Two distinct managed wrappers around the same native object therefore
 			// compare equal. The cast requires other_ to implement IImplementable.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares pointer-derived hash codes, not managed identity.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares pointer-derived hash codes, not managed identity.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -663,7 +663,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares pointer-derived hash codes, not managed identity.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares pointer-derived hash codes, not managed identity.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -1003,7 +1003,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares pointer-derived hash codes, not managed identity.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)(other_)).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers {
           return false;
         }
         // Equality follows the native address, so distinct wrappers over one log compare equal.
-        return ((GetHashCode() == ((object)(((IImplementable)(other)).Implementation)).GetHashCode()) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

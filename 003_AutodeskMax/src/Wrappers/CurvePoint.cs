@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers {
         if (((object)(other) == null)) {
           return false;
         }
-        return ((GetHashCode() == ((object)(((IImplementable)(other)).Implementation)).GetHashCode()) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

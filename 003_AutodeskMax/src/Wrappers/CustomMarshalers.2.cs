@@ -634,7 +634,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality compares the hash of the native addresses, so two separate wrapper
             // instances over the same buffer compare equal.
-            return GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

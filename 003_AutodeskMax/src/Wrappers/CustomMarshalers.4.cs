@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
       // Equality is by native address, through the hash codes of the two pointers, not by managed
       // reference. Two wrappers built over the same pointer are equal. The other object must
       // expose an Implementation whose hash code is its pointer's hash.
-      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Wrappers
       {
         return (false != false);
       }
-      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -678,7 +678,7 @@ namespace Autodesk.Max.Wrappers
       {
         return (false != false);
       }
-      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -999,7 +999,7 @@ namespace Autodesk.Max.Wrappers
       {
         return (false != false);
       }
-      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1120,7 +1120,7 @@ namespace Autodesk.Max.Wrappers
       {
         return (false != false);
       }
-      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
     {
       // This is an identity test. It compares the hash codes of native addresses, not matrix
       // contents.
-      return other != null && this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs( UnmanagedType.U1 )]

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
         /// counts.
         /// </summary>
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
-        public virtual bool Equals(IDRay2 other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
+        public virtual bool Equals(IDRay2 other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IDRay2); }
         
         public virtual unsafe IDPoint2 P

@@ -43,7 +43,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         virtual public bool Equals(IClassDesc other) {
             if(other == null) return false;
-            else return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

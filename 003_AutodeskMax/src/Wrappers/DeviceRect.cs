@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers {
 		/// </summary>
 		public virtual unsafe bool Equals(IDeviceRect other) {
 			if (other == null) return false;
-			return GetHashCode() == other.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		public override unsafe bool Equals(object obj) {

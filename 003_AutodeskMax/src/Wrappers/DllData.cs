@@ -54,7 +54,7 @@ public class DllData : IImplementable , IUnmanagedContainerDllData , IDllData {
 		}
 		public  virtual bool Equals(IDllData other) {
 			if ((object)other==null) return false;
-			 return (GetHashCode()==((object)other.Implementation).GetHashCode());
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 	}
 }

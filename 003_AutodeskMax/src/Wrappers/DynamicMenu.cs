@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality means equal hash codes with other's Implementation, which for these
 			// wrappers is the native pointer.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			// Equality means equal hash codes with other's Implementation, so null is never equal.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers {
                 // Two nulls count as a match. Otherwise entries match when their hash codes are
                 // equal, so two distinct wrappers with colliding hashes are treated as the same
                 // effect. Each access through the indexer asks the owner again for the effect.
-                if (((this[(int)i] == null) && (value == null)) || ((this[(int)i] != null) && (value != null) && this[(int)i].GetHashCode() == value.GetHashCode()))
+                if (((this[(int)i] == null) && (value == null)) || ((this[(int)i] != null) && (value != null) && this[(int)i].Equals((object)value)))
                     return (int)i;
             }
 

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IExpInterface other)
         {
             if (other == null) return false;
-            else return GetHashCode() == other.Implementation.GetHashCode();
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return:MarshalAs(UnmanagedType.U1)]

@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
         {
             // This compares hash codes, which are the native addresses of the two wrapped objects.
             if (other == null) return false;
-            else return GetHashCode() == other.Implementation.GetHashCode();
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return:MarshalAs(UnmanagedType.U1)]

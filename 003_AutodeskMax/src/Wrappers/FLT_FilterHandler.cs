@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
 
       // Equals compares native addresses only; use OperatorEquals for the native comparison of
       // handler contents.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
       if (null == other) return false;
       // Equality compares address hashes, which makes separate wrappers around one native emitter
       // equal.
-      return ((bool)(GetHashCode() == (((IImplementable)other).Implementation).GetHashCode()));
+      return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers {
         /// Compares native addresses via hash codes, reading the other side through its
         /// Implementation. Null is never equal.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { return obj != null? Equals(obj as Autodesk.Max.IFPParamOptions): (bool)false; }
         /// <summary>
         /// Reads and writes the first 32-bit field of the native struct. Storing 4294967295 writes

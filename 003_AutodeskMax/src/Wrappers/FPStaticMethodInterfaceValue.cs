@@ -17,6 +17,6 @@ namespace Autodesk.Max.Wrappers {
         /// Equality with any IInterfaceNotifyCallback compares this hash code with that of the
         /// other's Implementation. Null is never equal.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
     }
 }

@@ -76,7 +76,7 @@ public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValu
     {
       return false;
     }
-    return (GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public override bool Equals(object obj)
   {

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Compares native identity through address hashes; value-equal spheres at different
             // addresses are not equal.
-            var rVal = GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);
             return rVal;
         }

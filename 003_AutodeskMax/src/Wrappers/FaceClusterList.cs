@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Compares hashes of the two native pointers; a null other gives false.
-      return GetHashCode()==((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

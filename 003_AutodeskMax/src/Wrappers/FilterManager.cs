@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality rests on the hashes of the native addresses, not on wrapper identity.
-            return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

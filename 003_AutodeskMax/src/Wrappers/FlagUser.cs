@@ -114,7 +114,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is decided by hash codes alone, so it means sharing the same native
             // address.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         /// <summary>
         /// Define equals test as being on the GetHashCode test

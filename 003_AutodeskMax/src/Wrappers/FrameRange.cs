@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
       if (null == other) return false;
       // Equality compares those address hashes, so two separate wrappers of one native range are
       // equal.
-      return ((bool)(GetHashCode() == (((IImplementable)other).Implementation).GetHashCode()));
+      return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

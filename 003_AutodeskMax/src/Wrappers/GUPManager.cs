@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null) return false;
             // Equality compares hash codes, which here come from the native address.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

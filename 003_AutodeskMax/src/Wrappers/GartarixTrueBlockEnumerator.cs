@@ -336,7 +336,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	/// </summary>
 	[return:MarshalAs(UnmanagedType.U1)]
 	public virtual bool Equals(Autodesk.Max.IOsnapMarker other) {
-	  unchecked { if (other == null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false; }
+	  unchecked { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false; }
 	}
 	
 	[return:MarshalAs(UnmanagedType.U1)]

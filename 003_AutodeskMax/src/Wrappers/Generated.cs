@@ -502,7 +502,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares those address-based hashes. The argument must also implement
             // IImplementable, or the cast throws.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -755,7 +755,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1018,7 +1018,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1281,7 +1281,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1489,7 +1489,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)

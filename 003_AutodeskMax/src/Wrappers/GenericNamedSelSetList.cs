@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
-        public virtual bool Equals(IGenericNamedSelSetList other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
+        public virtual bool Equals(IGenericNamedSelSetList other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IGenericNamedSelSetList); }
         
         public virtual unsafe ITab<IntPtr> Names

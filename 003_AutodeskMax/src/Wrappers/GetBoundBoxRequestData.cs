@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IGetBoundBoxRequestData other)
         {
-            return other == null ? false : (GetHashCode() == ((Autodesk.Max.IImplementable) (Autodesk.Max.IGetBoundBoxRequestData) other).Implementation.GetHashCode());
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IGetBoundBoxRequestData) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

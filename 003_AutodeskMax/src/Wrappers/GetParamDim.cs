@@ -128,7 +128,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equality is decided by the hashes, so two separate wrappers of one native struct
             // compare equal. other must implement IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -134,7 +134,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equal exactly when the hashes match, which makes two wrappers of one native name
             // equal. other must implement IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

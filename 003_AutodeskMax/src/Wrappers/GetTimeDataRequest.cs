@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IGetTimeDataRequest other)
         {
-            return other == null ? false : (GetHashCode() == ((Autodesk.Max.IImplementable) (Autodesk.Max.IGetTimeDataRequest) other).Implementation.GetHashCode());
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IGetTimeDataRequest) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

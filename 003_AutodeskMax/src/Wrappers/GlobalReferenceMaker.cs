@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
 
             // Matching hashes count as equal, so two wrappers of one native maker compare equal.
             // other must implement IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

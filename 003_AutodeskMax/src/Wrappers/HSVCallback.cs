@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares hash codes, i.e. native addresses as hashed by IntPtr, so two
 			// wrappers over the same native object are equal.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1u : 0u) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1u : 0u) != 0;
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -76,7 +76,7 @@ ptr = NativePointer;
     public virtual bool Equals(IHierarchyEntry other) {
       if (other == null) return false;
       return 
-      GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]

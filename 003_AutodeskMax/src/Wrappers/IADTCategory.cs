@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Equality depends only on matching hash codes; the other object is cast to
 			// IImplementable, and its Implementation is compared.
-			return (GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 	}

@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Two wrappers are equal when their hash codes match; the other side is compared
 			// through its Implementation, so it must be IImplementable.
-			return (GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 	}

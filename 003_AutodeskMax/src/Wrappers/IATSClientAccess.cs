@@ -41,7 +41,7 @@ public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATS
 		public  virtual bool Equals(IIATSClientAccess other) {
 			if ((object)other==null) return false;
 			 // Equal when the address-derived hashes match. A null other is never equal.
-			 return (GetHashCode()==((object)other.Implementation).GetHashCode());
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe global::IActionManager10* unmanagedIActionManager10(){return @unmanaged();}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
+		public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other){return (other == null)?false:(((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);}
 	}
 
 	public class CustomMarshalerIActionManager10 : System.Runtime.InteropServices.ICustomMarshaler

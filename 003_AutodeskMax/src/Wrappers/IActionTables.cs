@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Equality rests on hash codes of this wrapper and the other's Implementation rather
 			// than on reference identity.
-			return other != null && ((object)this).GetHashCode() == ((object)((Autodesk.Max.IImplementable)other).Implementation).GetHashCode();
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		private void DestroyNative()

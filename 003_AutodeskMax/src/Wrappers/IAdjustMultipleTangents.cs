@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
       }
       // Goes through Implementation, so an object that delegates to a wrapper compares by that
       // wrapper's native address.
-      return this.GetHashCode() == other.Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
       }
       // Equal hashes of the native address decide equality, so two wrappers created separately for
       // one native object are equal.
-      return this.GetHashCode() == other.Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

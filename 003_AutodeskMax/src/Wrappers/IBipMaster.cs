@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
 			if (other is null) return false;
 			// Two wrappers count as equal when the other's implementation hashes to the same value
 			// as this pointer.
-			if (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) return true;
+			if (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) return true;
 			return false;
 		}
 

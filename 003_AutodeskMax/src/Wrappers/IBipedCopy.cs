@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // other.Implementation must be this concrete IBipedCopy type. Two wrappers are equal
             // when their pointer hash codes match.
-            return GetHashCode() == ((Autodesk.Max.Wrappers.IBipedCopy)other.Implementation).GetHashCode() ? (bool)true : (bool)false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedCopy)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // other.Implementation must be the concrete IBipedExport wrapper. Equality compares
             // pointer hash codes.
-            return GetHashCode() == ((Autodesk.Max.Wrappers.IBipedExport)other.Implementation).GetHashCode() ? (bool)true : (bool)false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedExport)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

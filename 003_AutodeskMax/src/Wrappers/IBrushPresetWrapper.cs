@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIBrushPreset other)
 		{
 			return other != null &&
-			       GetHashCode() == other.Implementation.GetHashCode();
+			       ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	
 		public override bool Equals(object obj) 

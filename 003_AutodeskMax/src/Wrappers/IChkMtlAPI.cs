@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
         {
 			// Equality compares hash codes only, so wrappers over the same native pointer count as
 			// equal even when they are different managed objects.
-			return other != null && ((GetHashCode() == other.Implementation.GetHashCode()) ? true : false);
+			return other != null && ((((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]

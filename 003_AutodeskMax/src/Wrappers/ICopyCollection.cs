@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(IICopyCollection other)
     {
       if (other == null) return false;
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     public override bool Equals(System.Object obj) {
       if (obj is IICopyCollection) return Equals(obj as IICopyCollection);

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers {
       /// </summary>
       public virtual bool Equals(Autodesk.Max.IICustButtonDestructorPolicy other) {
          if (other == null) return false;
-         return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       public override bool Equals(object obj) {

@@ -127,7 +127,7 @@ namespace Autodesk.Max.Wrappers
       
       // Equality is address equality. Wrappers created separately for one native object, such as
       // by repeated marshaling, compare equal.
-      return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

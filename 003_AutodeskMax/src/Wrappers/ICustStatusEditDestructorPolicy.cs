@@ -123,7 +123,7 @@ namespace Autodesk.Max.Wrappers
       
       // Two wrappers compare equal when they point at the same native object, even if they were
       // created by separate marshaling calls.
-      return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

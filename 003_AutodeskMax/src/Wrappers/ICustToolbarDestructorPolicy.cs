@@ -124,7 +124,7 @@ namespace Autodesk.Max.Wrappers
       
       // This compares native addresses. Two wrappers built separately for the same policy object
       // compare equal.
-      return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

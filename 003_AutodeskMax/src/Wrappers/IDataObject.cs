@@ -63,7 +63,7 @@ public class IDataObject : IImplementable, IUnmanagedContainerIDataObject, IIDat
 			return false;
 		}
 		// Two wrappers around the same native pointer compare equal.
-		return GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -76,7 +76,7 @@ using System.Runtime.InteropServices ;
             }
             // Equality is decided by comparing hashes, so it follows the native pointer, not the
             // wrapper reference.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Equality compares hash codes, which means it compares the native pointers behind
             // both wrappers.
-            return this.GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return:MarshalAsAttribute(UnmanagedType.U1)]

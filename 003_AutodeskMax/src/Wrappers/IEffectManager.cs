@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Two wrappers are equal when they hold the same native address, since the hash is
             // that address; compares against the other side's Implementation.
-            return ((other != null) && (this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode()));
+            return ((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
 
 			// Equal when other's implementation hashes like this pointer, so two wrappers of one
 			// native parser compare equal.
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

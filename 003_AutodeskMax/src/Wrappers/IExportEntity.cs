@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares the hashes of both Implementation objects, which here are their native
             // addresses.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equal when both Implementation objects hash alike, which for these wrappers means
             // the same native address.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers {
                 // Equality rests only on hash codes, compared between this wrapper and the
                 // implementation behind the other object, so it is only as exact as GetHashCode;
                 // two distinct objects with colliding hashes would compare equal.
-                return (this.GetHashCode() == ((object)((Autodesk.Max.IImplementable)other).Implementation).GetHashCode()) ? true : false;
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 			}
         }
 	}

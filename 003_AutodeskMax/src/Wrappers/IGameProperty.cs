@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Compares this hash with the other's Implementation hash, so any wrapper type hashing
 			// the same address counts as equal.
-			return (GetHashCode()==other.Implementation.GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -61,7 +61,7 @@ public class IGeomImp : IImplementable, IUnmanagedContainerIGeomImp, IIGeomImp
 			return false;
 		}
 		// Equal when the other side's implementation hashes to the same native address.
-		return GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

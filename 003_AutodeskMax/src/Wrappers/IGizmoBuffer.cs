@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equal when the hashes match, which means two wrappers of one buffer compare equal.
             // other must implement IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

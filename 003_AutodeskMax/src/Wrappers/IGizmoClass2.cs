@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares the hash codes of the two native addresses. The other side's Implementation
             // supplies its hash.
-            return ((GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode()) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

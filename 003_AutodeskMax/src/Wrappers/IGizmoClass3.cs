@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
             if(other == null)
                 return false;
             // Equality compares address-derived hash codes, using the other side's Implementation.
-            return ((GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode()) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

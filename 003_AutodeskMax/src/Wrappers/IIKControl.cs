@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (((object)other) == null)
             return false;
-        return GetHashCode() == other.Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	unsafe override public bool Equals(object obj)

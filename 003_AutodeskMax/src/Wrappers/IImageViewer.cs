@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Compares the hash codes of this wrapper and of other's Implementation, not
 			// references.
-			return other == null ? false : (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false);
+			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		//object
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
             
             // Equal hash codes count as equality. On 64-bit builds, distinct addresses can collide
             // and still compare equal.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

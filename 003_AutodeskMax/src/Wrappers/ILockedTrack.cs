@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             
             // Compares hash codes of the native addresses. On 64-bit builds, different addresses
             // can produce the same hash, so two distinct objects can test equal.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

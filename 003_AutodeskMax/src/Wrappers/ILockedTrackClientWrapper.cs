@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
       unsafe
       {
         // Two separate wrappers built around the same native pointer count as equal.
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
     }
 

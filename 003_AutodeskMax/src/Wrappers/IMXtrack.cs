@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // Uses the other object's Implementation hash, so a derived wrapper at the same address also
       // matches.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {
       if (obj != null) {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Identity is compared through hash codes against the other element's Implementation,
 			// so two distinct wrappers count as equal when their hash codes match.
-			return other != null && ((object)this).GetHashCode() == ((object)((Autodesk.Max.IImplementable)other).Implementation).GetHashCode();
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}
 }

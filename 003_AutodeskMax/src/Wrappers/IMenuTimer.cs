@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
             if (other is null) return false;
             // Equality compares hash codes taken from the native addresses, not the managed
             // references.
-            return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode()? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         
         /// <summary>Compares the wrapped native objects.</summary>

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // The two are equal when their hash codes, taken from the native addresses, match.
-            return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode()? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         
         /// <summary>Compares the wrapped native objects.</summary>

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Compares with other's Implementation, so a proxy matches its wrapper. Null gives
             // false.
-            return ((other != null) ? ((this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode()) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers {
             if (other == null)
                 return false;
             // Identity is the native address hash, the same rule Noncopyable uses.
-            return base.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
     }

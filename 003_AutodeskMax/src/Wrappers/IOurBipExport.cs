@@ -69,7 +69,7 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 			return false;
 		}
 		// Equal when the pointer hash codes match; other must implement IImplementable.
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

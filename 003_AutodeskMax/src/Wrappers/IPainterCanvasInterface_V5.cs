@@ -70,7 +70,7 @@ public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedCont
 			return false;
 		}
 		// Pointer hash comparison; other must implement IImplementable.
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

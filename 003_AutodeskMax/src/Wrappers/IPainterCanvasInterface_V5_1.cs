@@ -68,7 +68,7 @@ public partial class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedCo
 		{
 			return false;
 		}
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

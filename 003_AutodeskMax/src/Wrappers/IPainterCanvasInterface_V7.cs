@@ -67,7 +67,7 @@ public partial class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedCont
 		{
 			return false;
 		}
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -69,7 +69,7 @@ public partial class IPainterInterface_V5 : IImplementable, IUnmanagedContainerI
 		{
 			return false;
 		}
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

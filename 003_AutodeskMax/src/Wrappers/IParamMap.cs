@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      else if ((this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode())) {
+      else if ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) {
         return true;
       }
       else {

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers {
             if (null == other) {
                 return false;
             }
-            return this.GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return:MarshalAsAttribute(UnmanagedType.U1)]

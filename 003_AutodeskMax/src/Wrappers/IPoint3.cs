@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
         /// whatever their owning_ flags say.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IIPoint3 other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
+        public virtual bool Equals(IIPoint3 other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPoint3); }
         #endregion
         #endregion

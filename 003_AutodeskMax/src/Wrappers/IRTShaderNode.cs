@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Compares hash codes, which for these wrappers come from the native address. Two
 			// wrappers created separately for one pointer therefore compare equal.
-			return (other == null) ? false : (this.GetHashCode() == (((IImplementable)other).Implementation).GetHashCode()) ? true : false;
+			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(IIRTShaderManager other)
 		{
 			// Uses the same address-based comparison as IRTShaderNode.Equals.
-			return (other == null) ? false : (this.GetHashCode() == (((IImplementable)other).Implementation).GetHashCode()) ? true : false;
+			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

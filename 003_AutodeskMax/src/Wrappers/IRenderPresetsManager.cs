@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality compares hash codes, which are the held native addresses, so two wrappers
 			// are equal exactly when they wrap the same pointer. The other side is reached through
 			// its Implementation, which must be a wrapper keyed the same way.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

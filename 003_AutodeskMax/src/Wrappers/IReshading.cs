@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
             if ((object) other == null)
                 return false;
             // Equal when both native pointers hash alike; other must also be an IImplementable.
-            return this.GetHashCode() == ((global::Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

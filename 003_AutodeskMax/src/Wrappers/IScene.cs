@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) { return false; }
 			// Compares hash codes of native addresses, so a distinct wrapper around the same
 			// IScene is equal.
-			bool unmanagedthis = GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual bool Equals(IISect other) {
 			if(other == null)
 				return false;
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		public override bool Equals(object obj) {

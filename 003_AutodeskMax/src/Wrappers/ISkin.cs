@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 
             // Compares hashes, so equality means sharing a native pointer. other must implement
             // IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

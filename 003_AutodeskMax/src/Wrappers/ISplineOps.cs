@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // The other side is compared through its Implementation's hash, so wrappers of different
       // types over one pointer match.
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineOps); }
 

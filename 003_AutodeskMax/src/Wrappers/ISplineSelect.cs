@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // Compares against the hash of other's Implementation, so equality follows the native
       // address.
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelect); }
 

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality is a comparison of address hash codes through the other object's
 			// Implementation; null is never equal.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

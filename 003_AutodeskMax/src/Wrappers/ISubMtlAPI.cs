@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals(Autodesk.Max.IISubMtlAPI other) {
       if (other == null) return false;
       // Compares with the hash of other's Implementation, so equality follows the native pointer.
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISubMtlAPI); }
 

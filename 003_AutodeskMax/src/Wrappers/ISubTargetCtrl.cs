@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
           return false;
       // Compares with the other's Implementation, so two distinct wrappers over one native pointer
       // are equal.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode() ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers {
           return false;
       // Uses the other object's Implementation, so a wrapper and one made by the marshaler for the
       // same pointer compare equal.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode() ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

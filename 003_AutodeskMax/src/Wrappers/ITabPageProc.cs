@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals (IITabPageProc other) {
       if (other == null)
           return false;
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode() ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -124,7 +124,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
 
             // If the hash codes are the same, they are the same.
-            return ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() == GetHashCode();
+            return (((Autodesk.Max.IImplementable)other).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer == ((global::Autodesk.Max.INativeObject)this).NativePointer;
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is decided by hash codes, which these wrappers take from the native
             // address. Two wrappers are equal when they hold the same pointer.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

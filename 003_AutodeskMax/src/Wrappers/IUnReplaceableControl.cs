@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers {
          if (object.ReferenceEquals(other, null)) return false;
          // Equality compares hash codes of the pointers, so two distinct wrappers over one native
          // object are equal.
-         return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
            
       /// <summary>

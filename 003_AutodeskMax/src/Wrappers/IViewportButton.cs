@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 								return false;
 						}
 						// Separate wrappers of the same native button compare equal.
-						return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+						return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 				}
 				
 				[return: MarshalAs(UnmanagedType.U1)]

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Wrappers are equal when the hashes of their native pointers match. Null is never
             // equal.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Two wrappers around one native filter compare equal because both hash the same
 			// IntPtr.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1u : 0u) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1u : 0u) != 0;
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares the hashes of the native addresses, not the wrapper references.
-            return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

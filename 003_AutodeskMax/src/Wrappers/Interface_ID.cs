@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 
       // Two wrappers are equal when their native addresses hash alike, whatever wrapper instances
       // they are.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
 		public override unsafe int GetHashCode(){var h = new System.IntPtr(@unmanaged()); return h.GetHashCode();}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public virtual bool Equals(Autodesk.Max.IIntersectionCallback2D other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
+		public virtual bool Equals(Autodesk.Max.IIntersectionCallback2D other){return (other == null)?false:(((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);}
 
 		[return: MarshalAs (UnmanagedType.U1)]
 		public override bool Equals(object obj){return (obj != null)?Equals(obj as Autodesk.Max.IIntersectionCallback2D):false;}

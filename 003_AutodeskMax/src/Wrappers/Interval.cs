@@ -71,7 +71,7 @@ public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInte
     }
     // Compares addresses, not Start or other fields. Two intervals with equal bounds at different
     // addresses are unequal.
-    return (GetHashCode() == ((IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public override bool Equals(object obj)
   {

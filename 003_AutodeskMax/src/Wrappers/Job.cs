@@ -70,7 +70,7 @@ if (other == null)
 
 // Equality compares pointer hash codes, so it follows the native object rather than the wrapper
 // instance.
-return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 }
 [return: MarshalAs(UnmanagedType.U1)]
 

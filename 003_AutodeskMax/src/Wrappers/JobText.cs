@@ -90,7 +90,7 @@ using Autodesk.Max;
         virtual public bool Equals(IJobText other) {
             // The other object must implement IImplementable; null returns false.
             if(other == null) return false;
-            else return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Separate wrappers around one native pointer compare equal, since each hashes that
 			// pointer.
-			return GetHashCode() == other.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

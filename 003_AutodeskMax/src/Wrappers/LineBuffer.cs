@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
         /// Two LineBuffer wrappers are equal when they hold the same native address.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(ILineBuffer other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
+        public virtual bool Equals(ILineBuffer other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ILineBuffer); }
         #endregion
         #endregion

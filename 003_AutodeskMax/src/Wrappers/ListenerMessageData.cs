@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Equality compares hash codes, so two wrappers over the same native pointer are
 			// equal.
-			return (GetHashCode() == ((object)(((Autodesk.Max.IImplementable)other).Implementation)).GetHashCode()) ? true : false;			
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)other).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;			
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
             
             // Equal hash codes are treated as equality, so different objects whose hashes collide
             // also compare equal.
-            return (base.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 }

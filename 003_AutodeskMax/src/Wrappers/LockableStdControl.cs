@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             
             // Equal hash codes count as equal, so hash collisions also compare equal.
-            return (base.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 }

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IMAXException other)
         {
-            return (((other != null) && (this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode())) ? true : false);
+            return (((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

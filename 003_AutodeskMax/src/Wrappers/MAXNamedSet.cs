@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			// Implementation. Because the method is declared new, it is chosen only when the
 			// argument's static type is ICollection.
 			if(other==null) return false;
-			return (((Collectable)this).GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode())?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 	}
 

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 			if(other==null) return false;
 			// A non-null other that is not IImplementable makes the cast throw instead of
 			// returning false.
-			return (((Collectable)this).GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode())?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 	}
 

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 			if(other==null) return false;
 			// Compares this object's hash code with that of other's Implementation. other must be
 			// IImplementable, otherwise the cast throws.
-			return (((Collectable)this).GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode())?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 
 		/// <summary>

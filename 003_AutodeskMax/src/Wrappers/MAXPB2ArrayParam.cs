@@ -53,7 +53,7 @@ public partial class MAXPB2ArrayParam : MAXWrapper, global::Autodesk.Max.IMAXPB2
 		}
 		// Equality is decided only by comparing this wrapper's hash code with that of other's
 		// Implementation; other must implement IImplementable or the cast throws.
-		return ((global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable)this).GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 }
 

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
             return false;
          }
          
-         return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
       }
       
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -31,7 +31,7 @@ public partial class MAXScript_TLS :
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMAXScript_TLS other)
-    { return other != null && this.GetHashCode() == ((other.Implementation)).GetHashCode(); }
+    { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other.Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer; }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)

@@ -137,7 +137,7 @@ namespace Autodesk.Max.Wrappers
 			// Identity comes from comparing hash codes, not pointers: this wrapper's hash against
 			// the hash of other's Implementation, so a foreign ICollectable is compared through
 			// what it wraps.
-			return (((Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable)this).GetHashCode() == ((object)((Autodesk.Max.IImplementable)other).Implementation).GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}
 }

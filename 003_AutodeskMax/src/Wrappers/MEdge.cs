@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality is identity of the wrapped edge, taken from the address hashes, not a
             // comparison of its vertices or faces.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)@other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

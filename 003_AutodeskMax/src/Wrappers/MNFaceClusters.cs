@@ -69,7 +69,7 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
         }
         else
         {
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
     [return: MarshalAs (UnmanagedType.U1)]

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
                 
             // Two wrappers over the same native pointer compare equal, for example one made by the
             // marshaler and one made by the constructor.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     
         public override bool Equals(object obj)

@@ -1595,7 +1595,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals(Autodesk.Max.IFlagUser other) {
       if (((object)(other)) == null)
         return false;
-      return (this.GetHashCode() == ((object)(((Autodesk.Max.IImplementable)(other)).Implementation)).GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     /// <summary>

@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality here means the pointer-based hash codes match. Two separate wrappers over
             // one native object therefore compare equal.
-            return ((this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         /// <summary>Tests for equality between native pointers.</summary>

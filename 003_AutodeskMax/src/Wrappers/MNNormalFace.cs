@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Wrappers are equal when the hashes of their native pointers match, so separate
             // wrappers of one face compare equal.
-            return ((this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         /// <summary>Tests for equality between native pointers.</summary>

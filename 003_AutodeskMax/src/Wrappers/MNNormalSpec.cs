@@ -283,7 +283,7 @@ namespace Autodesk.Max.Wrappers
       if (other == null) return false;
       // Wrappers count as equal when their hash codes match, so equality follows GetHashCode
       // rather than the managed reference. other must implement IImplementable or the cast throws.
-      return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     /// <summary>

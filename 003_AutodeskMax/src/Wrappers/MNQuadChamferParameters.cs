@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Equality compares the hash codes of the two Implementation objects, so
                 // other.Implementation must not be null.
-                return (GetHashCode() == other.Implementation.GetHashCode());
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Hash codes come from the address, so two wrappers of the same native object compare equal.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {
       if (obj != null) {

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
       if(other == null)
         return false;
       // Equal when the other's Implementation hashes to the same address-derived value.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()) ? true : false;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

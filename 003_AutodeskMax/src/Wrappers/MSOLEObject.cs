@@ -72,7 +72,7 @@ public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObjec
     }
     // Compares hash codes only, so wrappers for different pointers whose hashes collide also
     // compare equal.
-    return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]

@@ -165,7 +165,7 @@ namespace Autodesk.Max.Wrappers
             // Identity is decided by comparing this object's hash code with the hash code of
             // other's Implementation. A non-null other that is not IImplementable throws
             // InvalidCastException.
-            return (((object)this).GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
     }
 }

@@ -119,7 +119,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
       return false;
     }
     // Two different objects can share a hash code, so this can report true for distinct objects.
-    return this.GetHashCode() == ((Autodesk.Max.IImplementable)(object)@other).Implementation.GetHashCode();
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(object)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 }
 }

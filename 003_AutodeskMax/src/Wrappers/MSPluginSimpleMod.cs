@@ -217,7 +217,7 @@ namespace Autodesk.Max.Wrappers
 			
 			else
 			{
-				return this.GetHashCode() == other.Implementation.GetHashCode();
+				return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 		}
 		

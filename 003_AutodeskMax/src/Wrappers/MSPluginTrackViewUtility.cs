@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			return (((this.GetHashCode() == ((IImplementable)(other)).Implementation.GetHashCode()) ? true : false));
+			return (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false));
 		}
 	}
 	public unsafe class CustomMarshalerMSPluginTrackViewUtility : ICustomMarshaler

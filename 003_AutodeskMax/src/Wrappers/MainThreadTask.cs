@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
       unsafe 
       {
         // Distinct wrappers around one native task count as equal.
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
     }
 

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Wrappers {
       else {
         // Equality is decided by comparing hash codes, and those hash codes come from native
         // addresses.
-        var res =  (GetHashCode() == ((IImplementable)(other)).Implementation.GetHashCode() ? true : false);
+        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;
       }
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Wrappers {
       }
       else {
         // Two wrappers count as equal when their native addresses give the same hash.
-        var res =  (GetHashCode() == ((IImplementable)(other)).Implementation.GetHashCode() ? true : false);
+        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;
       }

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Compares the hashes of the native addresses, which is identity and not bit contents.
 			// OperatorEquals asks the native side instead.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers {
                 // Equality compares hashes taken from native addresses. Two wrappers around the
                 // same native object therefore count as equal, whichever wrapper instances they
                 // are.
-                return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
             } else {
                 return false;
             }

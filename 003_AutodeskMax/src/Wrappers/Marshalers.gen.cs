@@ -235,7 +235,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Compares hash codes, which come from native addresses, rather than references. The
             // other object is cast to IImplementable, so it must implement that interface.
-            return (((byte)((GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? 1 : 0))!=0);
+            return (((byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0))!=0);
         }
         public override unsafe System.Boolean Equals(System.Object obj) {
             // Any object that is not an IDllDesc, including null, is unequal.

@@ -202,7 +202,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IMatrix3Stack other)
         {
-            return other != null && (this.GetHashCode() == other.Implementation.GetHashCode());
+            return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Wrappers
         public virtual System.Boolean Equals(Autodesk.Max.IMaxLocaleHandler other)
         {
             // Equal when the native-address hashes match, regardless of owning flags.
-            return other != null && (this.GetHashCode() == other.Implementation.GetHashCode());
+            return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IMaxMixerManager other)
         {
-            return other != null && (this.GetHashCode() == other.Implementation.GetHashCode());
+            return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
             // This compares the hashes of the wrapped addresses, which tests identity of the
             // native matrix rather than its values. Value comparisons go through the native Equals
             // and OperatorEquals calls.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)@other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

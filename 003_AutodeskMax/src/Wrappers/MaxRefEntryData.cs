@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(B.IMaxRefEntryData other) {
 			if (other == null)
 				return false;
-			bool result = this.GetHashCode() == other.Implementation.GetHashCode();
+			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;
 		}

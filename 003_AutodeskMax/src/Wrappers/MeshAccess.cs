@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares this pointer's hash with the other wrapper's Implementation hash, so
             // equality follows the native address, not the wrapper instance.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode())?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

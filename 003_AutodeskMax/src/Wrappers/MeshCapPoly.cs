@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode())?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality follows the pointer's hash, so wrappers made at different times for one
 			// object are equal.
-			return GetHashCode() == other.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

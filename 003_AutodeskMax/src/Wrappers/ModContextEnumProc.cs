@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null) { return false; }
 
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

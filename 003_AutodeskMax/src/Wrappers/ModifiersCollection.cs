@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers {
             // entry. The method returns -1 on an empty stack or when nothing matches.
             for (uint i = 0; i < (uint)this.Count; ++i) {
                 if (((value == null) && (this[(int)i] == null))
-                    || ((value != null) && (this[(int)i] != null) && (this[(int)i].GetHashCode() == value.GetHashCode()))) {
+                    || ((value != null) && (this[(int)i] != null) && (this[(int)i].Equals((object)value)))) {
                     return (int)i;
                 }
             }

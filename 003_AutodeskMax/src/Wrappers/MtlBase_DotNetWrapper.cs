@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers {
         {
             if (other == null)
                 return false;
-            return base.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion
 

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMultFprintParams other)
         {
-            return ((other != null) ? ((this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode()) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -86,7 +86,7 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 		}
 		// Equality compares the hash of each native address, so other's Implementation must be a
 		// wrapper of this kind.
-		return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -85,7 +85,7 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 		}
 		// This compares the native-address hashes, so other's Implementation must wrap a native
 		// object in the same way.
-		return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

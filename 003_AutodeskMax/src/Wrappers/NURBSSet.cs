@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return (GetHashCode() == other.Implementation.GetHashCode()) ? true : false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
         public override bool Equals(object obj)
         {

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares native-address hashes, not managed identity. Two wrappers made by
 			// MarshalNativeToManaged for one address compare equal.
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers{
 		public virtual bool Equals(Autodesk.Max.INURBSTrimPoint other) {
 			if(other == null) return false;
 			// Equality compares hash codes, which are native addresses, not wrapper references.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {

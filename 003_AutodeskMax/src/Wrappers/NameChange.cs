@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
             if (other is null) return false;
             // Equality compares pointer hashes, not the name text, so two structs holding the same
             // old name are unequal.
-            return GetHashCode() == ((object)other.Implementation).GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

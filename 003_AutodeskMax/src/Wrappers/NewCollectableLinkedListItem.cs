@@ -101,7 +101,7 @@ namespace Autodesk.Max.Wrappers
 
             // Compares native addresses by hash; two wrappers over the same pointer are equal even
             // when they are different managed objects.
-            return (GetHashCode() == ((((Autodesk.Max.IImplementable)(other)).Implementation).GetHashCode()));
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.IImplementable)(other)).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares hashes, so it means "same native address" as seen through
 			// IntPtr.GetHashCode.
-			bool ret = GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;
 		}

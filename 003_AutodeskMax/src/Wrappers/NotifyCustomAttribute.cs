@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             if (other is null) return false;
             // Two wrappers are equal when their pointer hashes match, regardless of field
             // contents.
-            return GetHashCode() == ((object)other.Implementation).GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 			if ((object)other == null)
 				return false;
 			// Equality rests only on matching hashes of the native address.
-			bool ret = GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;
 		}

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality is by pointer hash, not by the IType value.
-            return GetHashCode() == ((object)other.Implementation).GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

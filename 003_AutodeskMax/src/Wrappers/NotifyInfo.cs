@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equal pointer hashes mean equal, whatever Intcode or CallParam hold.
-            return GetHashCode() == ((object)other.Implementation).GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Compares hash codes, that is the native addresses. The other object must be
             // IImplementable, or the cast throws.
-            bool __result = (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             System.GC.KeepAlive(this);
             return __result;
         }

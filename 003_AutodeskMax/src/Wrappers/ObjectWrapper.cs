@@ -125,9 +125,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			int hashCode = GetHashCode();
 			IImplementable implementable = other;
-			return hashCode == implementable.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementable.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -72,7 +72,7 @@ public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 			return false;
 		}
 		// Compares pointer hash codes; other must implement IImplementable.
-		return GetHashCode() == (other as IImplementable).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -62,7 +62,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, Autodes
 		{
 			return false;
 		}
-		return GetHashCode() == ((object)((IImplementable)other).Implementation).GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) { return false; }
 			// Equal when the hash codes of both native addresses match, whichever managed wrappers
 			// hold them.
-			bool unmanagedthis = GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IParticleID other)
         {
             // Uses the other's Implementation, so any facade over the same address is equal.
-            return other != null && this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

@@ -877,7 +877,7 @@ namespace Autodesk.Max.Wrappers
             }
             // A null Implementation on a non-null other throws NullReferenceException here rather
             // than returning false.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IISubMtlAPI other)
@@ -888,7 +888,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Same rule as the other overloads: null is false, otherwise the hash codes are
             // compared.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IIPatchSelectData other)
@@ -898,7 +898,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Same rule: null is false, otherwise the hash codes are compared.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IIPatchSelect other)
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Same rule: null is false, otherwise the hash codes are compared.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IIPatchOps other)
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Same rule: null is false, otherwise the hash codes are compared.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 }

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Two collectables are treated as equal when their hash codes match; a null argument gives
       // false.
-      return other != null && this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode() != false;
+      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer != false;
     }
   }
 }

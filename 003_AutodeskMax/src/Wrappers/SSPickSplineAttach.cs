@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Equality is by hash code: true whenever this object's hash matches
                 // other.Implementation's hash.
-                return (this.GetHashCode()) == (other.Implementation.GetHashCode()) ? true : false;
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
             }
         }
 

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
             // other collection's Implementation object. Two distinct objects whose hash codes
             // collide would also compare equal, and other must implement IImplementable or the
             // cast throws.
-            return (GetHashCode() == ((object)(((IImplementable)(other)).Implementation)).GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
     

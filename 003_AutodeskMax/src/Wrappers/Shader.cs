@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equality rests only on hash codes. The other object must be IImplementable, or the
             // cast throws InvalidCastException.
-            return (this.GetHashCode()==((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
 
     }

@@ -36,23 +36,23 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public virtual bool Equals(Autodesk.Max.IAttachMatDlgUser other) {
       if (other == null) return false;
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISubMtlAPI other) {
       if (other == null) return false;
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelectData other) {
       if (other == null) return false;
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelect other) {
       if (other == null) return false;
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineOps other) {
       if (other == null) return false;
-      return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected override void Dispose(bool disposing) {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // Equality is a hash comparison of the two Implementations, so two wrappers over one pointer
       // are equal.
-      return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     public override bool Equals(object obj) {

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // This is true only when the other's Implementation hashes like an IntPtr of the same
       // pointer.
-      return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     public override bool Equals(object obj) {

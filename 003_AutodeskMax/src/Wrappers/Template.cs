@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITemplate other)
     {
       if (other == null) return false;
-      return ((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual object Implementation { get { return this; } }
 		public override unsafe int GetHashCode() { return ((nint)this.unmanaged()).GetHashCode();}
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual bool Equals(ITexHandle other) {  if (other == null) return false; return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode(); }
+		public virtual bool Equals(ITexHandle other) {  if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) { return obj == null ? false : this.Equals(obj as ITexHandle); }
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
       
       // Equality means the same native address. Wrappers created separately for one toolbar item
       // compare equal.
-      return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Equality compares hash codes, not references. other's Implementation supplies its code, so
       // a wrapper equals any wrapper of the same native address.
-      return other != null && (this.GetHashCode() == other.Implementation.GetHashCode());
+      return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

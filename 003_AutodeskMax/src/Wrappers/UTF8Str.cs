@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 			if(other == null )
 				return false;
 			
-			return GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]		
@@ -291,7 +291,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			if(other == null )
 				return false;
 			
-			return GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]		

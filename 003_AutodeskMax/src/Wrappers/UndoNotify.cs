@@ -269,7 +269,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Equality compares hash codes of native addresses, reached through Implementation. A
       // wrapper and an object that forwards to it therefore compare equal.
-      return other == null ? false : GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs( UnmanagedType.U1 )]
     public virtual bool Equals( Autodesk.Max.IImpInterface other )
     {
-      return other == null ? false : GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
 			// Equality compares hash codes, which come from the native address, so two wrappers
 			// around the same native object are equal.
-			return (bool)(GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -438,7 +438,7 @@ namespace Autodesk.Max.Wrappers
     // Equality follows the native address, so separate wrappers over the same native list compare
     // equal. The other side is resolved through Implementation so a forwarding object compares by
     // its wrapper.
-    bool num = GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     result = num;
    }
    return result;
@@ -826,7 +826,7 @@ namespace Autodesk.Max.Wrappers
    }
    else
    {
-    bool num = GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     result = num;
    }
    return result;

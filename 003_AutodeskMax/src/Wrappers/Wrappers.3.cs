@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Two wrappers are equal when their native pointers hash alike, so separate wrappers
             // over the same native layout_data compare equal. The field values are never compared.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Wrappers
             // Identity comparison: this is true only when both wrappers hash their native pointers
             // alike. Two distinct matrices with equal values compare false here; use
             // OperatorEquals or Equals(M, epsilon) to compare values.
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -842,7 +842,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -469,7 +469,7 @@ public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_
       return false;
     // Compares hash codes taken from the implementations, so a proxy and the wrapper it forwards
     // to compare equal.
-    return GetHashCode() == other.Implementation.GetHashCode();
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -605,7 +605,7 @@ public partial class node_find : IImplementable, IUnmanagedContainernode_find, I
   public virtual bool Equals(Inode_find other) {
     if (other == null)
       return false;
-    return GetHashCode() == other.Implementation.GetHashCode();
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -726,7 +726,7 @@ public partial class node_get : IImplementable, IUnmanagedContainernode_get, Ino
   public virtual bool Equals(Inode_get other) {
     if (other == null)
       return false;
-    return GetHashCode() == other.Implementation.GetHashCode();
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Hash codes come from native addresses, so two wrappers over one native object
             // compare equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

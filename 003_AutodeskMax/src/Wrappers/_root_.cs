@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Hash codes come from native addresses, so two wrappers over the same native object
             // compare equal whatever their owning flags.
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return Equals(obj as IMeshData); }
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return Equals(obj as IWireMeshData); }
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return Equals(obj as IMeshFaceData); }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Wrappers built separately for one native animal are equal, since both hash the same
 			// pointer.
-			return GetHashCode() == other.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

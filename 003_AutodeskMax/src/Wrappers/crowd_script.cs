@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 			{
 					return false;
 			}
-			return GetHashCode() == other.Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -824,7 +824,7 @@ namespace Autodesk.Max.Wrappers
             // Equality is by native address. Both hash codes are the wrapped pointer's hash, so
             // two separate wrappers over one native object compare equal. The other side's
             // Implementation must hash the same way for this to hold.
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

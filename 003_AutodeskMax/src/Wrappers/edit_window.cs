@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Equal when both wrap the same native address.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

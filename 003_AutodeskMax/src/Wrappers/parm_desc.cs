@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Equality compares those address hashes, so it tracks the native object, not the
             // wrapper instance.
-            return (((other != null) && (this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode())) ? true : false);
+            return (((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

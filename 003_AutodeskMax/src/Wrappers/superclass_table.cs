@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Wrappers count as equal when they wrap the same native address, whichever one owns
 			// it.
-			return (GetHashCode() == (((Autodesk.Max.IImplementable)other).Implementation).GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

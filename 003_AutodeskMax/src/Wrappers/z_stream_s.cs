@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.Iz_stream_s other)
 		{
 			if (other == null) return false;
-			return (GetHashCode() == (((Autodesk.Max.IImplementable)other).Implementation).GetHashCode());
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Animatable.Wrappers
             else
             {
                 // Compares address hashes, which on 64-bit can coincide for different addresses.
-                return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             }
         }
 

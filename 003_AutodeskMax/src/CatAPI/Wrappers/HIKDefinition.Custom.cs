@@ -85,7 +85,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public virtual bool Equals(IHIKDefinition other)
 		{
 			if ( other == null ) return false;
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

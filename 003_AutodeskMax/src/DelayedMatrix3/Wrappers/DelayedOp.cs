@@ -82,7 +82,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
       }
 
       // Equality compares native addresses through the other wrapper's Implementation.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -98,7 +98,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
         return false;
       }
       // Compares native addresses through the other object's Implementation, not vertex contents.
-      return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     /// <summary>Same as c++ impl</summary>

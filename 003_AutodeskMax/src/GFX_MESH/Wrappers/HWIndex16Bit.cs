@@ -80,7 +80,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       }
       // Equality compares only the pointer hashes, so wrappers are equal when they share an
       // address, whoever owns it.
-      return (GetHashCode() == @other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (@other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 
     /// <inheritdoc/>

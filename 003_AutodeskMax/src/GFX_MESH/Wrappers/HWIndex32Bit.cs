@@ -76,7 +76,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
         return false;
       }
       // Two wrappers count as equal when their pointer hashes match.
-      return (GetHashCode() == @other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (@other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 
     /// <inheritdoc/>

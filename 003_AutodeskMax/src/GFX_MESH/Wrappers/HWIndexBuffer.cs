@@ -38,7 +38,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// <summary>
         /// Equality follows the native address, so two wrappers around one buffer compare equal.
         /// </summary>
-        public virtual bool Equals(IHWIndexBuffer other) { return (other == null) ? false : (this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()); }
+        public virtual bool Equals(IHWIndexBuffer other) { return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer); }
         public override bool Equals(object obj) { return (obj == null) ? false : this.Equals(obj as IHWIndexBuffer); }
 
         unsafe public virtual void FreeBuffer() { global::Module1.bdff(this.@unmanaged()); }

@@ -143,7 +143,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
             global::Module1.bdem(this.unmanaged(),__tvertexList,__tgfxNormalList,__tfaceNormalList,__tchangedVerts,count);
         }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IHWTupleMesh other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
+        public virtual bool Equals(IHWTupleMesh other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHWTupleMesh); }
         #endregion
         #endregion

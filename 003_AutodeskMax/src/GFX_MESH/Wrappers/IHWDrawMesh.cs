@@ -79,7 +79,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
             // Compares with the hash of other's Implementation, not of other itself, so an object
             // that exposes a wrapper through Implementation compares by that wrapper's native
             // pointer.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

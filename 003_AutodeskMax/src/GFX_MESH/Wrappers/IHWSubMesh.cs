@@ -89,7 +89,7 @@ public partial class IHWSubMesh : Autodesk.Max.IImplementable,
 		if (other == null) return false;
 		// The other wrapper's Implementation is hashed, so equality follows the native pointer
 		// rather than the wrapper instance.
-		return GetHashCode () == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode ();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	[return: MarshalAs (UnmanagedType.U1)]

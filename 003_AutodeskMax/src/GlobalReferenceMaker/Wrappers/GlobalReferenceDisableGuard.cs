@@ -110,7 +110,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
             if ((object)other == null) return false;
             // Equality compares those address hashes, so two wrappers of one native guard count as
             // equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         

@@ -67,7 +67,7 @@ namespace Autodesk.Max.IAssignVertexColors.Wrappers
       if (other is null) {
         return false;
       }
-      return this.GetHashCode() == other.Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -81,7 +81,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
             {
                 return false;
             }
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -77,7 +77,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		{
 			// Two wrappers whose native addresses hash alike compare equal, including separate
 			// wrappers of one callback.
-			return other == null ? false : (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false);
+			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		//object
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -196,7 +196,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             // Compares hash codes only, so equality depends on the hash of the other
             // Implementation matching this pointer's hash.
-            return other == null ? false : (GetHashCode() == ((object)other.Implementation).GetHashCode() ? true : false);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)

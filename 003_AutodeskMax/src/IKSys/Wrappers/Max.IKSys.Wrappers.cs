@@ -87,7 +87,7 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 		}
 		else
 		{
-			result = GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			result = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		return result;
 	}

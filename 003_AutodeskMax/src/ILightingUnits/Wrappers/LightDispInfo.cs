@@ -90,7 +90,7 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 			{
 				return false;
 			}
-			return (byte)((GetHashCode() == other.Implementation.GetHashCode()) ? 1 : 0) != 0;
+			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

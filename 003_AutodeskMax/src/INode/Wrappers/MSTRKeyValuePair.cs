@@ -63,7 +63,7 @@ namespace Autodesk.Max.INode.Wrappers
 				return false;
 			// Only pointer identity counts here; use OperatorEquals to compare key and value
 			// contents.
-			bool result = this.GetHashCode() == other.Implementation.GetHashCode();
+			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Interface.Wrappers
         {
             if ((object)other == null) return false;
             // Compares address hashes, so wrappers sharing one native guard are equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         

@@ -297,7 +297,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
       if (other == null) return false;
       // Equality compares hash codes, so two wrappers count as equal exactly when their pointers
       // hash alike. Ownership plays no part in this.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs (UnmanagedType.U1)]
@@ -464,7 +464,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
       if (other == null) return false;
       // Two wrappers are equal when they hash alike, which in practice means they share one native
       // address.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs (UnmanagedType.U1)]

@@ -95,7 +95,7 @@ namespace Autodesk.Max.MacroRecorder.Wrappers
             return false;
 
          // Equality follows the native address, not wrapper identity.
-         return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

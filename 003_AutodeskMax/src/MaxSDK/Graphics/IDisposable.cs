@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
           // Wrappers are equal when their hash codes match, i.e. when both resolve to the same
           // native pointer hash, even if they are different managed instances.
-          return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ;
+          return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if (other == null)
                 return false;
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         public override unsafe bool Equals(object obj)

@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		public virtual bool Equals(IDependentBundle other) {
 			if (other == null)
 				return false;
-			bool result = this.GetHashCode() == other.Implementation.GetHashCode();
+			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
       // Equality follows the native address through the other wrapper's Implementation, not
       // wrapper identity.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

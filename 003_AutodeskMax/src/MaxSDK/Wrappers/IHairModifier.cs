@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       {
         return false;
       }
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()) /* True if underlying pointer is the same */;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj)

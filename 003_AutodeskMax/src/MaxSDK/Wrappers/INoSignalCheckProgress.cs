@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			}
 			// Equality compares hash codes of native addresses; a non-wrapper implementation of
 			// the interface is compared by its own GetHashCode.
-			return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.IDeleteThisDestructor other)
         {
             // Equality rests on hash codes of the other Implementation, not on type.
-            return other == null ? false : (GetHashCode() == ((object)other.Implementation).GetHashCode() ? true : false);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)

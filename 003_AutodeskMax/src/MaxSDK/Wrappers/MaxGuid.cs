@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 				return false;
 			// Equality compares pointer hash codes, so two wrappers over the same native object
 			// are equal regardless of ownership.
-			bool result = this.GetHashCode() == other.Implementation.GetHashCode();
+			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             if (other == null) {
                 return false;
             }
-            bool result = GetHashCode() == ((object) other.Implementation).GetHashCode();
+            bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             GC.KeepAlive(this);
             return result;
         }

@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

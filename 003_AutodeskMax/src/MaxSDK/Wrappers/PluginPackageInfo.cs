@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 				return false;
 			// Equality compares hash codes, meaning two wrappers are equal when they share a
 			// native address as far as the hash distinguishes it.
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

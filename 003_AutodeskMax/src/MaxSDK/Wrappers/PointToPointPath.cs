@@ -62,7 +62,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (other is null)
 				return false;
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             if ((object)other == null) { return false; }
             // Equality is pointer identity: the hash codes come from the native addresses, so two
             // wrappers over the same native record compare equal.
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override  bool Equals(object obj)

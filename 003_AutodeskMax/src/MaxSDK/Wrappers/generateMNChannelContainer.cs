@@ -120,7 +120,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
       // Compares pointer hashes, so wrappers sharing one native address count as equal.
-      retval = GetHashCode() == tmp.GetHashCode();
+      retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
       return retval;
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Wrappers {
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
       // Equality relies on the pointer hash from GetHashCode, not on reference identity.
-      retval = GetHashCode() == tmp.GetHashCode();
+      retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
       return retval;
@@ -887,7 +887,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
-      retval = GetHashCode() == tmp.GetHashCode();
+      retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
       return retval;
@@ -1099,7 +1099,7 @@ namespace Autodesk.Max.Wrappers {
       }
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
-      retval = GetHashCode() == tmp.GetHashCode();
+      retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
       return retval;

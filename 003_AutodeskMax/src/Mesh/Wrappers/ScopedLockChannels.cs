@@ -88,7 +88,7 @@ namespace Autodesk.Max.Mesh.Wrappers
                 return false;
             }
             // Equality compares address hashes, not ownership.
-            var __ret = (GetHashCode() == ((IImplementable)@other).Implementation.GetHashCode());
+            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -89,7 +89,7 @@ namespace Autodesk.Max.PF.Wrappers
 			}
 			// Equality compares pointer hashes, so two wrappers over the same native object are
 			// equal whatever their ownership; other must implement IImplementable.
-			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

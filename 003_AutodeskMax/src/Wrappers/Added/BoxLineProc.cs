@@ -34,7 +34,7 @@ public class BoxLineProc : global::Autodesk.Max.Wrappers.PolyLineProc, IUnmanage
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
 }
 }

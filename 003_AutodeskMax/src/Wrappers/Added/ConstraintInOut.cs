@@ -51,7 +51,7 @@ public class ConstraintInOut : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -105,7 +105,7 @@ public class ConstraintInOut : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   protected virtual void Dispose(bool disposing)
   {

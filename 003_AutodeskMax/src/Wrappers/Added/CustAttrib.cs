@@ -51,7 +51,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -1058,7 +1058,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
   {
@@ -1070,7 +1070,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   protected virtual void Dispose(bool disposing)
   {

@@ -1067,7 +1067,7 @@ public class IADTObjMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnma
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.MaxSDK.Util.INoncopyable other)
   {
@@ -1075,7 +1075,7 @@ public class IADTObjMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnma
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
 }
 }

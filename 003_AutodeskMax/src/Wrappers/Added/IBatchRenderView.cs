@@ -51,7 +51,7 @@ public class IBatchRenderView : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -312,7 +312,7 @@ public class IBatchRenderView : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.MaxSDK.Util.INoncopyable other)
   {
@@ -320,7 +320,7 @@ public class IBatchRenderView : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   protected virtual void Dispose(bool disposing)
   {

@@ -51,7 +51,7 @@ public class IMXtrackgroup : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -107,7 +107,7 @@ public class IMXtrackgroup : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   protected virtual void Dispose(bool disposing)
   {

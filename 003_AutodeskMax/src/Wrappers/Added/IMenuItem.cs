@@ -55,7 +55,7 @@ public class IMenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -208,7 +208,7 @@ public class IMenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe void SetOrigin(global::Autodesk.Max.IIPoint2 origin, global::Autodesk.Max.IMenuElement.OriginLocation location)
   {

@@ -31,7 +31,7 @@ public class RenderItemHandleArray : global::Autodesk.Max.MaxSDK.Graphics.Wrappe
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe uint NumberOfRenderItems
   {

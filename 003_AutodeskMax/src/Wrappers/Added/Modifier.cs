@@ -54,7 +54,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (obj is global::Autodesk.Max.IImplementable other)
     {
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     return false;
   }
@@ -1468,7 +1468,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
   {
@@ -1480,7 +1480,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
   protected virtual void Dispose(bool disposing)
   {

@@ -543,7 +543,7 @@ public class ParamBlockDesc2 : global::Autodesk.Max.Wrappers.BaseInterfaceServer
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
 }
 }

@@ -27,7 +27,7 @@ public class SelectModBox : global::Autodesk.Max.Wrappers.TransformModBox, IUnma
     {
       return false;
     }
-    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
 }
 }

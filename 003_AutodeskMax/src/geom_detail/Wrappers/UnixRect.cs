@@ -85,7 +85,7 @@ namespace Autodesk.Max.geom_detail.Wrappers {
             }
             // Equal means the same native address. A managed object that is not IImplementable
             // throws.
-            bool __result = (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             System.GC.KeepAlive(this);
             return __result;
         }

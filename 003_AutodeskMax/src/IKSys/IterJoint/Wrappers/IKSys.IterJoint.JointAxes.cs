@@ -94,7 +94,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
       if (other == null) {
         return false;
       }
-      return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     /// <summary>Same as c++ impl</summary>

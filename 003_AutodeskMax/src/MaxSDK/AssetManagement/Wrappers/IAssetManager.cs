@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             };
             // Equality compares hash codes, so it depends on GetHashCode in the base class, and
             // any argument that is not IImplementable throws on the cast.
-            return this.GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

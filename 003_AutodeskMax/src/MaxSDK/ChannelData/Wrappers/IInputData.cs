@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             };
             // Equality means the same native address, read through Implementation, no matter which
             // wrapper instance is used.
-            return this.GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
                 return false;
             };
             // Two wrappers are equal when they point at the same native address.
-            return this.GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

@@ -74,7 +74,7 @@ public class IColorEngine : IImplementable, IUnmanagedContainerIColorEngine, IIC
 		{
 			return false;
 		}
-		bool flag = GetHashCode() == ((object)other.Implementation).GetHashCode();
+		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		GC.KeepAlive(this);
 		return flag;
 	}

@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
 			if (other == null)
 				return false;
 			// Equal only when both wrap the same native pointer.
-			bool result = this.GetHashCode() == other.Implementation.GetHashCode();
+			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;
 		}

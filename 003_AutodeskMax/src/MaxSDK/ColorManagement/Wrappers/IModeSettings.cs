@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
                 return false;
             // Compares pointer-based hashes of this wrapper and other's Implementation. The other
             // object must be IImplementable, or the cast throws.
-            var __result_ = this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);
             return __result_;
         }

@@ -88,7 +88,7 @@ public class ImageLayoutInfo : IImplementable, IUnmanagedContainerImageLayoutInf
 		{
 			return false;
 		}
-		bool flag = GetHashCode() == ((object)other.Implementation).GetHashCode();
+		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		GC.KeepAlive(this);
 		return flag;
 	}

@@ -92,7 +92,7 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 		{
 			return false;
 		}
-		bool flag = GetHashCode() == ((object)other.Implementation).GetHashCode();
+		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		GC.KeepAlive(this);
 		return flag;
 	}

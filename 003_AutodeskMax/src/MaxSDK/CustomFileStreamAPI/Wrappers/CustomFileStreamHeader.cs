@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             };
             // Equality means the same native address, read through the other object's
             // Implementation.
-            return this.GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

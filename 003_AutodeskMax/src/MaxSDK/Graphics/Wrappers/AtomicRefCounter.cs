@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 
 		public virtual bool Equals( IAtomicRefCounter other ) {
 			if ( other == null ) return false;
-			return ( GetHashCode() == other.Implementation.GetHashCode() );
+			return ( ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer );
 		}
 
 		public override bool Equals( object obj ) {

@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       if ((object)other == null)  return false;
       // Equality compares hash codes, that is native addresses, so wrappers made separately for
       // one pointer compare equal.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 

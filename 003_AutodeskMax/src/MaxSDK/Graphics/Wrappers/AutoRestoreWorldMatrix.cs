@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       bool flag;
       if (other != null)
       {
-        flag = this.GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+        flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
       else
       {

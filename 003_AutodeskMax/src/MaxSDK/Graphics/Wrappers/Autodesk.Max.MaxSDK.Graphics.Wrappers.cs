@@ -115,7 +115,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             object P_2 = P_1.Implementation;
             // Equality compares the hash of each wrapper's native pointer, not the element values.
             // Two separate wrappers around the same native matrix therefore compare equal.
-            return (GetHashCode() == P_2.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (P_2 as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			// Equality compares hash codes of the native addresses; a non-wrapper with a colliding
 			// hash would also compare equal.
-			return other != null && GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

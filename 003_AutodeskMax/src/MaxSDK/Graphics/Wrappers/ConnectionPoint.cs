@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IConnectionPoint other)
 		{
 			// Equality is hash equality of the native addresses.
-			return other != null && GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

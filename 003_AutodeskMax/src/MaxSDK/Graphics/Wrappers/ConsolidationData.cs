@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual bool Equals(IConsolidationData other)
         {
             return ((other != null) ? 
-                    (this.GetHashCode() == ((object)(other.Implementation)).GetHashCode()) : 
+                    (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(other.Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) : 
                     false);
         }
         

@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IDeviceCaps other)
 		{
 			if(other == null) return false;
-			return ((GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -62,7 +62,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     {
       if ((object)other == null)  return false;
       // Equality is by native address, compared through hash codes.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 

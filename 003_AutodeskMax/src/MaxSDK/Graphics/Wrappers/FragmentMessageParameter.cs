@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 				return false;
 			}
 			// other must resolve through Implementation. Matching hashes are treated as equality.
-			return (bool)(GetHashCode() == ((IImplementable)other).Implementation.GetHashCode() ? true : false);
+			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

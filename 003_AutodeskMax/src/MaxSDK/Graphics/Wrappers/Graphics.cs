@@ -250,7 +250,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Equality means the same native address as the other wrapper's Implementation; no
             // values are compared. Wrappers of different types that share an address also compare
             // equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -880,7 +880,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return false;
             // Compares native addresses through the hash codes, so any two wrappers around one
             // native state are equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 // objects wrapping the same native blend state count as equal. The other side is
                 // reached through Implementation, so a proxy implementing the interface compares
                 // by the object behind it.
-                return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -335,7 +335,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 // The comparison is by native pointer hash, as in the other wrappers, so wrappers
                 // around the same native utility are equal.
-                return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -802,7 +802,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 // Equality is by native pointer hash, so two wrappers around one context are
                 // equal.
-                return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]

@@ -586,7 +586,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             // Strategies are equal when their native pointer hashes match. Two wrappers created
             // separately by the marshaler for the same native strategy therefore compare equal.
-            return ((GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()));
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

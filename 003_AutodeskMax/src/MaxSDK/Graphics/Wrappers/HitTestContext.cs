@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         return false;
       // Equality compares hashes of the native addresses, so distinct wrappers of one native
       // context are equal.
-      return GetHashCode() == other.Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:MarshalAs(UnmanagedType.U1)]

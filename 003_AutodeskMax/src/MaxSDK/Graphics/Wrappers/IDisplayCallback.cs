@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(other == null) return false;
 			// Equality goes through the IRefObject hash code and compares it with the other
 			// object's implementation hash.
-			return ((((Autodesk.Max.MaxSDK.Graphics.Wrappers.IRefObject)this).GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 	} //IDisplayCallback
 	/// <summary>

@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(other == null) return false;
 			// Identity is the native pointer's hash, so separate wrappers of one pipeline are
 			// equal.
-			return ((GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

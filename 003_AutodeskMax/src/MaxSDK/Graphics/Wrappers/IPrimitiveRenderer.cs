@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(other == null) return false;
 			// Equality compares hash codes, so wrappers around the same native pointer count as
 			// equal even when they are different managed objects.
-			return ((GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode()) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     public virtual bool Equals(IIRefObject other) {
       return other == null
         ? false
-        : GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+        : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 }

@@ -76,7 +76,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if (other == null)
                 return false;
             // Equality is decided by comparing IntPtr hash codes of the native addresses.
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

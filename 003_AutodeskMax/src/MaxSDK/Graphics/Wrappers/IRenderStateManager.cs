@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     public virtual bool Equals(IIRenderStateManager other) {
       // Equality compares hash codes only, so wrappers around distinct native objects whose
       // address hashes collide on a 64-bit process also count as equal.
-      return other == null ? false : GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     public override bool Equals(object obj) {

@@ -98,7 +98,7 @@ public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, I
 			return false;
 		}
 		// Equal when both wrap the same native address, even if they are distinct managed objects.
-		return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	/// Returns true if the specified object is equal to the current object.

@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if ((object)other == null) return false;
             // Only hash codes are compared here, so two distinct native objects with equal field
             // values are not equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

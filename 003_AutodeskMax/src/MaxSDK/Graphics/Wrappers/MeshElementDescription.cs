@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         public virtual bool Equals( /* (const) Const paramter not supported */ IMeshElementDescription other) {
             if (other == null)
                 return false;
-            return (GetHashCode() == /* REF_LOCAL */ other.Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (/* REF_LOCAL */ other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         /// <summary> Compares if two tm descriptors are the same by comparing there pointer

@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       if (other == null) {
         return false;
       }
-      return (GetHashCode() == other.Implementation.GetHashCode());
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 
     public override bool Equals(object obj) {

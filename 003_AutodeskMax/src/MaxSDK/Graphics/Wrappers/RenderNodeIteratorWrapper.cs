@@ -141,7 +141,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if(((object)other) == null)
                 return false;
-            return this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(System.Object obj)

@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     public virtual bool Equals(IRenderRegion other) {
-      return other == null ? false : GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     public override bool Equals(object obj) {

@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return false;
             // Hash codes come from the native address, so wrappers over the same native object
             // compare equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     {
       if ((object)other == null)  return false;
       // Compares native addresses through their hashes rather than managed identity.
-      return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IStencilOperation other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(IStencilOperation other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IStencilOperation); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IDepthStencilState other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(IDepthStencilState other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDepthStencilState); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -129,7 +129,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IDisplayCallbackContext other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(IDisplayCallbackContext other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDisplayCallbackContext); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -230,7 +230,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IIVirtualDevice other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(IIVirtualDevice other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IIVirtualDevice); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }

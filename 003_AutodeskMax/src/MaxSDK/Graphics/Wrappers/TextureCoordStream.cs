@@ -95,7 +95,7 @@ public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextu
 		}
 		// Wrappers over the same native address are equal. The comparison goes through the other
 		// wrapper's Implementation.
-		return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	/// Returns true if the specified object is equal to the current object.

@@ -83,7 +83,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return false;
             // Compares hash codes of IntPtr values; on 64-bit builds distinct addresses can share
             // a hash and compare equal.
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return false;
             // Equality compares hash codes of native addresses, so wrappers of one native context
             // are equal.
-            return GetHashCode() == other.Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

@@ -87,7 +87,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
       }
       // Equal hash codes are taken as the same pointer; on 64-bit addresses the IntPtr hash can
       // collide, so this is not a strict identity test.
-      return (GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()) /* True if underlying pointer is the same */;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj)

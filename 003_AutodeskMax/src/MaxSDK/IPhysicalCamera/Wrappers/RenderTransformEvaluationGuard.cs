@@ -102,7 +102,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IRenderTransformEvaluationGuard other)
       {
          if (other == null) return false;
-         return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {

@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 
             // A different IIGenericEvent wrapping the same pointer is equal. Equal hashes of
             // distinct pointers would also compare equal.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             }
 
             // Equal when the native pointers hash alike, even for different wrapper instances.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

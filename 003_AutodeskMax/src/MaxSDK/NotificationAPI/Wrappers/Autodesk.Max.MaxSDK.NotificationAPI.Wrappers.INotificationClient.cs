@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             }
 
             // Compares pointer hashes, so separate wrappers of the same client are equal.
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return false;
             // Equality compares hash codes only; pointers whose IntPtr hashes collide would count
             // as equal.
-            return GetHashCode() == ( (Autodesk.Max.IImplementable)other ).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( (Autodesk.Max.IImplementable)other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override System.Boolean Equals(System.Object obj) {
             // The cast throws an InvalidCastException for a non-null object that is not an

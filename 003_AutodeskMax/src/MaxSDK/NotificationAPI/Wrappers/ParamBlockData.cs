@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return false;
             // Equality compares hash codes only, so a hash collision between different pointers
             // counts as equal.
-            return GetHashCode() == ( (Autodesk.Max.IImplementable)other ).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( (Autodesk.Max.IImplementable)other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override System.Boolean Equals(System.Object obj) {
             // The cast throws an InvalidCastException for a non-null object of another type.

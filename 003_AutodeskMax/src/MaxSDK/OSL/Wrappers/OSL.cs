@@ -116,7 +116,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native-address hashes. The other object must be IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -225,7 +225,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native-address hashes. The other object must be IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -411,7 +411,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native-address hashes. The other object must be IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -723,7 +723,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native-address hashes. The other object must be IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -907,7 +907,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native-address hashes. The other object must be IImplementable.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
                 return false;
             // Equality is decided by comparing the hash of this wrapper with the hash of the
             // other's Implementation.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;;
         }
         public override bool Equals(object obj)
         {

@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 				return  false;
 			}
 			
-			return  ((bool)((GetHashCode() == ((IImplementable) other).Implementation.GetHashCode()) ? (true) : (false)));
+			return  ((bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {

@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return false;
 			}
-			bool flag = GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive((object)this);
 			return (byte)(flag ? 1 : 0) != 0;
 		}

@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 
             // Compares native-address hashes across types, so a camera translator equals a change
             // notifier when both wrap the same address.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals
 

@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 
             // Equal when the notification callback wraps a native address with the same hash,
             // regardless of its managed type.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals
 

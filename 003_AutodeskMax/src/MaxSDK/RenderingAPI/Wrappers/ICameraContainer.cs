@@ -100,7 +100,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null) return false;
             // Equality compares hash codes of native addresses, so wrappers built separately
             // around one native object count as equal.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

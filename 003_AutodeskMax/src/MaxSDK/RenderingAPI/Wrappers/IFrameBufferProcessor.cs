@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Equality compares native addresses through their hashes.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

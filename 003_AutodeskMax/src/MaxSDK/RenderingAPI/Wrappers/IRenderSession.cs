@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Identity is compared by native address through the hash codes.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             }
             // Equality compares hash codes. This is exact on 32-bit, but on 64-bit folding the
             // pointer halves means distinct containers can compare equal.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

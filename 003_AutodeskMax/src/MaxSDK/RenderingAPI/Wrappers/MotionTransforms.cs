@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null) return false;
             // Equality means same native address, not equal matrix contents; use OperatorEquals to
             // compare values natively.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             if (other == null) return false;
             // Equality compares native-address hashes, not managed identity, so separate wrappers
             // of one object compare equal.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

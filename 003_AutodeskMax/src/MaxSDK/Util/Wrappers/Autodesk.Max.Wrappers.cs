@@ -372,7 +372,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			}
 			// Equality compares hash codes only, so wrappers of one native pointer count as equal.
 			// Two different pointers whose hashes collide would also compare equal.
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -585,7 +585,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return false;
 			}
-			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         {
             if (other == null) return false;
             // Equality compares native-address hashes rather than managed references.
-            return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

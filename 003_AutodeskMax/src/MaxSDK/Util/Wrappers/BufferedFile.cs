@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             }
             // Equality compares hashes of the native addresses. Wrappers of the same object are
             // equal whatever their ownership flags.
-            var __ret = (GetHashCode() == ((IImplementable)@other).Implementation.GetHashCode());
+            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -80,7 +80,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(IChar other)
     {
-      return other != null && this.GetHashCode() == other.Implementation.GetHashCode();
+      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

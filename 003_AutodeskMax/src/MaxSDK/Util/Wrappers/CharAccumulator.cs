@@ -104,7 +104,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
         if (other == null)
             return false;
         // Equality compares those address hashes, not wrapper identity.
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

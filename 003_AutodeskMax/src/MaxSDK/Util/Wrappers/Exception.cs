@@ -82,7 +82,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     {
         if (other == null)
             return false;
-        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -431,7 +431,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IStopWatch other) {
             // Compares only hash codes, which are derived from native addresses.
-            return other == null ? false : GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -691,7 +691,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IProcessData3dsMax other) {
-            return other == null ? false : GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

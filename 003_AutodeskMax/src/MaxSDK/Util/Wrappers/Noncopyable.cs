@@ -132,7 +132,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers {
             if (other == null)
                 return false;
             // Casting to IImplementable throws if other does not implement it.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object? obj)

@@ -31,7 +31,7 @@ partial class HLSLMaterialHandle
 partial class IRefObject
 {
   public static unsafe global::MaxSDK.Graphics.IRefObject* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject managed) { return managed == null ? null : ((IUnmanagedContainerIRefObject)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRefObject(); }
-  bool global::System.IEquatable<global::Autodesk.Max.MaxSDK.Graphics.IIRefObject>.Equals(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject other) { return other != null && GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+  bool global::System.IEquatable<global::Autodesk.Max.MaxSDK.Graphics.IIRefObject>.Equals(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.MaxSDK.Graphics.IIRefObject global::Autodesk.Max.MaxSDK.Graphics.IIRefObject.QueryInterface(global::Autodesk.Max.IInterface_ID interfaceID) { return QueryInterface(interfaceID); }
 }
 partial class IRenderGeometry
@@ -133,7 +133,7 @@ partial class Matrix44
   public virtual unsafe float _43 { get { return ((float*)this.@unmanaged())[14]; } set { ((float*)this.@unmanaged())[14] = value; } }
   public virtual unsafe float _44 { get { return ((float*)this.@unmanaged())[15]; } set { ((float*)this.@unmanaged())[15] = value; } }
   public virtual unsafe float[,] M { get { float* p = (float*)this.@unmanaged(); float[,] m = new float[4, 4]; for (int i = 0; i < 16; i++) m[i / 4, i % 4] = p[i]; return m; } }
-  bool global::System.IEquatable<global::Autodesk.Max.IMatrix44>.Equals(global::Autodesk.Max.IMatrix44 other) { return other != null && GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+  bool global::System.IEquatable<global::Autodesk.Max.IMatrix44>.Equals(global::Autodesk.Max.IMatrix44 other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.Assign(global::Autodesk.Max.IMatrix44 from) { return Assign((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)from); }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.MakeMultiply(global::Autodesk.Max.IMatrix44 m2) { return MakeMultiply((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)m2); }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.MakeTranspose { get { return MakeTranspose; } }
@@ -168,7 +168,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 partial class MaxString
 {
   public static unsafe global::MaxSDK.Util.MaxString* __ConvertToUnmanaged(global::Autodesk.Max.IMaxString managed) { return managed == null ? null : ((IUnmanagedContainerMaxString)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedMaxString(); }
-  bool global::System.IEquatable<global::Autodesk.Max.IMaxString>.Equals(global::Autodesk.Max.IMaxString other) { return other != null && GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+  bool global::System.IEquatable<global::Autodesk.Max.IMaxString>.Equals(global::Autodesk.Max.IMaxString other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.IMaxString global::Autodesk.Max.IMaxString.Assign(global::Autodesk.Max.IMaxString param0) { return Assign((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }
   global::Autodesk.Max.IMaxString global::Autodesk.Max.IMaxString.IncreaseBy(global::Autodesk.Max.IMaxString param0) { return IncreaseBy((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }
   int global::Autodesk.Max.IMaxString.Compare(global::Autodesk.Max.IMaxString param0) { return Compare((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }

@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
                 return false;
             // Equality compares the pointer-based hash of this wrapper with the hash of other's
             // Implementation. The other object must also be IImplementable, or the cast throws.
-            var __result_ = this.GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);
             return __result_;
         }

@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             // equal even when they are distinct managed objects. The other side is reached through
             // Implementation, so any IParameterDesc passed here must also be an IImplementable, or
             // the cast throws.
-            return ((GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode()));
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

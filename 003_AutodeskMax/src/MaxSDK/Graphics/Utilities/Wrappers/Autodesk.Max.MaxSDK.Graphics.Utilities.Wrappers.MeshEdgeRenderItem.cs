@@ -111,7 +111,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return false;
             }
 
-            return (this.GetHashCode() == ((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       }
       // Equality is by wrapper identity hash, not by native contents: two distinct wrappers around
       // the same native pointer compare unequal unless the hash is overridden.
-      return ((Autodesk.Max.Wrappers.InterfaceServer) this).GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 

@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         return false;
       }
       // Identity-hash comparison; two wrappers over one native item are unequal.
-      return ((Autodesk.Max.Wrappers.InterfaceServer) this).GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 

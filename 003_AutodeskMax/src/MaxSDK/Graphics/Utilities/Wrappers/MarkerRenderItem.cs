@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         return false;
       }
       // Compares wrapper hashes, not native contents.
-      return ((Autodesk.Max.Wrappers.InterfaceServer) this).GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
         
     /// <summary>

@@ -83,7 +83,7 @@ public partial class InstanceData:
 			return false;
 		// Equality compares hash codes, which means it compares native addresses. Two wrappers
 		// over one object are equal whether or not either owns it.
-		return GetHashCode() == other.Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {
 		return obj != null ? Equals( obj as IInstanceData ) : false;

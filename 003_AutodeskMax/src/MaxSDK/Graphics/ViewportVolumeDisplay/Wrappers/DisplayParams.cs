@@ -79,7 +79,7 @@ public partial class DisplayParams:
 		if( other == null )
 			return false;
 		// Equality compares native addresses through the hash. Ownership plays no part.
-		return GetHashCode() == other.Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {
 		return obj != null ? Equals( obj as IDisplayParams ) : false;

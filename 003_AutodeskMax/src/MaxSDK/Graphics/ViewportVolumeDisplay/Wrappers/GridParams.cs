@@ -79,7 +79,7 @@ public partial class GridParams:
 		if( other == null )
 			return false;
 		// Equality compares native addresses through the hash, and ignores ownership.
-		return GetHashCode() == other.Implementation.GetHashCode();
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {
 		return obj != null ? Equals( obj as IGridParams ) : false;

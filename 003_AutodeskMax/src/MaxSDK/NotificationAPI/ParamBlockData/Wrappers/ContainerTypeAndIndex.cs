@@ -116,7 +116,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
                 return false;
             // Two wrappers are equal when the hashes of their native addresses match. The other
             // object must be IImplementable, or the cast throws.
-            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode() ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -109,7 +109,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
 
             // Equality is by hash of the native address, so wrappers of one native object compare
             // equal; two different addresses with colliding hashes would also compare equal.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

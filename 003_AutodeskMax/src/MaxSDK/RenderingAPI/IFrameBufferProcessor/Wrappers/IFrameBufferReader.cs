@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
         {
             if (other == null) return false;
             // Identity is decided by hash and so by native address.
-            return (GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

@@ -104,7 +104,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
 
             // Compares address hashes, so separate wrappers of one pool are equal; a hash
             // collision between different addresses would also count as equal.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Util.DebugHelpers.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(ITHREADNAME_INFO other) {
-            return other == null ? false : GetHashCode() == other.Implementation.GetHashCode() ? true : false;
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextReader other)
       {
          if (other == null) return false;
-         return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
@@ -216,7 +216,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextWriter other)
       {
          if (other == null) return false;
-         return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
@@ -463,7 +463,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextReader other)
       {
          if (other == null) return false;
-         return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
        [HandleProcessCorruptedStateExceptions]

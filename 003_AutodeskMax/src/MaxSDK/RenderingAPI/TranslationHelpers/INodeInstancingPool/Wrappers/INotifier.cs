@@ -103,7 +103,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
 
             // Equal when the address hashes match, including wrappers from other classes that
             // expose the same native notifier.
-            return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {
