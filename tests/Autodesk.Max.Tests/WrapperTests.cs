@@ -40,6 +40,19 @@ namespace Autodesk.Max.Tests
         }
 
         [Fact]
+        public unsafe void WrappersOverDifferentAddressesWithOneHashAreNotEqual()
+        {
+            // An address above 4 GB whose hash code is that of address 2 (the runtimes fold differently).
+            long far = new IntPtr(0x100000002L).GetHashCode() == new IntPtr(2L).GetHashCode() ? 0x100000002L : 0x100000003L;
+            var host = new Autodesk.Max.Wrappers.IHost((global::IHost*)far, false);
+            var point = new Autodesk.Max.Wrappers.Point3((global::Point3*)far, false);
+            Assert.Equal(host.GetHashCode(), new Autodesk.Max.Wrappers.IHost((global::IHost*)0x2L, false).GetHashCode());
+            Assert.False(host.Equals(new Autodesk.Max.Wrappers.IHost((global::IHost*)0x2L, false)));
+            Assert.False(point.Equals(new Autodesk.Max.Wrappers.Point3((global::Point3*)0x2L, false)));
+            Assert.True(point.Equals(new Autodesk.Max.Wrappers.Point3((global::Point3*)far, false)));
+        }
+
+        [Fact]
         public unsafe void CollectionsEnumerateAndRemoveOnlyWhatTheyHold()
         {
             var iface = new Autodesk.Max.Wrappers.Interface(null, false);
