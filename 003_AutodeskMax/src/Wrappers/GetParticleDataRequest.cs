@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
             owning_ = owning;
         }
 
-        private void Finalize()
+        ~GetParticleDataRequest()
         {
             Destroy();
         }
