@@ -49,6 +49,11 @@ namespace Autodesk.Max
         ReleaseUnmanaged();
       }
 
+      ~BitmapProxyTemporaryDisableGuard()
+      {
+        OnFinalize();
+      }
+
       public virtual unsafe global::BitmapProxyTemporaryDisableGuard* unmanaged()
       {
         return (global::BitmapProxyTemporaryDisableGuard*)unmanaged_;

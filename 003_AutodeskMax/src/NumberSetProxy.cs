@@ -40,6 +40,11 @@ namespace Autodesk.Max
         ReleaseUnmanaged();
       }
 
+      ~NumberSetProxy()
+      {
+        OnFinalize();
+      }
+
       public virtual unsafe global::BitArray.NumberSetProxy* unmanaged()
       {
         return (global::BitArray.NumberSetProxy*)unmanaged_;

@@ -15,6 +15,9 @@ public partial class ATSClientInfo : IImplementable , IUnmanagedContainerATSClie
 		private  void FinalizeNative(){
 			blgb();
 		}
+		~ATSClientInfo(){
+			FinalizeNative();
+		}
 		unsafe public virtual global::ATSClientInfo* unmanaged() {
 			return unmanaged_;
 		}

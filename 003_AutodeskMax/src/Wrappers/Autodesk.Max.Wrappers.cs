@@ -52,6 +52,11 @@ namespace Autodesk.Max.Wrappers
 			DestroyUnmanaged();
 		}
 
+		~ValueHolderMember()
+		{
+			FinalizeUnmanaged();
+		}
+
 		public virtual unsafe global::ValueHolderMember* @unmanaged()
 		{
 			return unmanaged_;
@@ -433,6 +438,11 @@ namespace Autodesk.Max.Wrappers
 			DestroyUnmanaged();
 		}
 
+		~LightState()
+		{
+			FinalizeUnmanaged();
+		}
+
 		public virtual unsafe global::LightState* @unmanaged()
 		{
 			return unmanaged_;
@@ -537,6 +547,11 @@ namespace Autodesk.Max.Wrappers
 		private void FinalizeUnmanaged()
 		{
 			DestroyUnmanaged();
+		}
+
+		~DefaultLight()
+		{
+			FinalizeUnmanaged();
 		}
 
 		public virtual unsafe global::DefaultLight* @unmanaged()
@@ -847,6 +862,11 @@ namespace Autodesk.Max.Wrappers
 		private void FinalizeUnmanaged()
 		{
 			blpw();
+		}
+
+		~hp()
+		{
+			FinalizeUnmanaged();
 		}
 
 		public virtual unsafe vh* @unmanaged()

@@ -25,6 +25,9 @@ public partial class AvailableFont : IImplementable , IUnmanagedContainerAvailab
 		private  void FinalizeNative(){
 			ReleaseNative();
 		}
+		~AvailableFont(){
+			FinalizeNative();
+		}
 		unsafe public virtual global::AvailableFont* unmanaged() {
 			return unmanaged_;
 		}

@@ -125,6 +125,12 @@ namespace Autodesk.Max.Wrappers
 		
 
 		// Protected
+		// Finalizer
+		~BMMStorageList()
+		{
+			Dispose(false);
+		}
+
 		// Destructor
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -117,6 +117,12 @@ namespace Autodesk.Max.Wrappers
 		
 
 		// Protected
+		// Finalizer
+		~BMM_SAT()
+		{
+			Dispose(false);
+		}
+
 		// Destructor
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

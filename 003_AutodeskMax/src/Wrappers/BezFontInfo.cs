@@ -26,6 +26,9 @@ public partial class BezFontInfo : IImplementable , IUnmanagedContainerBezFontIn
 		private  void FinalizeNative(){
 			ReleaseNative();
 		}
+		~BezFontInfo(){
+			FinalizeNative();
+		}
 		unsafe public virtual global::BezFontInfo* unmanaged() {
 			return unmanaged_;
 		}

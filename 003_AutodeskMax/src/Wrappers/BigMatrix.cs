@@ -43,6 +43,11 @@ namespace Autodesk.Max.Wrappers
             DestroyUnmanaged();
         }
 
+        ~BigMatrix()
+        {
+            ReleaseOnFinalize();
+        }
+
         unsafe public virtual global::BigMatrix* unmanaged()
         {
             return unmanaged_;

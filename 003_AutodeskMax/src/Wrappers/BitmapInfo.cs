@@ -44,6 +44,11 @@ namespace Autodesk.Max.Wrappers
             DestroyUnmanaged();
         }
 
+        ~BitmapInfo()
+        {
+            ReleaseOnFinalize();
+        }
+
         unsafe public virtual global::BitmapInfo* unmanaged()
         {
             return unmanaged_;

@@ -121,6 +121,12 @@ namespace Autodesk.Max.Wrappers
 		
 
 		// Protected
+		// Finalizer
+		~ClassDescReplaced()
+		{
+			Dispose(false);
+		}
+
 		// Destructor
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

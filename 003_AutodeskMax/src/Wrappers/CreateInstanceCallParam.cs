@@ -37,6 +37,10 @@ namespace Autodesk.Max.Wrappers
 		{
 			ReleaseUnmanaged();
 		}
+		~CreateInstanceCallParam()
+		{
+			FinalizeUnmanaged();
+		}
 		public virtual unsafe global::CreateInstanceCallParam* @unmanaged()
 		{
 			return this.unmanaged_;

@@ -40,6 +40,10 @@ namespace Autodesk.Max.Wrappers {
         ReleaseNative();
       }
       
+      ~CtrlHitLog() {
+        FinalizeNative();
+      }
+      
       virtual unsafe public global::CtrlHitLog* @unmanaged() {
         return unmanaged_;
       }

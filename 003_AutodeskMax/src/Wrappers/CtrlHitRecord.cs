@@ -37,6 +37,10 @@ namespace Autodesk.Max.Wrappers
 		{
 			ReleaseUnmanaged();
 		}
+		~CtrlHitRecord()
+		{
+			FinalizeUnmanaged();
+		}
 		public virtual unsafe global::CtrlHitRecord* @unmanaged()
 		{
 			return this.unmanaged_;

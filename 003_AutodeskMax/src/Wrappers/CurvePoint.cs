@@ -34,6 +34,10 @@ namespace Autodesk.Max.Wrappers {
         ReleaseNative();
       }
       
+      ~CurvePoint() {
+        FinalizeNative();
+      }
+      
       virtual unsafe public global::CurvePoint* @unmanaged() {
         return unmanaged_;
       }

@@ -38,6 +38,10 @@ namespace Autodesk.Max.Wrappers
 		{
 			ReleaseUnmanaged();
 		}
+		~DOFParams()
+		{
+			FinalizeUnmanaged();
+		}
 		public virtual unsafe global::DOFParams* @unmanaged()
 		{
 			return this.unmanaged_;

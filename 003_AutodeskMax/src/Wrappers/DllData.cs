@@ -28,6 +28,9 @@ public class DllData : IImplementable , IUnmanagedContainerDllData , IDllData {
 		private  void FinalizeNative(){
 			ReleaseNative();
 		}
+		~DllData(){
+			FinalizeNative();
+		}
 		unsafe public virtual global::DllData* unmanaged() {
 			return unmanaged_;
 		}

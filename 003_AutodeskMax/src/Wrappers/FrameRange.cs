@@ -45,6 +45,10 @@ namespace Autodesk.Max.Wrappers
       DestroyUnmanaged();
     }
 
+    ~FrameRange() {
+      FinalizeUnmanaged();
+    }
+
     public virtual unsafe global::FrameRange* unmanaged() {
       return unmanaged_;
     }

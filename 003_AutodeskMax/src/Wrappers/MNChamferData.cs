@@ -42,6 +42,11 @@ namespace Autodesk.Max.Wrappers
             this.DestroyNative();
         }
         
+        ~MNChamferData()
+        {
+            this.FinalizeNative();
+        }
+        
         public virtual unsafe global::MNChamferData* @unmanaged()
         {
             return unmanaged_;

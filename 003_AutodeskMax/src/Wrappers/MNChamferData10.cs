@@ -23,6 +23,11 @@ namespace Autodesk.Max.Wrappers
             this.bmov();
         }
         
+        ~MNChamferData10()
+        {
+            this.FinalizeNative();
+        }
+        
         public virtual unsafe global::MNChamferData10* @unmanaged()
         {
             return unmanaged_;

@@ -33,6 +33,11 @@ namespace Autodesk.Max.Wrappers
             this.DestroyNative();
         }
         
+        ~MNQuadChamferParameters()
+        {
+            this.FinalizeNative();
+        }
+        
         public virtual unsafe global::MNQuadChamferParameters* @unmanaged()
         {
             return unmanaged_;

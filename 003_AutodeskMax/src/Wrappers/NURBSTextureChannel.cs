@@ -30,6 +30,11 @@ namespace Autodesk.Max.Wrappers
 			DestroyNative();
 		}
 
+		~NURBSTextureChannel()
+		{
+			FinalizeNative();
+		}
+
 		public virtual unsafe global::NURBSTextureChannel* unmanaged()
 		{
 			return unmanaged_;

@@ -44,6 +44,11 @@ namespace Autodesk.Max.Wrappers
             destroyUnmanaged();
         }
 
+        ~NewCollectableLinkedListItem()
+        {
+            finalizeUnmanaged();
+        }
+
         public virtual unsafe global::NewCollectableLinkedListItem* @unmanaged()
         {
             return unmanaged_;

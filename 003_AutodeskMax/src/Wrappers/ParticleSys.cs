@@ -40,6 +40,10 @@ namespace Autodesk.Max.Wrappers {
         ReleaseNative();
       }
       
+      ~ParticleSys() {
+        FinalizeNative();
+      }
+      
       virtual unsafe public global::ParticleSys* @unmanaged() {
         return unmanaged_;
       }

@@ -55,6 +55,11 @@ namespace Autodesk.Max.Wrappers
       this.ReleaseUnmanaged();
     }
 
+    ~bbp()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe avc* unmanaged()
     {
       return this.unmanaged_;

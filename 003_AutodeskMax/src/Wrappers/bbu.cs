@@ -36,6 +36,11 @@ namespace Autodesk.Max.Wrappers
       this.btuu();
     }
 
+    ~bbu()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe yv* unmanaged()
     {
       return this.unmanaged_;

@@ -99,6 +99,9 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 	private void FinalizeUnmanaged() {
 		DestroyUnmanaged();
 	}
+	~UVTangentVectors() {
+		FinalizeUnmanaged();
+	}
 	public virtual unsafe global::UVTangentVectors* unmanaged() {
 		return unmanaged_;
 	}

@@ -23,6 +23,10 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 	{
 		bmmc();
 	}
+	~LinkChain()
+	{
+		FinalizeNative();
+	}
 
 	public virtual unsafe global::IKSys.LinkChain* @unmanaged()
 	{

@@ -41,6 +41,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             DestroyUnmanaged();
         }
 
+        ~MeshChannelContainer()
+        {
+            FinalizeUnmanaged();
+        }
+
         public unsafe virtual global::MaxSDK.MeshChannelContainer* @unmanaged()
         {
             return unmanaged_;

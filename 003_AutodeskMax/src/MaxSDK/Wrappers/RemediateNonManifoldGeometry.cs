@@ -40,6 +40,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             DestroyUnmanaged();
         }
         
+        ~RemediateNonManifoldGeometry() {
+            FinalizeHelperMethod1303();
+        }
+        
         public virtual unsafe global::MaxSDK.RemediateNonManifoldGeometry* @unmanaged() {
             return this.unmanaged_;
         }

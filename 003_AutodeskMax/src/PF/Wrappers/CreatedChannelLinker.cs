@@ -38,6 +38,11 @@ namespace Autodesk.Max.PF.Wrappers
 			DestroyUnmanaged();
 		}
 
+		~CreatedChannelLinker()
+		{
+			FinalizeUnmanaged();
+		}
+
 		public virtual unsafe global::PF.CreatedChannelLinker* @unmanaged()
 		{
 			return unmanaged_;

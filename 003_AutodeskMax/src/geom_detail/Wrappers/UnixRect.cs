@@ -39,6 +39,10 @@ namespace Autodesk.Max.geom_detail.Wrappers {
             DestroyUnmanaged();
         }
         
+        ~UnixRect() {
+            FinalizeHelperMethod1275();
+        }
+        
         public virtual unsafe global::geom_detail.UnixRect* @unmanaged() {
             return this.unmanaged_;
         }

@@ -662,6 +662,11 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 			ReleaseUnmanaged();
 		}
 		
+		~Influence()
+		{
+			FinalizeUnmanaged();
+		}
+		
 		unsafe public virtual global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* @unmanaged()
 		{
 			return unmanaged_;

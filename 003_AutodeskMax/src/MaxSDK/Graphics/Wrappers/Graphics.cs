@@ -195,6 +195,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             DeleteUnmanaged();
         }
 
+        ~Variable()
+        {
+            FinalizeUnmanaged();
+        }
+
         public virtual unsafe global::MaxSDK.Graphics.Variable* unmanaged()
         {
             return unmanaged_;
@@ -824,6 +829,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         private void FinalizeUnmanaged()
         {
             DeleteUnmanaged();
+        }
+
+        ~RasterizerState()
+        {
+            FinalizeUnmanaged();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.RasterizerState* unmanaged()

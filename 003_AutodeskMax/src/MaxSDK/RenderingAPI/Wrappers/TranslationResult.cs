@@ -36,6 +36,11 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 			__DisposeUnmanaged();
 		}
 
+		~TranslationResult()
+		{
+			__Finalize_p0();
+		}
+
 		public virtual unsafe global::MaxSDK.RenderingAPI.TranslationResult*  @unmanaged()
 		{
 			return (unmanaged_);

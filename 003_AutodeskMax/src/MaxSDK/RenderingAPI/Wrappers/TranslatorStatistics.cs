@@ -40,6 +40,11 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 			__DisposeUnmanaged();
 		}
 
+		~TranslatorStatistics()
+		{
+			__Finalize_p0();
+		}
+
 		public virtual unsafe global::MaxSDK.RenderingAPI.TranslatorStatistics*  @unmanaged()
 		{
 			return (unmanaged_);

@@ -37,6 +37,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       this.ReleaseUnmanaged();
     }
 
+    ~azz()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe bal* unmanaged()
     {
       return this.unmanaged_;

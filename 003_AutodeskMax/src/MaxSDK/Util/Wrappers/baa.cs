@@ -37,6 +37,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       this.ReleaseUnmanaged();
     }
 
+    ~baa()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe bam* unmanaged()
     {
       return this.unmanaged_;

@@ -36,6 +36,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       this.ReleaseUnmanaged();
     }
 
+    ~bab()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe ban* unmanaged()
     {
       return this.unmanaged_;

@@ -45,6 +45,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       this.ReleaseUnmanaged();
     }
 
+    ~bac()
+    {
+      this.FinalizeUnmanaged();
+    }
+
     public virtual unsafe bao* unmanaged()
     {
       return this.unmanaged_;

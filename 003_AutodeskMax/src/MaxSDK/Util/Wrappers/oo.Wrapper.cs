@@ -39,6 +39,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             this.ReleaseUnmanaged();
         }
 
+        ~char_iterator_char()
+        {
+            this.FinalizeUnmanaged();
+        }
+
         public virtual unsafe global::MaxSDK.Util.abk* @unmanaged()
         {
             return this.unmanaged_;

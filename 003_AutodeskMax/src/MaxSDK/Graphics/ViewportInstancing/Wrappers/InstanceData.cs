@@ -48,6 +48,9 @@ public partial class InstanceData:
 	private void _Finalize() {
 		deleteUnmanaged();
 	}
+	~InstanceData() {
+		_Finalize();
+	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportInstancing.InstanceData * unmanaged() { return unmanaged_; }
 	/// summary
 	///Returns the raw unmanaged pointer. NOT SAFE TO USE, for advanced use only

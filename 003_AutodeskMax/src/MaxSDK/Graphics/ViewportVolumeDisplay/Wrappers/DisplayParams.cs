@@ -46,6 +46,9 @@ public partial class DisplayParams:
 	private void _Finalize() {
 		deleteUnmanaged();
 	}
+	~DisplayParams() {
+		_Finalize();
+	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.DisplayParams * unmanaged() { return unmanaged_; }
 	/// summary
 	///Returns the raw unmanaged pointer. NOT SAFE TO USE, for advanced use only

@@ -49,6 +49,9 @@ public partial class GridGPUParams:
 	private void _Finalize() {
 		deleteUnmanaged();
 	}
+	~GridGPUParams() {
+		_Finalize();
+	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.GridGPUParams * unmanaged() { return unmanaged_; }
 	/// summary
 	///Returns the raw unmanaged pointer. NOT SAFE TO USE, for advanced use only
