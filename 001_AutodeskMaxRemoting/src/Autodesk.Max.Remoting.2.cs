@@ -608,8 +608,8 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       public IPoint3 L { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.L));
             var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
-         // The setter casts to RPoint3 directly; a point from another
-         // implementation throws instead of being forwarded.
+         // The setter unwraps the value through IImplementable, so a point from another
+         // implementation is forwarded too.
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
       }
       public float Nl { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Nl));
@@ -645,8 +645,7 @@ namespace Autodesk.Max.Remoting {
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularAtten = value)); return; } Impl.SpecularAtten = value; }
       }
       /// <summary>
-      /// Colour getters allocate a new RColor each time; setters require an RColor or null and
-      /// throw on other IColor types.
+      /// Colour getters allocate a new RColor each time; setters accept any IColor or null.
       /// </summary>
       public IColor RawColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.RawColor));
             var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }

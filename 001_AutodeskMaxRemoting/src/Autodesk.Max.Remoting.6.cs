@@ -47,8 +47,7 @@ namespace Autodesk.Max.Remoting {
             // Every read builds a fresh wrapper. Callers get a new RParamDef each time, never the
             // same instance.
             get { if (InvokeRequired) return (Autodesk.Max.IParamDef)Invoke(new System.Func<Autodesk.Max.IParamDef>(() => this.Paramdefs)); var v_ = Impl.Paramdefs; return v_ == null ? null : new RParamDef (v_, __Sync) { }; }
-            // The assigned value must be an RParamDef or null, or the cast throws
-            // InvalidCastException.
+            // The assigned value may be any IParamDef or null, unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = value == null ? null : (Autodesk.Max.IParamDef)((IImplementable)value).Implementation; }
         }
     
@@ -59,8 +58,7 @@ namespace Autodesk.Max.Remoting {
             // A new wrapper is built on every read with the same synchronizer, so calls through
             // the returned descriptor are marshaled as well.
             get { if (InvokeRequired) return (Autodesk.Max.IClassDesc2)Invoke(new System.Func<Autodesk.Max.IClassDesc2>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc2 (v_, __Sync) { }; }
-            // Only an RClassDesc2 or null is accepted here. Other IClassDesc2 implementations fail
-            // the cast.
+            // Any IClassDesc2 or null is accepted here; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc2)((IImplementable)value).Implementation; }
         }
     
@@ -159,8 +157,7 @@ namespace Autodesk.Max.Remoting {
         public Autodesk.Max.IParamMap2UserDlgProc DlgProc {
             // Wraps on every read, like the other reference-typed properties.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var v_ = Impl.DlgProc; return v_ == null ? null : new RParamMap2UserDlgProc (v_, __Sync) { }; }
-            // The value must be an RParamMap2UserDlgProc or null. Another implementation throws
-            // before Impl is touched.
+            // The value may be any IParamMap2UserDlgProc or null, unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)value).Implementation; }
         }
     
@@ -184,7 +181,7 @@ namespace Autodesk.Max.Remoting {
         public Autodesk.Max.IRollout Rollout {
             // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout (v_, __Sync) { }; }
-            // Requires an RRollout or null. A foreign implementation throws.
+            // Accepts any IRollout or null, unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((IImplementable)value).Implementation; }
         }
     
@@ -194,7 +191,7 @@ namespace Autodesk.Max.Remoting {
         public Autodesk.Max.IIParamBlock2 ClassParams {
             // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.ClassParams)); var v_ = Impl.ClassParams; return v_ == null ? null : new RIParamBlock2 (v_, __Sync) { }; }
-            // Requires an RIParamBlock2 or null. A foreign implementation throws.
+            // Accepts any IIParamBlock2 or null, unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = value == null ? null : (Autodesk.Max.IIParamBlock2)((IImplementable)value).Implementation; }
         }
     

@@ -126,8 +126,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
-                // The value must be an RPoint2 or null, because the cast is what unwraps it to the
-                // native point. Another IPoint2 implementation throws here.
+                // The value may be any IPoint2 or null; the cast to IImplementable is what unwraps
+                // it to the native point.
                 this.Impl.Pmin = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
             }
         }
@@ -755,8 +755,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Same pattern as RFBox2.Pmin: each get makes a new RPoint3 wrapper, and a set needs an
-        /// RPoint3, or the cast throws.
+        /// Same pattern as RFBox2.Pmin: each get makes a new RPoint3 wrapper, and a set accepts any
+        /// IPoint3.
         /// </summary>
         public IPoint3 V0
         {
@@ -870,8 +870,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The getter wraps the node with this object's sync. The setter accepts only an RINode
-        /// or null.
+        /// The getter wraps the node with this object's sync. The setter accepts any IINode or
+        /// null.
         /// </summary>
         public IINode Inode
         {
@@ -1009,8 +1009,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Like every object-typed property in this class, the setter requires the matching R*
-        /// wrapper type, and each get allocates a new wrapper.
+        /// Like every object-typed property in this class, the setter accepts any implementation of
+        /// the property's interface, and each get allocates a new wrapper.
         /// </summary>
         public IINode PGroup
         {
@@ -1157,7 +1157,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The setter needs an RMesh; the mesh it wraps is what gets stored in the request.
+        /// The setter accepts any IMesh; the mesh it wraps is what gets stored in the request.
         /// </summary>
         public IMesh Shape
         {
@@ -1235,7 +1235,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The setter requires an RSubObjAxisCallback; its Implementation is what the native
+        /// The setter accepts any ISubObjAxisCallback; its Implementation is what the native
         /// request keeps.
         /// </summary>
         public ISubObjAxisCallback Cb
@@ -1587,7 +1587,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Same wrapper rule as the other point properties: the setter needs an RPoint2.
+        /// Same wrapper rule as the other point properties: the setter accepts any IPoint2.
         /// </summary>
         public IPoint2 Uv
         {
@@ -1650,7 +1650,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Color, Transp and Weight each need an RColor24 on set, and each get returns a new
+        /// Color, Transp and Weight each accept any IColor24 on set, and each get returns a new
         /// wrapper.
         /// </summary>
         public IColor24 Color
@@ -1837,7 +1837,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The setter needs an RIPoint2, the integer-point wrapper, not an RPoint2.
+        /// The setter needs an IIPoint2, the integer-point interface, not an IPoint2.
         /// </summary>
         public IIPoint2 P
         {

@@ -2517,8 +2517,7 @@ namespace Autodesk.Max.Remoting {
 		public int CurVCChan { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurVCChan)); return Impl.CurVCChan; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCChan = value)); return; } Impl.CurVCChan = value; } }
 
 		/// <summary>
-		/// The setter casts the value to RPoint3, so a non-RPoint3 value throws
-		/// InvalidCastException.
+		/// The setter unwraps the value through IImplementable, so any IPoint3 is accepted.
 		/// </summary>
 		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((IImplementable) value).Implementation; } }
 
@@ -2533,7 +2532,7 @@ namespace Autodesk.Max.Remoting {
 		public System.Collections.Generic.IList<IMeshMap> Maps { get { throw new System.NotSupportedException(); } }
 
 		/// <summary>
-		/// The setter only accepts an RBitArray, because the value is cast to that class to reach
+		/// The setter accepts any IBitArray, because the value is cast to IImplementable to reach
 		/// its Implementation.
 		/// </summary>
 		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }

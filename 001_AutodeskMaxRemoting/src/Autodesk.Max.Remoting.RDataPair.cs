@@ -24,8 +24,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
-				// The setter only accepts an RValue or null; any other IValue throws an
-				// InvalidCastException.
+				// The setter accepts any IValue or null; it is unwrapped through IImplementable.
 				Impl.V1 = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}

@@ -48,8 +48,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-				// Only an RValueHolderMember is accepted here; other implementations fail the
-				// cast.
+				// Any IValueHolderMember is accepted here; it is unwrapped through IImplementable.
 				Impl.Info = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
 			}
 		}

@@ -61,8 +61,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
-				// Only an RLightState is accepted; other ILightState implementations fail the
-				// cast.
+				// Any ILightState is accepted; it is unwrapped through IImplementable.
 				Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
 			}
 		}

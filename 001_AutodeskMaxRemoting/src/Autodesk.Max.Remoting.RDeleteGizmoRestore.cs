@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
-				// Only an RINode is accepted; other IINode implementations fail the cast.
+				// Any IINode is accepted; it is unwrapped through IImplementable.
 				Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation;
 			}
 		}

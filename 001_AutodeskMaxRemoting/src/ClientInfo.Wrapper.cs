@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
     public IConfigurationBlock Cfg {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
       get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
-      // The value must be an RConfigurationBlock or null, otherwise the cast throws.
+      // The value may be any IConfigurationBlock or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((IImplementable)value).Implementation; }
     }
     public bool Controller {

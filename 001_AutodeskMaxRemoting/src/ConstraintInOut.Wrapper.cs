@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint3 Vel {
       // Each read creates a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      // The value must be an RPoint3 or null; any other IPoint3 makes the cast throw.
+      // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; } Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public float Speed {

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
     public IValue Locals {
       // Each read makes a new RValue that shares this proxy's sync object.
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-      // The value must be an RValue or null, otherwise the cast throws.
+      // The value may be any IValue or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
     }
     public int IndentLevel {

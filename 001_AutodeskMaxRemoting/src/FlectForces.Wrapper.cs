@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint3 FlectForce {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      // The value must be an RPoint3 or null, otherwise the cast throws.
+      // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
     public IPoint3 ApplyAt {

@@ -70,8 +70,8 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region List
     /// <summary>
-    /// Every get creates a new RDWORDTab around the current native table. Set requires an RDWORDTab
-    /// instance or null; any other IDWORDTab makes the cast throw.
+    /// Every get creates a new RDWORDTab around the current native table. Set accepts any IDWORDTab
+    /// instance or null.
     /// </summary>
     public IDWORDTab List {
       get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.List));

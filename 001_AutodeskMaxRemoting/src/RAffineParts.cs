@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
-                // Only an RPoint3 or null is accepted here. Other IPoint3 types throw on the
-                // cast.
+                // Any IPoint3 or null is accepted here; it is unwrapped through IImplementable.
                 Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
             } 
         }
@@ -70,7 +69,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
-                // The value must be an RQuat, or the cast throws.
+                // The value may be any IQuat; it is unwrapped through IImplementable.
                 Impl.Q = value == null ? null : (global::Autodesk.Max.IQuat) ((IImplementable)value).Implementation;
             } 
         }
@@ -94,7 +93,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }
-                // Only an RPoint3 or null is accepted. Other types throw.
+                // Any IPoint3 or null is accepted.
                 Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
             } 
         }

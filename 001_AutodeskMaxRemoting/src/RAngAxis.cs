@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region Axis
     /// <summary>
-    /// Each get creates a new RPoint3 around the native axis. Set requires an RPoint3 instance and
+    /// Each get creates a new RPoint3 around the native axis. Set accepts any IPoint3 instance and
     /// stores its Implementation.
     /// </summary>
     public IPoint3 Axis {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
     #region IAngAxisValue Methods
     #region Aa
     /// <summary>
-    /// Each get creates a new RAngAxis. Set requires an RAngAxis instance and stores its
+    /// Each get creates a new RAngAxis. Set accepts any IAngAxis instance and stores its
     /// Implementation.
     /// </summary>
     public IAngAxis Aa {

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Data; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
-				// The setter casts to RValue, so only RValue instances are accepted here.
+				// The setter unwraps through IImplementable, so any IValue is accepted here.
 				Impl.Data = value == null ? null : (IValue)((IImplementable)value).Implementation;
 			}
 		}

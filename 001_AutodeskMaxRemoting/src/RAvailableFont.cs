@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Info; return v_ == null ? null : new RBezFontInfo(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-				// Only RBezFontInfo instances can be assigned; any other IBezFontInfo makes the
-				// cast throw.
+				// Any IBezFontInfo can be assigned; it is unwrapped through IImplementable.
 				Impl.Info = value == null ? null : (IBezFontInfo)((IImplementable)value).Implementation;
 			}
 		}
@@ -52,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.DllData; return v_ == null ? null : new RDllData(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DllData = value)); return; }
-				// The setter accepts only RDllData wrappers.
+				// The setter accepts any IDllData.
 				Impl.DllData = value == null ? null : (IDllData)((IImplementable)value).Implementation;
 			}
 		}

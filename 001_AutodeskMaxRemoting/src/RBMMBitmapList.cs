@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMBitmapList or null can be linked. Other types throw on the cast.
+                // Any IBMMBitmapList or null can be linked; it is unwrapped through IImplementable.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMBitmapList) ((IImplementable)value).Implementation;
             } 
         }

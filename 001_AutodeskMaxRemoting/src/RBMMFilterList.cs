@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMFilterList or null is accepted. Other types throw.
+                // Any IBMMFilterList or null is accepted.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMFilterList) ((IImplementable)value).Implementation;
             } 
         }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
-                // Only an RBitmapManager or null is accepted. Other types fail the cast.
+                // Any IBitmapManager or null is accepted.
                 Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) ((IImplementable)value).Implementation;
             } 
         }
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
-                // The value must be an RBitmapInfo, or the cast throws.
+                // The value may be any IBitmapInfo; it is unwrapped through IImplementable.
                 Impl.Bi = value == null ? null : (global::Autodesk.Max.IBitmapInfo) ((IImplementable)value).Implementation;
             } 
         }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-                // Only an RBMMStorageList or null can be assigned. Other types throw.
+                // Any IBMMStorageList or null can be assigned.
                 Impl.Next = value == null ? null : (global::Autodesk.Max.IBMMStorageList) ((IImplementable)value).Implementation;
             } 
         }

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Dll; return v_ == null ? null : new RClassDesc(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }
-				// Only an RClassDesc or null can be assigned. Any other IClassDesc throws.
+				// Any IClassDesc or null can be assigned.
 				Impl.Dll = value == null ? null : (IClassDesc) ((IImplementable) value).Implementation;
 			}
 		}

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Metrics; return v_ == null ? null : new RBezFontMetrics(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Metrics = value)); return; }
-				// Only an RBezFontMetrics can be assigned. Its host object is what gets stored.
+				// Any IBezFontMetrics can be assigned. Its host object is what gets stored.
 				Impl.Metrics = value == null ? null : (IBezFontMetrics) ((IImplementable) value).Implementation;
 			}
 		}

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.Mgr; return v_ == null ? null : new RBezFontManager(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
-				// Only an RBezFontManager or null can be assigned. Any other manager throws.
+				// Any IBezFontManager or null can be assigned.
 				Impl.Mgr = value == null ? null : (IBezFontManager) ((IImplementable) value).Implementation;
 			}
 		}

@@ -1051,8 +1051,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
-			// The value must be an RPatchCapInfo or null. Any other type throws
-			// InvalidCastException from the cast.
+			// The value may be any IPatchCapInfo or null; it is unwrapped through IImplementable.
 			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((IImplementable)value).Implementation;
 		}
 	}
@@ -1078,7 +1077,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Splines = value)); return; }
-			// Only an RSpline3D is accepted. Any other ISpline3D fails the cast.
+			// Any ISpline3D is accepted; it is unwrapped through IImplementable.
 			Impl.Splines = value == null ? null : (ISpline3D)((IImplementable)value).Implementation;
 		}
 	}
@@ -1130,7 +1129,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
-			// The setter requires an RShapeVSel or null. A foreign IShapeVSel throws.
+			// The setter accepts any IShapeVSel or null.
 			Impl.VertSel = value == null ? null : (IShapeVSel)((IImplementable)value).Implementation;
 		}
 	}
@@ -1143,7 +1142,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
-			// The setter requires an RShapeSSel or null. A foreign IShapeSSel throws.
+			// The setter accepts any IShapeSSel or null.
 			Impl.SegSel = value == null ? null : (IShapeSSel)((IImplementable)value).Implementation;
 		}
 	}
@@ -1156,7 +1155,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
-			// The setter requires an RShapePSel or null. A foreign IShapePSel throws.
+			// The setter accepts any IShapePSel or null.
 			Impl.PolySel = value == null ? null : (IShapePSel)((IImplementable)value).Implementation;
 		}
 	}

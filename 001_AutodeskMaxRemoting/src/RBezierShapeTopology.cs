@@ -82,7 +82,7 @@ get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(()
 var v_ = Impl.Closed; return v_ == null ? null : new RBitArray(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
-// Only an RBitArray can be assigned. It is unwrapped to its host object before being stored.
+// Any IBitArray can be assigned. It is unwrapped to its host object before being stored.
 Impl.Closed = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
 }
 }

@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
         public IValue FileName
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FileName)); var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
-            // The setter unwraps the value, so it must be an RValue or null; any other IValue
-            // implementation fails the cast.
+            // The setter unwraps the value through IImplementable, so any IValue or null is
+            // accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; } Impl.FileName = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 

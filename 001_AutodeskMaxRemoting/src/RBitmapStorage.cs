@@ -39,8 +39,8 @@ namespace Autodesk.Max.Remoting
         IBitmapInfo ibitmapInfo = this.InvokeRequired ? (IBitmapInfo) this.Invoke((Delegate) new RBitmapStorage.BiHandler(this.Bi_ImplBitmapStorage), Array.Empty<object>()) : this.Bi_ImplBitmapStorage();
         return ibitmapInfo == null ? (IBitmapInfo) null : (IBitmapInfo) new RBitmapInfo(ibitmapInfo, this.__Sync);
       }
-      // The value must be an RBitmapInfo, because the real object is taken from its
-      // Implementation. Any other IBitmapInfo makes the cast throw InvalidCastException.
+      // The value may be any IBitmapInfo, because the real object is taken from its Implementation
+      // through IImplementable.
       set
       {
         if (this.InvokeRequired)

@@ -60,8 +60,7 @@ namespace Autodesk.Max.Remoting
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-                    // The value must be an RPoint2 or null. Any other IPoint2 throws on the
-                    // cast.
+                    // The value may be any IPoint2 or null; it is unwrapped through IImplementable.
                     Impl.Min = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
               }
         }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
-                    // The assigned box must be an RBox2, or the cast throws.
+                    // The assigned box may be any IBox2; it is unwrapped through IImplementable.
                     Impl.B = value == null ? null : (IBox2)((IImplementable)value).Implementation;
               }
         }

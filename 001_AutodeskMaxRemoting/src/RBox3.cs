@@ -48,8 +48,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
-                    // Only an RPoint3 or null can be assigned. Any other IPoint3 throws on the
-                    // cast.
+                    // Any IPoint3 or null can be assigned; it is unwrapped through IImplementable.
                     Impl.Pmin = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
               }
         }

@@ -17,8 +17,7 @@ namespace Autodesk.Max.Remoting
             // Every read builds a new RValue, so reference equality between two reads does not
             // hold.
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            // The setter only accepts an RValue or null. Any other IValue throws on the
-            // cast.
+            // The setter accepts any IValue or null; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 
@@ -37,7 +36,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IHashTable LocalScope
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = (IHashTable)Impl.LocalScope; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
-            // The value must be an RHashTable, which is unwrapped to its native table.
+            // The value may be any IHashTable, which is unwrapped to its native table.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (IHashTable)((IImplementable)value).Implementation; }
         }
 

@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ICodeBlock Block
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICodeBlock)Invoke(new System.Func<Autodesk.Max.ICodeBlock>(() => this.Block)); var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
-            // The value must be an RCodeBlock. Other ICodeBlock implementations throw
-            // InvalidCastException.
+            // The value may be any ICodeBlock; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = value == null ? null : (ICodeBlock)((IImplementable)value).Implementation; }
         }
     }

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Fn
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Fn)); var v_ = (IValue)Impl.Fn; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            // The value must be an RValue proxy or null.
+            // The value may be any IValue or null.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
 

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ICollectable Next
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
-            // The value must be an RCollectable or null.
+            // The value may be any ICollectable or null.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
         }
 

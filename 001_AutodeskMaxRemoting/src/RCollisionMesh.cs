@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new proxy is built on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.Pblock)); var v_ = (IIParamBlock2)Impl.Pblock; return v_ == null ? null : (Autodesk.Max.IIParamBlock2)new RIParamBlock2(v_, __Sync); }
-            // The value must be an RIParamBlock2 proxy or null. Other implementations throw.
+            // The value may be any IIParamBlock2 or null; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
         }
 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
     public IValue Color
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
-      // The setter accepts only an RValue or null; any other IValue throws InvalidCastException.
+      // The setter accepts any IValue or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
     }
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     public IIColorSwatch Csw
     {
       get { if (InvokeRequired) return (IIColorSwatch)Invoke(new System.Func<IIColorSwatch>(() => this.Csw)); var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
-      // The setter accepts only an RIColorSwatch; other implementations fail the cast.
+      // The setter accepts any IIColorSwatch; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = value == null ? null : (Autodesk.Max.IIColorSwatch)((IImplementable)value).Implementation; }
     }
 

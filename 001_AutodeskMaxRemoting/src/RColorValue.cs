@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     public IAColor Color
     {
       get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RAColor(v_, __Sync); }
-      // Only an RAColor is accepted; any other IAColor implementation throws InvalidCastException.
+      // Any IAColor is accepted; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IAColor)((IImplementable)value).Implementation; }
     }
 

@@ -29,7 +29,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	    var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
-	    // Only an RArray or null is accepted; any other IArray fails the cast.
+	    // Any IArray or null is accepted; it is unwrapped through IImplementable.
 	    Impl.ItemArray = value == null ? null : (IArray)((IImplementable)value).Implementation;
 	  }
 	}

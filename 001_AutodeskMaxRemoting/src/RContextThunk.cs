@@ -24,8 +24,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	    var v_ = Impl.Thunk; return v_ == null ? null : new RThunk(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
-	    // The setter accepts only an RThunk or null; any other IThunk throws before the
-	    // assignment.
+	    // The setter accepts any IThunk or null; it is unwrapped through IImplementable.
 	    Impl.Thunk = value == null ? null : (IThunk)((IImplementable)value).Implementation;
 	  }
 	}
@@ -34,7 +33,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	    var v_ = Impl.Frame; return v_ == null ? null : new RValue(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
-	    // Only an RValue or null is accepted; any other IValue throws.
+	    // Any IValue or null is accepted.
 	    Impl.Frame = value == null ? null : (IValue)((IImplementable)value).Implementation;
 	  }
 	}

@@ -41,8 +41,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    }
    public IClassDesc Cd {
       get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-      // The setter requires an RClassDesc or null; any other IClassDesc makes the cast throw
-      // InvalidCastException.
+      // The setter accepts any IClassDesc or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
    }
 }

@@ -76,8 +76,7 @@ using Object = System.Object;
 		public IDPoint2 Pmin
 		{
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmin)); var v_ = impl.Pmin; return v_ == null ? null : new RDPoint2(v_, __Sync); }
-			// The setter only accepts an RDPoint2 or null; any other IDPoint2 throws an
-			// InvalidCastException.
+			// The setter accepts any IDPoint2 or null; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = value == null ? null : (IDPoint2)((IImplementable)value).Implementation; }
 		}
 		public IDPoint2 Pmax

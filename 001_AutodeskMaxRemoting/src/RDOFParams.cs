@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.EeTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
-				// Throws InvalidCastException unless value is an RMatrix3 proxy or null.
+				// Accepts any IMatrix3 or null; it is unwrapped through IImplementable.
 				Impl.EeTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}

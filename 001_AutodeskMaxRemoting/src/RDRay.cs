@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				// Throws InvalidCastException unless value is an RDPoint3 proxy or null.
+				// Accepts any IDPoint3 or null; it is unwrapped through IImplementable.
 				Impl.P = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
 			}
 		}
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
-				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.
+				// Assigning accepts any IDPoint3; it is unwrapped through IImplementable.
 				Impl.Dir = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
 			}
 		}

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				// Throws InvalidCastException unless value is an RDPoint2 proxy or null.
+				// Accepts any IDPoint2 or null; it is unwrapped through IImplementable.
 				Impl.P = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
 			}
 		}
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
-				// Only an RDPoint2 proxy is accepted. Its implementation is what gets stored.
+				// Any IDPoint2 is accepted. Its implementation is what gets stored.
 				Impl.Dir = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
 			}
 		}

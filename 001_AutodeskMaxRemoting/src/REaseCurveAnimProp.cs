@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		public IEaseCurveList El {
 			// Each read wraps El in a new proxy.
 			get { if (InvokeRequired) return (IEaseCurveList)Invoke(new System.Func<IEaseCurveList>(() => this.El)); var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
-			// Throws InvalidCastException unless value is an REaseCurveList proxy or null.
+			// Accepts any IEaseCurveList or null; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = value == null ? null : (IEaseCurveList)((IImplementable)value).Implementation; }
 		}
 	}

@@ -19,8 +19,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEdgeClusterList); }
         public bool Equals(IEdgeClusterList other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
         /// <summary>
-        /// Every get builds a new RDWORDTab wrapper. The setter requires an RDWORDTab or null;
-        /// another IDWORDTab throws InvalidCastException.
+        /// Every get builds a new RDWORDTab wrapper. The setter accepts any IDWORDTab or null.
         /// </summary>
         public IDWORDTab Clust { get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (IDWORDTab)((IImplementable)value).Implementation; } }
         public uint Count { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 
 
         /// <summary>
-        /// The setter requires an RValue; another IValue throws.
+        /// The setter accepts any IValue.
         /// </summary>
         public IValue Text { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Text)); var v_ = Impl.Text; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Text = value)); return; } Impl.Text = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 

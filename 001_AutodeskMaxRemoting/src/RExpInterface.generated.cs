@@ -47,8 +47,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.TheScene = value)); return; }
-                // The setter accepts only an RIScene or null: any other IIScene implementation
-                // throws InvalidCastException.
+                // The setter accepts any IIScene or null; it is unwrapped through IImplementable.
                 this.Impl.TheScene = value == null ? null : (IIScene)((IImplementable)value).Implementation;
             }
         }

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; }
-                // Only an RPoint3 or null is accepted; any other IPoint3 implementation throws.
+                // Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
                 this.Impl.Edge = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }

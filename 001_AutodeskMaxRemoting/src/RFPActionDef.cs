@@ -119,8 +119,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Icon; return v_ == null ? null : new RMaxIcon(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
-                // Only an RMaxIcon or null is accepted; any other implementation throws on the
-                // cast.
+                // Any IMaxIcon or null is accepted; it is unwrapped through IImplementable.
                 Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((IImplementable)value).Implementation;
             }
         }
@@ -204,7 +203,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.MacroEmitter; return v_ == null ? null : new RFPMacroEmitter(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
-                // The value must be an RFPMacroEmitter or null; other types throw.
+                // The value may be any IFPMacroEmitter or null.
                 Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((IImplementable)value).Implementation;
             }
         }

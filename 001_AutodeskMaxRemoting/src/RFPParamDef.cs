@@ -176,8 +176,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
-                // Only an RFPParamOptions or null is accepted. Any other IFPParamOptions makes the
-                // cast throw.
+                // Any IFPParamOptions or null is accepted; it is unwrapped through IImplementable.
                 Impl.Options = value == null ? null : (IFPParamOptions)((IImplementable)value).Implementation;
             }
         }

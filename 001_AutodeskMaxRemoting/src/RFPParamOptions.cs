@@ -117,8 +117,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
-                // Only an RFPValue or null is accepted. Other IFPValue implementations throw on the
-                // cast.
+                // Any IFPValue or null is accepted; it is unwrapped through IImplementable.
                 Impl.RangeLow = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
@@ -134,7 +133,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
-                // Same restriction as RangeLow: the value must be an RFPValue, or the cast throws.
+                // Same rule as RangeLow: the value may be any IFPValue.
                 Impl.RangeHigh = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }
@@ -150,7 +149,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
-                // Only an RFPValidator or null is accepted.
+                // Any IFPValidator or null is accepted.
                 Impl.Validator = value == null ? null : (IFPValidator)((IImplementable)value).Implementation;
             }
         }
@@ -166,7 +165,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyargDefault = value)); return; }
-                // The value must be an RFPValue, or the cast throws.
+                // The value may be any IFPValue; it is unwrapped through IImplementable.
                 Impl.KeyargDefault = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
             }
         }

@@ -210,8 +210,7 @@ namespace Autodesk.Max.Remoting
             }
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
-                // Only an RFPParamDef or null is accepted. Any other implementation makes this
-                // line throw.
+                // Any IFPParamDef or null is accepted; it is unwrapped through IImplementable.
                 Impl.SetterParam = value == null ? null : (IFPParamDef)((IImplementable)value).Implementation;
             }
         }

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; }
-                // Only an RFPInterface is accepted, or the cast throws.
+                // Any IFPInterface is accepted; it is unwrapped through IImplementable.
                 Impl.Fpi = value == null ? null : (IFPInterface)((IImplementable)value).Implementation;
             }
         }

@@ -129,8 +129,8 @@ namespace Autodesk.Max.Remoting {
 			// Each read builds a new RPoint3, so two reads return distinct proxies that compare
 			// equal only through Equals, not by reference.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
-			// InvalidCastException. The same holds for every wrapped setter below.
+			// The setter unwraps through IImplementable, so any IPoint3 is accepted. The same holds
+			// for every wrapped setter below except the table setters, which cast to RTab<T>.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 		

@@ -815,8 +815,7 @@ namespace Autodesk.Max.Remoting {
             // Every read wraps the current native table in a new RDWORDTab. Two reads return
             // different proxy instances over the same table.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
-            // The assigned value must be an RDWORDTab or null. Any other IDWORDTab throws
-            // InvalidCastException.
+            // The assigned value may be any IDWORDTab or null, unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
         }
 
@@ -937,7 +936,7 @@ namespace Autodesk.Max.Remoting {
         public IFace Face {
             // Returns a new RFace around the current face on every read.
             get { if (InvokeRequired) return (IFace)Invoke(new System.Func<IFace>(() => this.Face)); var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
-            // Requires an RFace. The wrapped implementation is stored, not the proxy itself.
+            // Accepts any IFace. The wrapped implementation is stored, not the proxy itself.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = value == null ? null : (IFace) ((IImplementable) value).Implementation; }
         }
 
@@ -1090,8 +1089,7 @@ namespace Autodesk.Max.Remoting {
         public IDWORDTab Elem {
             // Every read creates a new RDWORDTab proxy bound to this proxy's synchronizer.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
-            // Only an RDWORDTab or null is accepted. Another implementation of IDWORDTab throws
-            // before the table is changed.
+            // Any IDWORDTab or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
         }
 

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
-                // Only an RNameTab or null is accepted; any other INameTab throws on the cast.
+                // Any INameTab or null is accepted; it is unwrapped through IImplementable.
                 Impl.MNames = value == null ? null : (INameTab)((IImplementable)value).Implementation;
             }
         }

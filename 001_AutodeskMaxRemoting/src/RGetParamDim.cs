@@ -51,8 +51,7 @@ namespace Autodesk.Max.Remoting
 		public IParamDimension Dim {
 			// The getter returns a new wrapper, or null when Impl.Dim is null.
 			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
-			// Only an RParamDimension can be assigned; any other implementation throws
-			// InvalidCastException.
+			// Any IParamDimension can be assigned; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = value == null ? null : (IParamDimension)((IImplementable)value).Implementation; }
 		}
 		

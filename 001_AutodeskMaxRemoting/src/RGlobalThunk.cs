@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
                 if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Cell));
                 var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, __Sync);
             }
-            // The value must be an RValue proxy; any other implementation fails the cast.
+            // The value may be any IValue; it is unwrapped through IImplementable.
             set
             {
                 if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }

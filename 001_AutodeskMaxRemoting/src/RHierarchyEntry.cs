@@ -83,8 +83,8 @@ namespace Autodesk.Max.Remoting {
         return Impl.Parent == null ? null : new RHierarchyEntry(Impl.Parent, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
-        // The setter casts to RHierarchyEntry, so only this proxy type or null may be assigned;
-        // any other type throws InvalidCastException.
+        // The setter unwraps through IImplementable, so any IHierarchyEntry or null may be
+        // assigned.
         Impl.Parent = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
       }
     }

@@ -38,14 +38,14 @@ namespace Autodesk.Max.Remoting
     public IINode NodeRef
     {
       get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef)); var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
-      // The setter requires an RINode; any other IINode throws on the cast.
+      // The setter accepts any IINode; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = value == null ? null : (IINode)((IImplementable)value).Implementation; }
     }
 
     public IModContext ModContext
     {
       get { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.ModContext)); var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
-      // Needs an RModContext; other implementations throw InvalidCastException.
+      // Accepts any IModContext; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = value == null ? null : (IModContext)((IImplementable)value).Implementation; }
     }
 

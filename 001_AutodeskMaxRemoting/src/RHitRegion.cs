@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// Each read wraps the circle anew; the setter requires an RCIRCLE or the cast throws.
+    /// Each read wraps the circle anew; the setter accepts any ICIRCLE.
     /// </summary>
     public ICIRCLE Circle
     {

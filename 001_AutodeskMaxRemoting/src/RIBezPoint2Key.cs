@@ -22,8 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				// The setter accepts only an RPoint2 proxy or null. Any other IPoint2 throws
-				// InvalidCastException on the cast.
+				// The setter accepts any IPoint2 or null; it is unwrapped through IImplementable.
 				Impl.Intan = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
 			}
 		}

@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				// The setter requires an RPoint4 instance or null. Other implementations fail the
-				// cast.
+				// The setter accepts any IPoint4 instance or null; it is unwrapped through
+				// IImplementable.
 				Impl.Intan = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
 			}
 		}

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-				// The setter requires an RQuat instance. It is unwrapped to the native quaternion.
+				// The setter accepts any IQuat instance. It is unwrapped to the native quaternion.
 				Impl.Val = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}

@@ -46,8 +46,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-				// The setter requires an RScaleValue instance. Any other IScaleValue fails the
-				// cast.
+				// The setter accepts any IScaleValue instance, unwrapped through IImplementable.
 				Impl.Val = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
 			}
 		}

@@ -47,8 +47,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; }
-				// The setter requires an RMatrix3 instance. Other IMatrix3 implementations fail
-				// the cast.
+				// The setter accepts any IMatrix3 instance; it is unwrapped through IImplementable.
 				Impl.Mat = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}

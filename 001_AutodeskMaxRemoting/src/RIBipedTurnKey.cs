@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
-				// The setter requires an RQuat instance or null. Any other IQuat fails.
+				// The setter accepts any IQuat instance or null.
 				Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}

@@ -106,8 +106,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	
 	/// <summary>
 	/// Each get returns a new RPoint3 wrapper bound to the same synchronizer. The setter accepts
-	/// only an RPoint3 and unwraps it to its implementation; any other IPoint3 causes the cast to
-	/// throw.
+	/// any IPoint3 and unwraps it to its implementation through IImplementable.
 	/// </summary>
 	public IPoint3 Pintan
 	{ 
@@ -140,7 +139,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	}
 	
 	/// <summary>
-	/// The set accepts only an RQuat and unwraps it. The get returns a fresh wrapper each time.
+	/// The set accepts any IQuat and unwraps it. The get returns a fresh wrapper each time.
 	/// </summary>
 	public IQuat Qval
 	{ 
@@ -149,7 +148,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	}
 	
 	/// <summary>
-	/// The set accepts only an RScaleValue.
+	/// The set accepts any IScaleValue.
 	/// </summary>
 	public IScaleValue Sval
 	{ 
@@ -158,7 +157,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	}
 	
 	/// <summary>
-	/// All the P4 members accept only RPoint4 on set and wrap every non-null value they read.
+	/// All the P4 members accept any IPoint4 on set and wrap every non-null value they read.
 	/// </summary>
 	public IPoint4 P4intan
 	{ 

@@ -80,8 +80,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.TcbKey; return v_ == null ? null : new RIGameTCBKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
-                // The setter accepts only an RIGameTCBKey or null. Any other IIGameTCBKey throws
-                // InvalidCastException.
+                // The setter accepts any IIGameTCBKey or null, unwrapped through IImplementable.
                 Impl.TcbKey = value == null ? null : (IIGameTCBKey)((IImplementable)value).Implementation;
             }
         }
@@ -95,7 +94,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.BezierKey; return v_ == null ? null : new RIGameBezierKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezierKey = value)); return; }
-                // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
+                // Same rule as TcbKey: any IIGameBezierKey is accepted.
                 Impl.BezierKey = value == null ? null : (IIGameBezierKey)((IImplementable)value).Implementation;
             }
         }
@@ -109,7 +108,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.LinearKey; return v_ == null ? null : new RIGameLinearKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.LinearKey = value)); return; }
-                // Only an RIGameLinearKey wrapper is accepted.
+                // Any IIGameLinearKey is accepted.
                 Impl.LinearKey = value == null ? null : (IIGameLinearKey)((IImplementable)value).Implementation;
             }
         }
@@ -123,7 +122,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.SampleKey; return v_ == null ? null : new RIGameSampleKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.SampleKey = value)); return; }
-                // Only an RIGameSampleKey wrapper is accepted.
+                // Any IIGameSampleKey is accepted.
                 Impl.SampleKey = value == null ? null : (IIGameSampleKey)((IImplementable)value).Implementation;
             }
         }

@@ -63,8 +63,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
-                // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
-                // InvalidCastException.
+                // Any IPoint3 is accepted; it is unwrapped through IImplementable.
                 Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
@@ -78,7 +77,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
-                // Only an RQuat wrapper is accepted.
+                // Any IQuat is accepted.
                 Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
             }
         }
@@ -92,7 +91,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
-                // Only an RScaleValue wrapper is accepted.
+                // Any IScaleValue is accepted.
                 Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
             }
         }

@@ -92,8 +92,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
-				// The setter accepts only an RPoint3 or null: any other IPoint3 makes the cast
-				// throw InvalidCastException.
+				// The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
 				Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
@@ -138,8 +137,8 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
-				// As with Pval, the value must be this remoting wrapper type so that its
-				// underlying object can be unwrapped and stored.
+				// As with Pval, the value may be any IQuat; its underlying object is unwrapped
+				// through IImplementable and stored.
 				Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
 			}
 		}

@@ -105,8 +105,7 @@ namespace Autodesk.Max.Remoting
 			// Each read wraps the native value in a new RPoint3, so changing the returned object
 			// is only seen if the wrapper writes through to the native value.
 			get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
-			// The setter accepts only an RPoint3 or null; any other IPoint3 implementation throws
-			// InvalidCastException.
+			// The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }Impl.Pval = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;}
 		}
 		/// <summary> The 4-float Position value at this knot, for use by certain controllers. </summary>
@@ -114,8 +113,8 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 P4val
 		{
 			get{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val));var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);}
-			// Same rule as Pval: only an RPoint4 is accepted, and its native Implementation is
-			// what gets stored.
+			// Same rule as Pval: any IPoint4 is accepted, and its native Implementation is what
+			// gets stored.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }Impl.P4val = value == null ? null : (Autodesk.Max.IPoint4)((IImplementable)value).Implementation;}
 		}
 		/// <summary> The Angle-Axis rotation value for this knot, for use on rotation controllers. </summary>
@@ -123,7 +122,7 @@ namespace Autodesk.Max.Remoting
 		public IAngAxis Aval
 		{
 			get{ if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aval));var v_ = Impl.Aval; return v_ == null ? null : new RAngAxis(v_, __Sync);}
-			// Only an RAngAxis can be assigned; other IAngAxis implementations fail the cast.
+			// Any IAngAxis can be assigned; it is unwrapped through IImplementable.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aval = value)); return; }Impl.Aval = value == null ? null : (Autodesk.Max.IAngAxis)((IImplementable)value).Implementation;}
 		}
 		/// <summary> The Scale value at this knot, for use on scaling controllers. </summary>
@@ -131,8 +130,7 @@ namespace Autodesk.Max.Remoting
 		public IScaleValue Sval
 		{
 			get{ if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval));var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);}
-			// Only an RScaleValue can be assigned; other IScaleValue implementations fail the
-			// cast.
+			// Any IScaleValue can be assigned; it is unwrapped through IImplementable.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }Impl.Sval = value == null ? null : (Autodesk.Max.IScaleValue)((IImplementable)value).Implementation;}
 		}
 	}

@@ -30,7 +30,7 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RPoint3 or null; any other IPoint3 makes this cast throw.
+			// The value may be any IPoint3 or null; it is unwrapped through IImplementable.
 			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 		}
 	}

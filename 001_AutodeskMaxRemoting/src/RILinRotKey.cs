@@ -27,7 +27,7 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RQuat or null; any other IQuat makes this cast throw.
+			// The value may be any IQuat or null; it is unwrapped through IImplementable.
 			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation;
 		}
 	}

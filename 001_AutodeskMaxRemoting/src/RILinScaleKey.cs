@@ -30,8 +30,7 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The value must be an RScaleValue or null; any other IScaleValue makes this cast
-			// throw.
+			// The value may be any IScaleValue or null; it is unwrapped through IImplementable.
 			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((IImplementable)value).Implementation;
 		}
 	}

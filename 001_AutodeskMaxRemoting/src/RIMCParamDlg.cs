@@ -18,8 +18,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Binding = value)); return; } 
-        // The direct cast throws unless value is an RMCDeviceBinding proxy or null; raw bindings
-        // are refused.
+        // Any IMCDeviceBinding or null is accepted; it is unwrapped through IImplementable.
         Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)((IImplementable)value).Implementation;
       }
     }
@@ -31,7 +30,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.IRoll = value)); return; } 
-        // As above, only an RIRollupWindow proxy is accepted here.
+        // As above, any IIRollupWindow is accepted here.
         Impl.IRoll = value == null ? null : (Autodesk.Max.IIRollupWindow)((IImplementable)value).Implementation;
       }
     }

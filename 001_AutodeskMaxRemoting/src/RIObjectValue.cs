@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IIObject Iobj {
             get { if (InvokeRequired) return (Autodesk.Max.IIObject)Invoke(new System.Func<Autodesk.Max.IIObject>(() => this.Iobj)); var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
-            // Only an RIObject can be assigned here; other implementations throw on the cast.
+            // Any IIObject can be assigned here; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = value == null ? null : (Autodesk.Max.IIObject)((IImplementable)value).Implementation; }
         }
 

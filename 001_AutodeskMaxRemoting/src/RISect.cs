@@ -114,8 +114,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Inst; return v_ == null ? null : (IRenderInstance)(new RRenderInstance(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
-            // The setter only accepts an RRenderInstance or null; any other IRenderInstance throws
-            // InvalidCastException.
+            // The setter accepts any IRenderInstance or null, unwrapped through IImplementable.
             Impl.Inst = value == null ? null : (IRenderInstance)(((IImplementable)value).Implementation);
         }
     }

@@ -75,8 +75,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.First = value)); return; }
-				// The setter requires an RISect and stores its native object; any other non-null
-				// type makes the cast throw.
+				// The setter accepts any IISect and stores its native object.
 				Impl.First = value == null ? null : (IISect)((IImplementable)value).Implementation;
 			}
 		}

@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
 		public bool[] Ease => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.Ease)) : Impl.Ease;
 
 		/// <summary>
-		/// Each get makes a new RPoint3; the setter requires an RPoint3 or null and throws
-		/// InvalidCastException for any other IPoint3.
+		/// Each get makes a new RPoint3; the setter accepts any IPoint3 or null.
 		/// </summary>
 		public IPoint3 Min
 		{

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Same rule as Min: the setter needs an RPoint3 or null.
+		/// Same rule as Min: the setter accepts any IPoint3 or null.
 		/// </summary>
 		public IPoint3 PreferredAngle
 		{

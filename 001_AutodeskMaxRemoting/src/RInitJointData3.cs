@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		public bool[] SpringOn => InvokeRequired ? (bool[])Invoke(new System.Func<bool[]>(() => this.SpringOn)) : Impl.SpringOn;
 
 		/// <summary>
-		/// The setter only accepts an RPoint3, as with the other point properties.
+		/// The setter accepts any IPoint3, as with the other point properties.
 		/// </summary>
 		public IPoint3 Spring
 		{

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public IFPMixinInterfaceValue Fpiv
         {
             get { if (InvokeRequired) return (IFPMixinInterfaceValue)Invoke(new System.Func<IFPMixinInterfaceValue>(() => this.Fpiv)); var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
-            // Needs a concrete RFPMixinInterfaceValue or null. Another implementation throws.
+            // Accepts any IFPMixinInterfaceValue or null; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)((IImplementable)value).Implementation; }
         }
 

@@ -18,7 +18,7 @@ public nint HParams{
 public IIObjParam Ip{
 	// Each read builds a new wrapper, so compare the results with Equals, not by reference.
 	get{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);}
-	// The value must be an RIObjParam; any other IIObjParam throws an InvalidCastException.
+	// The value may be any IIObjParam; it is unwrapped through IImplementable.
 	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;}
 }
 public IControl Cont{

@@ -42,12 +42,12 @@ public bool Equals( IItemID other){
 public   IIMenu MpMenu{
 	// A fresh RIMenu is built on every read, even when the wrapped menu is the same.
 	get{ if (InvokeRequired) return (IIMenu)Invoke(new System.Func<IIMenu>(() => this.MpMenu)); var v_ = Impl.MpMenu; return v_ == null ? null : new RIMenu(v_, this.__Sync);}
-	// The value must be an RIMenu; other IIMenu types throw when cast.
+	// The value may be any IIMenu; it is unwrapped through IImplementable.
 	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpMenu = value)); return; } Impl.MpMenu = value == null ? null : (IIMenu)((IImplementable)value).Implementation;}
 }
 public   IIMenuItem MpItem{
 	get{ if (InvokeRequired) return (IIMenuItem)Invoke(new System.Func<IIMenuItem>(() => this.MpItem)); var v_ = Impl.MpItem; return v_ == null ? null : new RIMenuItem(v_, this.__Sync);}
-	// The value must be an RIMenuItem; other IIMenuItem types throw when cast.
+	// The value may be any IIMenuItem; it is unwrapped through IImplementable.
 	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpItem = value)); return; } Impl.MpItem = value == null ? null : (IIMenuItem)((IImplementable)value).Implementation;}
 }
 private delegate void NullHandler();

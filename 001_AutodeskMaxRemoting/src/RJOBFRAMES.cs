@@ -96,7 +96,7 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
             var v_ = Impl.HServer; return v_ == null ? null : (IHSERVER)(new RHSERVER(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
-            // Only an RHSERVER or null is accepted.
+            // Any IHSERVER or null is accepted.
             Impl.HServer = value == null ? null : (IHSERVER)(((IImplementable)value).Implementation);
         }
     }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }
-                // The value must be an RJointParams, or the cast throws InvalidCastException.
+                // The value may be any IJointParams; it is unwrapped through IImplementable.
                 Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation;
             }
         }

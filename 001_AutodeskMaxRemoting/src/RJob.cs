@@ -199,7 +199,7 @@ public class RJob : Proxy, IImplementable, IJob {
             var v_ = Impl.Alerts; return v_ == null ? null : (IAlertData)(new RAlertData(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
-            // The value must be an RAlertData; other IAlertData types fail the cast.
+            // The value may be any IAlertData; it is unwrapped through IImplementable.
             Impl.Alerts = value == null ? null : (IAlertData)(((IImplementable)value).Implementation);
         }
     }
@@ -298,7 +298,7 @@ public class RJob : Proxy, IImplementable, IJob {
             var v_ = Impl.MaxJob; return v_ == null ? null : (IMaxJob)(new RMaxJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
-            // The value must be an RMaxJob or null.
+            // The value may be any IMaxJob or null.
             Impl.MaxJob = value == null ? null : (IMaxJob)(((IImplementable)value).Implementation);
         }
     }
@@ -309,7 +309,7 @@ public class RJob : Proxy, IImplementable, IJob {
             var v_ = Impl.CombustionJob; return v_ == null ? null : (ICombustionJob)(new RCombustionJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
-            // The value must be an RCombustionJob; other ICombustionJob types fail the cast.
+            // The value may be any ICombustionJob; it is unwrapped through IImplementable.
             Impl.CombustionJob = value == null ? null : (ICombustionJob)(((IImplementable)value).Implementation);
         }
     }

@@ -76,7 +76,7 @@ public class RJobList : Proxy, IImplementable, IJobList {
             var v_ = Impl.Job; return v_ == null ? null : (IJob)(new RJob(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Job = value)); return; }
-            // Accepts only an RJob; the innermost object is stored.
+            // Accepts any IJob; the innermost object is stored.
             Impl.Job = value == null ? null : (IJob)(((IImplementable)value).Implementation);
         }
     }

@@ -102,7 +102,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
             var v_ = Impl.Re; return v_ == null ? null : (IJobRenderElement)(new RJobRenderElement(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
-            // Only an RJobRenderElement is accepted; its innermost object is stored.
+            // Any IJobRenderElement is accepted; its innermost object is stored.
             Impl.Re = value == null ? null : (IJobRenderElement)(((IImplementable)value).Implementation);
         }
     }

@@ -24,14 +24,13 @@ namespace Autodesk.Max.Remoting
         public IInterpCtrlUI Ui {
             // Ui returns a new wrapper on every read, sharing __Sync.
             get { if (InvokeRequired) return (IInterpCtrlUI)Invoke(new System.Func<IInterpCtrlUI>(() => this.Ui)); var v_ = Impl.Ui; return v_ == null ? null : new RInterpCtrlUI(v_, __Sync); }
-            // The setter only accepts an RInterpCtrlUI. Any other implementation of IInterpCtrlUI
-            // throws InvalidCastException.
+            // The setter accepts any IInterpCtrlUI; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ui = value)); return; } Impl.Ui = value == null ? null : (IInterpCtrlUI)((IImplementable)value).Implementation; }
         }
 
         public IJointParams Jp {
             get { if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp)); var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); }
-            // Jp must be given as an RJointParams, or the cast throws.
+            // Jp may be given as any IJointParams; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; } Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation; }
         }
 

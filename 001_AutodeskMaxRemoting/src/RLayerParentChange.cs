@@ -75,7 +75,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
             var v_ = Impl.LayerChanged; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LayerChanged = value)); return; }
-            // Accepts only an RILayer, and stores its innermost object.
+            // Accepts any IILayer, and stores its innermost object.
             Impl.LayerChanged = value == null ? null : (IILayer)(((IImplementable)value).Implementation);
         }
     }

@@ -89,7 +89,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
             var v_ = Impl.Tm; return v_ == null ? null : (IMatrix3)(new RMatrix3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
-            // Accepts only an RMatrix3; other IMatrix3 types fail the cast.
+            // Accepts any IMatrix3; it is unwrapped through IImplementable.
             Impl.Tm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation);
         }
     }
@@ -101,7 +101,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
             var v_ = Impl.Color; return v_ == null ? null : (IColor)(new RColor(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
-            // Accepts only an RColor or null.
+            // Accepts any IColor or null.
             Impl.Color = value == null ? null : (IColor)(((IImplementable)value).Implementation);
         }
     }

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-					// Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
+					// Any IPoint3 is accepted; it is unwrapped through IImplementable.
 					Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}

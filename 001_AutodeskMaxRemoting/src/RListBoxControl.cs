@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting{
 		#region IListBoxControl properties
 
 		/// <summary>
-		/// Each read creates a new RArray; the setter accepts only an RArray.
+		/// Each read creates a new RArray; the setter accepts any IArray.
 		/// </summary>
 		public IArray ItemArray {
 			get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.ItemArray));

@@ -79,8 +79,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.EditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditStream = value)); return; }
-					// The setter accepts only an RWindowStream; any other IWindowStream fails the
-					// cast.
+					// The setter accepts any IWindowStream; it is unwrapped through IImplementable.
 					Impl.EditStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
 			}
 		}
@@ -117,7 +116,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.SourcePipe; return v_ == null ? null : new RPipe(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePipe = value)); return; }
-					// Only an RPipe is accepted; other IPipe implementations throw on the cast.
+					// Any IPipe is accepted; it is unwrapped through IImplementable.
 					Impl.SourcePipe = value == null ? null : (IPipe)((IImplementable)value).Implementation;
 			}
 		}
@@ -136,8 +135,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Lvw; return v_ == null ? null : new RListenerViewWindow(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvw = value)); return; }
-					// Only an RListenerViewWindow is accepted; other implementations throw on the
-					// cast.
+					// Any IListenerViewWindow is accepted; it is unwrapped through IImplementable.
 					Impl.Lvw = value == null ? null : (IListenerViewWindow)((IImplementable)value).Implementation;
 			}
 		}

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		/// <summary>
-		/// Each read wraps the point anew; the setter accepts only an RPoint3.
+		/// Each read wraps the point anew; the setter accepts any IPoint3.
 		/// </summary>
 		public IPoint3 Scale {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Scale));

@@ -22,8 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LoopResult = value)); return; }
-				// The value must be an RValueHolderMember, or the cast throws. Only its underlying
-				// object is stored.
+				// The value may be any IValueHolderMember. Only its underlying object is stored.
 				Impl.LoopResult = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
 			}
 		}

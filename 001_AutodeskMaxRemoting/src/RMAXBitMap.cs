@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
             // Each read builds a new wrapper around the current native value, so two reads give
             // distinct proxy instances.
             get { if (InvokeRequired) return (IBitmapInfo)Invoke(new System.Func<IBitmapInfo>(() => this.Bi)); var v_ = this.Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, this.__Sync); }
-            // The setter unwraps the proxy, so it accepts only an RBitmapInfo.
+            // The setter unwraps the value through IImplementable, so it accepts any IBitmapInfo.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; } this.Impl.Bi = value == null ? null : (IBitmapInfo)((IImplementable)value).Implementation; }
         }
         public IBitmap Bm {

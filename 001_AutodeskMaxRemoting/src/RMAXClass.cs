@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
 
         public IValue Name {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = this.Impl.Name; return v_ == null ? null : new RValue(v_, this.__Sync); }
-            // The setter unwraps the value, so only RValue instances are accepted.
+            // The setter unwraps the value through IImplementable, so any IValue is accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } this.Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         }
         public IClass_ID ClassId {

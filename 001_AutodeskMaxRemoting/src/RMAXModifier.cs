@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting{
         }
 
         /// <summary>
-        /// The getter wraps a new RModifier on each read; the setter requires an RModifier and
+        /// The getter wraps a new RModifier on each read; the setter accepts any IModifier and
         /// unwraps it before storing.
         /// </summary>
         public new IModifier Mod { 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting{
         }
 
         /// <summary>
-        /// Each read wraps a new RMtlBase; the setter accepts only an RMtlBase and unwraps it.
+        /// Each read wraps a new RMtlBase; the setter accepts any IMtlBase and unwraps it.
         /// </summary>
         public new IMtlBase Mtl { 
             get { if (InvokeRequired) return (IMtlBase)Invoke(new System.Func<IMtlBase>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtlBase(v_, __Sync); } 

@@ -16,8 +16,7 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// Each get builds a new RINode, so repeated reads return distinct proxies that compare
-        /// equal only through their underlying object. A set accepts only an RINode; any other
-        /// IINode throws InvalidCastException.
+        /// equal only through their underlying object. A set accepts any IINode.
         /// </summary>
         public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation; } }
 

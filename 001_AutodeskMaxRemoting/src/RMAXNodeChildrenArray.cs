@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting
         public RMAXNodeChildrenArray(IMAXNodeChildrenArray impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// The setter accepts only an RMAXNode instance and throws InvalidCastException for other
-        /// IMAXNode types.
+        /// The setter accepts any IMAXNode instance.
         /// </summary>
         public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = value == null ? null : (IMAXNode)((IImplementable)value).Implementation; } }
 

@@ -13,8 +13,7 @@ namespace Autodesk.Max.Remoting
         public RMAXObject(IMAXObject impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// Each read wraps the object in a fresh RObject. A write requires an RObject instance, or
-        /// the cast throws.
+        /// Each read wraps the object in a fresh RObject. A write accepts any IObject instance.
         /// </summary>
         public IObject Obj { get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((IImplementable)value).Implementation; } }
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         public RMAXPB2ArrayParam(IMAXPB2ArrayParam impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// Each setter accepts only its matching proxy class, RIParamBlock2 or RParamDef.
+        /// Each setter accepts any implementation of its interface, IIParamBlock2 or IParamDef.
         /// </summary>
         public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; } }
         public IParamDef Pdef { get { if (InvokeRequired) return (IParamDef)Invoke(new System.Func<IParamDef>(() => this.Pdef)); var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdef = value)); return; } Impl.Pdef = value == null ? null : (IParamDef)((IImplementable)value).Implementation; } }

@@ -17,8 +17,8 @@ namespace Autodesk.Max.Remoting
         public short KeyparmCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
         public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
         /// <summary>
-        /// Getters build a new proxy on every read. Setters require the exact proxy class named in
-        /// the cast.
+        /// Getters build a new proxy on every read. Setters accept any implementation of the
+        /// property's interface.
         /// </summary>
         public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
         public IValue Body { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Body)); var v_ = Impl.Body; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Body = value)); return; } Impl.Body = value == null ? null : (IValue)((IImplementable)value).Implementation; } }

@@ -68,8 +68,8 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		/// </summary>
 		public IMAXScript_TLS Next {
 		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
-		// Setters of object-typed fields accept only the matching R proxy or null: any other
-		// implementation throws InvalidCastException.
+		// Setters of object-typed fields accept any implementation of the field's interface, or
+		// null: it is unwrapped through IImplementable.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (IMAXScript_TLS)((IImplementable)value).Implementation; }
 	}
 	
@@ -95,19 +95,19 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public INewCollectableLinkedListItem LastNewCollectable {
 		// Same pattern as Next: reading wraps the stored item in a new proxy, and writing unwraps
-		// a proxy of the matching type.
+		// any implementation of the matching interface.
 		get { if (InvokeRequired) return (INewCollectableLinkedListItem)Invoke(new System.Func<INewCollectableLinkedListItem>(() => this.LastNewCollectable)); var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = value == null ? null : (INewCollectableLinkedListItem)((IImplementable)value).Implementation; }
 	}
 	
 	public ICharStream CurrentStdout {
-		// The setter needs an RCharStream; a stream from elsewhere cannot be assigned directly.
+		// The setter accepts any ICharStream; it is unwrapped through IImplementable.
 		get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.CurrentStdout)); var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = value == null ? null : (ICharStream)((IImplementable)value).Implementation; }
 	}
 	
 	public IString UndoLabel {
-		// Only an RString proxy is accepted; its Implementation is what gets stored.
+		// Any IString is accepted; its Implementation is what gets stored.
 		get { if (InvokeRequired) return (IString)Invoke(new System.Func<IString>(() => this.UndoLabel)); var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = value == null ? null : (IString)((IImplementable)value).Implementation; }
 	}
@@ -118,8 +118,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue CurrentFrame {
-		// The IValue fields all take RValue proxies on write and return new RValue wrappers on
-		// read.
+		// The IValue fields all take any IValue on write and return new RValue wrappers on read.
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrame)); var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = value == null ? null : (IValue)((IImplementable)value).Implementation; }
 	}
@@ -259,7 +258,8 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IMSZipPackage CurrentPkg {
 		get { if (InvokeRequired) return (IMSZipPackage)Invoke(new System.Func<IMSZipPackage>(() => this.CurrentPkg)); var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
-		// The setter needs an RMSZipPackage proxy; the getter returns a new one on every read.
+		// The setter accepts any IMSZipPackage; the getter returns a new RMSZipPackage proxy on
+		// every read.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = value == null ? null : (IMSZipPackage)((IImplementable)value).Implementation; }
 	}
 	
@@ -282,7 +282,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IControl CurrentController {
-		// Only an RControl proxy can be assigned here.
+		// Any IControl can be assigned here.
 		get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.CurrentController)); var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = value == null ? null : (IControl)((IImplementable)value).Implementation; }
 	}
@@ -293,8 +293,8 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IMAXScriptException CurrentException {
-		// Exception fields take and return proxies of the exact R type, just like the other
-		// object-typed fields.
+		// Exception fields take any implementation and return proxies of the exact R type, just
+		// like the other object-typed fields.
 		get { if (InvokeRequired) return (IMAXScriptException)Invoke(new System.Func<IMAXScriptException>(() => this.CurrentException)); var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = value == null ? null : (IMAXScriptException)((IImplementable)value).Implementation; }
 	}
@@ -358,7 +358,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IStringStream ResourceValueReader {
-		// Only an RStringStream proxy can be assigned.
+		// Any IStringStream can be assigned.
 		get { if (InvokeRequired) return (IStringStream)Invoke(new System.Func<IStringStream>(() => this.ResourceValueReader)); var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = value == null ? null : (IStringStream)((IImplementable)value).Implementation; }
 	}

@@ -25,19 +25,19 @@ namespace Autodesk.Max.Remoting
 		#region Properties
 
 		/// <summary>
-		/// The setter casts to RValue, so passing a raw IValue throws.
+		/// The setter unwraps through IImplementable, so any IValue is accepted.
 		/// </summary>
 		public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;}}
 		public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; }Impl.SclassId = value;}}
 		/// <summary>
-		/// Same wrapping rule as Name: the setter only accepts an RValue proxy.
+		/// Same wrapping rule as Name: the setter accepts any IValue.
 		/// </summary>
 		public IValue Superclass { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Superclass)); var v_ = Impl.Superclass; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; }Impl.Superclass = value == null ? null : (IValue)((IImplementable)value).Implementation;}}
 		public GlobalDelegates.Delegate24 Maker { get { if (InvokeRequired) return (GlobalDelegates.Delegate24)Invoke(new System.Func<GlobalDelegates.Delegate24>(() => this.Maker)); return Impl.Maker; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maker = value)); return; }Impl.Maker = value;}}
 		public short NParms { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.NParms)); return Impl.NParms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NParms = value)); return; }Impl.NParms = value;}}
 		public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }Impl.Flags_ = value;}}
 		/// <summary>
-		/// The setter accepts only an Rparm_desc proxy, whose Implementation is stored.
+		/// The setter accepts any Iparm_desc, whose Implementation is stored.
 		/// </summary>
 		public Iparm_desc Parms { get { if (InvokeRequired) return (Iparm_desc)Invoke(new System.Func<Iparm_desc>(() => this.Parms)); var v_ = Impl.Parms; return v_ == null ? null : new Rparm_desc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parms = value)); return; }Impl.Parms = value == null ? null : (Iparm_desc)((IImplementable)value).Implementation;}}
 		public short NumSuperclasses

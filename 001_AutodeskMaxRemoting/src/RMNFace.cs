@@ -101,8 +101,8 @@ public class RMNFace : RFlagUser, IMNFace
       // Each read builds a new RBitArray wrapper around the native array, so two reads are
       // distinct wrapper objects over the same native data.
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Visedg)); var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      // The setter casts the incoming value to RBitArray, so any other IBitArray implementation
-      // throws InvalidCastException instead of being stored.
+      // The setter unwraps the incoming value through IImplementable, so any IBitArray
+      // implementation is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
    }
 

@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
-				// Only an RMNMapFace or null is accepted here. Any other IMNMapFace fails the cast.
+				// Any IMNMapFace or null is accepted here; it is unwrapped through IImplementable.
 				Impl.F_ = value == null ? null : ((IMNMapFace)((IImplementable)value).Implementation);
 			}
 		}
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
-				// The value must be an RPoint3, for the same reason as the F_ setter.
+				// The value may be any IPoint3, for the same reason as the F_ setter.
 				Impl.V_ = value == null ? null : ((IPoint3)((IImplementable)value).Implementation);
 			}
 		}

@@ -371,8 +371,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
-                // value must be an RMNVert or null. Any other IMNVert fails the cast with
-                // InvalidCastException.
+                // value may be any IMNVert or null; it is unwrapped through IImplementable.
                 this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((IImplementable)value).Implementation;
             }
         }
@@ -386,7 +385,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
-                // Requires an RMNEdge proxy or null. A foreign implementation throws.
+                // Accepts any IMNEdge or null, unwrapped through IImplementable.
                 this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((IImplementable)value).Implementation;
             }
         }
@@ -400,7 +399,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
-                // Requires an RMNFace proxy or null. A foreign implementation throws.
+                // Accepts any IMNFace or null, unwrapped through IImplementable.
                 this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((IImplementable)value).Implementation;
             }
         }
@@ -462,7 +461,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
-                // value must be an RPerData proxy, or the cast throws.
+                // value may be any IPerData; it is unwrapped through IImplementable.
                 this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation;
             }
         }
@@ -477,7 +476,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
-                // value must be an RBitArray proxy, or the cast throws.
+                // value may be any IBitArray; it is unwrapped through IImplementable.
                 this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation;
             }
         }

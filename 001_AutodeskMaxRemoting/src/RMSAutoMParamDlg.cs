@@ -74,8 +74,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; }
-				// Only an RReferenceTarget or a subclass of it is accepted, and other
-				// IReferenceTarget implementations throw.
+				// Any IReferenceTarget is accepted; it is unwrapped through IImplementable.
 				Impl.Mtl = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
 			}
 		}

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
-				// Throws unless value is an RModifier or null.
+				// Accepts any IModifier or null; it is unwrapped through IImplementable.
 				Impl.Delegate = value == null ? null : (IModifier)((IImplementable)value).Implementation;
 			}
 		}

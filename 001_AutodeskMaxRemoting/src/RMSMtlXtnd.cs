@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
-				// Only an RMtl or null is accepted; any other IMtl throws on the cast.
+				// Any IMtl or null is accepted; it is unwrapped through IImplementable.
 				Impl.Delegate = value == null ? null : (IMtl)((IImplementable)value).Implementation;
 			}
 		}

@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (IMSPlugin)Invoke(new System.Func<IMSPlugin>(() => this.Plugin));
                 var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, this.__Sync);
             }
-            // The setter accepts only an RMSPlugin. Any other IMSPlugin implementation fails the
-            // cast with InvalidCastException.
+            // The setter accepts any IMSPlugin; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
                 Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((IImplementable)value).Implementation;
             }

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private IPStamp CreatePStamp_ImplMSPluginMtl(int sz) { var __Result = Impl.CreatePStamp(sz); return __Result; }
         /// <summary>
-        /// The getter returns a new RValue on each read. The setter needs an RValue or null: any
-        /// other IValue type fails in the cast.
+        /// The getter returns a new RValue on each read. The setter accepts any IValue or null.
         /// </summary>
         IValue IMSPlugin.Locals { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
         /// <summary>
@@ -49,8 +48,8 @@ namespace Autodesk.Max.Remoting
         short IMSPlugin.Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; } }
         int IMSPlugin.Version { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; } }
         /// <summary>
-        /// Same rules as Locals: the getter wraps on each read, and the setter accepts only an
-        /// RReferenceTarget or null.
+        /// Same rules as Locals: the getter wraps on each read, and the setter accepts any
+        /// IReferenceTarget or null.
         /// </summary>
         IReferenceTarget IMSPlugin.Ref { get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; } }
         /// <summary>
@@ -59,7 +58,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         ITab<IIParamBlock2> IMSPlugin.Pblocks { get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; } }
         /// <summary>
-        /// The setter accepts only an RILoad or null.
+        /// The setter accepts any IILoad or null.
         /// </summary>
         IILoad IMSPlugin.Iload { get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; } }
         /// <summary>
@@ -151,7 +150,7 @@ namespace Autodesk.Max.Remoting
         IReferenceTarget IMSPlugin._Delegate { get { var __Result = InvokeRequired ? (IReferenceTarget) Invoke(new _DelegateHandlerAutodesk_Max_IMSPlugin(_Delegate_ImplMSPlugin), new object[] { }) : _Delegate_ImplMSPlugin(); return (IReferenceTarget)Utilities.UpCast(__Result, __Sync); } }
         private IReferenceTarget _Delegate_ImplMSPlugin() { var __Result = ((IMSPlugin)Impl)._Delegate; return __Result; }
         /// <summary>
-        /// The getter wraps on each read, and the setter accepts only an RValueMetaClass or null.
+        /// The getter wraps on each read, and the setter accepts any IValueMetaClass or null.
         /// </summary>
         IValueMetaClass IValue.Tag { get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; } }
         /// <summary>
@@ -421,8 +420,8 @@ namespace Autodesk.Max.Remoting
         IValue IValue.MigrateToHeap { get { var __Result = InvokeRequired ? (IValue) Invoke(new MigrateToHeapHandlerAutodesk_Max_IValue(MigrateToHeap_ImplValue), new object[] { }) : MigrateToHeap_ImplValue(); return __Result == null ? null : new RValue(__Result, __Sync); } }
         private IValue MigrateToHeap_ImplValue() { var __Result = ((IValue)Impl).MigrateToHeap; return __Result; }
         /// <summary>
-        /// The Next and Prev getters wrap a non-null link, and the setters accept only an
-        /// RCollectable or null.
+        /// The Next and Prev getters wrap a non-null link, and the setters accept any ICollectable
+        /// or null.
         /// </summary>
         ICollectable ICollectable.Next { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; } }
         ICollectable ICollectable.Prev { get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; } }

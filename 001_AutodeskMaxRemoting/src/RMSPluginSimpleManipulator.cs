@@ -34,8 +34,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // The value must be an RIObjParam proxy or null. Any other IIObjParam throws
-        // InvalidCastException.
+        // The value may be any IIObjParam or null; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation; }
         
         
@@ -57,8 +56,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // Only an RValue or null is accepted. Other IValue instances throw before the wrapped
-        // object is changed.
+        // Any IValue or null is accepted; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
         
         
@@ -111,8 +109,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // The value must be an RReferenceTarget. A subclass proxy passes the cast, but an
-        // unrelated IReferenceTarget throws InvalidCastException.
+        // The value may be any IReferenceTarget; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
         
         
@@ -651,7 +648,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     
      /// <summary>
-     /// The setter accepts only an RValueMetaClass.
+     /// The setter accepts any IValueMetaClass.
      /// </summary>
      IValueMetaClass IValue.Tag {
     
@@ -3405,7 +3402,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     
      /// <summary>
-     /// The setter accepts only an RCollectable or null.
+     /// The setter accepts any ICollectable or null.
      /// </summary>
      ICollectable ICollectable.Next {
     

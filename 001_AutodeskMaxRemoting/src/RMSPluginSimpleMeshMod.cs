@@ -32,8 +32,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip_ = value)); return; }
-                // Setters accept only proxies or null: any other implementation throws
-                // InvalidCastException. The inner object is what reaches the real plugin.
+                // Setters accept any implementation or null; it is unwrapped through
+                // IImplementable. The inner object is what reaches the real plugin.
                 Impl.Ip_ = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;
             }
         }

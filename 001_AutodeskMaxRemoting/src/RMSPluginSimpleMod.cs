@@ -278,15 +278,14 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				// The setter accepts only an RIObjParam or null. Any other IIObjParam throws
-				// InvalidCastException.
+				// The setter accepts any IIObjParam or null, unwrapped through IImplementable.
 				Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;
 			}
 		}
 
 		/// <summary>
 		/// Vec, Extent, Min, Max and Center follow the same pattern as Ip. Each read gives a fresh
-		/// RPoint3Value. Each write requires an RPoint3Value whose Implementation is stored.
+		/// RPoint3Value. Each write accepts any IPoint3Value and stores its Implementation.
 		/// </summary>
 		public IPoint3Value Vec
 		{
@@ -373,7 +372,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// LastIn and LastOut need RPoint3 wrappers on write; a plain IPoint3 fails the cast.
+		/// LastIn and LastOut accept any IPoint3 on write; it is unwrapped through IImplementable.
 		/// </summary>
 		public IPoint3 LastIn
 		{
@@ -2158,7 +2157,7 @@ namespace Autodesk.Max.Remoting
 
 		/// <summary>
 		/// A read of the collector list links Next and Prev wraps the native link, and a write
-		/// requires an RCollectable or null.
+		/// accepts any ICollectable or null.
 		/// </summary>
 		ICollectable ICollectable.Next
 		{

@@ -29,8 +29,8 @@ namespace Autodesk.Max.Remoting
 		#region IMSPlugin overrides
 
 		/// <summary>
-		/// Reads wrap the result in a fresh RValue on each access. Writes expect an RValue and
-		/// store its inner object, so a plain IValue that is not an RValue fails the cast.
+		/// Reads wrap the result in a fresh RValue on each access. Writes accept any IValue and
+		/// store its inner object.
 		/// </summary>
 		IValue IMSPlugin.Locals
 		{
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Setter requires an RILoad and stores the object it wraps.
+		/// Setter accepts any IILoad and stores the object it wraps.
 		/// </summary>
 		IILoad IMSPlugin.Iload
 		{
@@ -327,8 +327,8 @@ namespace Autodesk.Max.Remoting
 		#region IValue overrides
 
 		/// <summary>
-		/// Tag follows the wrap-on-read, unwrap-on-write pattern; the setter requires an
-		/// RValueMetaClass.
+		/// Tag follows the wrap-on-read, unwrap-on-write pattern; the setter accepts any
+		/// IValueMetaClass.
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
@@ -1490,8 +1490,7 @@ namespace Autodesk.Max.Remoting
 		#region ICollectable overrides
 
 		/// <summary>
-		/// The list links wrap on read and unwrap on write. Setting a link that is not an
-		/// RCollectable throws InvalidCastException.
+		/// The list links wrap on read and unwrap on write; a link may be any ICollectable.
 		/// </summary>
 		ICollectable ICollectable.Next
 		{

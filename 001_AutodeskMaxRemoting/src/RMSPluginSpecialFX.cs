@@ -315,8 +315,8 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				// The value must be an RIRendParams or null, since the setter casts to it and
-				// stores the object it holds. Any other type throws InvalidCastException.
+				// The value may be any IIRendParams or null; the setter unwraps it through
+				// IImplementable and stores the object it holds.
 				this.Impl.Ip = value == null ? null : (IIRendParams)((IImplementable)value).Implementation;
 			}
 		}

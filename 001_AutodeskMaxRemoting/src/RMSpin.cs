@@ -41,8 +41,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Gets return a fresh RPoint3 bound to the same invoker. Sets accept only an RPoint3
-        /// proxy.
+        /// Gets return a fresh RPoint3 bound to the same invoker. Sets accept any IPoint3.
         /// </summary>
         public IPoint3 Spinaxis
         {

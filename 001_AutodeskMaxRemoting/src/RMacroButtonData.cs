@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
-				// The value must be an RActionItem or null, or the cast throws.
+				// The value may be any IActionItem or null; it is unwrapped through IImplementable.
 				Impl.ActionItem = value == null ? null : (IActionItem)((IImplementable)value).Implementation;
 			}
 		}

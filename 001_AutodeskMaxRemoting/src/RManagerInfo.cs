@@ -98,7 +98,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
             var v_ = Impl.Cfg; return v_ == null ? null : (IConfigurationBlock)(new RConfigurationBlock(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
-            // Accepts only an RConfigurationBlock or null.
+            // Accepts any IConfigurationBlock or null.
             Impl.Cfg = value == null ? null : (IConfigurationBlock)(((IImplementable)value).Implementation);
         }
     }
@@ -109,7 +109,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
             var v_ = Impl.NetStatus; return v_ == null ? null : (INetworkStatus)(new RNetworkStatus(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
-            // Accepts only an RNetworkStatus, and stores its innermost object.
+            // Accepts any INetworkStatus, and stores its innermost object.
             Impl.NetStatus = value == null ? null : (INetworkStatus)(((IImplementable)value).Implementation);
         }
     }

@@ -191,8 +191,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpManip = value)); return; }
-                // The assigned value must be an RManipulator or null; any other implementation
-                // fails the cast with an InvalidCastException.
+                // The assigned value may be any IManipulator or null; it is unwrapped through
+                // IImplementable.
                 this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((IImplementable) value).Implementation;
             }
         }
@@ -763,8 +763,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
-                // The assigned value must be an RValue or null so its implementation can be stored;
-                // other types throw InvalidCastException.
+                // The assigned value may be any IValue or null; its implementation is what gets
+                // stored.
                 this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((IImplementable) value).Implementation;
             }
         }
@@ -780,7 +780,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Btn = value)); return; }
-                // Only RICustButton values are accepted; the wrapped button is stored, not the
+                // Any IICustButton value is accepted; the wrapped button is stored, not the
                 // wrapper.
                 this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) ((IImplementable) value).Implementation;
             }

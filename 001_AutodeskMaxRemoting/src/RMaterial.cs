@@ -24,8 +24,7 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       /// </summary>
       public Autodesk.Max.IPoint3 Ka { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); var v_ = (Impl).Ka; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-         // The setter casts to RPoint3, so assigning any other IPoint3 implementation throws
-         // InvalidCastException.
+         // The setter unwraps through IImplementable, so any IPoint3 implementation is accepted.
          set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114

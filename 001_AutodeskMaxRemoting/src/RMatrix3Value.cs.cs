@@ -14,8 +14,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 M {
 			// Each read wraps the matrix in a new RMatrix3.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			// The setter accepts only an RMatrix3 or null; any other IMatrix3 throws
-			// InvalidCastException.
+			// The setter accepts any IMatrix3 or null; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
 		}
 		public IValue ClassOfVf(IValue arg_list, int count) {

@@ -142,7 +142,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
             var v_ = Impl.Re; return v_ == null ? null : (IMaxJobRenderElements)(new RMaxJobRenderElements(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
-            // Accepts only an RMaxJobRenderElements; other implementations fail the cast.
+            // Accepts any IMaxJobRenderElements; it is unwrapped through IImplementable.
             Impl.Re = value == null ? null : (IMaxJobRenderElements)(((IImplementable)value).Implementation);
         }
     }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
-                // The value must be an RColor or null; any other IColor fails the cast.
+                // The value may be any IColor or null; it is unwrapped through IImplementable.
                 Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }

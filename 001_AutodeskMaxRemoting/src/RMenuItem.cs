@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // The value must be an RValue proxy or null; a plain IValue fails at the cast.
+                // The value may be any IValue or null; it is unwrapped through IImplementable.
                 Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
             }
         }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IMAXWrapper)((IImplementable)value).Implementation; } }
 		public byte SelType { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.SelType)); return Impl.SelType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelType = value)); return; } Impl.SelType = value; } }
 		/// <summary>
-		/// The Vsel setter accepts only an RBitArray and stores its unwrapped implementation.
+		/// The Vsel setter accepts any IBitArray and stores its unwrapped implementation.
 		/// </summary>
 		public IBitArray Vsel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel)); var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; } Impl.Vsel = value == null ? null : (IBitArray)((IImplementable)value).Implementation; } }
 		public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting
 				if (temp == null) return null;
 				return new RBitArray(temp, __Sync);
 			} set {
-				// Unlike the Vsel setter, this setter accepts any IImplementable rather than only
-				// an RBitArray.
+				// Like the Vsel setter, this setter accepts any IImplementable.
 				if (InvokeRequired) Invoke(new _OwnerSelHandlerSetter(_OwnerSel_ImplMeshSelection), value);
 				else _OwnerSel_ImplMeshSelection(value);
 			}

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// Every get returns a new RPoint3 wrapper, so two reads are not the same reference. The
-        /// setter only accepts an RPoint3 and throws InvalidCastException for any other IPoint3.
+        /// setter accepts any IPoint3.
         /// </summary>
         IPoint3 IWithTex.Tv
         {

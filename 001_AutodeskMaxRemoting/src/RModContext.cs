@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); 
 			var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } 
-			// The setter requires an RMatrix3 or null; any other implementation throws on the cast.
+			// The setter accepts any IMatrix3 or null; it is unwrapped through IImplementable.
 			Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 		} }
 		public IBox3 Box { get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.Box)); 

@@ -513,8 +513,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MeditRotate = value)); return; }
-                // The assigned value is cast to RQuat. Any other IQuat implementation throws
-                // InvalidCastException.
+                // The assigned value is unwrapped through IImplementable, so any IQuat
+                // implementation is accepted.
                 Impl.MeditRotate = value == null ? null : ((IImplementable)value).Implementation as IQuat;
             }
         }

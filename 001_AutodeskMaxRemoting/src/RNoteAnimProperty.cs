@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting  {
 				var v_ = Impl.Note; return v_ == null ? null : new RNoteTrack(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
-				// The value must be an RNoteTrack or null; another type throws
-				// InvalidCastException.
+				// The value may be any INoteTrack or null; it is unwrapped through IImplementable.
 				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((IImplementable)value).Implementation;
 			}
 		}

@@ -17,8 +17,7 @@ namespace Autodesk.Max.Remoting
       /// same wrapper instance.
       /// </summary>
       public INoteKeyTab Tab { get { if (InvokeRequired) return (INoteKeyTab)Invoke(new System.Func<INoteKeyTab>(() => this.Tab)); var v_ = Impl.Tab; return v_ == null ? null : new RNoteKeyTab(v_, __Sync); } 
-       // The setter casts straight to RNoteKeyTab, so it only accepts a tab that came from this
-       // remoting layer.
+       // The setter unwraps through IImplementable, so it accepts any INoteKeyTab.
        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tab = value)); return; }Impl.Tab = value == null ? null : (INoteKeyTab)((IImplementable)value).Implementation; } 
     }
    }

@@ -64,7 +64,7 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 		// Every read returns a new RAnimatable; compare results with Equals, not reference
 		// equality.
 		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MOwner)); var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
-		// Only an RAnimatable or null can be assigned; other implementations throw.
+		// Any IAnimatable or null can be assigned; it is unwrapped through IImplementable.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = value == null ? null : (IAnimatable)((IImplementable)value).Implementation; }
 	}
 	

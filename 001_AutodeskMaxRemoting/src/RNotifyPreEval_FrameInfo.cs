@@ -63,7 +63,7 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 		public IView View {
 		// A new RView is made on every read, so compare results with Equals.
 		get { if (InvokeRequired) return (IView)Invoke(new System.Func<IView>(() => this.View)); var v_ = Impl.View; return v_ == null ? null : new RView(v_, __Sync); }
-		// Each setter accepts only its matching R proxy type or null; anything else throws.
+		// Each setter accepts any implementation of its interface, or null.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.View = value)); return; } Impl.View = value == null ? null : (IView)((IImplementable)value).Implementation; }
 	}
 	

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.OleObj; return v_ == null ? null : new ROLEObject(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.OleObj = value)); return; }
-          // Only a ROLEObject is accepted; other IOLEObject values make the cast throw.
+          // Any IOLEObject is accepted; it is unwrapped through IImplementable.
           Impl.OleObj = value == null ? null : (IOLEObject) ((IImplementable) value).Implementation;
       }
     }

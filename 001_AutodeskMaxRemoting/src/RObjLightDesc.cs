@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
-        // The setter needs an RLightState or null; any other ILightState fails the cast.
+        // The setter accepts any ILightState or null; it is unwrapped through IImplementable.
         Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
       }
     }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
-          // The setter accepts only an RValue or null; any other IValue makes the cast throw.
+          // The setter accepts any IValue or null; it is unwrapped through IImplementable.
           Impl.Cell = value == null ? null : (IValue) ((IImplementable) value).Implementation;
       }
     }

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting {
              var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
          }
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-             // The setter accepts only an RPatchObject or null; any other IPatchObject throws on
-             // the cast.
+             // The setter accepts any IPatchObject or null; it is unwrapped through IImplementable.
              Impl.Po = value == null ? null : (IPatchObject)((IImplementable)value).Implementation;
          }
      }

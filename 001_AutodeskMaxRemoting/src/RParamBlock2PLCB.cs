@@ -33,8 +33,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Versions = value)); return; }
-                // The value must be an RParamVersionDesc or null. Any other implementation throws
-                // InvalidCastException.
+                // The value may be any IParamVersionDesc or null, unwrapped through IImplementable.
                 Impl.Versions = value == null ? null : (IParamVersionDesc)((IImplementable)value).Implementation;
             }
         }
@@ -65,8 +64,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Curdesc = value)); return; }
-                // Only an RParamBlockDesc2 proxy is accepted here. Its wrapped native object is
-                // what gets stored.
+                // Any IParamBlockDesc2 is accepted here. Its wrapped native object is what gets
+                // stored.
                 Impl.Curdesc = value == null ? null : (IParamBlockDesc2)((IImplementable)value).Implementation;
             }
         }
@@ -81,7 +80,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
-                // Only an RReferenceTarget proxy or null is accepted.
+                // Any IReferenceTarget or null is accepted.
                 Impl.Targ = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
             }
         }

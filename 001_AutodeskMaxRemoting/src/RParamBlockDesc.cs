@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.User = value)); return; }
-                // Accepts only an RUserType proxy and stores its wrapped native object.
+                // Accepts any IUserType and stores its wrapped native object.
                 Impl.User = value == null ? null : (IUserType)((IImplementable)value).Implementation;
             }
         }

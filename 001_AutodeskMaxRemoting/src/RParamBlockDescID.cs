@@ -53,8 +53,7 @@ namespace Autodesk.Max.Remoting
         public IUserType User
         {
             get { if (InvokeRequired) return (IUserType)Invoke(new System.Func<IUserType>(() => this.User)); var v_ = this.Impl.User; return v_ == null ? null : new RUserType(v_, base.__Sync); }
-            // Only an RUserType is accepted here; any other IUserType implementation fails the
-            // cast.
+            // Any IUserType is accepted here; it is unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.User = value)); else this.Impl.User = value == null ? null : (IUserType) ((IImplementable) value).Implementation; }
         }
 

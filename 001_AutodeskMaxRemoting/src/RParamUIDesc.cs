@@ -113,8 +113,7 @@ namespace Autodesk.Max.Remoting
             // Builds a new wrapper on every read, so two reads give different instances that still
             // compare equal.
             get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
-            // Only an RParamDimension is accepted, so the setter fails the cast for any other
-            // IParamDimension.
+            // Any IParamDimension is accepted; the setter unwraps it through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = value == null ? null : (IParamDimension) ((IImplementable) value).Implementation; }
         }
     }

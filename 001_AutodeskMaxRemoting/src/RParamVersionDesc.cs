@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             // A new RParamBlockDescID is built on every read. Because equality compares the
             // wrapped implementation, reads of the same descriptor still compare equal.
             get { if (InvokeRequired) return (IParamBlockDescID)Invoke(new System.Func<IParamBlockDescID>(() => this.Desc)); var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
-            // The setter must be given an RParamBlockDescID, or the cast throws.
+            // The setter may be given any IParamBlockDescID, unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = value == null ? null : (IParamBlockDescID) ((IImplementable) value).Implementation; }
         }
 

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         public bool MzpNames { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MzpNames)); return Impl.MzpNames; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MzpNames = value)); return; } Impl.MzpNames = value; } }
         public bool InAttributesDef { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InAttributesDef)); return Impl.InAttributesDef; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InAttributesDef = value)); return; } Impl.InAttributesDef = value; } }
         /// <summary>
-        /// The setter requires an RHashTable proxy.
+        /// The setter accepts any IHashTable.
         /// </summary>
         public IHashTable CurrentScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.CurrentScope)); var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScope = value)); return; } Impl.CurrentScope = value == null ? null : (IHashTable)((IImplementable)value).Implementation; } }
         public int ParmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ParmCount)); return Impl.ParmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParmCount = value)); return; } Impl.ParmCount = value; } }

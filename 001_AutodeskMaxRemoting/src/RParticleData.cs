@@ -61,8 +61,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-                // The setter only accepts RPoint3 or null; any other IPoint3 implementation throws
-                // on the cast.
+                // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
                 Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }

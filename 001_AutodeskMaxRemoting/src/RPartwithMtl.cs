@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 IParticleData.Position
         {
             // Each read wraps the native vector in a new RPoint3 bound to the same invoker. A
-            // write unwraps an RPoint3 and throws for any other IPoint3 implementation.
+            // write unwraps any IPoint3 through IImplementable.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); var v_ = ((IParticleData)Impl).Position; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 
         IMatrix3 IParticleData.Tform
         {
-            // Only RMatrix3 values can be assigned; other IMatrix3 implementations fail the cast.
+            // Any IMatrix3 value can be assigned; it is unwrapped through IImplementable.
             get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => ((IParticleData)this).Tform)); var v_ = ((IParticleData)Impl).Tform; return v_ == null ? null : new RMatrix3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Tform = value)); return; } ((IParticleData)Impl).Tform = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
         }

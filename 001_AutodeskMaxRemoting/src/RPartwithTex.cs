@@ -15,8 +15,8 @@ namespace Autodesk.Max.Remoting
 
         IPoint3 IParticleData.Position
         {
-            // Each read wraps the native vector in a new RPoint3. A write throws unless it is
-            // given an RPoint3 or null.
+            // Each read wraps the native vector in a new RPoint3. A write accepts any IPoint3 or
+            // null.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IParticleData)this).Position)); var v_ = ((IParticleData)Impl).Position; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleData)this).Position = value)); return; } ((IParticleData)Impl).Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }

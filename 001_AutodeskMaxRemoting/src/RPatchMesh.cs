@@ -2059,8 +2059,8 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				// The assigned value is cast to RPatch. Any other IPatch implementation throws
-				// InvalidCastException.
+				// The assigned value is unwrapped through IImplementable, so any IPatch
+				// implementation is accepted.
 				Impl.Patches = value == null ? null : (IPatch)((IImplementable)value).Implementation;
 			}
 		}
@@ -2074,7 +2074,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
-				// The value must be an RPatchVec or null.
+				// The value may be any IPatchVec or null.
 				Impl.Vecs = value == null ? null : (IPatchVec)((IImplementable)value).Implementation;
 			}
 		}
@@ -2088,7 +2088,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-				// The value must be an RPatchEdge or null.
+				// The value may be any IPatchEdge or null.
 				Impl.Edges = value == null ? null : (IPatchEdge)((IImplementable)value).Implementation;
 			}
 		}
@@ -2156,7 +2156,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
-				// The value must be an RPoint3 or null.
+				// The value may be any IPoint3 or null.
 				Impl.Normals = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 			}
 		}
@@ -2183,7 +2183,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
-				// The value must be an RPatchVert or null.
+				// The value may be any IPatchVert or null.
 				Impl.Verts = value == null ? null : (IPatchVert)((IImplementable)value).Implementation;
 			}
 		}
@@ -2236,7 +2236,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
-				// The value must be an RBitArray or null.
+				// The value may be any IBitArray or null.
 				Impl.VecSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
 			}
 		}

@@ -458,8 +458,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // Each read builds a new RInterval around the current native value, so two reads give two
         // distinct wrapper instances.
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.GeomValid)); var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        // The setter casts straight to RInterval, so a value of any other IInterval type throws
-        // InvalidCastException.
+        // The setter unwraps through IImplementable, so a value of any IInterval type is accepted.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
     }
 
@@ -492,7 +491,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // A new RPatchMesh is made on every read and shares this object's synchronizer. It is not
         // cached.
         get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch)); var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
-        // The value must be an RPatchMesh; the cast rejects other IPatchMesh implementations.
+        // The value may be any IPatchMesh; it is unwrapped through IImplementable.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = value == null ? null : (Autodesk.Max.IPatchMesh)((IImplementable)value).Implementation; }
     }
 

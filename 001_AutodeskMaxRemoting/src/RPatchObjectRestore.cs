@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
-				// The setter only takes an RPOModRecord or null; any other IPOModRecord throws
-				// on the cast.
+				// The setter takes any IPOModRecord or null, unwrapped through IImplementable.
 				Impl.Rec = value == null ? null : (IPOModRecord) ((IImplementable)value).Implementation;
 			}
 		}

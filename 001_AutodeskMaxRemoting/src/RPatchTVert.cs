@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				// Only an RPoint3 or null is accepted; another IPoint3 throws on the cast.
+				// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
 				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
 			}
 		}

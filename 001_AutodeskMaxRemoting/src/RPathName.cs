@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSetThunk = value)); return; }
-				// Setters need the concrete proxy types RThunk and RValue, or null; other
-				// implementations throw on the cast.
+				// Setters accept any IThunk or IValue, or null, unwrapped through IImplementable.
 				Impl.RootSetThunk = value == null ? null : (IThunk) ((IImplementable)value).Implementation;
 			}
 		}

@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting
             // Each read wraps the native filter in a new proxy, so two reads give two proxies that
             // share one native object.
             get { if (InvokeRequired) return (IPickerControlFilter)Invoke(new System.Func<IPickerControlFilter>(() => this.PickFilter)); var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
-            // The setter needs an RPickerControlFilter or null; any other IPickerControlFilter
-            // fails the cast.
+            // The setter accepts any IPickerControlFilter or null; it is unwrapped through
+            // IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickFilter = value)); return; } Impl.PickFilter = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControlFilter; }
         }
 

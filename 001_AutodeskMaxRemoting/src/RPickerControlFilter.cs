@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             // The getter builds a new proxy on each read, sharing the same sync object as this
             // proxy.
             get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
-            // A value that is not an RPickerControl or null fails the cast.
+            // Any IPickerControl or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControl; }
         }
     }

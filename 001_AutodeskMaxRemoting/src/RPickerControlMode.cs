@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         public IPickerControl Picker
         {
             get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
-            // The setter only accepts an RPickerControl and unwraps it to its native object.
+            // The setter accepts any IPickerControl and unwraps it to its native object.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControl; }
         }
     }

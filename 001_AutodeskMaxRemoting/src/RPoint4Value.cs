@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.P; return v_ == null ? null : new RPoint4(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-        // The setter only accepts RPoint4 or null; any other IPoint4 throws InvalidCastException.
+        // The setter accepts any IPoint4 or null; it is unwrapped through IImplementable.
         Impl.P = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
       }
     }

@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting
 
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
-                // The setter requires an RBox3 or null. Any other IBox3 makes the cast throw.
+                // The setter accepts any IBox3 or null; it is unwrapped through IImplementable.
                 Impl.BdgBox = value == null ? null : (IBox3)((IImplementable)value).Implementation;
             }
         }

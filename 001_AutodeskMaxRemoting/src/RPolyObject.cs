@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mm = value)); return; }
-                // The value must be an RMNMesh or null; any other IMNMesh implementation throws
-                // InvalidCastException. The unwrapped object, not the wrapper, is what gets stored.
+                // The value may be any IMNMesh or null. The unwrapped object, not the wrapper, is
+                // what gets stored.
                 Impl.Mm = value == null ? null : (IMNMesh)((IImplementable)value).Implementation;
             }
         }
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-                // Only an RPoint3 is accepted here; any other IPoint3 throws InvalidCastException.
+                // Any IPoint3 is accepted here; it is unwrapped through IImplementable.
                 Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }

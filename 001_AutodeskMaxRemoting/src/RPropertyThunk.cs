@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
     public RPropertyThunk(Autodesk.Max.IPropertyThunk impl, ISynchronizeInvoke sync) : base(impl, sync) {}
     #region IPropertyThunk Impl
     /// <summary>
-    /// The setter needs an RValue or null: any other IValue throws InvalidCastException.
+    /// The setter accepts any IValue or null; it is unwrapped through IImplementable.
     /// </summary>
     public Autodesk.Max.IValue TargetCode { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.TargetCode)); var v_ = Impl.TargetCode; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargetCode = value)); return; } Impl.TargetCode = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
 

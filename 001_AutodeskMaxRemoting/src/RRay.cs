@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-      // The setter accepts only an RPoint3 or null; any other IPoint3 throws InvalidCastException.
+      // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
     }
 

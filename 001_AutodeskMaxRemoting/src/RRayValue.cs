@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
     public IRay R
     {
       get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RRay(v_, this.__Sync); }
-      // Only an RRay or null is accepted; other IRay types throw.
+      // Any IRay or null is accepted; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IRay)((IImplementable)value).Implementation; }
     }
     delegate IValue ClassOfVfHandler(IValue arg_list, int count);

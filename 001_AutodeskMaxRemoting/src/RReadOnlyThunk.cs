@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
     public IValue Value
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Value)); var v_ = Impl.Value; return v_ == null ? null : new RValue(v_, this.__Sync); }
-      // Only an RValue (or subclass) or null is accepted; other IValue types throw.
+      // Any IValue or null is accepted; it is unwrapped through IImplementable.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; } Impl.Value = value == null ? null : (IValue)((IImplementable)value).Implementation; }
     }
 

@@ -198,8 +198,8 @@ namespace Autodesk.Max.Remoting
 			// Each read builds a fresh RTexmap around the current value, so two reads give
 			// distinct but equal proxies.
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
-			// The setter unwraps to the implementation, so value must be an RTexmap or null; any
-			// other ITexmap throws here.
+			// The setter unwraps to the implementation through IImplementable, so value may be any
+			// ITexmap or null.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)((IImplementable)value).Implementation; }
 		}
 

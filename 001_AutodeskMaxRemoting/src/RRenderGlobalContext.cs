@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting {
         
         /// <summary>
         /// The getter returns a new wrapper, or null when the native value is null. The setter
-        /// accepts only an RRenderer or null. Any other IRenderer throws InvalidCastException. The
-        /// same pattern applies to every wrapped property down to PToneOp.
+        /// accepts any IRenderer or null. The same pattern applies to every wrapped property down
+        /// to PToneOp.
         /// </summary>
         public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = value == null ? null : (IRenderer) ((IImplementable) value).Implementation; } }
         

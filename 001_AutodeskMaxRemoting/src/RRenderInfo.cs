@@ -64,8 +64,8 @@ namespace Autodesk.Max.Remoting {
         public Int32[] RenderTime { get { if (InvokeRequired) return (Int32[])Invoke(new System.Func<Int32[]>(() => this.RenderTime)); return this.Impl.RenderTime; } }
         
         /// <summary>
-        /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The setter needs
-        /// an RBox2.
+        /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The setter
+        /// accepts any IBox2.
         /// </summary>
         public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = value == null ? null : (IBox2) ((IImplementable) value).Implementation; } }
         

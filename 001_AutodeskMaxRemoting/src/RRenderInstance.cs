@@ -71,7 +71,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
         // Each read builds a new wrapper, so reference equality between two reads fails; use
         // Equals.
         get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
-        // The setter only accepts an RMtl; any other IMtl makes the cast throw.
+        // The setter accepts any IMtl; it is unwrapped through IImplementable.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = value == null ? null : (IMtl)((IImplementable)value).Implementation; }
     }
 
@@ -84,7 +84,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     public IMesh Mesh
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
-        // As with Mtl, only the matching R-wrapper type is accepted here.
+        // As with Mtl, any IMesh is accepted here.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh)((IImplementable)value).Implementation; }
     }
 
@@ -115,7 +115,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     public IMatrix3 ObjToWorld
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToWorld)); var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        // The four matrix setters require RMatrix3 values for the same reason.
+        // The four matrix setters accept any IMatrix3 for the same reason.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
     }
 

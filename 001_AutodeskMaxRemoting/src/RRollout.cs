@@ -22,8 +22,7 @@ namespace Autodesk.Max.Remoting
 			// Each get builds a new proxy, so two reads give distinct objects that still compare
 			// equal through their implementations.
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
-			// Setters unwrap the proxy; a value that is not an RValue or null throws
-			// InvalidCastException.
+			// Setters unwrap the value through IImplementable, so any IValue or null is accepted.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
 		}
 
@@ -36,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IHashTable LocalScope
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			// The value must be an RHashTable; a plain IHashTable from elsewhere fails the cast.
+			// The value may be any IHashTable; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable) ((IImplementable)value).Implementation; }
 		}
 

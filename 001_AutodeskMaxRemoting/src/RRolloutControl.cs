@@ -43,14 +43,14 @@ namespace Autodesk.Max.Remoting
     public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
 
     /// <summary>
-    /// Same rule as the IValue properties: the setter accepts only an RRollout.
+    /// Same rule as the IValue properties: the setter accepts any IRollout.
     /// </summary>
     public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = value == null ? null : (IRollout)((IImplementable)value).Implementation; } }
 
     public ushort ControlId { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.ControlId)); return Impl.ControlId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ControlId = value)); return; } Impl.ControlId = value; } }
 
     /// <summary>
-    /// The setter accepts only an RPB2Param; any other IPB2Param fails the cast.
+    /// The setter accepts any IPB2Param; it is unwrapped through IImplementable.
     /// </summary>
     public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = value == null ? null : (IPB2Param)((IImplementable)value).Implementation; } }
 

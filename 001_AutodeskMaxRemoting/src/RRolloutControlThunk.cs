@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 
     /// <summary>
-    /// The setter accepts only an RRollout.
+    /// The setter accepts any IRollout.
     /// </summary>
     public IRollout Rollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (IRollout)((IImplementable)value).Implementation; } }
   }

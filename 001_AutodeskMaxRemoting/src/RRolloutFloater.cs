@@ -36,8 +36,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// The setter expects an RIRollupWindow, because it casts the value straight to that type
-		/// to unwrap it; any other IIRollupWindow implementation fails that cast.
+		/// The setter accepts any IIRollupWindow, because it unwraps the value through
+		/// IImplementable.
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
 			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
@@ -45,9 +45,9 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// As with Irw, the setter accepts only the RTab wrapper, since it reaches the native tab
-		/// by casting to RTab. The getter builds a new wrapper on every read, so separate reads
-		/// return separate instances.
+		/// The setter accepts only the RTab wrapper, since it reaches the native tab by casting to
+		/// RTab. The getter builds a new wrapper on every read, so separate reads return separate
+		/// instances.
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// The getter wraps a non-null result, and the setter requires an RValueMetaClass.
+		/// The getter wraps a non-null result, and the setter accepts any IValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
 			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
@@ -1226,8 +1226,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Each read of Next and Prev wraps a non-null neighbour, and writes accept only
-		/// RCollectable or null.
+		/// Each read of Next and Prev wraps a non-null neighbour, and writes accept any
+		/// ICollectable or null.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }

@@ -82,8 +82,7 @@ namespace Autodesk.Max.Remoting
             // Each read builds a new RPoint3 that carries this proxy's sync object, so later calls
             // on the point are marshalled too.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-            // The setter accepts only an RPoint3; it passes the inner point through, and any other
-            // IPoint3 fails the cast.
+            // The setter accepts any IPoint3; it passes the inner point through.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 

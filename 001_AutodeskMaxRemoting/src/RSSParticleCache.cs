@@ -68,15 +68,14 @@ namespace Autodesk.Max.Remoting
             // Each read builds a new RPoint3 with this proxy's sync object, so calls made later on
             // the point are marshalled.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-            // The setter accepts only an RPoint3 and stores its inner point; any other IPoint3
-            // fails the cast.
+            // The setter accepts any IPoint3 and stores its inner point.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 
         public IPoint3 Vel
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-            // Same as Pos: the value must be an RPoint3, or the cast throws.
+            // Same as Pos: the value may be any IPoint3.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }
 

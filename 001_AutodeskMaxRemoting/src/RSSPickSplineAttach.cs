@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (ISplineShape)Invoke(new System.Func<ISplineShape>(() => this.Ss));
                 var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
             }
-            // The setter only accepts an RSplineShape; any other ISplineShape fails the cast with
-            // an InvalidCastException.
+            // The setter accepts any ISplineShape; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = value == null ? null : (ISplineShape)((IImplementable)value).Implementation; }
         }
 

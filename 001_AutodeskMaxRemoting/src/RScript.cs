@@ -112,8 +112,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
-		         // The setter needs an RPoint3 specifically: any other IPoint3 throws
-		         // InvalidCastException.
+		         // The setter accepts any IPoint3; it is unwrapped through IImplementable.
 		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;
 		         
 		    }
@@ -203,7 +202,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } 
-		         // Accepts only RScriptItem, the same restriction as the Startpos setter.
+		         // Accepts any IScriptItem, the same rule as the Startpos setter.
 		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) ((IImplementable) value).Implementation;
 		         
 		    }
@@ -288,7 +287,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
-		         // Accepts only RScript values or null.
+		         // Accepts any IScript value or null.
 		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((IImplementable) value).Implementation;
 		         
 		    }

@@ -37,8 +37,7 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     /// <summary>
-    /// Each get returns a new RMatrix3 wrapper; the setter accepts only an RMatrix3, and any other
-    /// IMatrix3 makes the cast throw.
+    /// Each get returns a new RMatrix3 wrapper; the setter accepts any IMatrix3.
     /// </summary>
     public IMatrix3 Tm{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } }
     public IObject Obj{ get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((IImplementable)value).Implementation; } }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
     public SetXFormCommand Command{ get { if (InvokeRequired) return (SetXFormCommand)Invoke(new System.Func<SetXFormCommand>(() => this.Command)); return Impl.Command; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Command = value)); return; } Impl.Command = value; } }
     /// <summary>
     /// The matrix, point, quaternion and angle-axis getters build a new wrapper on every read;
-    /// setters require the matching R wrapper type or the cast throws.
+    /// setters accept any implementation of the matching interface.
     /// </summary>
     public IMatrix3 TmParent{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TmParent)); var v_ = Impl.TmParent; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmParent = value)); return; } Impl.TmParent = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } }
     public IMatrix3 TmAxis{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TmAxis)); var v_ = Impl.TmAxis; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmAxis = value)); return; } Impl.TmAxis = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } }

@@ -25,26 +25,25 @@ namespace Autodesk.Max.Remoting
         public bool BackFace { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackFace)); return Impl.BackFace; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackFace = value)); return; } Impl.BackFace = value; } }
         public int MtlNum { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MtlNum)); return Impl.MtlNum; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlNum = value)); return; } Impl.MtlNum = value; } }
         /// <summary>
-        /// The setter casts the value to RColor. A value that is not an RColor or null throws
-        /// InvalidCastException. The getter builds a new wrapper, or returns null when
-        /// Impl.AmbientLight is null.
+        /// The setter unwraps the value through IImplementable, so any IColor or null is accepted.
+        /// The getter builds a new wrapper, or returns null when Impl.AmbientLight is null.
         /// </summary>
         public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = value == null ? null : (Autodesk.Max.IColor)((IImplementable)value).Implementation; } }
         public int NLights { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NLights)); return Impl.NLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NLights = value)); return; } Impl.NLights = value; } }
         public int RayLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RayLevel)); return Impl.RayLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayLevel = value)); return; } Impl.RayLevel = value; } }
         public int XshadeID { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.XshadeID)); return Impl.XshadeID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.XshadeID = value)); return; } Impl.XshadeID = value; } }
         /// <summary>
-        /// The setter requires an RLightDesc, in the same way as AmbientLight requires an RColor.
-        /// Compare AtmosSkipLight_, whose setter takes any IImplementable and passes null through.
+        /// The setter accepts any ILightDesc, in the same way as AmbientLight accepts any IColor.
+        /// Compare AtmosSkipLight_, whose setter also takes any IImplementable and passes null
+        /// through.
         /// </summary>
         public ILightDesc AtmosSkipLight { get { if (InvokeRequired) return (ILightDesc)Invoke(new System.Func<ILightDesc>(() => this.AtmosSkipLight)); var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosSkipLight = value)); return; } Impl.AtmosSkipLight = value == null ? null : (Autodesk.Max.ILightDesc)((IImplementable)value).Implementation; } }
         /// <summary>
-        /// The setter requires an RRenderGlobalContext or null. Another IRenderGlobalContext
-        /// implementation throws.
+        /// The setter accepts any IRenderGlobalContext or null.
         /// </summary>
         public IRenderGlobalContext GlobContext { get { if (InvokeRequired) return (IRenderGlobalContext)Invoke(new System.Func<IRenderGlobalContext>(() => this.GlobContext)); var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobContext = value)); return; } Impl.GlobContext = value == null ? null : (Autodesk.Max.IRenderGlobalContext)((IImplementable)value).Implementation; } }
         /// <summary>
-        /// The setter requires an RShadeOutput. The getter hands out a fresh wrapper on each read,
+        /// The setter accepts any IShadeOutput. The getter hands out a fresh wrapper on each read,
         /// so two reads never give reference-equal objects.
         /// </summary>
         public IShadeOutput Out { get { if (InvokeRequired) return (IShadeOutput)Invoke(new System.Func<IShadeOutput>(() => this.Out)); var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = value == null ? null : (Autodesk.Max.IShadeOutput)((IImplementable)value).Implementation; } }
@@ -899,8 +898,7 @@ namespace Autodesk.Max.Remoting
             return Impl.Execute( cmd, arg1, arg2, arg3);
         }
         /// <summary>
-        /// Unlike AtmosSkipLight, this setter accepts any IImplementable light, not only an
-        /// RLightDesc.
+        /// Like AtmosSkipLight, this setter accepts any IImplementable light.
         /// </summary>
         public ILightDesc AtmosSkipLight_ 
         {

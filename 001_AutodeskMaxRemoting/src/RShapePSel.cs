@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel));
         var v_ = this.Impl.Sel; return v_ == null ? null : (IBitArray) new RBitArray(v_, this.__Sync);
       }
-      // Only an RBitArray or null can be assigned; any other IBitArray throws InvalidCastException.
+      // Any IBitArray or null can be assigned; it is unwrapped through IImplementable.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
         this.Impl.Sel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;

@@ -83,8 +83,7 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// Each read wraps anew; the setter accepts only an RBitArray or null and throws for other
-    /// types.
+    /// Each read wraps anew; the setter accepts any IBitArray or null.
     /// </summary>
     public IBitArray Sel
     {

@@ -79,8 +79,7 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// A new RBezierShape wraps each read; the setter accepts only an RBezierShape or null and
-    /// throws for other types.
+    /// A new RBezierShape wraps each read; the setter accepts any IBezierShape or null.
     /// </summary>
     public IBezierShape Shape
     {

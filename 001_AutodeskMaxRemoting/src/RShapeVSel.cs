@@ -60,7 +60,7 @@ public IBitArray Sel {
 	// Each read returns a fresh RBitArray wrapper, so wrappers from two reads are distinct
 	// objects.
 	get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel)); var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
-	// Only an RBitArray can be assigned; any other IBitArray fails the cast.
+	// Any IBitArray can be assigned; it is unwrapped through IImplementable.
 	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = value == null ? null : (IBitArray)((IImplementable)value).Implementation;}
 }
 

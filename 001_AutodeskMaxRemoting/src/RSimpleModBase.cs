@@ -17,8 +17,8 @@ namespace Autodesk.Max.Remoting {
 
 		#endregion Conversion methods		
         /// <summary>
-        /// A setter value must be an RControl proxy or null; a proxy is cast to RControl before its
-        /// native controller is stored.
+        /// A setter value may be any IControl or null; it is unwrapped through IImplementable
+        /// before its native controller is stored.
         /// </summary>
         public IControl TmControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.TmControl)); var v_ = Impl.TmControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmControl = value)); return; } Impl.TmControl = value == null ? null : (IControl)((IImplementable)value).Implementation; } }
         public IControl PosControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.PosControl)); var v_ = Impl.PosControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PosControl = value)); return; } Impl.PosControl = value == null ? null : (IControl)((IImplementable)value).Implementation; } }

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 		#endregion Conversion methods
         /// <summary>
         /// The getter wraps the modifier as an RSimpleModBase, whatever its more specific
-        /// native type. The setter needs an RSimpleModBase proxy.
+        /// native type. The setter accepts any ISimpleModBase.
         /// </summary>
         public ISimpleModBase Mod { get { if (InvokeRequired) return (ISimpleModBase)Invoke(new System.Func<ISimpleModBase>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RSimpleModBase(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (ISimpleModBase)((IImplementable)value).Implementation; } }
 

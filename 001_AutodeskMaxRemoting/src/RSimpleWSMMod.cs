@@ -32,8 +32,8 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ObRef = value)); return; }
-				// The setter casts directly to RWSMObject, so assigning a value that is not this
-				// wrapper type throws an exception.
+				// The setter unwraps the value through IImplementable, so any IWSMObject can be
+				// assigned.
 				Impl.ObRef = value == null ? null : (IWSMObject) ((IImplementable) value).Implementation;
 			}
 		}

@@ -19,7 +19,8 @@ namespace Autodesk.Max.Remoting
         }
         public Autodesk.Max.IValue Code
         {
-            // The setter casts the incoming value to RValue and throws if it is a different IValue.
+            // The setter unwraps the incoming value through IImplementable, so any IValue is
+            // accepted.
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = value == null ? null : (Autodesk.Max.IValue)(((IImplementable)value).Implementation); }
         }
         public System.UInt32 Pos

@@ -25,8 +25,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
-			// Only RPoint3 values are accepted. Any other IPoint3 implementation throws
-			// InvalidCastException.
+			// Any IPoint3 value is accepted; it is unwrapped through IImplementable.
 			Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}

@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting
 
         IPoint3 IMSpin.Spinaxis
         {
-            // Each read returns a new RPoint3 wrapper. A write throws unless it gets an RPoint3 or
-            // null.
+            // Each read returns a new RPoint3 wrapper. A write accepts any IPoint3 or null.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis)); var v_ = ((IMSpin)Impl).Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }

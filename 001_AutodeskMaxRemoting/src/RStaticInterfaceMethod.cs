@@ -19,8 +19,8 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; }
-			// The setter accepts only RFPStaticMethodInterfaceValue. Other implementations throw
-			// InvalidCastException.
+			// The setter accepts any IFPStaticMethodInterfaceValue; it is unwrapped through
+			// IImplementable.
 			Impl.Fpiv = value == null ? null : (IFPStaticMethodInterfaceValue)((IImplementable)value).Implementation;
 		}
 	}

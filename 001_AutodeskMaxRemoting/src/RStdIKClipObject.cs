@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get
 			{ if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.Cid));  var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync); } 
-			// Likewise only an RClass_ID is accepted, and its implementation is stored.
+			// Likewise any IClass_ID is accepted, and its implementation is stored.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }  Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; } 
 		}

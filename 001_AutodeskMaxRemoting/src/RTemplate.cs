@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
-        // The cast requires an RPoint2 or null; any other IPoint2 throws here.
+        // The cast through IImplementable accepts any IPoint2 or null.
         Impl.Pts = value == null ? null : (IPoint2) ((IImplementable) value).Implementation;
       }
     }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
-        // The cast requires an RPoint3 or null; any other IPoint3 throws here.
+        // The cast through IImplementable accepts any IPoint3 or null.
         Impl.Pts = value == null ? null : (IPoint3) ((IImplementable) value).Implementation;
       }
     }

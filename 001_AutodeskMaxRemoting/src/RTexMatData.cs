@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
         IPoint3 IWithTex.Tv
         {
-            // Each read makes a new RPoint3; a write accepts only an RPoint3.
+            // Each read makes a new RPoint3; a write accepts any IPoint3.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv)); var v_ = ((IWithTex)Impl).Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; } ((IWithTex)Impl).Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			// A new wrapper is built on every read, so two reads give different proxy objects for
 			// the same matrix.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TextTM)); var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			// The value must be an RMatrix3 or null; any other IMatrix3 makes the cast fail.
+			// The value may be any IMatrix3 or null; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
 		}
 

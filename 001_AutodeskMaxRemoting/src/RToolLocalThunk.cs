@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public IMouseTool Tool
         {
             get { if (InvokeRequired) return (IMouseTool)Invoke(new System.Func<IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, __Sync); }
-            // Only an RMouseTool wrapper or null is accepted; other implementations throw.
+            // Any IMouseTool or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Tool = value)); else Impl.Tool = value == null ? null : (IMouseTool)((IImplementable)value).Implementation; }
         }
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         public IMacroButtonData Md
         {
             get { if (InvokeRequired) return (IMacroButtonData)Invoke(new System.Func<IMacroButtonData>(() => this.Md)); var v_ = Impl.Md; return v_ == null ? null : new RMacroButtonData(v_, __Sync); }
-            // The value must be an RMacroButtonData wrapper or null, otherwise the cast throws.
+            // The value may be any IMacroButtonData or null, unwrapped through IImplementable.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Md = value)); else Impl.Md = value == null ? null : (IMacroButtonData)((IImplementable)value).Implementation; }
         }
     }

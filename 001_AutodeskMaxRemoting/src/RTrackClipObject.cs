@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new RInterval is built on every read.
             get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Clip)); var v_ = Impl.Clip; return v_ == null ? null : new RInterval(v_, __Sync); }
-            // Only an RInterval wrapper is accepted as the value.
+            // Any IInterval is accepted as the value.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Clip = value)); else Impl.Clip = value == null ? null : (IInterval)((IImplementable)value).Implementation; }
         }
         public SClass_ID SuperClassID => InvokeRequired ? (SClass_ID)Invoke(new SuperClassIDHandler(SuperClassID_ImplTrackClipObject), System.Array.Empty<object>()) : SuperClassID_ImplTrackClipObject();

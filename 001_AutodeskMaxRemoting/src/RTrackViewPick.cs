@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         public IReferenceTarget Anim
         {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Anim)); var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-            // Only an RReferenceTarget wrapper is accepted as the value.
+            // Any IReferenceTarget is accepted as the value.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
         }
         public IReferenceTarget Client

@@ -22,8 +22,7 @@ public class RTriObject : RGeomObject, ITriObject
     public IMesh Mesh
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
-        // The setter accepts only an RMesh or null; any other IMesh throws on the cast
-        // before the implementation is touched.
+        // The setter accepts any IMesh or null; it is unwrapped through IImplementable.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) ((IImplementable) value).Implementation; }
     }
     public ITessApprox? MDispApprox

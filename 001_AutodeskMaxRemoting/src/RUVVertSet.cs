@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.V; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
-                // The value must be an RPoint3 or null, or the cast throws.
+                // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
                 Impl.V = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }

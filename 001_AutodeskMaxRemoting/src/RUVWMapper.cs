@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
-                // The value must be an RMatrix3 proxy or null. Any other IMatrix3 throws.
+                // The value may be any IMatrix3 or null; it is unwrapped through IImplementable.
                 Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
             }
         }

@@ -31,8 +31,8 @@ namespace Autodesk.Max.Remoting {
     		return Implementation.Equals(((IImplementable)other).Implementation);  
     	}
         /// <summary>
-        /// The getter returns a new RValue, or null when Impl.Name is null. The setter needs an
-        /// RValue or null and throws for any other IValue.
+        /// The getter returns a new RValue, or null when Impl.Name is null. The setter accepts any
+        /// IValue or null.
         /// </summary>
         public  IValue Name {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name));

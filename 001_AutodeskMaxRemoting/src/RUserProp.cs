@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
     		return Implementation.Equals(((IImplementable)other).Implementation);  
     	}
         /// <summary>
-        /// A non-null argument that is not an RValue makes the setter throw.
+        /// The setter accepts any IValue or null; it is unwrapped through IImplementable.
         /// </summary>
         public  IValue Prop {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Prop));

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
         }
         public  string Desc {get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Desc));return Impl.Desc;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc = value)); return; }Impl.Desc=value;} }
         /// <summary>
-        /// Info needs an RValueHolderMember when set.
+        /// Info accepts any IValueHolderMember when set.
         /// </summary>
         public  IValueHolderMember Info {
             get { if (InvokeRequired) return (IValueHolderMember)Invoke(new System.Func<IValueHolderMember>(() => this.Info));

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 
         public IPoint3 Tv
         {
-            // Each read makes a new wrapper; a write accepts only an RPoint3 proxy.
+            // Each read makes a new wrapper; a write accepts any IPoint3.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
         }

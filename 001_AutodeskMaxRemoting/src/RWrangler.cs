@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting {
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = value == null ? null : (ITab<ITVNodeNotify>)((RTab<ITVNodeNotify>)value).Implementation; }
 	  }
 	  /// <summary>
-	  /// The setter accepts only an RIParamBlock2; its Implementation is what is stored on the
-	  /// host.
+	  /// The setter accepts any IIParamBlock2; its Implementation is what is stored on the host.
 	  /// </summary>
 	  public IIParamBlock2 Pblock {
 		get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }

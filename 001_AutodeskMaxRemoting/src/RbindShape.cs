@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.BindPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
-			// The value must be an RPoint3 or null. Any other IPoint3 throws InvalidCastException.
+			// The value may be any IPoint3 or null; it is unwrapped through IImplementable.
 			Impl.BindPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
 		}
 	}

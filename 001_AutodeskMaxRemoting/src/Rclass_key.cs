@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }
-			// The setter only accepts the RClass_ID proxy type, so any other IClass_ID fails the
-			// cast.
+			// The setter accepts any IClass_ID; it is unwrapped through IImplementable.
 			Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation;
 		}
 	}

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Key; return v_ == null ? null : new Rclass_key(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
-			// The setter requires an Rclass_key proxy; any other Iclass_key fails the cast.
+			// The setter accepts any Iclass_key; it is unwrapped through IImplementable.
 			Impl.Key = value == null ? null : (Iclass_key)((IImplementable)value).Implementation;
 		}
 	}

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 			// Assigning a link stores the unwrapped record, so the native list sees the real
-			// neighbour. The value must be a Redit_window.
+			// neighbour. The value may be any Iedit_window.
 			Impl.Next = value == null ? null : (Iedit_window)((IImplementable)value).Implementation;
 		}
 	}

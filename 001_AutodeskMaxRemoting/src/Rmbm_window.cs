@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; }
-			// The setter only accepts an RMAXBitMap, so any other IMAXBitMap fails the cast.
+			// The setter accepts any IMAXBitMap; it is unwrapped through IImplementable.
 			Impl.Mbm = value == null ? null : (IMAXBitMap)((IImplementable)value).Implementation;
 		}
 	}

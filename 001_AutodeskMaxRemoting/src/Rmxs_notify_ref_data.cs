@@ -37,16 +37,16 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             // Every read builds a new proxy; these compare equal by implementation, not by
             // reference.
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HSender)); var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-            // The setter requires the value to be this proxy type; any other implementation of the
-            // interface makes the cast throw.
+            // The setter accepts any implementation of the interface; it is unwrapped through
+            // IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
         }
 
         public Autodesk.Max.IInterval ChangeInt {
             // A new interval proxy is made on every read, sharing this object's synchronizer.
             get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.ChangeInt)); var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
-            // The value must be an interval proxy, and its unwrapped implementation is stored, not
-            // the proxy itself.
+            // The value may be any IInterval, and its unwrapped implementation is stored, not the
+            // proxy itself.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
         }
 
@@ -74,7 +74,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         public Autodesk.Max.IReferenceTarget HTarg {
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HTarg)); var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Same wrapping rule as the sender: a fresh proxy on each read, and the setter
-            // requires a proxy argument.
+            // accepts any IReferenceTarget.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
         }
 

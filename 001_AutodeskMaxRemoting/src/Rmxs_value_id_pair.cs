@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Val; return v_ == null ? null : new RValue(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-			// The setter only accepts RValue proxies; any other IValue fails the cast.
+			// The setter accepts any IValue; it is unwrapped through IImplementable.
 			Impl.Val = value == null ? null : (IValue)((IImplementable)value).Implementation;
 		}
 	}

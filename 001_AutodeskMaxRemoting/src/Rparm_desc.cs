@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // Only an RValue or null is accepted here. Any other IValue fails the cast.
+                // Any IValue or null is accepted here; it is unwrapped through IImplementable.
                 Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
             } 
         }

@@ -62,8 +62,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             // Each read makes a fresh vector proxy over the current value, sharing this object's
             // synchronizer.
             get { if (InvokeRequired) return (Autodesk.Max.Ivector)Invoke(new System.Func<Autodesk.Max.Ivector>(() => this.Direction)); var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
-            // The setter accepts only a vector proxy; any other implementation of the interface
-            // makes the cast throw.
+            // The setter accepts any Ivector; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = value == null ? null : (Autodesk.Max.Ivector)((IImplementable)value).Implementation; }
         }
 
@@ -71,8 +70,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             // A new proxy on each read, so comparisons between results must use Equals rather than
             // reference identity.
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MinSpeed)); var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            // Stores the unwrapped implementation; passing anything other than the proxy type or
-            // null throws.
+            // Stores the unwrapped implementation; any Ipath_property or null is accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
         }
 

@@ -58,8 +58,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                // The setter requires an RValue or null. Other IValue implementations throw on
-                // the cast.
+                // The setter accepts any IValue or null; it is unwrapped through IImplementable.
                 Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
             } 
         }

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }
-                // Only an Rbinding or null can be assigned. Any other Ibinding throws.
+                // Any Ibinding or null can be assigned; it is unwrapped through IImplementable.
                 Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) ((IImplementable)value).Implementation;
             } 
         }

@@ -63,7 +63,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             
-            // Only RSrc_info values or null are accepted. Any other Isrc_info throws on the cast.
+            // Any Isrc_info or null is accepted; it is unwrapped through IImplementable.
             Impl.Next = value == null ? null : (Isrc_info)((IImplementable)value).Implementation;
             
         }
@@ -78,7 +78,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
-            // Same rule as Next: the value must be an RChar proxy.
+            // The value must be an RChar proxy.
             Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
             
         }

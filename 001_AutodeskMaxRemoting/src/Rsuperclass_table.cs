@@ -65,8 +65,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
-                // The value must be an RMAXSuperClass or null. Other implementations fail the
-                // cast.
+                // The value may be any IMAXSuperClass or null, unwrapped through IImplementable.
                 Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((IImplementable)value).Implementation;
             } 
         }

@@ -19,8 +19,7 @@ namespace Autodesk.Max.Remoting
 		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation); } }
 
 		/// <summary>
-		/// The setter requires an RPoint3; any other IPoint3 implementation throws
-		/// InvalidCastException.
+		/// The setter accepts any IPoint3; it is unwrapped through IImplementable.
 		/// </summary>
 		public IPoint3 Vc { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vc)); var v_ = Impl.Vc; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vc = value)); return; } Impl.Vc = value == null ? null : (IPoint3)(((IImplementable)value).Implementation); } }
 		public float Radius { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius)); return Impl.Radius; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; } Impl.Radius = value; } }

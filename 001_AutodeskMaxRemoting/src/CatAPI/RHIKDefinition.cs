@@ -8,8 +8,8 @@ namespace Autodesk.Max.Remoting.CatAPI
 {
     /// <summary>
     /// Remote proxy over an IHIKDefinition: every mapped node is returned wrapped in a new RINode
-    /// bound to the same synchronizer, and every assignment unwraps the RINode before forwarding it
-    /// to the wrapped definition.
+    /// bound to the same synchronizer, and every assignment unwraps the node through IImplementable
+    /// before forwarding it to the wrapped definition.
     /// </summary>
     public class RHIKDefinition : Proxy, IImplementable, IHIKDefinition, IEquatable<IHIKDefinition>, IDisposable, INativeObject
     {
@@ -71,8 +71,7 @@ namespace Autodesk.Max.Remoting.CatAPI
 			// Each read of an assigned node builds a fresh RINode, so repeated reads give distinct
 			// proxy instances; compare them with Equals, not by reference.
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MPelvis)); IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
-			// Only RINode values or null are accepted: any other IINode fails at the cast instead
-			// of being forwarded.
+			// Any IINode value or null is accepted and forwarded, unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPelvis = value)); return; } this.Impl.MPelvis = value == null ? null : (IINode)((IImplementable)value).Implementation;}
 		}
 

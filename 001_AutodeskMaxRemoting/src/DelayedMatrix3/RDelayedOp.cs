@@ -82,8 +82,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Arg = value)); return; }
-                // The value assigned must be an RQuat or null. Another IQuat implementation throws
-                // InvalidCastException.
+                // The value assigned may be any IQuat or null, unwrapped through IImplementable.
                 Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)((IImplementable)value).Implementation;
             }
         }

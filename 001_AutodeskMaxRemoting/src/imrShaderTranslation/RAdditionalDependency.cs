@@ -69,8 +69,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.RefTarg));
                 var v_ = Impl.RefTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
             }
-            // Only an RReferenceTarget or null is accepted; another IReferenceTarget implementation
-            // throws InvalidCastException.
+            // Any IReferenceTarget or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefTarg = value)); return; }
                 Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(((IImplementable)value).Implementation);
             }

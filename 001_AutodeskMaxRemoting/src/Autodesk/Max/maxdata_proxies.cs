@@ -214,13 +214,13 @@ namespace Autodesk.Max {
       /// </summary>
       public  ICharStream Log {
         get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RCharStream(v_, __Sync); }
-        // The setter needs an RCharStream; any other ICharStream implementation fails the cast.
+        // The setter accepts any ICharStream; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : (ICharStream) ((IImplementable) value).Implementation; }
       }
       
       public  IParser Reader {
         get { if (InvokeRequired) return (IParser)Invoke(new System.Func<IParser>(() => this.Reader)); var v_ = Impl.Reader; return v_ == null ? null : new RParser(v_, __Sync); }
-        // Same rule as Log: only an RParser is accepted when setting.
+        // Same rule as Log: any IParser is accepted when setting.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; } Impl.Reader = value == null ? null : (IParser) ((IImplementable) value).Implementation; }
       }
       
@@ -849,13 +849,13 @@ namespace Autodesk.Max {
       
       public  IReferenceMaker Rm {
         get { if (InvokeRequired) return (IReferenceMaker)Invoke(new System.Func<IReferenceMaker>(() => this.Rm)); var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
-        // Setting requires an RReferenceMaker; other implementations fail the cast.
+        // Setting accepts any IReferenceMaker; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rm = value)); return; } Impl.Rm = value == null ? null : (IReferenceMaker) ((IImplementable) value).Implementation; }
       }
       
       public  ICustAttrib TargCa {
         get { if (InvokeRequired) return (ICustAttrib)Invoke(new System.Func<ICustAttrib>(() => this.TargCa)); var v_ = Impl.TargCa; return v_ == null ? null : new RCustAttrib(v_, __Sync); }
-        // Setting requires an RCustAttrib instance.
+        // Setting accepts any ICustAttrib.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargCa = value)); return; } Impl.TargCa = value == null ? null : (ICustAttrib) ((IImplementable) value).Implementation; }
       }
     }
@@ -869,7 +869,7 @@ namespace Autodesk.Max {
       
       public  IValue Result {
         get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
-        // Setting requires an RValue; any other IValue fails the cast.
+        // Setting accepts any IValue; it is unwrapped through IImplementable.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (IValue) ((IImplementable) value).Implementation; }
       }
     }

@@ -46,8 +46,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         public IIConsolidationStrategy Strategy {
             get { if (InvokeRequired) return (IIConsolidationStrategy)Invoke(new System.Func<IIConsolidationStrategy>(() => this.Strategy));
-                // Wraps a non-null Strategy and returns null otherwise; the setter requires an
-                // RIConsolidationStrategy or null and throws on any other type.
+                // Wraps a non-null Strategy and returns null otherwise; the setter accepts any
+                // IIConsolidationStrategy or null.
                 var strategy = Impl.Strategy;
                 return strategy == null ? null : new RIConsolidationStrategy(strategy, __Sync);
             }

@@ -52,12 +52,11 @@ public bool Equals(IRenderRegion other)
 
     public bool MbScalingBeforeClipping { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbScalingBeforeClipping)); return Impl.MbScalingBeforeClipping; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbScalingBeforeClipping = value)); return; } Impl.MbScalingBeforeClipping = value; } }
     /// <summary>
-    /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2 or null: any
-    /// other IPoint2 throws InvalidCastException.
+    /// The getter wraps a new RPoint2 on every read. The setter accepts any IPoint2 or null.
     /// </summary>
     public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
     /// <summary>
-    /// The setter only accepts RFBox2 instances, for the same reason as the point setters.
+    /// The setter accepts any IFBox2, like the point setters.
     /// </summary>
     public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = value == null ? null : (IFBox2)((IImplementable)value).Implementation; } }
     public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }

@@ -51,7 +51,7 @@ public bool Equals(ISimpleVertexStream other)
 
 
     /// <summary>
-    /// The setter requires an RPoint3 proxy. Any other IPoint3 throws on the cast.
+    /// The setter accepts any IPoint3; it is unwrapped through IImplementable.
     /// </summary>
     public IPoint3 Positions { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Positions)); var v_ = Impl.Positions; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Positions = value)); return; } Impl.Positions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
     public IPoint3 Normals { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Normals)); var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; } Impl.Normals = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }

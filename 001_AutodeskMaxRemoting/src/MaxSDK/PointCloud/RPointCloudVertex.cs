@@ -48,14 +48,13 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	public IDoublePoint3 MPosition
 	{
 		get { if (InvokeRequired) return (IDoublePoint3)Invoke(new System.Func<IDoublePoint3>(() => this.MPosition)); var v_ = Impl.MPosition; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
-		// The setter assumes the value is an RDoublePoint3 or null; any other IDoublePoint3
-		// implementation throws on the cast.
+		// The setter accepts any IDoublePoint3 or null; it is unwrapped through IImplementable.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosition = value)); return; } Impl.MPosition = value == null ? null : (IDoublePoint3)((IImplementable)value).Implementation; }
 	}
 	public IUBytePoint4 MColor
 	{
 		get { if (InvokeRequired) return (IUBytePoint4)Invoke(new System.Func<IUBytePoint4>(() => this.MColor)); var v_ = Impl.MColor; return v_ == null ? null : new RUBytePoint4(v_, __Sync); }
-		// Same rule as MPosition: only RUBytePoint4 values are accepted.
+		// Same rule as MPosition: any IUBytePoint4 value is accepted.
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MColor = value)); return; } Impl.MColor = value == null ? null : (IUBytePoint4)((IImplementable)value).Implementation; }
 	}
 	public IDoublePoint3 MNormal

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
         var v_ = Impl.Value; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-        // The setter accepts only an RPoint3 or null. Any other IPoint3 makes the cast throw.
+        // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
         Impl.Value = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
       }
     }

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
         var v_ = Impl.ShutterInterval; return v_ == null ? null : new RInterval(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterInterval = value)); return; }
-        // The value must be an RInterval or null. Any other IInterval throws.
+        // The value may be any IInterval or null; it is unwrapped through IImplementable.
         Impl.ShutterInterval = value == null ? null : (IInterval)((IImplementable)value).Implementation;
       }
     }

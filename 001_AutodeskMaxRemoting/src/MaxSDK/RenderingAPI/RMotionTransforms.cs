@@ -55,7 +55,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             var v_ = Impl.ShutterOpen; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
-                // The setter needs an RMatrix3 proxy or null. Any other IMatrix3 fails the cast.
+                // The setter accepts any IMatrix3 or null; it is unwrapped through IImplementable.
                 Impl.ShutterOpen = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
             } }
 			
@@ -65,7 +65,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             var v_ = Impl.ShutterClose; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterClose = value)); return; }  
-                // Same rule as ShutterOpen: the value must be an RMatrix3.
+                // Same rule as ShutterOpen: the value may be any IMatrix3.
                 Impl.ShutterClose = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
             } }
 			
@@ -75,7 +75,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             var v_ = Impl.ShutterSettings; return v_ == null ? null : new RMotionBlurSettings(v_, __Sync); } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSettings = value)); return; }  
-                // The value must be an RMotionBlurSettings, and its underlying settings object is
+                // The value may be any IMotionBlurSettings, and its underlying settings object is
                 // what gets stored.
                 Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)((IImplementable)value).Implementation;  
             } }

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MInitialPos));
 				var v_ = Impl.MInitialPos; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
-			// Only an RPoint3 or null is accepted: any other IPoint3 throws InvalidCastException.
+			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
 				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;

@@ -70,8 +70,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.Axis));
                 var v_ = Impl.Axis; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            // Only an RVectorStruct or null is accepted; another IVectorStruct implementation
-            // throws InvalidCastException.
+            // Any IVectorStruct or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
                 Impl.Axis = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }

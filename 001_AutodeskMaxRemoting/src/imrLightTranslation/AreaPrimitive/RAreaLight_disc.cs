@@ -71,8 +71,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.Normal));
                 var v_ = Impl.Normal; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            // Only an RVectorStruct or null is accepted; any other IVectorStruct implementation
-            // throws InvalidCastException.
+            // Any IVectorStruct or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
                 Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }

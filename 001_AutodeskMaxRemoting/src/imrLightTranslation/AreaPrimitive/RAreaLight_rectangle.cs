@@ -70,14 +70,13 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.EdgeU));
                 var v_ = Impl.EdgeU; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            // The setter requires an RVectorStruct or null; other IVectorStruct implementations
-            // throw InvalidCastException.
+            // The setter accepts any IVectorStruct or null; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeU = value)); return; }
                 Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
-        /// Same rules as EdgeU: a fresh proxy per read, and assignment requires an RVectorStruct.
+        /// Same rules as EdgeU: a fresh proxy per read, and assignment accepts any IVectorStruct.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeV {
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.EdgeV));

@@ -112,9 +112,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMatrices = value)); return; }
 			
-				// Setters accept only RMatrix3 or null; any other IMatrix3 fails the cast. The
-				// other wrapped-pointer setters below follow the same rule for their own proxy
-				// type.
+				// Setters accept any IMatrix3 or null, unwrapped through IImplementable. The other
+				// wrapped-pointer setters below follow the same rule for their own interface type.
 				Impl.PMatrices 	= value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
 			}
 		}

@@ -37,8 +37,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
 			// Equals, not by reference.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MNodeTM)); var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			// The setter accepts only an RMatrix3 or null. Any other IMatrix3 throws
-			// InvalidCastException. The same rule holds for every wrapped-type setter below.
+			// The setter accepts any IMatrix3 or null, unwrapped through IImplementable. The same
+			// rule holds for every wrapped-type setter below.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeTM = value)); return; } Impl.MNodeTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } 
 		}
 		

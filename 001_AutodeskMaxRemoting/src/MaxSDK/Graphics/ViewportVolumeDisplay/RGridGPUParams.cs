@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// Each read returns a fresh RTextureHandle around the current handle, so references
 			// taken earlier do not follow later sets.
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.M3DTexture)); var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			// Only an RTextureHandle or null is accepted here.
+			// Any ITextureHandle or null is accepted here.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3DTexture = value)); return; } Impl.M3DTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
 		}
 		

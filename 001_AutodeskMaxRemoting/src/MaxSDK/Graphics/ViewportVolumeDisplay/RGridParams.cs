@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public IPoint3 MpVoxelsPositions { 
 			// A fresh RPoint3 is returned on every read.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelsPositions)); var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			// Only an RPoint3 or null is accepted. Other IPoint3 types throw.
+			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
 		}
 		
