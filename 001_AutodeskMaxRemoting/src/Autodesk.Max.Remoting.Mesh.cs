@@ -2561,9 +2561,9 @@ namespace Autodesk.Max.Remoting {
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an
 		/// RTab&lt;IStrip&gt; for the same unwrapping reason as the other field setters.
 		/// </summary>
-		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) ((RTab<IStrip>) value).Implementation; } }
+		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) ((IImplementable) value).Implementation; } }
 
-		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = value == null ? null : (ITab<uint>) ((RTab<uint>) value).Implementation; } }
+		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; } }
 
 		public int NormalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalCount)); return Impl.NormalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalCount = value)); return; } Impl.NormalCount = value; } }
 
@@ -2576,7 +2576,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3[] TexCoords { get { throw new System.NotSupportedException(); } }
 
-		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = value == null ? null : (ITab<ITriStrip>) ((RTab<ITriStrip>) value).Implementation; } }
+		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = value == null ? null : (ITab<ITriStrip>) ((IImplementable) value).Implementation; } }
 
 		public System.IntPtr VFlags { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.VFlags)); return Impl.VFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VFlags = value)); return; } Impl.VFlags = value; } }
 

@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
         // The value must be an RINode proxy. The cast unwraps it to the native node before the
         // assignment.
-        Impl.NodeRef = value == null ? null : (Autodesk.Max.IINode) ((Autodesk.Max.Remoting.RINode) value).Implementation;
+        Impl.NodeRef = value == null ? null : (Autodesk.Max.IINode) ((IImplementable) value).Implementation;
       }
     }
 
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // Only RPoint2 proxies are accepted here. The native point behind the proxy is what gets
         // stored on the wrapped curve point.
-        Impl.P = value == null ? null : (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
+        Impl.P = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
       }
     }
 
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.In; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.In = value)); return; }
-        Impl.In = value == null ? null : (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
+        Impl.In = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
       }
     }
 
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; }
-        Impl.Out = value == null ? null : (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
+        Impl.Out = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
       }
     }
 

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 
         private void TempBitArraySet_ImplILagMod(Autodesk.Max.IBitArray value)
         {
-            Impl.TempBitArray = ((value != null) ? ((Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation) : null);
+            Impl.TempBitArray = ((value != null) ? ((Autodesk.Max.IBitArray)((IImplementable)value).Implementation) : null);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             
             // The value must be an RActionTable or null. Another IActionTable throws.
-            Impl.MpTable = value == null ? null : (IActionTable)((Autodesk.Max.Remoting.RActionTable)value).Implementation;
+            Impl.MpTable = value == null ? null : (IActionTable)((IImplementable)value).Implementation;
             
         }
         

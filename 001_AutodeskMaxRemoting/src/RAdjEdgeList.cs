@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Edges; return v_ == null ? null : new RTab<Autodesk.Max.IMEdge>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-        Impl.Edges = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((RTab<Autodesk.Max.IMEdge>)value).Implementation;
+        Impl.Edges = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((IImplementable)value).Implementation;
       }
     }
     #endregion

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.List; return v_ == null ? null : new RTab<Autodesk.Max.IAdjFace>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
-        Impl.List = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) ((RTab<Autodesk.Max.IAdjFace>)value).Implementation;
+        Impl.List = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) ((IImplementable)value).Implementation;
       }
     }
     #endregion

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
                 { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
                     // The value must be an RIAutoBackup or null. Any other implementation throws
                     // InvalidCastException.
-                    Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;
+                    Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((IImplementable)value).Implementation;
                 }
             
         }

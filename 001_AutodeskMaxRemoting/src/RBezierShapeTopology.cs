@@ -73,7 +73,7 @@ var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
 // Only an RTab<int> or null can be assigned. Any other ITab<int> throws
 // InvalidCastException.
-Impl.Kcount = value == null ? null : (ITab<int>) ((RTab<int>) value).Implementation;
+Impl.Kcount = value == null ? null : (ITab<int>) ((IImplementable) value).Implementation;
 }
 }
 public IBitArray Closed

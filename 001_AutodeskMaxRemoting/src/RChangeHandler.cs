@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Targets = value)); return; }
-				Impl.Targets = value == null ? null : (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation;
+				Impl.Targets = value == null ? null : (ITab<IReferenceTarget>)((IImplementable)value).Implementation;
 			}
 		}	
 		

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The value must be an RChangeFGObject or null; any other implementation throws on
 				// the cast.
-				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
 			}
 		}
 

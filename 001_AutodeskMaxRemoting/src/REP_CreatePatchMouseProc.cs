@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
 				// Setters accept only the matching R wrapper type or null; anything else fails the
 				// cast.
-				Impl.MpIP = value == null ? null : (IIObjParam)((RIObjParam)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
-				Impl.Anchor = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.Anchor = value == null ? null : (IIPoint2)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
-				Impl.LastPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.LastPoint = value == null ? null : (IIPoint2)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.StartPoint = value)); return; }
-				Impl.StartPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.StartPoint = value == null ? null : (IIPoint2)((IImplementable)(value)).Implementation;
 			}
 		}
 	}

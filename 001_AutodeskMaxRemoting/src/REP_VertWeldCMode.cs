@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The cast requires an RChangeFGObject or null; a foreign implementation throws.
-				Impl.FgProc = value == null ? null : (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
 			}
 		}
 

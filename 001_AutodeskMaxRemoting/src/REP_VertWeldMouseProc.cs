@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				// Only an RPatchObject or null is accepted; the cast throws on anything else.
-				Impl.Po = value == null ? null : (IPatchObject)((RPatchObject)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
-				Impl.MpIP = value == null ? null : (IIObjParam)((RIObjParam)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
-				Impl.Anchor = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.Anchor = value == null ? null : (IIPoint2)((IImplementable)(value)).Implementation;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
-				Impl.LastPoint = value == null ? null : (IIPoint2)((RIPoint2)(value)).Implementation;
+				Impl.LastPoint = value == null ? null : (IIPoint2)((IImplementable)(value)).Implementation;
 			}
 		}
 	}

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Enumeration; return v_ == null ? null : new RTab<Autodesk.Max.FPEnum.Ienum_code>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }
-                Impl.Enumeration = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((RTab<Autodesk.Max.FPEnum.Ienum_code>)value).Implementation;
+                Impl.Enumeration = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((IImplementable)value).Implementation;
             }
         }
     }

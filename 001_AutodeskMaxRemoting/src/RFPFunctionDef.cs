@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
                 // Only an RTab wrapper can be assigned; its implementation is stored, not the
                 // wrapper.
-                Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((RTab<Autodesk.Max.IFPParamDef>)value).Implementation;
+                Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((IImplementable)value).Implementation;
             }
         }
     }

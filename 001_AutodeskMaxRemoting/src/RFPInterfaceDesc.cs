@@ -55,19 +55,19 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef> Functions
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>>(() => this.Functions)); var v_ = Impl.Functions; return v_ == null ? null : new RTab<Autodesk.Max.IFPFunctionDef>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Functions = value)); return; } Impl.Functions = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)((RTab<Autodesk.Max.IFPFunctionDef>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Functions = value)); return; } Impl.Functions = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPPropDef> Props
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>>(() => this.Props)); var v_ = Impl.Props; return v_ == null ? null : new RTab<Autodesk.Max.IFPPropDef>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)((RTab<Autodesk.Max.IFPPropDef>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPEnum> Enumerations
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPEnum>>(() => this.Enumerations)); var v_ = Impl.Enumerations; return v_ == null ? null : new RTab<Autodesk.Max.IFPEnum>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumerations = value)); return; } Impl.Enumerations = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)((RTab<Autodesk.Max.IFPEnum>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumerations = value)); return; } Impl.Enumerations = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IRollout Rollout

@@ -348,229 +348,229 @@ namespace Autodesk.Max.Remoting {
 			// Tables are wrapped whole in RTab<T>; element access goes through that proxy, not
 			// through this one.
 			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.ITab)); var v_ = Impl.ITab; return v_ == null ? null : new RTab<int>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ITab = value)); return; } Impl.ITab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ITab = value)); return; } Impl.ITab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FTab" />
 		public ITab<float> FTab {
 			get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.FTab)); var v_ = Impl.FTab; return v_ == null ? null : new RTab<float>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FTab = value)); return; } Impl.FTab = value == null ? null : (ITab<float>)((RTab<float>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FTab = value)); return; } Impl.FTab = value == null ? null : (ITab<float>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PTab" />
 		public ITab<IPoint3> PTab {
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PTab)); var v_ = Impl.PTab; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PTab = value)); return; } Impl.PTab = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PTab = value)); return; } Impl.PTab = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P4Tab" />
 		public ITab<IPoint4> P4Tab {
 			get { if (InvokeRequired) return (ITab<IPoint4>)Invoke(new System.Func<ITab<IPoint4>>(() => this.P4Tab)); var v_ = Impl.P4Tab; return v_ == null ? null : new RTab<IPoint4>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4Tab = value)); return; } Impl.P4Tab = value == null ? null : (ITab<IPoint4>)((RTab<IPoint4>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4Tab = value)); return; } Impl.P4Tab = value == null ? null : (ITab<IPoint4>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TTab" />
 		public ITab<int> TTab {
 			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.TTab)); var v_ = Impl.TTab; return v_ == null ? null : new RTab<int>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TTab = value)); return; } Impl.TTab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TTab = value)); return; } Impl.TTab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.STab" />
 		public ITab<string> STab {
 			get { if (InvokeRequired) return (ITab<string>)Invoke(new System.Func<ITab<string>>(() => this.STab)); var v_ = Impl.STab; return v_ == null ? null : new RTab<string>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.STab = value)); return; } Impl.STab = value == null ? null : (ITab<string>)((RTab<string>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.STab = value)); return; } Impl.STab = value == null ? null : (ITab<string>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TstrTab" />
 		public ITab<IntPtr> TstrTab {
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.TstrTab)); var v_ = Impl.TstrTab; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TstrTab = value)); return; } Impl.TstrTab = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TstrTab = value)); return; } Impl.TstrTab = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BmTab" />
 		public ITab<IPBBitmap> BmTab {
 			get { if (InvokeRequired) return (ITab<IPBBitmap>)Invoke(new System.Func<ITab<IPBBitmap>>(() => this.BmTab)); var v_ = Impl.BmTab; return v_ == null ? null : new RTab<IPBBitmap>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmTab = value)); return; } Impl.BmTab = value == null ? null : (ITab<IPBBitmap>)((RTab<IPBBitmap>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmTab = value)); return; } Impl.BmTab = value == null ? null : (ITab<IPBBitmap>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.MtlTab" />
 		public ITab<IMtl> MtlTab {
 			get { if (InvokeRequired) return (ITab<IMtl>)Invoke(new System.Func<ITab<IMtl>>(() => this.MtlTab)); var v_ = Impl.MtlTab; return v_ == null ? null : new RTab<IMtl>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlTab = value)); return; } Impl.MtlTab = value == null ? null : (ITab<IMtl>)((RTab<IMtl>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlTab = value)); return; } Impl.MtlTab = value == null ? null : (ITab<IMtl>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TexTab" />
 		public ITab<ITexmap> TexTab {
 			get { if (InvokeRequired) return (ITab<ITexmap>)Invoke(new System.Func<ITab<ITexmap>>(() => this.TexTab)); var v_ = Impl.TexTab; return v_ == null ? null : new RTab<ITexmap>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexTab = value)); return; } Impl.TexTab = value == null ? null : (ITab<ITexmap>)((RTab<ITexmap>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexTab = value)); return; } Impl.TexTab = value == null ? null : (ITab<ITexmap>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.NTab" />
 		public ITab<IINode> NTab {
 			get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.NTab)); var v_ = Impl.NTab; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NTab = value)); return; } Impl.NTab = value == null ? null : (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NTab = value)); return; } Impl.NTab = value == null ? null : (ITab<IINode>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.RTab" />
 		public ITab<IReferenceTarget> RTab {
 			get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.RTab)); var v_ = Impl.RTab; return v_ == null ? null : new RTab<IReferenceTarget>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RTab = value)); return; } Impl.RTab = value == null ? null : (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RTab = value)); return; } Impl.RTab = value == null ? null : (ITab<IReferenceTarget>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.M3Tab" />
 		public ITab<IMatrix3> M3Tab {
 			get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.M3Tab)); var v_ = Impl.M3Tab; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3Tab = value)); return; } Impl.M3Tab = value == null ? null : (ITab<IMatrix3>)((RTab<IMatrix3>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3Tab = value)); return; } Impl.M3Tab = value == null ? null : (ITab<IMatrix3>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.AaTab" />
 		public ITab<IAngAxis> AaTab {
 			get { if (InvokeRequired) return (ITab<IAngAxis>)Invoke(new System.Func<ITab<IAngAxis>>(() => this.AaTab)); var v_ = Impl.AaTab; return v_ == null ? null : new RTab<IAngAxis>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AaTab = value)); return; } Impl.AaTab = value == null ? null : (ITab<IAngAxis>)((RTab<IAngAxis>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AaTab = value)); return; } Impl.AaTab = value == null ? null : (ITab<IAngAxis>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.QTab" />
 		public ITab<IQuat> QTab {
 			get { if (InvokeRequired) return (ITab<IQuat>)Invoke(new System.Func<ITab<IQuat>>(() => this.QTab)); var v_ = Impl.QTab; return v_ == null ? null : new RTab<IQuat>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.QTab = value)); return; } Impl.QTab = value == null ? null : (ITab<IQuat>)((RTab<IQuat>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.QTab = value)); return; } Impl.QTab = value == null ? null : (ITab<IQuat>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.RayTab" />
 		public ITab<IRay> RayTab {
 			get { if (InvokeRequired) return (ITab<IRay>)Invoke(new System.Func<ITab<IRay>>(() => this.RayTab)); var v_ = Impl.RayTab; return v_ == null ? null : new RTab<IRay>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayTab = value)); return; } Impl.RayTab = value == null ? null : (ITab<IRay>)((RTab<IRay>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayTab = value)); return; } Impl.RayTab = value == null ? null : (ITab<IRay>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P2Tab" />
 		public ITab<IPoint2> P2Tab {
 			get { if (InvokeRequired) return (ITab<IPoint2>)Invoke(new System.Func<ITab<IPoint2>>(() => this.P2Tab)); var v_ = Impl.P2Tab; return v_ == null ? null : new RTab<IPoint2>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2Tab = value)); return; } Impl.P2Tab = value == null ? null : (ITab<IPoint2>)((RTab<IPoint2>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2Tab = value)); return; } Impl.P2Tab = value == null ? null : (ITab<IPoint2>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BitsTab" />
 		public ITab<IBitArray> BitsTab {
 			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.BitsTab)); var v_ = Impl.BitsTab; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BitsTab = value)); return; } Impl.BitsTab = value == null ? null : (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BitsTab = value)); return; } Impl.BitsTab = value == null ? null : (ITab<IBitArray>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.CdTab" />
 		public ITab<IClassDesc> CdTab {
 			get { if (InvokeRequired) return (ITab<IClassDesc>)Invoke(new System.Func<ITab<IClassDesc>>(() => this.CdTab)); var v_ = Impl.CdTab; return v_ == null ? null : new RTab<IClassDesc>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CdTab = value)); return; } Impl.CdTab = value == null ? null : (ITab<IClassDesc>)((RTab<IClassDesc>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CdTab = value)); return; } Impl.CdTab = value == null ? null : (ITab<IClassDesc>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.MshTab" />
 		public ITab<IMesh> MshTab {
 			get { if (InvokeRequired) return (ITab<IMesh>)Invoke(new System.Func<ITab<IMesh>>(() => this.MshTab)); var v_ = Impl.MshTab; return v_ == null ? null : new RTab<IMesh>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MshTab = value)); return; } Impl.MshTab = value == null ? null : (ITab<IMesh>)((RTab<IMesh>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MshTab = value)); return; } Impl.MshTab = value == null ? null : (ITab<IMesh>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ObjTab" />
 		public ITab<IObject> ObjTab {
 			get { if (InvokeRequired) return (ITab<IObject>)Invoke(new System.Func<ITab<IObject>>(() => this.ObjTab)); var v_ = Impl.ObjTab; return v_ == null ? null : new RTab<IObject>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ObjTab = value)); return; } Impl.ObjTab = value == null ? null : (ITab<IObject>)((RTab<IObject>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ObjTab = value)); return; } Impl.ObjTab = value == null ? null : (ITab<IObject>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.CtrlTab" />
 		public ITab<IControl> CtrlTab {
 			get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.CtrlTab)); var v_ = Impl.CtrlTab; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlTab = value)); return; } Impl.CtrlTab = value == null ? null : (ITab<IControl>)((RTab<IControl>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlTab = value)); return; } Impl.CtrlTab = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IntvlTab" />
 		public ITab<IInterval> IntvlTab {
 			get { if (InvokeRequired) return (ITab<IInterval>)Invoke(new System.Func<ITab<IInterval>>(() => this.IntvlTab)); var v_ = Impl.IntvlTab; return v_ == null ? null : new RTab<IInterval>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntvlTab = value)); return; } Impl.IntvlTab = value == null ? null : (ITab<IInterval>)((RTab<IInterval>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntvlTab = value)); return; } Impl.IntvlTab = value == null ? null : (ITab<IInterval>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PtTab" />
 		public ITab<IntPtr> PtTab {
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.PtTab)); var v_ = Impl.PtTab; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtTab = value)); return; } Impl.PtTab = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtTab = value)); return; } Impl.PtTab = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.HwndTab" />
 		public ITab<IntPtr> HwndTab {
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.HwndTab)); var v_ = Impl.HwndTab; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HwndTab = value)); return; } Impl.HwndTab = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HwndTab = value)); return; } Impl.HwndTab = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IobjTab" />
 		public ITab<IIObject> IobjTab {
 			get { if (InvokeRequired) return (ITab<IIObject>)Invoke(new System.Func<ITab<IIObject>>(() => this.IobjTab)); var v_ = Impl.IobjTab; return v_ == null ? null : new RTab<IIObject>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IobjTab = value)); return; } Impl.IobjTab = value == null ? null : (ITab<IIObject>)((RTab<IIObject>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IobjTab = value)); return; } Impl.IobjTab = value == null ? null : (ITab<IIObject>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FpiTab" />
 		public ITab<IFPInterface> FpiTab {
 			get { if (InvokeRequired) return (ITab<IFPInterface>)Invoke(new System.Func<ITab<IFPInterface>>(() => this.FpiTab)); var v_ = Impl.FpiTab; return v_ == null ? null : new RTab<IFPInterface>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpiTab = value)); return; } Impl.FpiTab = value == null ? null : (ITab<IFPInterface>)((RTab<IFPInterface>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpiTab = value)); return; } Impl.FpiTab = value == null ? null : (ITab<IFPInterface>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PtrTab" />
 		public ITab<IntPtr> PtrTab {
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.PtrTab)); var v_ = Impl.PtrTab; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtrTab = value)); return; } Impl.PtrTab = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtrTab = value)); return; } Impl.PtrTab = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ClrTab" />
 		public ITab<IColor> ClrTab {
 			get { if (InvokeRequired) return (ITab<IColor>)Invoke(new System.Func<ITab<IColor>>(() => this.ClrTab)); var v_ = Impl.ClrTab; return v_ == null ? null : new RTab<IColor>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClrTab = value)); return; } Impl.ClrTab = value == null ? null : (ITab<IColor>)((RTab<IColor>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClrTab = value)); return; } Impl.ClrTab = value == null ? null : (ITab<IColor>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.AclrTab" />
 		public ITab<IAColor> AclrTab {
 			get { if (InvokeRequired) return (ITab<IAColor>)Invoke(new System.Func<ITab<IAColor>>(() => this.AclrTab)); var v_ = Impl.AclrTab; return v_ == null ? null : new RTab<IAColor>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AclrTab = value)); return; } Impl.AclrTab = value == null ? null : (ITab<IAColor>)((RTab<IAColor>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AclrTab = value)); return; } Impl.AclrTab = value == null ? null : (ITab<IAColor>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FpvTab" />
 		public ITab<IFPValue> FpvTab {
 			get { if (InvokeRequired) return (ITab<IFPValue>)Invoke(new System.Func<ITab<IFPValue>>(() => this.FpvTab)); var v_ = Impl.FpvTab; return v_ == null ? null : new RTab<IFPValue>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpvTab = value)); return; } Impl.FpvTab = value == null ? null : (ITab<IFPValue>)((RTab<IFPValue>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpvTab = value)); return; } Impl.FpvTab = value == null ? null : (ITab<IFPValue>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.VTab" />
 		public ITab<IValue> VTab {
 			get { if (InvokeRequired) return (ITab<IValue>)Invoke(new System.Func<ITab<IValue>>(() => this.VTab)); var v_ = Impl.VTab; return v_ == null ? null : new RTab<IValue>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VTab = value)); return; } Impl.VTab = value == null ? null : (ITab<IValue>)((RTab<IValue>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VTab = value)); return; } Impl.VTab = value == null ? null : (ITab<IValue>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.DTab" />
 		public ITab<uint> DTab {
 			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.DTab)); var v_ = Impl.DTab; return v_ == null ? null : new RTab<uint>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DTab = value)); return; } Impl.DTab = value == null ? null : (ITab<uint>)((RTab<uint>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DTab = value)); return; } Impl.DTab = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BTab" />
 		public ITab<bool> BTab {
 			get { if (InvokeRequired) return (ITab<bool>)Invoke(new System.Func<ITab<bool>>(() => this.BTab)); var v_ = Impl.BTab; return v_ == null ? null : new RTab<bool>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BTab = value)); return; } Impl.BTab = value == null ? null : (ITab<bool>)((RTab<bool>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BTab = value)); return; } Impl.BTab = value == null ? null : (ITab<bool>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IntptrTab" />
 		public ITab<IntPtr> IntptrTab {
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.IntptrTab)); var v_ = Impl.IntptrTab; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntptrTab = value)); return; } Impl.IntptrTab = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntptrTab = value)); return; } Impl.IntptrTab = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.DblTab" />
 		public ITab<double> DblTab {
 			get { if (InvokeRequired) return (ITab<double>)Invoke(new System.Func<ITab<double>>(() => this.DblTab)); var v_ = Impl.DblTab; return v_ == null ? null : new RTab<double>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DblTab = value)); return; } Impl.DblTab = value == null ? null : (ITab<double>)((RTab<double>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DblTab = value)); return; } Impl.DblTab = value == null ? null : (ITab<double>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.B3Tab" />
 		public ITab<IBox3> B3Tab {
 			get { if (InvokeRequired) return (ITab<IBox3>)Invoke(new System.Func<ITab<IBox3>>(() => this.B3Tab)); var v_ = Impl.B3Tab; return v_ == null ? null : new RTab<IBox3>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3Tab = value)); return; } Impl.B3Tab = value == null ? null : (ITab<IBox3>)((RTab<IBox3>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3Tab = value)); return; } Impl.B3Tab = value == null ? null : (ITab<IBox3>)((IImplementable)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BezshapeTab" />
 		public ITab<IBezierShape> BezshapeTab {
 			get { if (InvokeRequired) return (ITab<IBezierShape>)Invoke(new System.Func<ITab<IBezierShape>>(() => this.BezshapeTab)); var v_ = Impl.BezshapeTab; return v_ == null ? null : new RTab<IBezierShape>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezshapeTab = value)); return; } Impl.BezshapeTab = value == null ? null : (ITab<IBezierShape>)((RTab<IBezierShape>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezshapeTab = value)); return; } Impl.BezshapeTab = value == null ? null : (ITab<IBezierShape>)((IImplementable)value).Implementation; }
 		}
 		
 		#region method wrappers

@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpIcon = value)); return; }
                 // The setter accepts only an RMaxBmpFileIcon or null: any other IMaxBmpFileIcon
                 // makes this cast throw InvalidCastException.
-                this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
+                this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpInIcon = value)); return; }
-                this.Impl.MpInIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
+                this.Impl.MpInIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((IImplementable)(value)).Implementation));
             }
         }
     }

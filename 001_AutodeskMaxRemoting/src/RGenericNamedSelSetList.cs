@@ -64,19 +64,19 @@ namespace Autodesk.Max.Remoting
 		public ITab<IntPtr> Names 
 		{
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.Names)); var v_ = impl.Names; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = value == null ? null : (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<IBitArray> Sets 
 		{
 			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = value == null ? null : (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = value == null ? null : (ITab<IBitArray>)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<uint> Ids 
 		{
 			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Ids)); var v_ = impl.Ids; return v_ == null ? null : new RTab<uint>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = value == null ? null : (ITab<uint>)((RTab<uint>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>

@@ -26,6 +26,6 @@ namespace Autodesk.Max.Remoting
         /// The setter casts value to RClass_ID, so any other IClass_ID implementation throws; the
         /// getter wraps a new RClass_ID on each read.
         /// </summary>
-        public Autodesk.Max.IClass_ID Cid { get { if (InvokeRequired) return (Autodesk.Max.IClass_ID)Invoke(new System.Func<Autodesk.Max.IClass_ID>(() => this.Cid)); var v_ = Impl.Cid; return v_ == null ? null : (IClass_ID)new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; } Impl.Cid = value == null ? null : (IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation; } }
+        public Autodesk.Max.IClass_ID Cid { get { if (InvokeRequired) return (Autodesk.Max.IClass_ID)Invoke(new System.Func<Autodesk.Max.IClass_ID>(() => this.Cid)); var v_ = Impl.Cid; return v_ == null ? null : (IClass_ID)new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; } Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; } }
     }
 }

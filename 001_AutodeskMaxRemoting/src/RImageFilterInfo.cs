@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; }
                 // The cast requires value to be an RBitmapInfo. The wrapped object is given the
                 // inner implementation, never the proxy.
-                Impl.Mask = value == null ? null : (Autodesk.Max.IBitmapInfo)((Autodesk.Max.Remoting.RBitmapInfo)value).Implementation;
+                Impl.Mask = value == null ? null : (Autodesk.Max.IBitmapInfo)((IImplementable)value).Implementation;
             }
         }
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ImgQueue = value)); return; }
-                Impl.ImgQueue = value == null ? null : (Autodesk.Max.IBitmapInfo)((Autodesk.Max.Remoting.RBitmapInfo)value).Implementation;
+                Impl.ImgQueue = value == null ? null : (Autodesk.Max.IBitmapInfo)((IImplementable)value).Implementation;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.QueueRange = value)); return; }
-                Impl.QueueRange = value == null ? null : (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
+                Impl.QueueRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ExecutionRange = value)); return; }
-                Impl.ExecutionRange = value == null ? null : (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
+                Impl.ExecutionRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterRange = value)); return; }
-                Impl.FilterRange = value == null ? null : (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
+                Impl.FilterRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
             }
         }
 

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 			// The table setters accept only an RTab of the matching type or null; any other
 			// implementation of the interface throws InvalidCastException. The other setters unwrap
 			// any implementation through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((IImplementable)value).Implementation; }
 		}
 
 		public int Id {
@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting {
 
 		public ITab<ISpringClass> SpringList {
 			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); var v_ = Impl.SpringList; return v_ == null ? null : new RTab<ISpringClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = value == null ? null : (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = value == null ? null : (ITab<ISpringClass>)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<ICacheClass> WholeFrameCache {
 			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); var v_ = Impl.WholeFrameCache; return v_ == null ? null : new RTab<ICacheClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = value == null ? null : (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = value == null ? null : (ITab<ICacheClass>)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>
@@ -47,17 +47,17 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public ITab<byte> Esel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); var v_ = Impl.Esel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<byte> Wsel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); var v_ = Impl.Wsel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
 		}
 
 		public ITab<byte> Psel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); var v_ = Impl.Psel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = value == null ? null : (ITab<byte>)((RTab<byte>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
 		}
 
 		public IMatrix3 InverseTM {
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
 
 		public ITab<IPoint3> PointCache {
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); var v_ = Impl.PointCache; return v_ == null ? null : new RTab<IPoint3> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; }
 		}
 		#endregion
 	}

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
         public ITab<IMotionTracker> Trackers {
             // The tracker list is wrapped in a new RTab on each read.
             get { if (InvokeRequired) return (ITab<IMotionTracker>)Invoke(new System.Func<ITab<IMotionTracker>>(() => this.Trackers)); var v_ = this.Impl.Trackers; return v_ == null ? null : new RTab<IMotionTracker>(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Trackers = value)); return; } this.Impl.Trackers = value == null ? null : (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Trackers = value)); return; } this.Impl.Trackers = value == null ? null : (ITab<IMotionTracker>)((IImplementable)value).Implementation; }
         }
         public IMotionTracker Dragger {
             get { if (InvokeRequired) return (IMotionTracker)Invoke(new System.Func<IMotionTracker>(() => this.Dragger)); var v_ = this.Impl.Dragger; return v_ == null ? null : new RMotionTracker(v_, this.__Sync); }

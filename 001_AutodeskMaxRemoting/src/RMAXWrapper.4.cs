@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { Autodesk.Max.IValueMetaClass result = this.InvokeRequired ? (IValueMetaClass)this.Invoke(new Func<Autodesk.Max.IValueMetaClass>(this.Tag_ImplValue), new object[]{ }) : this.Tag_ImplValue(); return result == null? null: new Autodesk.Max.Remoting.RValueMetaClass(result, __Sync); } set { if (this.InvokeRequired) { this.Invoke(new Action<Autodesk.Max.IValueMetaClass>(this.SetTag_ImplValue), new object[]{ value}); return; } this.SetTag_ImplValue(value); } }
 		private Autodesk.Max.IValueMetaClass Tag_ImplValue() { return ((Autodesk.Max.IValue)(this.Impl)).Tag; }
-		private void SetTag_ImplValue(Autodesk.Max.IValueMetaClass value) { ((Autodesk.Max.IValue)this.Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; }
+		private void SetTag_ImplValue(Autodesk.Max.IValueMetaClass value) { ((Autodesk.Max.IValue)this.Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((IImplementable)value).Implementation; }
 		/// <summary>
 		/// Value results such as this bool come back from Invoke boxed as object and are unboxed by
 		/// the cast.

@@ -22,7 +22,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
     /// marshal to the same thread as their parent.
     /// </summary>
     public RMAXWrapper(IMAXWrapper impl, ISynchronizeInvoke sync):base(impl, sync) {}
-    public ITab<IReferenceTarget> Refs { get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Refs)); var v_ = Impl.Refs; return v_ == null ? null : new RTab<IReferenceTarget>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refs = value)); return; } Impl.Refs = value == null ? null : (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; } }
+    public ITab<IReferenceTarget> Refs { get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Refs)); var v_ = Impl.Refs; return v_ == null ? null : new RTab<IReferenceTarget>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refs = value)); return; } Impl.Refs = value == null ? null : (ITab<IReferenceTarget>)((IImplementable)value).Implementation; } }
     public Int16 RefDeleted_ { get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.RefDeleted_)); return Impl.RefDeleted_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefDeleted_ = value)); return; } Impl.RefDeleted_ = value; } }
     /// <summary>
     /// Every IValue member follows one pattern. When InvokeRequired is true, the call is posted

@@ -40,15 +40,15 @@ namespace Autodesk.Max.Remoting {
             var v_ = Impl.Vdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // The setter casts straight to RTab, so assigning any other ITab implementation throws
             // instead of being unwrapped.
-            Impl.Vdir = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; } }
+            Impl.Vdir = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; } }
 
         public ITab<float> Vmax { get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));
             var v_ = Impl.Vmax; return v_ == null ? null : new RTab<float>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vmax = value)); return; }
-            Impl.Vmax = value == null ? null : (ITab<float>)((RTab<float>)value).Implementation; } }
+            Impl.Vmax = value == null ? null : (ITab<float>)((IImplementable)value).Implementation; } }
 
         public ITab<IPoint3> Mdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Mdir));
             var v_ = Impl.Mdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mdir = value)); return; }
-            Impl.Mdir = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; } }
+            Impl.Mdir = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; } }
 
         public void InitToMesh(IMNMesh m) {
             if (InvokeRequired)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
 
         public ITab<int> Clust { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Clust));
             var v_ = Impl.Clust; return v_ == null ? null : new RTab<int>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; }
-            Impl.Clust = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation; } }
+            Impl.Clust = value == null ? null : (ITab<int>)((IImplementable)value).Implementation; } }
 
         public int Count { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
 

@@ -60,7 +60,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
       // Returns a new RTab wrapper on every read; the setter accepts only an RTab<int> and throws
       // on other ITab types.
       get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RTab<int>(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = value == null ? null : (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation; }
    }
    public int Count
    { 

@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
                 // value must be an RTab<int>. Another ITab<int> implementation throws
                 // InvalidCastException.
-                this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
+                this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation;
             }
         }
 
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vfac = value)); return; }
-                this.Impl.Vfac = value == null ? null : (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
+                this.Impl.Vfac = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation;
             }
         }
 

@@ -21,7 +21,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     // The value must be an RPoint3 or null; any other IPoint3 throws on the cast before the
     // point is set.
     set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-      Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+      Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
     }
   }
   public int Orig {

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
 				// The setter throws unless value is exactly the matching R wrapper type or null.
-				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((IImplementable)value).Implementation;
 			}
 		}
 	

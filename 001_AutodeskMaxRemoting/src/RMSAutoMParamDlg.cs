@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
-				Impl.SecondaryDlgs = value == null ? null : (ITab<IParamDlg>)((RTab<IParamDlg>)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<IParamDlg>)((IImplementable)value).Implementation;
 			}
 		}
 	

@@ -95,7 +95,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblocks = value)); return; }
-                Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
+                Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation;
             }
         }
 

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
                 // The value must be an RIObjParam wrapper or null. Any other IIObjParam
                 // implementation makes this cast throw InvalidCastException.
-                this.Impl.Ip = value == null ? null : ((IIObjParam)(((RIObjParam)(value)).Implementation));
+                this.Impl.Ip = value == null ? null : ((IIObjParam)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
             // wrapped object never holds a wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-                ((IMSPlugin)(this.Impl)).Locals = value == null ? null : ((IValue)(((RValue)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Locals = value == null ? null : ((IValue)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RReferenceTarget wrapper; other implementations fail the cast.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-                ((IMSPlugin)(this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((RReferenceTarget)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
             // cast.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-                ((IMSPlugin)(this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((RTab<IIParamBlock2>)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-                ((IMSPlugin)(this.Impl)).Iload = value == null ? null : ((IILoad)(((RILoad)(value)).Implementation));
+                ((IMSPlugin)(this.Impl)).Iload = value == null ? null : ((IILoad)(((IImplementable)(value)).Implementation));
             }
         }
         /// <summary>
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RValueMetaClass wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-                ((IValue)(this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((RValueMetaClass)(value)).Implementation));
+                ((IValue)(this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -2500,7 +2500,7 @@ namespace Autodesk.Max.Remoting
             // The value must be an RCollectable wrapper; the same holds for Prev below.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-                ((ICollectable)(this.Impl)).Next = value == null ? null : ((ICollectable)(((RCollectable)(value)).Implementation));
+                ((ICollectable)(this.Impl)).Next = value == null ? null : ((ICollectable)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -2512,7 +2512,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-                ((ICollectable)(this.Impl)).Prev = value == null ? null : ((ICollectable)(((RCollectable)(value)).Implementation));
+                ((ICollectable)(this.Impl)).Prev = value == null ? null : ((ICollectable)(((IImplementable)(value)).Implementation));
             }
         }
         

@@ -130,7 +130,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         // The value must be exactly an RTab<IIParamBlock2> or a subclass of it.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; }
         
         
         

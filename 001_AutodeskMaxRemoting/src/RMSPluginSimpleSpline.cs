@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
 			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; }
 		}
 
 		/// <summary>

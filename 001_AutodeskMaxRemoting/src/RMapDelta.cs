@@ -471,7 +471,7 @@ namespace Autodesk.Max.Remoting
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VSet = value)); return; }
           // The setter accepts only an RTab; any other ITab implementation makes the cast throw
           // InvalidCastException.
-          Impl.VSet = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)((RTab<Autodesk.Max.IUVVertSet>)value).Implementation;
+          Impl.VSet = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)((IImplementable)value).Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IPoint3> VCreate_
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VCreate_ = value)); return; }
-          Impl.VCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)((RTab<Autodesk.Max.IPoint3>)value).Implementation;
+          Impl.VCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)((IImplementable)value).Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.ITVFace> FCreate_
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
-          Impl.FCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)((RTab<Autodesk.Max.ITVFace>)value).Implementation;
+          Impl.FCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)((IImplementable)value).Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IFaceRemap> FRemap_
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
-          Impl.FRemap_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)((RTab<Autodesk.Max.IFaceRemap>)value).Implementation;
+          Impl.FRemap_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)((IImplementable)value).Implementation;
         }
     }
     delegate Autodesk.Max.IMapDelta AssignHandler(Autodesk.Max.IMapDelta from);

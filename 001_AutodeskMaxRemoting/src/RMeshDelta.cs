@@ -1794,7 +1794,7 @@ namespace Autodesk.Max.Remoting
       // throws here instead of being passed through.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
-        Impl.VMove = value == null ? null : (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
+        Impl.VMove = value == null ? null : (ITab<IVertMove>)((IImplementable)(value)).Implementation;
       }
     }
     public ITab<IVertMove> VClone_
@@ -1805,7 +1805,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VClone_ = value)); return; }
-        Impl.VClone_ = value == null ? null : (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
+        Impl.VClone_ = value == null ? null : (ITab<IVertMove>)((IImplementable)(value)).Implementation;
       }
     }
     /// <summary>
@@ -1820,7 +1820,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VDelete_ = value)); return; }
-        Impl.VDelete_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.VDelete_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public ITab<IFaceCreate> FCreate_
@@ -1831,7 +1831,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
-        Impl.FCreate_ = value == null ? null : (ITab<IFaceCreate>)((RTab<IFaceCreate>)(value)).Implementation;
+        Impl.FCreate_ = value == null ? null : (ITab<IFaceCreate>)((IImplementable)(value)).Implementation;
       }
     }
     public ITab<IFaceRemap> FRemap_
@@ -1842,7 +1842,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
-        Impl.FRemap_ = value == null ? null : (ITab<IFaceRemap>)((RTab<IFaceRemap>)(value)).Implementation;
+        Impl.FRemap_ = value == null ? null : (ITab<IFaceRemap>)((IImplementable)(value)).Implementation;
       }
     }
     public ITab<IFaceChange> FChange_
@@ -1853,7 +1853,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FChange_ = value)); return; }
-        Impl.FChange_ = value == null ? null : (ITab<IFaceChange>)((RTab<IFaceChange>)(value)).Implementation;
+        Impl.FChange_ = value == null ? null : (ITab<IFaceChange>)((IImplementable)(value)).Implementation;
       }
     }
     public ITab<IFaceSmooth> FSmooth_
@@ -1864,7 +1864,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FSmooth_ = value)); return; }
-        Impl.FSmooth_ = value == null ? null : (ITab<IFaceSmooth>)((RTab<IFaceSmooth>)(value)).Implementation;
+        Impl.FSmooth_ = value == null ? null : (ITab<IFaceSmooth>)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray FDelete_
@@ -1875,7 +1875,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FDelete_ = value)); return; }
-        Impl.FDelete_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.FDelete_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray Vsel
@@ -1886,7 +1886,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; }
-        Impl.Vsel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Vsel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray Esel
@@ -1897,7 +1897,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; }
-        Impl.Esel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Esel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray Fsel
@@ -1908,7 +1908,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Fsel = value)); return; }
-        Impl.Fsel = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Fsel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray Vhide
@@ -1919,7 +1919,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vhide = value)); return; }
-        Impl.Vhide = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.Vhide = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     public IMapDelta Map_
@@ -1930,7 +1930,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Map_ = value)); return; }
-        Impl.Map_ = value == null ? null : (IMapDelta)((RMapDelta)(value)).Implementation;
+        Impl.Map_ = value == null ? null : (IMapDelta)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray MapSupport_
@@ -1941,7 +1941,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSupport_ = value)); return; }
-        Impl.MapSupport_ = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.MapSupport_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     /// <summary>
@@ -1955,7 +1955,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
-        Impl.Vd = value == null ? null : (IVDataDelta)((RVDataDelta)(value)).Implementation;
+        Impl.Vd = value == null ? null : (IVDataDelta)((IImplementable)(value)).Implementation;
       }
     }
     public IBitArray VdSupport
@@ -1966,7 +1966,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
-        Impl.VdSupport = value == null ? null : (IBitArray)((RBitArray)(value)).Implementation;
+        Impl.VdSupport = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
       }
     }
     /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Tv; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; }
-        Impl.Tv = value == null ? null : (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+        Impl.Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
       }
     }
     public Autodesk.Max.ITVFace Tf{
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Tf; return v_ == null ? null : new Autodesk.Max.Remoting.RTVFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tf = value)); return; }
-        Impl.Tf = value == null ? null : (ITVFace)((Autodesk.Max.Remoting.RTVFace)value).Implementation;
+        Impl.Tf = value == null ? null : (ITVFace)((IImplementable)value).Implementation;
       }
     }
     public System.Int32 Vnum{

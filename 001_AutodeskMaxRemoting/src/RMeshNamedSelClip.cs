@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Sets; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; }
-        Impl.Sets = value == null ? null : (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;
+        Impl.Sets = value == null ? null : (ITab<IBitArray>)((IImplementable)value).Implementation;
       }
     }
   }

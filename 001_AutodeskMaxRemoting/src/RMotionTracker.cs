@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IMAXBitMap)Invoke(new System.Func<Autodesk.Max.IMAXBitMap>(() => this.Mbm)); var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
             // Only an RMAXBitMap proxy can be assigned, because its native bitmap is taken and
             // stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = value == null ? null : (Autodesk.Max.IMAXBitMap)(value as RMAXBitMap).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = value == null ? null : (Autodesk.Max.IMAXBitMap)((IImplementable)value).Implementation; }
         }
         public int Index
         {
@@ -496,22 +496,22 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
             // Name hides the base member with new so it returns the script value wrapped for this
             // tool. A value written here must be an RValue, because its native object is stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public new Autodesk.Max.IHashTable LocalScope
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IValue Locals
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IValue LocalInits
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public int LocalCount
         {
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         public new Autodesk.Max.IHashTable Handlers
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
         }
         public short Flags_
         {
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Prompt
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Prompt)); var v_ = Impl.Prompt; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public bool InitValues
         {
@@ -562,12 +562,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Result
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IValue SnapMode
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.SnapMode)); var v_ = Impl.SnapMode; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapMode = value)); return; } Impl.SnapMode = value == null ? null : (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapMode = value)); return; } Impl.SnapMode = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         /// <summary>
@@ -624,22 +624,22 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IMouseTool)Invoke(new System.Func<Autodesk.Max.IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
             // The incoming tool must be an RMouseTool, because its native object is taken from
             // that proxy before it is stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = value == null ? null : (Autodesk.Max.IMouseTool)(value as RMouseTool).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = value == null ? null : (Autodesk.Max.IMouseTool)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IIPoint2 LastMp
         {
             get { if (InvokeRequired) return (Autodesk.Max.IIPoint2)Invoke(new System.Func<Autodesk.Max.IIPoint2>(() => this.LastMp)); var v_ = Impl.LastMp; return v_ == null ? null : new RIPoint2(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastMp = value)); return; } Impl.LastMp = value == null ? null : (Autodesk.Max.IIPoint2)(value as RIPoint2).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastMp = value)); return; } Impl.LastMp = value == null ? null : (Autodesk.Max.IIPoint2)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastWp
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastWp)); var v_ = Impl.LastWp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastWp = value)); return; } Impl.LastWp = value == null ? null : (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastWp = value)); return; } Impl.LastWp = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastCpp
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastCpp)); var v_ = Impl.LastCpp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCpp = value)); return; } Impl.LastCpp = value == null ? null : (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCpp = value)); return; } Impl.LastCpp = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
         }
     }
     /// <summary>

@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
 			    // The setter requires an RObject or null; any other IObject fails the cast.
-			    Impl.Obj = value == null ? null : (Impl.IObject)((Autodesk.Max.Remoting.RObject)value).Implementation;
+			    Impl.Obj = value == null ? null : (Impl.IObject)((IImplementable)value).Implementation;
 			}
 		}
 		public void OSSetFlag(uint f)

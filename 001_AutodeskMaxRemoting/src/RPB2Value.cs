@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P2; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; }
-				Impl.P2 = value == null ? null : (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
+				Impl.P2 = value == null ? null : (Autodesk.Max.IPoint2)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+				Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P4; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint4(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; }
-				Impl.P4 = value == null ? null : (Autodesk.Max.IPoint4)((Autodesk.Max.Remoting.RPoint4)value).Implementation;
+				Impl.P4 = value == null ? null : (Autodesk.Max.IPoint4)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.M; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; }
-				Impl.M = value == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
+				Impl.M = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Bm; return v_ == null ? null : new Autodesk.Max.Remoting.RPBBitmap(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; }
-				Impl.Bm = value == null ? null : (Autodesk.Max.IPBBitmap)((Autodesk.Max.Remoting.RPBBitmap)value).Implementation;
+				Impl.Bm = value == null ? null : (Autodesk.Max.IPBBitmap)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.R; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
-				Impl.R = value == null ? null : (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation;
+				Impl.R = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Control; return v_ == null ? null : new Autodesk.Max.Remoting.RControl(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Control = value)); return; }
-				Impl.Control = value == null ? null : (Autodesk.Max.IControl)((Autodesk.Max.Remoting.RControl)value).Implementation;
+				Impl.Control = value == null ? null : (Autodesk.Max.IControl)((IImplementable)value).Implementation;
 			}
 		}
 

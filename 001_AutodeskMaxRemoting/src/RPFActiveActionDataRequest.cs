@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.ActionNode; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionNode = value)); return; }
-				Impl.ActionNode = value == null ? null : (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
+				Impl.ActionNode = value == null ? null : (Autodesk.Max.IINode)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.IActionList; return v_ == null ? null : new Autodesk.Max.Remoting.RFPMixinInterface(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IActionList = value)); return; }
-				Impl.IActionList = value == null ? null : (Autodesk.Max.IFPMixinInterface)((Autodesk.Max.Remoting.RFPMixinInterface)value).Implementation;
+				Impl.IActionList = value == null ? null : (Autodesk.Max.IFPMixinInterface)((IImplementable)value).Implementation;
 			}
 		}
 

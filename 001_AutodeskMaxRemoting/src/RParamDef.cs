@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// The setter accepts only an RParamDimension or null. Any other IParamDimension
 				// throws InvalidCastException.
-				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((Autodesk.Max.Remoting.RParamDimension)value).Implementation;
+				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Def; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Def = value)); return; }
-				Impl.Def = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.Def = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.MsDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsDef = value)); return; }
-				Impl.MsDef = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.MsDef = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.CurDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurDef = value)); return; }
-				Impl.CurDef = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.CurDef = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeLow; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
-				Impl.RangeLow = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.RangeLow = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeHigh; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
-				Impl.RangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
+				Impl.RangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
-				Impl.Validator = value == null ? null : (Autodesk.Max.IPBValidator)((Autodesk.Max.Remoting.RPBValidator)value).Implementation;
+				Impl.Validator = value == null ? null : (Autodesk.Max.IPBValidator)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Accessor; return v_ == null ? null : new Autodesk.Max.Remoting.RPBAccessor(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Accessor = value)); return; }
-				Impl.Accessor = value == null ? null : (Autodesk.Max.IPBAccessor)((Autodesk.Max.Remoting.RPBAccessor)value).Implementation;
+				Impl.Accessor = value == null ? null : (Autodesk.Max.IPBAccessor)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.ClassId; return v_ == null ? null : new Autodesk.Max.Remoting.RClass_ID(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; }
-				Impl.ClassId = value == null ? null : (Autodesk.Max.IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation;
+				Impl.ClassId = value == null ? null : (Autodesk.Max.IClass_ID)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Maps; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<short>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maps = value)); return; }
-				Impl.Maps = value == null ? null : (Autodesk.Max.ITab<short>)((Autodesk.Max.Remoting.RTab<short>)value).Implementation;
+				Impl.Maps = value == null ? null : (Autodesk.Max.ITab<short>)((IImplementable)value).Implementation;
 			}
 		}
 

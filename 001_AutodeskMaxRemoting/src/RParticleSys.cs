@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
                 // Only an RTab or null is accepted. Any other ITab throws InvalidCastException.
-                this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
+                this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vels = value)); return; }
-                this.Impl.Vels = value == null ? null : ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
+                this.Impl.Vels = value == null ? null : ((ITab<IPoint3>)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ages = value)); return; }
-                this.Impl.Ages = value == null ? null : ((ITab<int>)(((RTab<int>)(value)).Implementation));
+                this.Impl.Ages = value == null ? null : ((ITab<int>)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
-                this.Impl.Radius = value == null ? null : ((ITab<float>)(((RTab<float>)(value)).Implementation));
+                this.Impl.Radius = value == null ? null : ((ITab<float>)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }
-                this.Impl.Tension = value == null ? null : ((ITab<float>)(((RTab<float>)(value)).Implementation));
+                this.Impl.Tension = value == null ? null : ((ITab<float>)(((IImplementable)(value)).Implementation));
             }
         }
         

@@ -91,13 +91,13 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
 			// The setter only accepts an RTab or null; any other ITab implementation throws
 			// InvalidCastException.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;}
 		}
 
 		public ITab<IPoint3> NewVecs
 		{
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVecs));var v_ = Impl.NewVecs; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;}
 		}
 
 		public IPatchCapInfo Assign( IPatchCapInfo from )

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
                 // Only an RPatchCapPoly is accepted. Any other implementation throws
                 // InvalidCastException.
-                this.Impl.Polys = value == null ? null : ((IPatchCapPoly)(((RPatchCapPoly)(value)).Implementation));
+                this.Impl.Polys = value == null ? null : ((IPatchCapPoly)(((IImplementable)(value)).Implementation));
             }
         }
         

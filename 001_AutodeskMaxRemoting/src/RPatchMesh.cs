@@ -2104,7 +2104,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hooks = value)); return; }
 				// The value must be the RTab wrapper with the same element type, not just any
 				// ITab.
-				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)((RTab<IHookPoint>)value).Implementation;
+				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2117,7 +2117,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkers = value)); return; }
-				Impl.HookTopoMarkers = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkers = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2130,7 +2130,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersA = value)); return; }
-				Impl.HookTopoMarkersA = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkersA = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2143,7 +2143,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersB = value)); return; }
-				Impl.HookTopoMarkersB = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.HookTopoMarkersB = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2197,7 +2197,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumTVerts_ = value)); return; }
-				Impl.NumTVerts_ = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NumTVerts_ = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2210,7 +2210,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TVerts = value)); return; }
-				Impl.TVerts = value == null ? null : (ITab<IPatchTVert>)((RTab<IPatchTVert>)value).Implementation;
+				Impl.TVerts = value == null ? null : (ITab<IPatchTVert>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2223,7 +2223,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TvPatches = value)); return; }
-				Impl.TvPatches = value == null ? null : (ITab<ITVPatch>)((RTab<ITVPatch>)value).Implementation;
+				Impl.TvPatches = value == null ? null : (ITab<ITVPatch>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2380,7 +2380,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExtrudeDeltas = value)); return; }
-				Impl.ExtrudeDeltas = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.ExtrudeDeltas = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2403,7 +2403,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeNormals = value)); return; }
-				Impl.EdgeNormals = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+				Impl.EdgeNormals = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2416,7 +2416,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewEdges = value)); return; }
-				Impl.NewEdges = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NewEdges = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2429,7 +2429,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
-				Impl.NewVerts = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+				Impl.NewVerts = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -2455,7 +2455,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeDistances = value)); return; }
-				Impl.EdgeDistances = value == null ? null : (ITab<float>)((RTab<float>)value).Implementation;
+				Impl.EdgeDistances = value == null ? null : (ITab<float>)((IImplementable)value).Implementation;
 			}
 		}
 

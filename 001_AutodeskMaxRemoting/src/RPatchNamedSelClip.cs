@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 	      	get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
 	            // The setter needs an RTab, because it casts the value to RTab and stores that
 	            // wrapper's Implementation.
-	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IBitArray>) ((RTab<IBitArray>) value).Implementation; }
+	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IBitArray>) ((IImplementable) value).Implementation; }
 	      }
 	    #endregion
 	}

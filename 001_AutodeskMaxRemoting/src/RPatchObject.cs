@@ -514,13 +514,13 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)); var v_ = Impl.VertCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
         // Only an RTab<IControl> is accepted here, because its Implementation is the table that
         // gets stored.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = value == null ? null : (ITab<IControl>)((RTab<IControl>)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
     }
 
     public ITab<IControl> VecCont
     {
         get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VecCont)); var v_ = Impl.VecCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = value == null ? null : (ITab<IControl>)((RTab<IControl>)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
     }
 
     public IPatchMesh RememberedPatch

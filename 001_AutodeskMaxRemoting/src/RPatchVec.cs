@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The setter needs an RTab<int> or null; a plain ITab<int> throws on the cast.
-				Impl.Patches = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}
 		public uint Flags

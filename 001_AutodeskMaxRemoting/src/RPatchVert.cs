@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
 				// All three list setters need an RTab<int> or null; another ITab<int>
 				// implementation throws on the cast.
-				Impl.Vectors = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Vectors = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}
 		public ITab<int> Patches
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				Impl.Patches = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}
 		public ITab<int> Edges
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-				Impl.Edges = value == null ? null : (ITab<int>) ((RTab<int>)value).Implementation;
+				Impl.Edges = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}
 		public uint Flags

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Frc; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frc = value)); return; }
-				Impl.Frc = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+				Impl.Frc = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Goal; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Goal = value)); return; }
-				Impl.Goal = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+				Impl.Goal = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 

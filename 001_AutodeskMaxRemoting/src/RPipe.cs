@@ -23,25 +23,25 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteBuffer)); var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             // Any IChar that is not an RChar fails the cast.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar WriteCursor
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteCursor)); var v_ = Impl.WriteCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteCursor = value)); return; } Impl.WriteCursor = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteCursor = value)); return; } Impl.WriteCursor = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadBuffer)); var v_ = Impl.ReadBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadBuffer = value)); return; } Impl.ReadBuffer = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadBuffer = value)); return; } Impl.ReadBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadCursor
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadCursor)); var v_ = Impl.ReadCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadCursor = value)); return; } Impl.ReadCursor = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadCursor = value)); return; } Impl.ReadCursor = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.MaxSDK.Util.IChar NextSourceStart
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.NextSourceStart)); var v_ = Impl.NextSourceStart; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextSourceStart = value)); return; } Impl.NextSourceStart = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextSourceStart = value)); return; } Impl.NextSourceStart = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public IValue WriteSourceFile
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.MaxSDK.Util.IChar LastCharacterOfLastBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.LastCharacterOfLastBuffer)); var v_ = Impl.LastCharacterOfLastBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCharacterOfLastBuffer = value)); return; } Impl.LastCharacterOfLastBuffer = value == null ? null : ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCharacterOfLastBuffer = value)); return; } Impl.LastCharacterOfLastBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
     }
 }

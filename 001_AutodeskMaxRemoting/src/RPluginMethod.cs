@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 		public RPluginMethod(IPluginMethod impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)(((RValue)(value)).Implementation); } }
+		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)(((IImplementable)(value)).Implementation); } }
 
 		/// <summary>
 		/// The returned value is always wrapped as a plain RValue, so callers cannot cast it to a

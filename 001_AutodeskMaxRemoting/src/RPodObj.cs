@@ -25,19 +25,19 @@ namespace Autodesk.Max.Remoting
         public ITab<IINode> InputList
         {
             get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.InputList)); var v_ = Impl.InputList; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InputList = value)); return; } Impl.InputList = value == null ? null : (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InputList = value)); return; } Impl.InputList = value == null ? null : (ITab<IINode>)((IImplementable)value).Implementation; }
         }
 
         public ITab<ISourceInfo> Source
         {
             get { if (InvokeRequired) return (ITab<ISourceInfo>)Invoke(new System.Func<ITab<ISourceInfo>>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RTab<ISourceInfo>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ITab<ISourceInfo>)((RTab<ISourceInfo>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ITab<ISourceInfo>)((IImplementable)value).Implementation; }
         }
 
         public ITab<IEffectsInfo> Effects
         {
             get { if (InvokeRequired) return (ITab<IEffectsInfo>)Invoke(new System.Func<ITab<IEffectsInfo>>(() => this.Effects)); var v_ = Impl.Effects; return v_ == null ? null : new RTab<IEffectsInfo>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effects = value)); return; } Impl.Effects = value == null ? null : (ITab<IEffectsInfo>)((RTab<IEffectsInfo>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effects = value)); return; } Impl.Effects = value == null ? null : (ITab<IEffectsInfo>)((IImplementable)value).Implementation; }
         }
 
         public int Podnum

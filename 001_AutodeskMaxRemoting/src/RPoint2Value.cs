@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
 		public RPoint2Value(IPoint2Value impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public IPoint2 P { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint2(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint2)(((RPoint2)(value)).Implementation); } }
+		public IPoint2 P { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint2(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint2)(((IImplementable)(value)).Implementation); } }
 
 		/// <summary>
 		/// The result is wrapped as a plain RValue whatever its runtime kind.

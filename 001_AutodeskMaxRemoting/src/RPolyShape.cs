@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
-                this.Impl.VertSel = value == null ? null : ((Autodesk.Max.IShapeVSel)(((Autodesk.Max.Remoting.RShapeVSel)(value)).Implementation));
+                this.Impl.VertSel = value == null ? null : ((Autodesk.Max.IShapeVSel)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
-                this.Impl.SegSel = value == null ? null : ((Autodesk.Max.IShapeSSel)(((Autodesk.Max.Remoting.RShapeSSel)(value)).Implementation));
+                this.Impl.SegSel = value == null ? null : ((Autodesk.Max.IShapeSSel)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
-                this.Impl.PolySel = value == null ? null : ((Autodesk.Max.IShapePSel)(((Autodesk.Max.Remoting.RShapePSel)(value)).Implementation));
+                this.Impl.PolySel = value == null ? null : ((Autodesk.Max.IShapePSel)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MorphCap = value)); return; }
-                this.Impl.MorphCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
+                this.Impl.MorphCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GridCap = value)); return; }
-                this.Impl.GridCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
+                this.Impl.GridCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
-                this.Impl.PatchCap = value == null ? null : ((Autodesk.Max.IPatchCapInfo)(((Autodesk.Max.Remoting.RPatchCapInfo)(value)).Implementation));
+                this.Impl.PatchCap = value == null ? null : ((Autodesk.Max.IPatchCapInfo)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.CachedHier = value)); return; }
-                this.Impl.CachedHier = value == null ? null : ((Autodesk.Max.IShapeHierarchy)(((Autodesk.Max.Remoting.RShapeHierarchy)(value)).Implementation));
+                this.Impl.CachedHier = value == null ? null : ((Autodesk.Max.IShapeHierarchy)(((IImplementable)(value)).Implementation));
             }
         }
         
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
-                this.Impl.BdgBox = value == null ? null : ((Autodesk.Max.IBox3)(((Autodesk.Max.Remoting.RBox3)(value)).Implementation));
+                this.Impl.BdgBox = value == null ? null : ((Autodesk.Max.IBox3)(((IImplementable)(value)).Implementation));
             }
         }
         

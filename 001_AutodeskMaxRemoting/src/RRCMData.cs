@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IRightClickMenu Menu {
 				get { if (InvokeRequired) return (Autodesk.Max.IRightClickMenu)Invoke(new System.Func<Autodesk.Max.IRightClickMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = value == null ? null : (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = value == null ? null : (Autodesk.Max.IRightClickMenu)((IImplementable)value).Implementation; }
 			}
 
 			public UInt32 MenuId {

@@ -49,12 +49,12 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IRNormal Rn {
 				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Rn)); var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rn = value)); return; } Impl.Rn = value == null ? null : (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rn = value)); return; } Impl.Rn = value == null ? null : (Autodesk.Max.IRNormal)((IImplementable)value).Implementation; }
 			}
 
 			public Autodesk.Max.IRNormal Ern {
 				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Ern)); var v_ = Impl.Ern; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ern = value)); return; } Impl.Ern = value == null ? null : (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ern = value)); return; } Impl.Ern = value == null ? null : (Autodesk.Max.IRNormal)((IImplementable)value).Implementation; }
 			}
 	}
 }

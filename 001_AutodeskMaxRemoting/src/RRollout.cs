@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>>(() => this.IdMap)); var v_ = Impl.IdMap; return v_ == null ? null : new RTab<Autodesk.Max.IRolloutControl>(v_, __Sync); }
 			// Only an RTab of the same element type is accepted; other ITab implementations fail
 			// the cast.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((RTab<Autodesk.Max.IRolloutControl>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((IImplementable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)

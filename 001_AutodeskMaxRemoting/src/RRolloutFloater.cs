@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((IImplementable) value).Implementation; }
 		}
 
 		public int Width { 

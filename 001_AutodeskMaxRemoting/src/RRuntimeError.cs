@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IValueHolderMember Info {
 				get { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.Info)); var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; } Impl.Info = value == null ? null : (Autodesk.Max.IValueHolderMember)((Autodesk.Max.Remoting.RValueHolderMember)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; } Impl.Info = value == null ? null : (Autodesk.Max.IValueHolderMember)((IImplementable)value).Implementation; }
 			}
 
 			/// <summary>

@@ -13,12 +13,12 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IValue DataArray {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.DataArray)); var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataArray = value)); return; } Impl.DataArray = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataArray = value)); return; } Impl.DataArray = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
 			}
 
 			public Autodesk.Max.IValue LBoundsArray {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LBoundsArray)); var v_ = Impl.LBoundsArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LBoundsArray = value)); return; } Impl.LBoundsArray = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LBoundsArray = value)); return; } Impl.LBoundsArray = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
 			}
 
 			/// <summary>

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Node; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
-				Impl.Node = value == null ? null : (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
+				Impl.Node = value == null ? null : (Autodesk.Max.IINode)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.Snip; return v_ == null ? null : new RSnippet(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Snip = value)); return; }
-				this.Impl.Snip = value == null ? null : ((Impl.ISnippet)(((RSnippet)(value)).Implementation));
+				this.Impl.Snip = value == null ? null : ((Impl.ISnippet)(((IImplementable)(value)).Implementation));
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.FlowPivot; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPivot = value)); return; }
-				this.Impl.FlowPivot = value == null ? null : ((Impl.IPoint3)(((RPoint3)(value)).Implementation));
+				this.Impl.FlowPivot = value == null ? null : ((Impl.IPoint3)(((IImplementable)(value)).Implementation));
 			}
 		}
 		

@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Cfg; return v_ == null ? null : new Autodesk.Max.Remoting.RConfigurationBlock(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
-				Impl.Cfg = value == null ? null : (Autodesk.Max.IConfigurationBlock)((Autodesk.Max.Remoting.RConfigurationBlock)value).Implementation;
+				Impl.Cfg = value == null ? null : (Autodesk.Max.IConfigurationBlock)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.NetStatus; return v_ == null ? null : new Autodesk.Max.Remoting.RNetworkStatus(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
-				Impl.NetStatus = value == null ? null : (Autodesk.Max.INetworkStatus)((Autodesk.Max.Remoting.RNetworkStatus)value).Implementation;
+				Impl.NetStatus = value == null ? null : (Autodesk.Max.INetworkStatus)((IImplementable)value).Implementation;
 			}
 		}
 

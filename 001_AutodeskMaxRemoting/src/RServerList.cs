@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.HServer; return v_ == null ? null : new Autodesk.Max.Remoting.RHSERVER(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
-				Impl.HServer = value == null ? null : (Autodesk.Max.IHSERVER)((Autodesk.Max.Remoting.RHSERVER)value).Implementation;
+				Impl.HServer = value == null ? null : (Autodesk.Max.IHSERVER)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Info; return v_ == null ? null : new Autodesk.Max.Remoting.RServerInfo(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-				Impl.Info = value == null ? null : (Autodesk.Max.IServerInfo)((Autodesk.Max.Remoting.RServerInfo)value).Implementation;
+				Impl.Info = value == null ? null : (Autodesk.Max.IServerInfo)((IImplementable)value).Implementation;
 			}
 		}
 

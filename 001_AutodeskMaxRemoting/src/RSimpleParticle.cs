@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
                 // The setter requires an RIParamBlock proxy or null: any other
                 // IIParamBlock implementation throws before the native object is touched.
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IParticleSys Parts
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Parts = value)); return; }
-                Impl.Parts = value == null ? null : (Autodesk.Max.IParticleSys)((Autodesk.Max.Remoting.RParticleSys)value).Implementation;
+                Impl.Parts = value == null ? null : (Autodesk.Max.IParticleSys)((IImplementable)value).Implementation;
             }
         }
         public int Tvalid
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fields = value)); return; }
-                Impl.Fields = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IForceField>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>)value).Implementation;
+                Impl.Fields = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IForceField>)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.ITab<Autodesk.Max.ICollisionObject> Cobjs
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Cobjs = value)); return; }
-                Impl.Cobjs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>)value).Implementation;
+                Impl.Cobjs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IMesh Mesh
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; }
-                Impl.Mesh = value == null ? null : (Autodesk.Max.IMesh)((Autodesk.Max.Remoting.RMesh)value).Implementation;
+                Impl.Mesh = value == null ? null : (Autodesk.Max.IMesh)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Mvalid
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mvalid = value)); return; }
-                Impl.Mvalid = value == null ? null : (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+                Impl.Mvalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IMetaParticle Metap
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Metap = value)); return; }
-                Impl.Metap = value == null ? null : (Autodesk.Max.IMetaParticle)((Autodesk.Max.Remoting.RMetaParticle)value).Implementation;
+                Impl.Metap = value == null ? null : (Autodesk.Max.IMetaParticle)((IImplementable)value).Implementation;
             }
         }
         private delegate void UpdateHandler(int t, Autodesk.Max.IINode node);

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
             }
         }
         /// <summary>
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 // The assigned value must be an RPolyShape created by this layer or null; another
                 // implementation throws an InvalidCastException.
-                Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
+                Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
             }
         }
         public bool SuspendSnap

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ipblock = value)); return; }
-                Impl.Ipblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+                Impl.Ipblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IIParamBlock Pblock
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IBezierShape Shape
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                Impl.Shape = value == null ? null : (Autodesk.Max.IBezierShape)((Autodesk.Max.Remoting.RBezierShape)value).Implementation;
+                Impl.Shape = value == null ? null : (Autodesk.Max.IBezierShape)((IImplementable)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
             }
         }
         public bool SuspendSnap

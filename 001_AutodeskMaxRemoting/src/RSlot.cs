@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSlot(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-				Impl.Next = value == null ? null : (Autodesk.Max.ISlot)((Autodesk.Max.Remoting.RSlot)value).Implementation;
+				Impl.Next = value == null ? null : (Autodesk.Max.ISlot)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Plane; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plane = value)); return; }
-				Impl.Plane = value == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
+				Impl.Plane = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.BestWorld; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestWorld = value)); return; }
-				Impl.BestWorld = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+				Impl.BestWorld = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.BestScreen; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestScreen = value)); return; }
-				Impl.BestScreen = value == null ? null : (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
+				Impl.BestScreen = value == null ? null : (Autodesk.Max.IPoint2)((IImplementable)value).Implementation;
 			}
 		}
 

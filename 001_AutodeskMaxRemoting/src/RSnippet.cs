@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting {
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Transitions = value)); return; }
 				// The value must be an RTransition. It is unwrapped so the native side receives
 				// its own object and never a proxy.
-				Impl.Transitions = value == null ? null : (Autodesk.Max.ITransition)((Autodesk.Max.Remoting.RTransition)value).Implementation;
+				Impl.Transitions = value == null ? null : (Autodesk.Max.ITransition)((IImplementable)value).Implementation;
 			}
 		}
 		public IntPtr Hwnd
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting {
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 				// The value must be an RSnippet, and the native field receives the unwrapped
 				// object.
-				Impl.Next = value == null ? null : (Autodesk.Max.ISnippet)((Autodesk.Max.Remoting.RSnippet)value).Implementation;
+				Impl.Next = value == null ? null : (Autodesk.Max.ISnippet)((IImplementable)value).Implementation;
 			}
 		}
 		public Autodesk.Max.Ianimal A

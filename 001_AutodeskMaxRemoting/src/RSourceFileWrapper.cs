@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
 				// The value must be an RValue. The native field receives the unwrapped object.
-				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation;
 			}
 		}
 		public Autodesk.Max.IValue Code
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
-				Impl.Code = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+				Impl.Code = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation;
 			}
 		}
 		public Autodesk.Max.IMSZipPackage Package
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Package = value)); return; }
-				Impl.Package = value == null ? null : (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
+				Impl.Package = value == null ? null : (Autodesk.Max.IMSZipPackage)((IImplementable)value).Implementation;
 			}
 		}
 		public uint Pos

@@ -52,7 +52,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
 			// The setter casts to RTab, so it throws InvalidCastException for any other ITab.
-			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -64,7 +64,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ktab = value)); return; }
-			Impl.Ktab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+			Impl.Ktab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
 		}
 	}
 
@@ -76,7 +76,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ltab = value)); return; }
-			Impl.Ltab = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+			Impl.Ltab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
 		}
 	}
 

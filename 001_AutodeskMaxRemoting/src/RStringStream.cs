@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
 				// The setter accepts only an RCharIterator proxy or null; any other ICharIterator
 				// makes the cast throw.
-				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
+				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; }
 				// Only an RParser is accepted; the raw parser it holds is what gets stored.
-				Impl.Reader = value == null ? null : (IParser)((Autodesk.Max.Remoting.RParser)value).Implementation;
+				Impl.Reader = value == null ? null : (IParser)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -40,8 +40,8 @@ namespace Autodesk.Max.Remoting {
 		/// Setting needs an RPoint2; another IPoint2 makes the as-cast null and throws
 		/// NullReferenceException.
 		/// </summary>
-		public IPoint2 BlowupCenter { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupCenter)); var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; } Impl.BlowupCenter = value == null ? null : (IPoint2)(value as RPoint2).Implementation; } }
-		public IPoint2 BlowupFactor { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupFactor)); var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; } Impl.BlowupFactor = value == null ? null : (IPoint2)(value as RPoint2).Implementation; } }
+		public IPoint2 BlowupCenter { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupCenter)); var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; } Impl.BlowupCenter = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
+		public IPoint2 BlowupFactor { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupFactor)); var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; } Impl.BlowupFactor = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
 		/// <summary>
 		/// Runs directly on the owning thread; otherwise Invoke blocks until the owning thread has
 		/// run it and unboxes its result as IntPtr.

@@ -58,6 +58,6 @@ namespace Autodesk.Max.Remoting {
 		/// Setting needs an RPoint3; another IPoint3 makes the as-cast null and throws
 		/// NullReferenceException.
 		/// </summary>
-		public IPoint3 UBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.UBasis)); var v_ = Impl.UBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UBasis = value)); return; } Impl.UBasis = value == null ? null : (IPoint3)(value as RPoint3).Implementation; } }
-		public IPoint3 VBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VBasis)); var v_ = Impl.VBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VBasis = value)); return; } Impl.VBasis = value == null ? null : (IPoint3)(value as RPoint3).Implementation; } }	}
+		public IPoint3 UBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.UBasis)); var v_ = Impl.UBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UBasis = value)); return; } Impl.UBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
+		public IPoint3 VBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VBasis)); var v_ = Impl.VBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VBasis = value)); return; } Impl.VBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }	}
 }

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
 				// The value must be an RValue or null, or the cast throws.
-				Impl.Name = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).@Implementation;
+				Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).@Implementation;
 			}
 		}
 		public bool ClearContainer {

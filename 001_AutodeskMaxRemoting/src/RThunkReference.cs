@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
 				// The setter accepts only an RThunk. Any other IThunk makes the cast throw.
-				Impl.Target = value == null ? null : (Autodesk.Max.IThunk)((Autodesk.Max.Remoting.RThunk)value).@Implementation;
+				Impl.Target = value == null ? null : (Autodesk.Max.IThunk)((IImplementable)value).@Implementation;
 			}
 		}
 	}

@@ -30,8 +30,8 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     /// Each read builds a new RTab, so two reads give separate wrappers over the same table; the
     /// setter needs an RTab and throws on any other ITab.
     /// </summary>
-    public ITab<uint> V {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = value == null ? null : (ITab<uint>) ((RTab<uint>) value).Implementation; }}
-    public ITab<uint> N {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = value == null ? null : (ITab<uint>) ((RTab<uint>) value).Implementation; }}
+    public ITab<uint> V {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}
+    public ITab<uint> N {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}
     /// <summary>
     /// Null stays null; otherwise every table in the array is wrapped. The array is rebuilt on each
     /// read, so writing into it does not change the strip.

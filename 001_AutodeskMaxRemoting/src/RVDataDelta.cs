@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPerData)Invoke(new System.Func<Autodesk.Max.IPerData>(() => this.Out)); var v_ = this.Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPerData(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Out = value)); else this.Impl.Out = value == null ? null : (Autodesk.Max.IPerData)((Autodesk.Max.Remoting.RPerData)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Out = value)); else this.Impl.Out = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation; }
         }
 
         #region IVDataDelta Members

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			// InvalidCastException.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
-				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation;
+				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((IImplementable)value).Implementation;
 			}
 		}
 

@@ -14,7 +14,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserProps = value)); return; }
 				// The setter needs an RUserProp or null: any other IUserProp
 				// implementation throws at the cast.
-				Impl.UserProps=value == null ? null : (Autodesk.Max.IUserProp)((Autodesk.Max.Remoting.RUserProp)value).Implementation;
+				Impl.UserProps=value == null ? null : (Autodesk.Max.IUserProp)((IImplementable)value).Implementation;
 			}
 		 }
 	public short UpropCount {
@@ -28,7 +28,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{ if (InvokeRequired) return (Autodesk.Max.IUserGeneric)Invoke(new System.Func<Autodesk.Max.IUserGeneric>(() => this.UserGens));
  				var v_ = Impl.UserGens; return v_ == null ? null : new RUserGeneric(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserGens = value)); return; }
-				Impl.UserGens=value == null ? null : (Autodesk.Max.IUserGeneric)((Autodesk.Max.Remoting.RUserGeneric)value).Implementation;
+				Impl.UserGens=value == null ? null : (Autodesk.Max.IUserGeneric)((IImplementable)value).Implementation;
 			}
 		 }
 	public short UgenCount {
@@ -42,7 +42,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{ if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>>(() => this.PropInterfaces));
  				var v_ = Impl.PropInterfaces; return v_ == null ? null : new RTab<Autodesk.Max.IFPInterfaceDesc>(v_,__Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.PropInterfaces = value)); return; }
-				Impl.PropInterfaces=value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IFPInterfaceDesc>)value).Implementation;
+				Impl.PropInterfaces=value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((IImplementable)value).Implementation;
 			}
 		 }
 	/// <summary>

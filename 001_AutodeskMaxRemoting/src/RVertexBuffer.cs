@@ -34,7 +34,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 				// Only an RPoint3 or null can be assigned; another IPoint3 throws at the cast.
-				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		 }
 	public uint Color {

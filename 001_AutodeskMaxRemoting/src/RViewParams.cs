@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.PrevAffineTM)); var v_ = this.Impl.PrevAffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.PrevAffineTM = value)); else this.Impl.PrevAffineTM = value == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.PrevAffineTM = value)); else this.Impl.PrevAffineTM = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.AffineTM)); var v_ = this.Impl.AffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.AffineTM = value)); else this.Impl.AffineTM = value == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.AffineTM = value)); else this.Impl.AffineTM = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

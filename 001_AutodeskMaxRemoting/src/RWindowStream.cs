@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IListener)Invoke(new System.Func<Autodesk.Max.IListener>(() => this.Listener)); var v_ = this.Impl.Listener; return v_ == null ? null : new Autodesk.Max.Remoting.RListener(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Listener = value)); else this.Impl.Listener = value == null ? null : (Autodesk.Max.IListener)((Autodesk.Max.Remoting.RListener)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Listener = value)); else this.Impl.Listener = value == null ? null : (Autodesk.Max.IListener)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICharStream)Invoke(new System.Func<Autodesk.Max.ICharStream>(() => this.Log)); var v_ = this.Impl.Log; return v_ == null ? null : new Autodesk.Max.Remoting.RCharStream(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Log = value)); else this.Impl.Log = value == null ? null : (Autodesk.Max.ICharStream)((Autodesk.Max.Remoting.RCharStream)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Log = value)); else this.Impl.Log = value == null ? null : (Autodesk.Max.ICharStream)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IGWFace)Invoke(new System.Func<Autodesk.Max.IGWFace>(() => this.Faces)); var v_ = this.Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Faces = value)); else this.Impl.Faces = value == null ? null : (Autodesk.Max.IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Faces = value)); else this.Impl.Faces = value == null ? null : (Autodesk.Max.IGWFace)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Xyz)); var v_ = this.Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Xyz = value)); else this.Impl.Xyz = value == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Xyz = value)); else this.Impl.Xyz = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.FaceSel)); var v_ = this.Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.FaceSel = value)); else this.Impl.FaceSel = value == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.FaceSel = value)); else this.Impl.FaceSel = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.EdgeSel)); var v_ = this.Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.EdgeSel = value)); else this.Impl.EdgeSel = value == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.EdgeSel = value)); else this.Impl.EdgeSel = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMaterial)Invoke(new System.Func<Autodesk.Max.IMaterial>(() => this.MtlArray)); var v_ = this.Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MtlArray = value)); else this.Impl.MtlArray = value == null ? null : (Autodesk.Max.IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MtlArray = value)); else this.Impl.MtlArray = value == null ? null : (Autodesk.Max.IMaterial)((IImplementable)value).Implementation; }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 	  /// </summary>
 	  public ITab<IINode> Podlist {
 		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); var v_ = Impl.Podlist; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = value == null ? null : (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = value == null ? null : (ITab<IINode>)((IImplementable)value).Implementation; }
 	  }
 	  public int Podmax {
 		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Podmax)); return Impl.Podmax; }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
 	  /// </summary>
 	  public ITab<ITVNodeNotify> NotifyCBs {
 		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); var v_ = Impl.NotifyCBs; return v_ == null ? null : new RTab<ITVNodeNotify>(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = value == null ? null : (ITab<ITVNodeNotify>)((RTab<ITVNodeNotify>)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = value == null ? null : (ITab<ITVNodeNotify>)((IImplementable)value).Implementation; }
 	  }
 	  /// <summary>
 	  /// The setter accepts any IIParamBlock2; its Implementation is what is stored on the host.

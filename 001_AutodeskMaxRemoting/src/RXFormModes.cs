@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Move)); var v_ = this.Impl.Move; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Move = value)); else this.Impl.Move = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Move = value)); else this.Impl.Move = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Rotate)); var v_ = this.Impl.Rotate; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Rotate = value)); else this.Impl.Rotate = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Rotate = value)); else this.Impl.Rotate = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Scale)); var v_ = this.Impl.Scale; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Scale = value)); else this.Impl.Scale = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Scale = value)); else this.Impl.Scale = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Uscale)); var v_ = this.Impl.Uscale; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Uscale = value)); else this.Impl.Uscale = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Uscale = value)); else this.Impl.Uscale = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Squash)); var v_ = this.Impl.Squash; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Squash = value)); else this.Impl.Squash = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Squash = value)); else this.Impl.Squash = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.ICommandMode)Invoke(new System.Func<Autodesk.Max.ICommandMode>(() => this.Select)); var v_ = this.Impl.Select; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Select = value)); else this.Impl.Select = value == null ? null : (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Select = value)); else this.Impl.Select = value == null ? null : (Autodesk.Max.ICommandMode)((IImplementable)value).Implementation; }
         }
     }
 }

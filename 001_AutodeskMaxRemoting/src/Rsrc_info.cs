@@ -79,7 +79,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
             // The value must be an RChar proxy.
-            Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
+            Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((IImplementable)value).Implementation;
             
         }
     }
@@ -94,7 +94,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             
             // The value must be an RValue proxy, since any other IValue throws here.
-            Impl.File = value == null ? null : (IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+            Impl.File = value == null ? null : (IValue)((IImplementable)value).Implementation;
             
         }
     }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		/// The list setter accepts only RTab wrappers; other ITab implementations throw on the
 		/// cast.
 		/// </summary>
-		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); var v_ = Impl.InvTmList; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = value == null ? null : (ITab<IMatrix3>)(((RTab<IMatrix3>)value).Implementation); } }
+		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); var v_ = Impl.InvTmList; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = value == null ? null : (ITab<IMatrix3>)(((IImplementable)value).Implementation); } }
 
 		public float Width { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Width)); return Impl.Width; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; } }
 		public float Height { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Height)); return Impl.Height; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; } }

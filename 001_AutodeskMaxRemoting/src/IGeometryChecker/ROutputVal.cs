@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }
                 // The value assigned must be an RTab<int> or null. Any other ITab<int>
                 // implementation throws InvalidCastException.
-                Impl.MIndex = value == null ? null : (ITab<int>)((RTab<int>)value).Implementation;
+                Impl.MIndex = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
             }
         }
     }

@@ -67,32 +67,32 @@ namespace Autodesk.Max.Remoting.IKSys {
 			// are still Equal.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.RotXYZ)); var v_ = Impl.RotXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
 			// Only an RPoint3 or null is accepted; any other IPoint3 throws at the cast.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : (value as RPoint3).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 InitXYZ {
 			// The getter has the same wrapping rule as RotXYZ, and the setter accepts only an
 			// RPoint3.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.InitXYZ)); var v_ = Impl.InitXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitXYZ = value)); return; } Impl.InitXYZ = value == null ? null : (value as RPoint3).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitXYZ = value)); return; } Impl.InitXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 Llimits {
 			// Lower limits; whether they apply per axis is controlled by SetLLimited.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Llimits)); var v_ = Impl.Llimits; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Llimits = value)); return; } Impl.Llimits = value == null ? null : (value as RPoint3).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Llimits = value)); return; } Impl.Llimits = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 Ulimits {
 			// Upper limits; whether they apply per axis is controlled by SetULimited.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ulimits)); var v_ = Impl.Ulimits; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ulimits = value)); return; } Impl.Ulimits = value == null ? null : (value as RPoint3).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ulimits = value)); return; } Impl.Ulimits = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IMatrix3 RigidExtend {
 			// The setter accepts only an RMatrix3 or null; other IMatrix3 types throw.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.RigidExtend)); var v_ = Impl.RigidExtend; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : (value as RMatrix3).Implementation as Autodesk.Max.IMatrix3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IMatrix3; }
 		}
 
 		#endregion

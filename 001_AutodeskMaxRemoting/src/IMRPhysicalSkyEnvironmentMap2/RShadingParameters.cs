@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // synchronizer along.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.SunDirection)); var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
             // The value must be an RPoint3 or null. Any other IPoint3 throws InvalidCastException.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation; }
         }
         public System.Single Multiplier
         {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.RgbUnitConversion)); var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             // As with SunDirection, only an RAColor or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
         }
         public System.Single Haze
         {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // reference; compare them with Equals.
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.HazeTexture)); var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             // Only an RTexmap or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public System.Single RedBlueShift
         {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap RedBlueShiftTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.RedBlueShiftTexture)); var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public System.Single Saturation
         {
@@ -76,27 +76,27 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap SaturationTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.SaturationTexture)); var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public Autodesk.Max.IAColor GroundColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.GroundColor)); var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
         }
         public Autodesk.Max.ITexmap GroundColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.GroundColorTexture)); var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public Autodesk.Max.IAColor NightColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.NightColor)); var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = value == null ? null : (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
         }
         public Autodesk.Max.ITexmap NightColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.NightColorTexture)); var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public System.Single HorizonHeight
         {
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap BackgroundTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.BackgroundTexture)); var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = value == null ? null : (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public System.Single SunDiskScale
         {

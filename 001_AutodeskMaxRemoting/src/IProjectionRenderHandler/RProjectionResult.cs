@@ -49,13 +49,13 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
             // Each read returns a fresh wrapper around the same native instance.
             get { if (InvokeRequired) return (Autodesk.Max.IRenderInstance)Invoke(new System.Func<Autodesk.Max.IRenderInstance>(() => this.Inst)); var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
             // The setter needs the concrete RRenderInstance; a foreign implementation throws.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = value == null ? null : (Autodesk.Max.IRenderInstance)((IImplementable)((RRenderInstance)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = value == null ? null : (Autodesk.Max.IRenderInstance)((IImplementable)((IImplementable)value)).Implementation; }
         }
 
         public Autodesk.Max.IIMeshWrapper Mesh
         {
             get { if (InvokeRequired) return (Autodesk.Max.IIMeshWrapper)Invoke(new System.Func<Autodesk.Max.IIMeshWrapper>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RIMeshWrapper(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (Autodesk.Max.IIMeshWrapper)((IImplementable)((RIMeshWrapper)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (Autodesk.Max.IIMeshWrapper)((IImplementable)((IImplementable)value)).Implementation; }
         }
 
         public float Dist
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.FaceBary)); var v_ = Impl.FaceBary; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // Assigning sets the native reference to the point's underlying object, so later
             // changes to that point show through here.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceBary = value)); return; } Impl.FaceBary = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)((RPoint3)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceBary = value)); return; } Impl.FaceBary = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)((IImplementable)value)).Implementation; }
         }
 
         public bool IsBackfacing

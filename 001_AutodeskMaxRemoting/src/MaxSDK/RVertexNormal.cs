@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Norm = value)); return; }
                 // Only RPoint3 values or null are accepted; any other IPoint3 fails with
                 // a NullReferenceException at the as-cast.
-                Impl.Norm = value == null ? null : (IPoint3)(value as RPoint3).Implementation;
+                Impl.Norm = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }
 

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
             // Only an RParamMap2UserDlgProc or null is accepted; any other implementation throws
             // InvalidCastException.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((RParamMap2UserDlgProc)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((IImplementable)value)).Implementation; }
         }
 
         public int Category

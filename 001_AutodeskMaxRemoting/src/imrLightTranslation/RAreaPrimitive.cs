@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             // The setter accepts only an RAreaLight_rectangle or null; any other
             // IAreaLight_rectangle implementation throws InvalidCastException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
-                Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
+                Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Disc; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disc = value)); return; }
-                Impl.Disc = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
+                Impl.Disc = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Sphere; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sphere = value)); return; }
-                Impl.Sphere = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
+                Impl.Sphere = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Cylinder; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cylinder = value)); return; }
-                Impl.Cylinder = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);
+                Impl.Cylinder = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((IImplementable)value).Implementation);
             }
         }
     }     //  End of Class

@@ -30,7 +30,7 @@ namespace Autodesk.Max
                 // The setter only accepts an RQuat or null. Any other IQuat fails the "as" cast,
                 // and the Implementation read then throws a NullReferenceException. The native Q
                 // receives the wrapped object, not the proxy.
-                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (Autodesk.Max.IQuat)(value as Autodesk.Max.Remoting.RQuat).Implementation; }
+                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation; }
             }
             /// <summary>
             /// <para>--- native routine args: arg_list (Value *), count (int) returns: ClassOf (Value *) ---</para>

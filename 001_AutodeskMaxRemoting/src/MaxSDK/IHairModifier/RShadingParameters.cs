@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shader = value)); return; }
                 // The setter accepts only RMtl or null; other IMtl values throw
                 // NullReferenceException.
-                Impl.Shader = value == null ? null : (IMtl)(value as RMtl).Implementation;
+                Impl.Shader = value == null ? null : (IMtl)((IImplementable)value).Implementation;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint = value)); return; }
                 // The same rule holds for both specular tints: the value must be an RColor.
-                Impl.SpecularTint = value == null ? null : (IColor)(value as RColor).Implementation;
+                Impl.SpecularTint = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint2 = value)); return; }
-                Impl.SpecularTint2 = value == null ? null : (IColor)(value as RColor).Implementation;
+                Impl.SpecularTint2 = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 

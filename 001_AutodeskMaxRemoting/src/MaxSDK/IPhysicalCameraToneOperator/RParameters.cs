@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
             { if (InvokeRequired) { Invoke(new System.Action(() => this.WhitePoint = value)); return; }
                 // Only RColor instances or null can be assigned; a foreign IColor makes the
                 // as-cast yield null and throws NullReferenceException.
-                Impl.WhitePoint = value == null ? null : (IColor)(value as RColor).Implementation;
+                Impl.WhitePoint = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }
 

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			// other implementations throw.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneIndices = value)); return; }
-				Impl.MBoneIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+				Impl.MBoneIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneWeights = value)); return; }
-				Impl.MBoneWeights = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+				Impl.MBoneWeights = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubCurveIndices = value)); return; }
-				Impl.MSubCurveIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+				Impl.MSubCurveIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegIndices = value)); return; }
-				Impl.MSubSegIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((RStrideArray<int>)value).Implementation;
+				Impl.MSubSegIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((IImplementable)value).Implementation;
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegDistance = value)); return; }
-				Impl.MSubSegDistance = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+				Impl.MSubSegDistance = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MTangents = value)); return; }
-				Impl.MTangents = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+				Impl.MTangents = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((IImplementable) value).Implementation;
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MOPoints = value)); return; }
-				Impl.MOPoints = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+				Impl.MOPoints = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((IImplementable) value).Implementation;
 			}
 		}
 
