@@ -474,9 +474,9 @@ namespace Autodesk.REX.Controls.CREXEditbox
             }
             set
             {
-                // Leaving hide mode puts the saved text back first. RefreshDisableState then
-                // repaints for the new mode if the control is disabled.
-                if (_ondisable == EOnDisable.eHIDE_FOREGROUND && value == EOnDisable.eSTANDARD)
+                // Leaving hide mode while disabled puts the saved text back first. RefreshDisableState
+                // then repaints for the new mode.
+                if (_ondisable == EOnDisable.eHIDE_FOREGROUND && value == EOnDisable.eSTANDARD && !base.Enabled)
                     enableText();
                 _ondisable = value;
                 RefreshDisableState();
