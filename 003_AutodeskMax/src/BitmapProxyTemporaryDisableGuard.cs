@@ -97,8 +97,7 @@ namespace Autodesk.Max
         {
           return false;
         }
-        // Equality compares hash codes, which are the native addresses, so two wrappers over one
-        // native pointer are equal.
+        // Equality compares native addresses, so two wrappers over one native pointer are equal.
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 

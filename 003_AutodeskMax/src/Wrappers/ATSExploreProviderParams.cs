@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Equality compares pointer hashes, not wrapper identity.
+    /// Equality compares native pointers, not wrapper identity.
     /// </summary>
     unsafe public virtual bool Equals(Autodesk.Max.IATSExploreProviderParams other) {
       if ((other == null)) {

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      // The other side's Implementation hash is used, so this wrapper equals any wrapper of the
+      // The other side's Implementation pointer is used, so this wrapper equals any wrapper of the
       // same native pointer.
       return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Two wrappers are equal when their pointer hashes match, whichever wrapper instance holds
+    /// Two wrappers are equal when their native pointers match, whichever wrapper instance holds
     /// them.
     /// </summary>
     unsafe public virtual bool Equals(Autodesk.Max.IATSFileList other) {

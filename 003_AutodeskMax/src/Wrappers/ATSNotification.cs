@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Compares pointer hashes, so separate wrappers of one notification are equal.
+    /// Compares native pointers, so separate wrappers of one notification are equal.
     /// </summary>
     unsafe public virtual bool Equals(Autodesk.Max.IATSNotification other) {
       if ((other == null)) {

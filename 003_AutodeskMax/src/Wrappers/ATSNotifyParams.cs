@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Equality matches pointer hashes rather than wrapper references.
+    /// Equality matches native pointers rather than wrapper references.
     /// </summary>
     unsafe public virtual bool Equals(Autodesk.Max.IATSNotifyParams other) {
       if ((other == null)) {

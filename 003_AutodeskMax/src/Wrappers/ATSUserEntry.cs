@@ -61,8 +61,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      // Equal whenever the two native pointers hash alike, even across different wrapper
-      // instances.
+      // Equal whenever the two native pointers match, even across different wrapper instances.
       return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Compares pointer hashes, not wrapper references.
+    /// Compares native pointers, not wrapper references.
     /// </summary>
     unsafe public virtual bool Equals(Autodesk.Max.IATSUserList other) {
       if ((other == null)) {

@@ -128,8 +128,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares the hash codes of the native addresses, not object identity, so
-            // separate wrappers around one pointer compare equal.
+            // Equality compares the native addresses, not object identity, so separate wrappers
+            // around one pointer compare equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

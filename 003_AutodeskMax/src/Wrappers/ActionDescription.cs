@@ -136,8 +136,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares the hashes of the native addresses, so two wrappers over one
-            // structure compare equal.
+            // Equality compares the native addresses, so two wrappers over one structure compare
+            // equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

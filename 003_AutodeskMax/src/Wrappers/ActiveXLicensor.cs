@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares those address hashes rather than object identity.
+            // Equality compares the native addresses rather than object identity.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

@@ -527,7 +527,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (((object)other) == null)
                 return false;
-            // Equality compares pointer hashes, so separate DispInfo wrappers for one native
+            // Equality compares native pointers, so separate DispInfo wrappers for one native
             // record are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
@@ -654,8 +654,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public override int GetHashCode()
         {
             nint ptr = (System.IntPtr)unmanaged();
-            // Two wrappers of the same native address produce the same hash, which Equals relies
-            // on.
+            // Two wrappers of the same native address produce the same hash.
             return ptr.GetHashCode();
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -911,7 +910,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (((object)other) == null)
                 return false;
-            // Wrappers around the same native constant compare equal because their pointer hashes
+            // Wrappers around the same native constant compare equal because their native pointers
             // match.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(global::Autodesk.Max.IAngAxis other)
 		{
 	if (other == null) return false;
-	// Compares hash codes of the native pointers, not the wrapper objects.
+	// Compares the native pointers, not the wrapper objects.
 	return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		

@@ -101,8 +101,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality is decided by hash codes, which follow the wrapped native address; two
-            // wrappers of a null pointer both give -1 and so compare equal.
+            // Equality is decided by the wrapped native address; two wrappers of a null pointer
+            // both give IntPtr.Zero and so compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

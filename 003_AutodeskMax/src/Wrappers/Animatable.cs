@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
         {
             if (other == null)
                 return false;
-            // Uses the base pointer hash, so equality still means the same native address.
+            // Uses the base native pointer, so equality still means the same native address.
             return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }

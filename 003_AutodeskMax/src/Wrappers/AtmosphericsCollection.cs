@@ -45,8 +45,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Contains(Autodesk.Max.IAtmospheric value)
         {
-            // Equality follows IndexOf, so it depends on hash codes rather than reference
-            // identity.
+            // Equality follows IndexOf, so it depends on Equals rather than reference identity.
             return (IndexOf(value) != -1);
         }
 
@@ -97,8 +96,8 @@ namespace Autodesk.Max.Wrappers
 
         public virtual int IndexOf(Autodesk.Max.IAtmospheric value)
       {
-         // Two null entries match each other; otherwise entries match when their hash codes are
-         // equal, and the first such index is returned.
+         // Two null entries match each other; otherwise entries match when Equals returns true, and
+         // the first such index is returned.
          for (uint i = 0; i < Count; ++i)
          {
             if ((this[(int)i] == null && value == null)

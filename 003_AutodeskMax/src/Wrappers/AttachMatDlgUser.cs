@@ -45,8 +45,8 @@ public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAtta
 		}
 		public  virtual bool Equals(IAttachMatDlgUser other) {
 			if ((object)other==null) return false;
-			 // Two wrappers are equal when their address-derived hashes match. The other side is
-			 // read through its Implementation object.
+			 // Two wrappers are equal when their native addresses match. The other side is read
+			 // through its Implementation object.
 			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {

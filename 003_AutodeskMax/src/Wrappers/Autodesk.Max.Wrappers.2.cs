@@ -393,9 +393,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(Autodesk.Max.IIATSProvider other)
 		{
-			// Compares hash codes, meaning native addresses, and goes through Implementation so a
-			// wrapper reached through another IImplementable still matches the object it stands
-			// for.
+			// Compares native addresses, and goes through Implementation so a wrapper reached
+			// through another IImplementable still matches the object it stands for.
 			return (other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		

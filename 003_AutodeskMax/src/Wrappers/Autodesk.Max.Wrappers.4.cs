@@ -73,10 +73,9 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        // Equality is decided by the hash of the other side's Implementation, which for these
-        // wrappers is the hash of the native address. Two wrappers built separately around one
-        // native object therefore compare equal. other must implement IImplementable, or the cast
-        // throws.
+        // Equality is decided by the native pointer of the other side's Implementation, which for
+        // these wrappers is the native address. Two wrappers built separately around one native
+        // object therefore compare equal. other must implement IImplementable, or the cast throws.
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.INamedPolySelSetList other)
     {
       if (other == null) return false;
-      // Compares hash codes, so two separate wrappers over one native list count as equal.
+      // Compares native pointers, so two separate wrappers over one native list count as equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.INamedSegSelSetList other)
     {
       if (other == null) return false;
-      // Equality is by hash code, which comes from the native address.
+      // Equality is by native address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.INamedVertSelSetList other)
     {
       if (other == null) return false;
-      // Equality is by hash code, which comes from the native address.
+      // Equality is by native address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]

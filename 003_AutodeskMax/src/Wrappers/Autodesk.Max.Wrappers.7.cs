@@ -127,7 +127,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
         /// </summary>
         public override unsafe int GetHashCode() {
             // Hashes the pointer value, keeping hashing consistent with Equals, which compares
-            // these hashes.
+            // these pointers.
             return ((System.IntPtr)(this.@unmanaged())).GetHashCode();
         }
         
@@ -137,7 +137,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
                 return false;
             }
             // Equality is identity of the native pointer: two wrappers around the same native
-            // object compare equal because GetHashCode is derived from that pointer.
+            // object compare equal because both report that pointer.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

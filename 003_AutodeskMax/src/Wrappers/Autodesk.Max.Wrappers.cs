@@ -102,8 +102,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality compares native address hashes, not wrapper references. A wrapper built
-			// fresh by a getter equals an earlier one for the same native object.
+			// Equality compares native addresses, not wrapper references. A wrapper built fresh by
+			// a getter equals an earlier one for the same native object.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 

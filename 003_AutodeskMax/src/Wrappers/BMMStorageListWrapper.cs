@@ -90,8 +90,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null)
 				return false;
 			
-			// Equality is by hash of the native address, compared with the other wrapper's
-			// Implementation.
+			// Equality is by native address, compared with the other wrapper's Implementation.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		

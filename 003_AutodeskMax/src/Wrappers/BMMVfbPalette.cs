@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares pointer-derived hash codes, not the palette contents.
+            // Equality compares native pointers, not the palette contents.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

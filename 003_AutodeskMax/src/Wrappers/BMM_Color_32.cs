@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares hash codes taken from the native pointers, not the colour values.
+            // Equality compares the native pointers, not the colour values.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

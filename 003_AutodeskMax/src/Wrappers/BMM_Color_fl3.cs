@@ -88,8 +88,8 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(IBMM_Color_fl3 other)
         {
             if (other == null) return false;
-            // Equality is identity of the native object, compared through hash codes of the
-            // addresses, not by color values.
+            // Equality is identity of the native object, compared through the addresses, not by
+            // color values.
             var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);
             return rVal;

@@ -78,9 +78,9 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			// Equality compares the native-address hashes rather than managed references. A
-			// wrapper returned by Assign or a marshaler therefore equals this one when it wraps
-			// the same pointer.
+			// Equality compares the native addresses rather than managed references. A wrapper
+			// returned by Assign or a marshaler therefore equals this one when it wraps the same
+			// pointer.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -493,8 +493,8 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			// Equality compares native-address hashes, so distinct wrappers of one native
-			// CallContext compare equal.
+			// Equality compares native addresses, so distinct wrappers of one native CallContext
+			// compare equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -755,8 +755,8 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			// Equality compares native-address hashes, so distinct wrappers of one native
-			// CameraState compare equal.
+			// Equality compares native addresses, so distinct wrappers of one native CameraState
+			// compare equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -962,8 +962,8 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			// Equality compares native-address hashes, so distinct wrappers of one native
-			// Candidate compare equal.
+			// Equality compares native addresses, so distinct wrappers of one native Candidate
+			// compare equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares hash codes derived from the native pointers.
+            // Equality compares the native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

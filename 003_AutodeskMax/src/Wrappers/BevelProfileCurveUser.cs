@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) 
 				return false;
-			// Equality compares hash codes, so it holds when both wrappers point at the same
+			// Equality compares native pointers, so it holds when both wrappers point at the same
 			// native object.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}

@@ -69,8 +69,8 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) 
 				return false;
-			// Compares hash codes, so equality means the same native pointer as seen through the
-			// other wrapper's Implementation.
+			// Compares native pointers, so equality means the same native pointer as seen through
+			// the other wrapper's Implementation.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
 	    if (other == null)
 	      return false;
 	    // other must implement IImplementable, or the cast throws. Equality goes by the native
-	    // address hash, not by managed reference.
+	    // address, not by managed reference.
 	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 

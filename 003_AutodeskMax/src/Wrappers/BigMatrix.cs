@@ -101,8 +101,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality rests on the hash of the native pointer. Two wrappers around the same
-            // native matrix compare equal even when only one of them owns it.
+            // Equality rests on the native pointer. Two wrappers around the same native matrix
+            // compare equal even when only one of them owns it.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -64,8 +64,8 @@ namespace Autodesk.Max.Wrappers
 			return result;
 		}
 		/// <summary>
-		/// Compares pointer-based hash codes, so a wrapper equals any wrapper of the same native
-		/// dialog, even a separate instance.
+		/// Compares native pointers, so a wrapper equals any wrapper of the same native dialog,
+		/// even a separate instance.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IBitmapFileInputDialog other)

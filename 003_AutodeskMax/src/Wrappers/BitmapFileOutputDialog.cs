@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 		}
 		/// <summary>
 		/// Two wrappers made at different times for the same native dialog compare equal, because
-		/// both hash the same pointer.
+		/// both hold the same pointer.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IBitmapFileOutputDialog other)

@@ -101,8 +101,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares hashes of the native pointers. Two wrappers around the same native
-            // info compare equal whether or not either one owns it.
+            // Equality compares the native pointers. Two wrappers around the same native info
+            // compare equal whether or not either one owns it.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -101,8 +101,8 @@ using Autodesk.Max;
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         virtual public bool Equals(ICExcepInfo other) {
-            // Equality compares hash codes, that is, native addresses. The other object must
-            // implement IImplementable or the cast throws.
+            // Equality compares native addresses. The other object must implement IImplementable or
+            // the cast throws.
             if(other == null) return false;
             else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

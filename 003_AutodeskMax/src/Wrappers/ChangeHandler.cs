@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Compares this address hash with the hash of the other's Implementation. Null is never
+        /// Compares this address with the address of the other's Implementation. Null is never
         /// equal.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]

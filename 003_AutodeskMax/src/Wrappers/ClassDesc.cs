@@ -138,10 +138,9 @@ namespace Autodesk.Max.Wrappers
         /// <returns>true if the specified is equal; otherwise, false.</returns> 
 		public virtual bool Equals(IClassDesc other)
 		{
-			// Equality compares hash codes, which are derived only from the native address, so two
-			// distinct wrappers around the same native descriptor compare equal. Hash collisions
-			// between different addresses would also compare equal. Using other.Implementation
-			// makes a user-written descriptor compare by its wrapper's address.
+			// Equality compares native addresses, so two distinct wrappers around the same native
+			// descriptor compare equal. Using other.Implementation makes a user-written descriptor
+			// compare by its wrapper's address.
 			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
         /// <summary>

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Equal when the other's Implementation hashes like this address. Null yields false.
+        /// Equal when the other's Implementation has this address. Null yields false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IClassDesc2_Extension2017SP2 other)

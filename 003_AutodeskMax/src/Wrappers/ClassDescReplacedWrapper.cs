@@ -90,8 +90,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null)
 				return false;
 			
-			// Compares native addresses via hash codes, so two wrappers built over one struct are
-			// equal.
+			// Compares native addresses, so two wrappers built over one struct are equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		

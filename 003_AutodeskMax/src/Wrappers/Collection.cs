@@ -40,8 +40,8 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			// Equality compares this hash with the hash of the other's Implementation, so it
-			// follows whatever hash each side reports.
+			// Equality compares this native pointer with that of the other's Implementation, so it
+			// follows whatever NativePointer each side reports.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]

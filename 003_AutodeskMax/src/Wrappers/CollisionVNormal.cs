@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public override unsafe int GetHashCode() { IntPtr ptr = (IntPtr)@unmanaged(); return ptr.GetHashCode(); }
     /// <summary>
-    /// Equality compares this hash with the hash of the other's Implementation, not wrapper
+    /// Equality compares this native pointer with that of the other's Implementation, not wrapper
     /// identity.
     /// </summary>
     public virtual bool Equals(Autodesk.Max.ICollisionVNormal other) { return (other != null)? ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer : false; }

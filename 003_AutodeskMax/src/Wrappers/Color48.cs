@@ -95,8 +95,8 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IColor48 other)
         {
-            // Compares with the other's Implementation hash, so separate wrappers over one address
-            // are equal.
+            // Compares with the other's Implementation pointer, so separate wrappers over one
+            // address are equal.
             return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

@@ -93,8 +93,8 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IColor64 other)
         {
-            // Equal when the other's Implementation hashes to the same address, even if it is a
-            // different wrapper.
+            // Equal when the other's Implementation has the same address, even if it is a different
+            // wrapper.
             return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

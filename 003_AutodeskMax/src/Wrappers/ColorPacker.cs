@@ -39,8 +39,8 @@ public override int GetHashCode() { return NativePointer.GetHashCode(); }
 [return: MarshalAs(UnmanagedType.U1)]
 virtual public bool Equals(IColorPacker other)
 {
-    // Compares the native-address hash of this object with that of the other's Implementation.
-    // Null is never equal.
+    // Compares the native address of this object with that of the other's Implementation. Null is
+    // never equal.
     return ((null == ((object)other))) ? (false) : (bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 }
 [return: MarshalAs(UnmanagedType.U1)]

@@ -149,9 +149,9 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality is decided by hash codes alone, and both sides derive them from the native
-			// pointer. Two distinct managed wrappers around the same native object therefore
-			// compare equal. The cast requires other_ to implement IImplementable.
+			// Equality is decided by native pointers alone. Two distinct managed wrappers around
+			// the same native object therefore compare equal. The cast requires other_ to implement
+			// IImplementable.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality compares pointer-derived hash codes, not managed identity.
+			// Equality compares native pointers, not managed identity.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality compares pointer-derived hash codes, not managed identity.
+			// Equality compares native pointers, not managed identity.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality compares pointer-derived hash codes, not managed identity.
+			// Equality compares native pointers, not managed identity.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality compares pointer-derived hash codes, not managed identity.
+			// Equality compares native pointers, not managed identity.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
@@ -1002,7 +1002,7 @@ namespace Autodesk.Max.Wrappers
 			if (other_ == null)
 				return false;
 				
-			// Equality compares pointer-derived hash codes, not managed identity.
+			// Equality compares native pointers, not managed identity.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

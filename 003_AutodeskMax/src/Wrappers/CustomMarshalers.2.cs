@@ -632,8 +632,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares the hash of the native addresses, so two separate wrapper
-            // instances over the same buffer compare equal.
+            // Equality compares the native addresses, so two separate wrapper instances over the
+            // same buffer compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

@@ -79,9 +79,9 @@ namespace Autodesk.Max.Wrappers
       {
         return (false != false);
       }
-      // Equality is by native address, through the hash codes of the two pointers, not by managed
-      // reference. Two wrappers built over the same pointer are equal. The other object must
-      // expose an Implementation whose hash code is its pointer's hash.
+      // Equality is by native address, not by managed reference. Two wrappers built over the same
+      // pointer are equal. The other object must expose an Implementation that reports its native
+      // pointer.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true != false) : (false != false);
     }
 

@@ -151,8 +151,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares hashes of native addresses, not X values, so two distinct points
-            // with equal coordinates compare unequal.
+            // Equality compares native addresses, not X values, so two distinct points with equal
+            // coordinates compare unequal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -92,8 +92,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs( UnmanagedType.U1 )]
     public virtual bool Equals( IDMatrix3 other)
     {
-      // This is an identity test. It compares the hash codes of native addresses, not matrix
-      // contents.
+      // This is an identity test. It compares native addresses, not matrix contents.
       return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

@@ -37,8 +37,8 @@ using Autodesk.Max;
         }
 
         /// <summary>
-        /// The match uses hash codes. The other object must implement IImplementable or the cast
-        /// throws.
+        /// The match uses native pointers. The other object must implement IImplementable or the
+        /// cast throws.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         virtual public bool Equals(IClassDesc other) {

@@ -42,8 +42,8 @@ namespace Autodesk.Max.Wrappers {
 		public override unsafe int GetHashCode() { return ((IntPtr) @unmanaged()).GetHashCode(); }
 
 		/// <summary>
-		/// Equality compares hashes, so wrappers over one native rect are equal whatever their
-		/// ownership.
+		/// Equality compares native pointers, so wrappers over one native rect are equal whatever
+		/// their ownership.
 		/// </summary>
 		public virtual unsafe bool Equals(IDeviceRect other) {
 			if (other == null) return false;

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers {
 		public override unsafe int GetHashCode() { return ((IntPtr) @unmanaged()).GetHashCode(); }
 
 		/// <summary>
-		/// Equality compares hashes, so wrappers sharing a pointer are equal regardless of
+		/// Equality compares native pointers, so wrappers sharing a pointer are equal regardless of
 		/// ownership.
 		/// </summary>
 		public virtual unsafe bool Equals(IDialogItemSizeData other) {

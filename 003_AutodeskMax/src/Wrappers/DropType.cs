@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 		/// <summary>
-		/// Wrappers around the same native DropType hash alike, which Equals depends on.
+		/// Wrappers around the same native DropType hash alike.
 		/// </summary>
 		public override unsafe int GetHashCode()
 		{

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Compares this object's hash code with the hash of other's Implementation. A null other
+		/// Compares this object's native pointer with that of other's Implementation. A null other
 		/// is never equal.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -97,8 +97,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality means equal hash codes with other's Implementation, which for these
-			// wrappers is the native pointer.
+			// Equality means equal native pointers with other's Implementation.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 

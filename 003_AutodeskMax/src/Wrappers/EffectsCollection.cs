@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers {
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Contains(Autodesk.Max.IEffect value) {
-            // Membership follows IndexOf, so it matches by hash code rather than by Equals.
+            // Membership follows IndexOf, so it matches by Equals rather than by reference.
             return IndexOf(value) != -1;
         }
 
@@ -91,9 +91,8 @@ namespace Autodesk.Max.Wrappers {
 
         public virtual int IndexOf(Autodesk.Max.IEffect value) {
             for (uint i = 0; i < Count; ++i) {
-                // Two nulls count as a match. Otherwise entries match when their hash codes are
-                // equal, so two distinct wrappers with colliding hashes are treated as the same
-                // effect. Each access through the indexer asks the owner again for the effect.
+                // Two nulls count as a match. Otherwise entries match when Equals returns true.
+                // Each access through the indexer asks the owner again for the effect.
                 if (((this[(int)i] == null) && (value == null)) || ((this[(int)i] != null) && (value != null) && this[(int)i].Equals((object)value)))
                     return (int)i;
             }

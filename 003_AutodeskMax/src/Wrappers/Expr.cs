@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IExpr other)
         {
-            // This compares hash codes, which are the native addresses of the two wrapped objects.
+            // This compares the native addresses of the two wrapped objects.
             if (other == null) return false;
             else return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

@@ -93,8 +93,7 @@ namespace Autodesk.Max.Wrappers
             return false;
          }
          
-         // Compares the native addresses through their hashes, so two wrappers over the same box
-         // are equal.
+         // Compares the native addresses, so two wrappers over the same box are equal.
          return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
       }
       

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(IFPMacroEmitter other) {
       if (null == other) return false;
-      // Equality compares address hashes, which makes separate wrappers around one native emitter
+      // Equality compares native addresses, which makes separate wrappers around one native emitter
       // equal.
       return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }

@@ -35,8 +35,8 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)@unmanaged()).GetHashCode(); }
         /// <summary>
-        /// Compares native addresses via hash codes, reading the other side through its
-        /// Implementation. Null is never equal.
+        /// Compares native addresses, reading the other side through its Implementation. Null is
+        /// never equal.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { return obj != null? Equals(obj as Autodesk.Max.IFPParamOptions): (bool)false; }

@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(IFSphere other)
         {
             if (other == null) return false;
-            // Compares native identity through address hashes; value-equal spheres at different
+            // Compares native identity through addresses; value-equal spheres at different
             // addresses are not equal.
             var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) {
         return false;
       }
-      // Compares hashes of the two native pointers; a null other gives false.
+      // Compares the two native pointers; a null other gives false.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

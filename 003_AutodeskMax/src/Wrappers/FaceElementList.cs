@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) {
         return false;
       }
-      // Equal hash codes of the native pointers decide equality; a null other gives false.
+      // Equal native pointers decide equality; a null other gives false.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

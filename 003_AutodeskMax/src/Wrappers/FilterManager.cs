@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality rests on the hashes of the native addresses, not on wrapper identity.
+            // Equality rests on the native addresses, not on wrapper identity.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

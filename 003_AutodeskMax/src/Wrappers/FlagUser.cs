@@ -105,19 +105,19 @@ namespace Autodesk.Max.Wrappers
 
 
         /// <summary>
-        /// Define equals test as being on the GetHashCode test
+        /// Define equals test as being on the NativePointer test
         /// </summary>
         /// <param name="other">instance to test</param>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool Equals(IFlagUser other)
         {
             if (other == null) return false;
-            // Equality is decided by hash codes alone, so it means sharing the same native
+            // Equality is decided by native pointers alone, so it means sharing the same native
             // address.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         /// <summary>
-        /// Define equals test as being on the GetHashCode test
+        /// Define equals test as being on the NativePointer test
         /// </summary>
         /// <param name="obj">instance to test</param>
         [return: MarshalAsAttribute(UnmanagedType.U1)]

@@ -93,7 +93,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality means equal hash codes with other's Implementation, so null is never equal.
+			// Equality means equal native pointers with other's Implementation, so null is never
+			// equal.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 

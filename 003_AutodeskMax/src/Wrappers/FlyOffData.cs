@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares the hashes of the native addresses, not wrapper identity.
+            // Equality compares the native addresses, not wrapper identity.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(IFrameRange other) {
       if (null == other) return false;
-      // Equality compares those address hashes, so two separate wrappers of one native range are
+      // Equality compares the native addresses, so two separate wrappers of one native range are
       // equal.
       return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }

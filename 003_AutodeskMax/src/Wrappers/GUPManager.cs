@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IGUPManager other)
         {
             if (other == null) return false;
-            // Equality compares hash codes, which here come from the native address.
+            // Equality compares the native addresses.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IGWinSetup other)
         {
             if (other == null) return false;
-            // Equality goes by hash code, and for these wrappers that is the native address.
+            // Equality goes by the native address.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

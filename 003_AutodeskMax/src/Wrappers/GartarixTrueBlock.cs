@@ -66,7 +66,7 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual bool Equals(IGartarixTrueBlock other)
 	{
-		// Compares pointer hashes, so two wrappers around one native block are equal.
+		// Compares native pointers, so two wrappers around one native block are equal.
 		return other != null && (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 	}
 

@@ -331,8 +331,8 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	}
 	
 	/// <summary>
-	/// Compares this pointer's hash with that of other's Implementation, so two separate wrappers
-	/// of one native object, such as two marshaler results, compare equal. Null gives false.
+	/// Compares this pointer with that of other's Implementation, so two separate wrappers of one
+	/// native object, such as two marshaler results, compare equal. Null gives false.
 	/// </summary>
 	[return:MarshalAs(UnmanagedType.U1)]
 	public virtual bool Equals(Autodesk.Max.IOsnapMarker other) {

@@ -500,7 +500,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares those address-based hashes. The argument must also implement
+            // Equality compares the native addresses. The argument must also implement
             // IImplementable, or the cast throws.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
@@ -743,8 +743,7 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public override int GetHashCode()
         {
-            // The hash comes only from the native address, and Equals relies on it to treat two
-            // wrappers of one log as equal.
+            // The hash comes only from the native address, so two wrappers of one log hash alike.
             System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }

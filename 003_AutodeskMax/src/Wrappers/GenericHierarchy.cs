@@ -67,8 +67,8 @@ namespace Autodesk.Max.Wrappers {
         }
 
         /// <summary>
-        /// Equality compares the hash of this native address with the hash of the other object's
-        /// Implementation. It does not compare the hierarchy contents.
+        /// Equality compares this native address with that of the other object's Implementation. It
+        /// does not compare the hierarchy contents.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IGenericHierarchy other) {

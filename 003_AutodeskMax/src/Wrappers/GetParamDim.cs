@@ -126,8 +126,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Equality is decided by the hashes, so two separate wrappers of one native struct
-            // compare equal. other must implement IImplementable.
+            // Equality is decided by the native pointers, so two separate wrappers of one native
+            // struct compare equal. other must implement IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 

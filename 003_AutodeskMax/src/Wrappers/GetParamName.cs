@@ -132,8 +132,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Equal exactly when the hashes match, which makes two wrappers of one native name
-            // equal. other must implement IImplementable.
+            // Equal exactly when the native pointers match, which makes two wrappers of one native
+            // name equal. other must implement IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 

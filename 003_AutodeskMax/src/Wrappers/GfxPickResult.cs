@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
         #region Methods
         /// <summary>
-        /// Equal native addresses give equal hashes, and that is what Equals compares.
+        /// Equal native addresses give equal hashes, and Equals compares those addresses.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
         public virtual bool Equals(IGfxPickResult other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }

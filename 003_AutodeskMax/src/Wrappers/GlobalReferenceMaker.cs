@@ -109,8 +109,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Matching hashes count as equal, so two wrappers of one native maker compare equal.
-            // other must implement IImplementable.
+            // Matching native pointers count as equal, so two wrappers of one native maker compare
+            // equal. other must implement IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 

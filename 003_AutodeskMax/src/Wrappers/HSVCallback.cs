@@ -73,8 +73,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality compares hash codes, i.e. native addresses as hashed by IntPtr, so two
-			// wrappers over the same native object are equal.
+			// Equality compares native addresses, so two wrappers over the same native object are
+			// equal.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1u : 0u) != 0;
 		}
 

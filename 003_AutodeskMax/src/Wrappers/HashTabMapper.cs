@@ -73,8 +73,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IHashTabMapper other)
         {
             if (other == null) return false;
-            // Equality rests on hash codes, which come from the native address. Two wrappers of
-            // one pointer are equal.
+            // Equality rests on the native address. Two wrappers of one pointer are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

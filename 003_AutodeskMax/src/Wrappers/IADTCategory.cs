@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
 		{
 			if (other == null) return false;
-			// Equality depends only on matching hash codes; the other object is cast to
+			// Equality depends only on matching native pointers; the other object is cast to
 			// IImplementable, and its Implementation is compared.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
 		{
 			if (other == null) return false;
-			// Two wrappers are equal when their hash codes match; the other side is compared
+			// Two wrappers are equal when their native pointers match; the other side is compared
 			// through its Implementation, so it must be IImplementable.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}

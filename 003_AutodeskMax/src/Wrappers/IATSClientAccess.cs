@@ -40,7 +40,7 @@ public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATS
 		}
 		public  virtual bool Equals(IIATSClientAccess other) {
 			if ((object)other==null) return false;
-			 // Equal when the address-derived hashes match. A null other is never equal.
+			 // Equal when the native addresses match. A null other is never equal.
 			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {

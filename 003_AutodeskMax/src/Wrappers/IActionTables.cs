@@ -61,8 +61,8 @@ namespace Autodesk.Max.Wrappers
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
 		{
-			// Equality rests on hash codes of this wrapper and the other's Implementation rather
-			// than on reference identity.
+			// Equality rests on the native pointers of this wrapper and the other's Implementation
+			// rather than on reference identity.
 			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -39,8 +39,8 @@ namespace Autodesk.Max.Wrappers
       if (other is null) {
         return false;
       }
-      // Equal hashes of the native address decide equality, so two wrappers created separately for
-      // one native object are equal.
+      // Equal native addresses decide equality, so two wrappers created separately for one native
+      // object are equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     

@@ -81,8 +81,8 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(IIBipMaster other)
 		{
 			if (other is null) return false;
-			// Two wrappers count as equal when the other's implementation hashes to the same value
-			// as this pointer.
+			// Two wrappers count as equal when the other's implementation has the same native
+			// pointer as this one.
 			if (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) return true;
 			return false;
 		}

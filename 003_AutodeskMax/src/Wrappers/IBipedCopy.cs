@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
             if ((object)other == null)
                 return false;
             // other.Implementation must be this concrete IBipedCopy type. Two wrappers are equal
-            // when their pointer hash codes match.
+            // when their native pointers match.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedCopy)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
         }
 

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
             if ((object)other == null)
                 return false;
             // other.Implementation must be the concrete IBipedExport wrapper. Equality compares
-            // pointer hash codes.
+            // native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedExport)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
         }
 

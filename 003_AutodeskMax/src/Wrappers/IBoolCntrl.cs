@@ -52,8 +52,8 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         /// <summary>
-        /// Compares against a key control using the hash of the inherited StdControl wrapper, not
-        /// the IKeyControl address.
+        /// Compares against a key control using the native pointer of the inherited StdControl
+        /// wrapper, not the IKeyControl address.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IIKeyControl other)
@@ -61,8 +61,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             
-            // Hash equality stands in for identity, so objects whose hashes collide also compare
-            // equal.
+            // Native pointer equality stands in for identity.
             return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }

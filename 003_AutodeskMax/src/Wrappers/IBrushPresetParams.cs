@@ -60,8 +60,8 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Equality compares hashes only, so it rests on the pointer hash of the other side's
-		/// Implementation.
+		/// Equality compares native pointers only, so it rests on the native pointer of the other
+		/// side's Implementation.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIBrushPresetParams other)
 		{

@@ -61,8 +61,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Compares pointer-derived hashes; distinct pointers whose hashes collide would compare
-		/// equal.
+		/// Compares native pointers.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIBrushPreset other)
 		{

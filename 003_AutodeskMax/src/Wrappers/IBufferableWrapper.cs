@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Equal when hashes match, i.e. when both sides wrap the same pointer.
+		/// Equal when both sides wrap the same pointer.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIBufferable other)
 		{

@@ -65,8 +65,8 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IIChkMtlAPI other) 
         {
-			// Equality compares hash codes only, so wrappers over the same native pointer count as
-			// equal even when they are different managed objects.
+			// Equality compares native pointers only, so wrappers over the same native pointer
+			// count as equal even when they are different managed objects.
 			return other != null && ((((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(IIColorSwatchDestructorPolicy other) {
-      // Equal when both hash codes, that is native addresses, match.
+      // Equal when both native addresses match.
       return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

@@ -74,8 +74,7 @@ using System.Runtime.InteropServices ;
             {
                 return false;
             }
-            // Equality is decided by comparing hashes, so it follows the native pointer, not the
-            // wrapper reference.
+            // Equality follows the native pointer, not the wrapper reference.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

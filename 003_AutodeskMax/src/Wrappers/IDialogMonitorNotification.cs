@@ -59,8 +59,7 @@ namespace Autodesk.Max.Wrappers {
             if (null == other) {
                 return false;
             }
-            // Equality compares hash codes, which means it compares the native pointers behind
-            // both wrappers.
+            // Equality compares the native pointers behind both wrappers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -20,8 +20,8 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IIEffectManager other)
         {
-            // Two wrappers are equal when they hold the same native address, since the hash is
-            // that address; compares against the other side's Implementation.
+            // Two wrappers are equal when they hold the same native address; compares against the
+            // other side's Implementation.
             return ((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
 

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) return false;
 
-			// Equal when other's implementation hashes like this pointer, so two wrappers of one
+			// Equal when other's implementation has this native pointer, so two wrappers of one
 			// native parser compare equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}

@@ -89,8 +89,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares the hashes of both Implementation objects, which here are their native
-            // addresses.
+            // Compares the native pointers of both Implementation objects, which here are their
+            // native addresses.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

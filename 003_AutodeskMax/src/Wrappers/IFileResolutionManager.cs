@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
 
         /// <summary>
         /// Checks is the other casted managed object is equal to this managed object
-        /// by comparing their hash codes.
+        /// by comparing their native pointers.
         /// </summary>
         /// <param name="other">The managed object to test to see if equal to this managed object.</param>
         /// <returns>True if managed objects are the same, otherwise false.</returns>
@@ -70,9 +70,8 @@ namespace Autodesk.Max.Wrappers {
             if (other == null) {
                 return false;
             } else {
-                // Equality rests only on hash codes, compared between this wrapper and the
-                // implementation behind the other object, so it is only as exact as GetHashCode;
-                // two distinct objects with colliding hashes would compare equal.
+                // Equality rests only on native pointers, compared between this wrapper and the
+                // implementation behind the other object.
                 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 			}
         }

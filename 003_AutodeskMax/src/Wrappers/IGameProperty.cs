@@ -73,8 +73,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Compares this hash with the other's Implementation hash, so any wrapper type hashing
-			// the same address counts as equal.
+			// Compares this native pointer with the other's Implementation pointer, so any wrapper
+			// type holding the same address counts as equal.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 

@@ -60,7 +60,7 @@ public class IGeomImp : IImplementable, IUnmanagedContainerIGeomImp, IIGeomImp
 		{
 			return false;
 		}
-		// Equal when the other side's implementation hashes to the same native address.
+		// Equal when the other side's implementation has the same native address.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 

@@ -108,8 +108,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Equal when the hashes match, which means two wrappers of one buffer compare equal.
-            // other must implement IImplementable.
+            // Equal when the native pointers match, which means two wrappers of one buffer compare
+            // equal. other must implement IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 

@@ -63,8 +63,8 @@ namespace Autodesk.Max.Wrappers
         {
             if(other == null)
                 return false;
-            // Compares the hash codes of the two native addresses. The other side's Implementation
-            // supplies its hash.
+            // Compares the two native addresses. The other side's Implementation supplies its
+            // address.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(other == null)
                 return false;
-            // Equality compares address-derived hash codes, using the other side's Implementation.
+            // Equality compares native addresses, using the other side's Implementation.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(Autodesk.Max.IIImageViewer other)
 		{
-			// Compares the hash codes of this wrapper and of other's Implementation, not
+			// Compares the native pointers of this wrapper and of other's Implementation, not
 			// references.
 			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}

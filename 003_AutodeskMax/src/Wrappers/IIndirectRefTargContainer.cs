@@ -21,8 +21,8 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 		/// <summary>
-		/// Lets this container compare as an indirect reference maker by native-address hash. Null
-		/// is never equal.
+		/// Lets this container compare as an indirect reference maker by native address. Null is
+		/// never equal.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIIndirectReferenceMaker other)
 		{

@@ -63,8 +63,7 @@ namespace Autodesk.Max.Wrappers
 			return nativePointer_.GetHashCode();
 		}
 		/// <summary>
-		/// Equality is a hash comparison, so on 64-bit two different addresses whose hashes collide
-		/// also count as equal. Null is never equal.
+		/// Equality is a native pointer comparison. Null is never equal.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIIndirectReferenceMaker other)
 		{

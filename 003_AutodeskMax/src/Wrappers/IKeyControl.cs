@@ -100,8 +100,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             
-            // Equal hash codes count as equality. On 64-bit builds, distinct addresses can collide
-            // and still compare equal.
+            // Equal native pointers count as equality.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

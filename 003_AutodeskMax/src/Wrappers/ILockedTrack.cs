@@ -101,8 +101,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             
-            // Compares hash codes of the native addresses. On 64-bit builds, different addresses
-            // can produce the same hash, so two distinct objects can test equal.
+            // Compares the native addresses.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

@@ -49,8 +49,8 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) {
         return false;
       }
-      // Uses the other object's Implementation hash, so a derived wrapper at the same address also
-      // matches.
+      // Uses the other object's Implementation pointer, so a derived wrapper at the same address
+      // also matches.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {

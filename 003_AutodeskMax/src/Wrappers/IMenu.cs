@@ -28,8 +28,9 @@ namespace Autodesk.Max.Wrappers
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(Autodesk.Max.IIMenuElement other)
 		{
-			// Identity is compared through hash codes against the other element's Implementation,
-			// so two distinct wrappers count as equal when their hash codes match.
+			// Identity is compared through native pointers against the other element's
+			// Implementation, so two distinct wrappers count as equal when their native pointers
+			// match.
 			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}

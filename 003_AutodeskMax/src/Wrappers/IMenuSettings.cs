@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IIMenuSettings other)
         {
             if (other is null) return false;
-            // The two are equal when their hash codes, taken from the native addresses, match.
+            // The two are equal when their native addresses match.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         

@@ -75,8 +75,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IIMenuTimer other)
         {
             if (other is null) return false;
-            // Equality compares hash codes taken from the native addresses, not the managed
-            // references.
+            // Equality compares the native addresses, not the managed references.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         

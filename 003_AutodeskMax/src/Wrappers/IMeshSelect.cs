@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IIMeshSelect other)
         {
             if (other is null) return false;
-            // Equality rests on hash codes from the native addresses, not on managed references.
+            // Equality rests on the native addresses, not on managed references.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         

@@ -61,8 +61,7 @@ namespace Autodesk.Max.Wrappers
 			return nativePointer_.GetHashCode();
 		}
 		/// <summary>
-		/// Compares hash codes, which for these wrappers are derived from native addresses.
-		/// Distinct addresses can share a hash on 64-bit, where IntPtr folds to 32 bits.
+		/// Compares native addresses.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIMultiMenu other)
 		{

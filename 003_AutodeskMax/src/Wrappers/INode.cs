@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers {
         {
             if (other == null)
                 return false;
-            // Identity is the native address hash, the same rule Noncopyable uses.
+            // Identity is the native address, the same rule Noncopyable uses.
             return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -68,7 +68,7 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 		{
 			return false;
 		}
-		// Equal when the pointer hash codes match; other must implement IImplementable.
+		// Equal when the native pointers match; other must implement IImplementable.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Two wrappers count as equal when the hashes of this wrapper and the other's
+        /// Two wrappers count as equal when the native pointers of this wrapper and the other's
         /// Implementation match.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]

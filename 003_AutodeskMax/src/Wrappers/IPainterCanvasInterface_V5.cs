@@ -69,7 +69,7 @@ public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedCont
 		{
 			return false;
 		}
-		// Pointer hash comparison; other must implement IImplementable.
+		// Native pointer comparison; other must implement IImplementable.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	

@@ -61,8 +61,8 @@ namespace Autodesk.Max.Wrappers {
     }
     
     /// <summary>
-    /// Compares this hash with the hash of other's Implementation, so an object that delegates to a
-    /// wrapper equals that wrapper.
+    /// Compares this native pointer with that of other's Implementation, so an object that
+    /// delegates to a wrapper equals that wrapper.
     /// </summary>
     [return:MarshalAs(UnmanagedType.U1)]
     virtual public bool Equals(Autodesk.Max.IIParamMap other) {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers {
 
         /// <summary>
         /// The hash is derived from the native pointer, so wrappers around the same native object
-        /// hash alike, and Equals compares by that hash.
+        /// hash alike, and Equals compares the pointers.
         /// </summary>
         public override unsafe int GetHashCode() {
             System.IntPtr ptr = (System.IntPtr)unmanaged();

@@ -75,8 +75,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Equal when both wrappers hold the same native address, compared through hash codes. Null
-		/// is never equal.
+		/// Equal when both wrappers hold the same native address. Null is never equal.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IIProjectionIntersector other)

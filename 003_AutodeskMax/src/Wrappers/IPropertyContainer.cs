@@ -89,8 +89,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Equal when both Implementation objects hash alike, which here means the same native
-            // address.
+            // Equal when both Implementation objects have the same native pointer, which here means
+            // the same native address.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 {
 	/// <summary>
 	/// Also implements the IMultiMenu container so it can be passed where a menu is expected;
-	/// equality goes through the shared hash-based identity.
+	/// equality goes through the shared pointer-based identity.
 	/// </summary>
 	public partial class IQuadMenu : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIQuadMenu, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIQuadMenu
 	{
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 		/// <summary>
-		/// Equal when the native-address hashes match. Null is never equal.
+		/// Equal when the native addresses match. Null is never equal.
 		/// </summary>
 		public virtual bool Equals(Autodesk.Max.IIMultiMenu other)
 		{

@@ -73,8 +73,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IIRTShaderNode other)
 		{
-			// Compares hash codes, which for these wrappers come from the native address. Two
-			// wrappers created separately for one pointer therefore compare equal.
+			// Compares native addresses. Two wrappers created separately for one pointer therefore
+			// compare equal.
 			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 		

@@ -68,9 +68,9 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality compares hash codes, which are the held native addresses, so two wrappers
-			// are equal exactly when they wrap the same pointer. The other side is reached through
-			// its Implementation, which must be a wrapper keyed the same way.
+			// Equality compares the held native addresses, so two wrappers are equal exactly when
+			// they wrap the same pointer. The other side is reached through its Implementation,
+			// which must be a wrapper keyed the same way.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

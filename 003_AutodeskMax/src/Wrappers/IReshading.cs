@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IIReshading other) {
             if ((object) other == null)
                 return false;
-            // Equal when both native pointers hash alike; other must also be an IImplementable.
+            // Equal when both native pointers match; other must also be an IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

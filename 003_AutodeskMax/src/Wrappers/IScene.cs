@@ -65,8 +65,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual bool Equals(Autodesk.Max.IIScene other)
 		{
 			if (other == null) { return false; }
-			// Compares hash codes of native addresses, so a distinct wrapper around the same
-			// IScene is equal.
+			// Compares native addresses, so a distinct wrapper around the same IScene is equal.
 			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}

@@ -41,8 +41,8 @@ namespace Autodesk.Max.Wrappers {
 			return this;
 		} }
 		/// <summary>
-		/// The hash code comes from the native address and Equals compares those codes, so wrappers
-		/// around the same native ISetKey are equal.
+		/// The hash code comes from the native address and Equals compares those addresses, so
+		/// wrappers around the same native ISetKey are equal.
 		/// </summary>
 		public override int GetHashCode() {
 			return ((IntPtr) this.unmanaged()).GetHashCode();

@@ -108,8 +108,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Compares hashes, so equality means sharing a native pointer. other must implement
-            // IImplementable.
+            // Compares native pointers, so equality means sharing a native pointer. other must
+            // implement IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 

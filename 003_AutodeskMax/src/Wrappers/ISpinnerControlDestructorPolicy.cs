@@ -72,8 +72,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality compares hash codes of the native addresses, reached through the other
-			// object's Implementation; null is never equal.
+			// Equality compares the native addresses, reached through the other object's
+			// Implementation; null is never equal.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 

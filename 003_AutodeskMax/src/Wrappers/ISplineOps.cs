@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers {
     }
     public virtual bool Equals(Autodesk.Max.IISplineOps other) {
       if (other == null) return false;
-      // The other side is compared through its Implementation's hash, so wrappers of different
+      // The other side is compared through its Implementation's pointer, so wrappers of different
       // types over one pointer match.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }

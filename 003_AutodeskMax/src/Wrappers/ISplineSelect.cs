@@ -46,8 +46,8 @@ namespace Autodesk.Max.Wrappers {
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelect other) {
       if (other == null) return false;
-      // Compares against the hash of other's Implementation, so equality follows the native
-      // address.
+      // Compares against the native pointer of other's Implementation, so equality follows the
+      // native address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelect); }

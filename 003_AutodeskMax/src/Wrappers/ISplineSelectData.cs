@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers {
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelectData other) {
       if (other == null) return false;
-      // The other hash is taken from other's Implementation, so the result tracks the native
+      // The other pointer is taken from other's Implementation, so the result tracks the native
       // address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }

@@ -31,8 +31,8 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Accepts any vertex shader wrapper, not only IStdDualVS, and compares address hash
-			// codes through its Implementation.
+			// Accepts any vertex shader wrapper, not only IStdDualVS, and compares native addresses
+			// through its Implementation.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}
 	}

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality is a comparison of address hash codes through the other object's
+			// Equality is a comparison of native addresses through the other object's
 			// Implementation; null is never equal.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}

@@ -46,7 +46,8 @@ namespace Autodesk.Max.Wrappers {
     }
     public virtual bool Equals(Autodesk.Max.IISubMtlAPI other) {
       if (other == null) return false;
-      // Compares with the hash of other's Implementation, so equality follows the native pointer.
+      // Compares with the native pointer of other's Implementation, so equality follows the native
+      // pointer.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISubMtlAPI); }

@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
             return ptr.GetHashCode();
         }
         /// <summary>
-        /// Compares two objects based on their hash codes.
+        /// Compares two objects based on their native pointers.
         /// </summary>
         /// <param name="other">Other object to compare.</param>
         /// <returns>True if equals – is the same object, false if not equal.</returns>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
 
-            // If the hash codes are the same, they are the same.
+            // If the native pointers are the same, they are the same.
             return (((Autodesk.Max.IImplementable)other).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer == ((global::Autodesk.Max.INativeObject)this).NativePointer;
         }
 

@@ -74,8 +74,8 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IITreeEnumProc other)
         {
             if (other == null) return false;
-            // Equality is decided by hash codes, which these wrappers take from the native
-            // address. Two wrappers are equal when they hold the same pointer.
+            // Equality is decided by the native address. Two wrappers are equal when they hold the
+            // same pointer.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

@@ -115,8 +115,8 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual bool Equals(Autodesk.Max.IIUnReplaceableControl other) {
          if (object.ReferenceEquals(other, null)) return false;
-         // Equality compares hash codes of the pointers, so two distinct wrappers over one native
-         // object are equal.
+         // Equality compares the native pointers, so two distinct wrappers over one native object
+         // are equal.
          return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
            

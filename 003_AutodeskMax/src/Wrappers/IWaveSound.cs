@@ -64,8 +64,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Wrappers are equal when the hashes of their native pointers match. Null is never
-            // equal.
+            // Wrappers are equal when their native pointers match. Null is never equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Two wrappers around one native filter compare equal because both hash the same
+			// Two wrappers around one native filter compare equal because both hold the same
 			// IntPtr.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1u : 0u) != 0;
 		}

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality compares the hashes of the native addresses, not the wrapper references.
+            // Equality compares the native addresses, not the wrapper references.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

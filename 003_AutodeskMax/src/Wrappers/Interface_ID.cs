@@ -82,8 +82,8 @@ namespace Autodesk.Max.Wrappers
         return false;
       }
 
-      // Two wrappers are equal when their native addresses hash alike, whatever wrapper instances
-      // they are.
+      // Two wrappers are equal when their native addresses match, whatever wrapper instances they
+      // are.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     

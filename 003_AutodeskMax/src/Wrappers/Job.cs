@@ -68,7 +68,7 @@ public virtual bool Equals(IJob other) {
 if (other == null)
  return false;
 
-// Equality compares pointer hash codes, so it follows the native object rather than the wrapper
+// Equality compares native pointers, so it follows the native object rather than the wrapper
 // instance.
 return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 			{
 					return false;
 			}
-			// Separate wrappers around one native pointer compare equal, since each hashes that
+			// Separate wrappers around one native pointer compare equal, since each holds that
 			// pointer.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(IListenerMessageData other)
 		{
 			if (other == null) return false;
-			// Equality compares hash codes, so two wrappers over the same native pointer are
+			// Equality compares native pointers, so two wrappers over the same native pointer are
 			// equal.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)other).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;			
 		}

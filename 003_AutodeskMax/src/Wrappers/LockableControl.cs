@@ -52,8 +52,8 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         /// <summary>
-        /// Equality with a locked track uses the hash of the inherited wrapper, so matching depends
-        /// on how Control computes GetHashCode.
+        /// Equality with a locked track uses the native pointer of the inherited wrapper, so
+        /// matching depends on how Control reports NativePointer.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IILockedTrack other)
@@ -61,8 +61,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             
-            // Equal hash codes are treated as equality, so different objects whose hashes collide
-            // also compare equal.
+            // Equal native pointers are treated as equality.
             return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }

@@ -52,8 +52,8 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         /// <summary>
-        /// Matches a locked track by the hash of the inherited StdControl wrapper, not by the
-        /// locked-track address.
+        /// Matches a locked track by the native pointer of the inherited StdControl wrapper, not by
+        /// the locked-track address.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IILockedTrack other)
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             
-            // Equal hash codes count as equal, so hash collisions also compare equal.
+            // Equal native pointers count as equal.
             return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }

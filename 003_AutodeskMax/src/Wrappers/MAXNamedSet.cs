@@ -38,9 +38,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs (UnmanagedType.U1)]
 		public new bool Equals(Autodesk.Max.ICollection other){
 			
-			// Null gives false. Otherwise this object's hash code is compared with that of other's
-			// Implementation. Because the method is declared new, it is chosen only when the
-			// argument's static type is ICollection.
+			// Null gives false. Otherwise this object's native pointer is compared with that of
+			// other's Implementation. Because the method is declared new, it is chosen only when
+			// the argument's static type is ICollection.
 			if(other==null) return false;
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}

@@ -53,8 +53,8 @@ namespace Autodesk.Max.Wrappers
 		public new bool Equals(Autodesk.Max.ICollection other){
 
 			if(other==null) return false;
-			// Compares this object's hash code with that of other's Implementation. other must be
-			// IImplementable, otherwise the cast throws.
+			// Compares this object's native pointer with that of other's Implementation. other must
+			// be IImplementable, otherwise the cast throws.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 

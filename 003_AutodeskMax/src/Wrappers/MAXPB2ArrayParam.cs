@@ -51,7 +51,7 @@ public partial class MAXPB2ArrayParam : MAXWrapper, global::Autodesk.Max.IMAXPB2
 		{
 			return false;
 		}
-		// Equality is decided only by comparing this wrapper's hash code with that of other's
+		// Equality is decided only by comparing this wrapper's native pointer with that of other's
 		// Implementation; other must implement IImplementable or the cast throws.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

@@ -26,8 +26,8 @@ public partial class MAXScript_TLS :
     { return ((IntPtr) @unmanaged()).GetHashCode(); }
 
     /// <summary>
-    /// Two wrappers are equal when the hashes of their native pointers match, so separate wrappers
-    /// of one native object compare equal.
+    /// Two wrappers are equal when their native pointers match, so separate wrappers of one native
+    /// object compare equal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMAXScript_TLS other)

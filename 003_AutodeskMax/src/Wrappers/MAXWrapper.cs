@@ -134,9 +134,9 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			// Identity comes from comparing hash codes, not pointers: this wrapper's hash against
-			// the hash of other's Implementation, so a foreign ICollectable is compared through
-			// what it wraps.
+			// Identity comes from comparing native pointers: this wrapper's pointer against the
+			// pointer of other's Implementation, so a foreign ICollectable is compared through what
+			// it wraps.
 			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality is identity of the wrapped edge, taken from the address hashes, not a
+            // Equality is identity of the wrapped edge, taken from the native addresses, not a
             // comparison of its vertices or faces.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

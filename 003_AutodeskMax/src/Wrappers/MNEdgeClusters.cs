@@ -62,8 +62,8 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
         return tmp.GetHashCode();
     }
     /// <summary>
-    /// Null gives false. Otherwise this compares the hash of the other side's Implementation, which
-    /// is its native address when it is one of these wrappers.
+    /// Null gives false. Otherwise this compares the native pointer of the other side's
+    /// Implementation, which is its native address when it is one of these wrappers.
     /// </summary>
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMNEdgeClusters other)

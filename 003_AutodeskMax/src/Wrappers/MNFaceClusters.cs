@@ -57,8 +57,8 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
         return tmp.GetHashCode();
     }
     /// <summary>
-    /// Null gives false. Otherwise compares hashes, which for these wrappers are native addresses,
-    /// so two wrappers over one object are equal.
+    /// Null gives false. Otherwise compares native addresses, so two wrappers over one object are
+    /// equal.
     /// </summary>
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMNFaceClusters other)

@@ -108,8 +108,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null)
                 return false;
-            // Equality here means the pointer-based hash codes match. Two separate wrappers over
-            // one native object therefore compare equal.
+            // Equality here means the native pointers match. Two separate wrappers over one native
+            // object therefore compare equal.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 

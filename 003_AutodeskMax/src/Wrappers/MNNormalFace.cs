@@ -115,8 +115,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null)
                 return false;
-            // Wrappers are equal when the hashes of their native pointers match, so separate
-            // wrappers of one face compare equal.
+            // Wrappers are equal when their native pointers match, so separate wrappers of one face
+            // compare equal.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 

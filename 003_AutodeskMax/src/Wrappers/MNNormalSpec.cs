@@ -281,7 +281,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.IFlagUser other)
     {
       if (other == null) return false;
-      // Wrappers count as equal when their hash codes match, so equality follows GetHashCode
+      // Wrappers count as equal when their native pointers match, so equality follows NativePointer
       // rather than the managed reference. other must implement IImplementable or the cast throws.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }

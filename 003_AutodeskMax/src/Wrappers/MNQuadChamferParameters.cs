@@ -99,8 +99,8 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                // Equality compares the hash codes of the two Implementation objects, so
-                // other.Implementation must not be null.
+                // Equality compares the native pointers of the two Implementation objects, so a
+                // null other.Implementation is never equal.
                 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }

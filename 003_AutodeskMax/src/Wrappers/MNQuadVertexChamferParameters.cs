@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) {
         return false;
       }
-      // Hash codes come from the address, so two wrappers of the same native object compare equal.
+      // Equality compares the address, so two wrappers of the same native object compare equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {

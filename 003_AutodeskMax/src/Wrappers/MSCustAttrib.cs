@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
       return (global::MSCustAttrib*)unmanaged();
     }
     /// <summary>
-    /// Equality is by hash code of the other object's Implementation, so the argument must
+    /// Equality is by native pointer of the other object's Implementation, so the argument must
     /// implement IImplementable.
     /// </summary>
     public new virtual bool Equals(Autodesk.Max.IISubMap other) {

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
     {
       if(other == null)
         return false;
-      // Equal when the other's Implementation hashes to the same address-derived value.
+      // Equal when the other's Implementation has the same native address.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
     }
 

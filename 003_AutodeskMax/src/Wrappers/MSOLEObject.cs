@@ -70,8 +70,7 @@ public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObjec
     if ((object) other == null) {
       return false;
     }
-    // Compares hash codes only, so wrappers for different pointers whose hashes collide also
-    // compare equal.
+    // Compares native pointers only.
     return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 

@@ -217,7 +217,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     {
       return false;
     }
-    // Hash codes only, so distinct descriptors can compare equal.
+    // Compares native pointers only.
     return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(object)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 }

@@ -162,8 +162,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Identity is decided by comparing this object's hash code with the hash code of
-            // other's Implementation. A non-null other that is not IImplementable throws
+            // Identity is decided by comparing this object's native pointer with that of other's
+            // Implementation. A non-null other that is not IImplementable throws
             // InvalidCastException.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }

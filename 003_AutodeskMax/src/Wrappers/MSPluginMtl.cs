@@ -112,13 +112,13 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
   [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
   public virtual bool Equals(Autodesk.Max.ICollectable other)
   {
-    // Never equal to null; otherwise equality is decided by comparing hash codes of the two
-    // implementations.
+    // Never equal to null; otherwise equality is decided by comparing the native pointers of the
+    // two implementations.
     if ((object)@other == null)
     {
       return false;
     }
-    // Two different objects can share a hash code, so this can report true for distinct objects.
+    // Compares native pointers, so this reports true only for wrappers of the same native object.
     return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(object)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 }

@@ -211,8 +211,8 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals( Autodesk.Max.ICollectable other )
 		{
 			
-			// Null never compares equal. Otherwise equality rests only on this wrapper's hash code
-			// matching that of other.Implementation.
+			// Null never compares equal. Otherwise equality rests only on this wrapper's native
+			// pointer matching that of other.Implementation.
 			if ( other == null )
 				return false;
 			

@@ -210,7 +210,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals( Autodesk.Max.ICollectable other )
 		{
 			
-			// Null is never equal. Otherwise only the hash codes of this wrapper and
+			// Null is never equal. Otherwise only the native pointers of this wrapper and
 			// other.Implementation are compared.
 			if ( other == null )
 				return false;

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual new bool Equals(Autodesk.Max.ICollectable other)
 		{
-			// Equality rests only on hash codes: this object's against the hash of other's
+			// Equality rests only on native pointers: this object's against the pointer of other's
 			// Implementation. other must implement IImplementable or the cast throws.
 			if (other == null) {
 				return false;

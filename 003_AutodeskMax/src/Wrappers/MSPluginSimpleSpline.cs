@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual new bool Equals(Autodesk.Max.ICollectable other)
 		{
-			// Compares this object's hash with the hash of other's Implementation. other must
+			// Compares this object's native pointer with that of other's Implementation. other must
 			// implement IImplementable or the cast throws.
 			if (other == null) {
 				return false;

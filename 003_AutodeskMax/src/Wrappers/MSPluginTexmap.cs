@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual new bool Equals(Autodesk.Max.ICollectable other)
 		{
-			// The result depends only on hash codes, taken from this object and from other's
+			// The result depends only on native pointers, taken from this object and from other's
 			// Implementation. A non-IImplementable other throws.
 			if (other == null) {
 				return false;

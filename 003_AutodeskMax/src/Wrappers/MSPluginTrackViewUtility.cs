@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual new bool Equals(Autodesk.Max.ICollectable other)
 		{
-			// Equality is decided by hash codes only: this object's against other's
+			// Equality is decided by native pointers only: this object's against other's
 			// Implementation. other must implement IImplementable.
 			if (other == null) {
 				return false;

@@ -65,8 +65,8 @@ namespace Autodesk.Max.Wrappers
         }
         
         /// <summary>
-        /// Compares the hash codes of the native addresses, so wrappers created separately for one
-        /// native object compare equal.
+        /// Compares the native addresses, so wrappers created separately for one native object
+        /// compare equal.
         /// </summary>
         public virtual bool Equals(global::Autodesk.Max.IMXSEditor_Interface other)
         {

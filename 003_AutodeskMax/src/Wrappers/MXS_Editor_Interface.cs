@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
         }
         
         /// <summary>
-        /// Equal hash codes of the native addresses count as the same editor interface.
+        /// Equal native addresses count as the same editor interface.
         /// </summary>
         public virtual bool Equals(global::Autodesk.Max.IMXS_Editor_Interface other)
         {

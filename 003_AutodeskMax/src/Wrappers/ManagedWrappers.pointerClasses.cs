@@ -113,8 +113,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       else {
-        // Equality is decided by comparing hash codes, and those hash codes come from native
-        // addresses.
+        // Equality is decided by comparing native addresses.
         var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;
@@ -349,7 +348,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       else {
-        // Two wrappers count as equal when their native addresses give the same hash.
+        // Two wrappers count as equal when their native addresses match.
         var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;

@@ -82,8 +82,8 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IMapBitArray other) {
 			if (other == null)
 				return false;
-			// Compares the hashes of the native addresses, which is identity and not bit contents.
-			// OperatorEquals asks the native side instead.
+			// Compares the native addresses, which is identity and not bit contents. OperatorEquals
+			// asks the native side instead.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

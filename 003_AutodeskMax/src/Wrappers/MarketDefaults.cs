@@ -59,9 +59,8 @@ namespace Autodesk.Max.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IMarketDefaults other) {
             if ((object)other != null) {
-                // Equality compares hashes taken from native addresses. Two wrappers around the
-                // same native object therefore count as equal, whichever wrapper instances they
-                // are.
+                // Equality compares native addresses. Two wrappers around the same native object
+                // therefore count as equal, whichever wrapper instances they are.
                 return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
             } else {
                 return false;

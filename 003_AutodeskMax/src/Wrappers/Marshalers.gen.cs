@@ -233,8 +233,8 @@ namespace Autodesk.Max.Wrappers {
             if (other == null) {
                 return (false);
             }
-            // Compares hash codes, which come from native addresses, rather than references. The
-            // other object is cast to IImplementable, so it must implement that interface.
+            // Compares native addresses rather than references. The other object is cast to
+            // IImplementable, so it must implement that interface.
             return (((byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0))!=0);
         }
         public override unsafe System.Boolean Equals(System.Object obj) {

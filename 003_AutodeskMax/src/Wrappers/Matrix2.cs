@@ -196,8 +196,8 @@ namespace Autodesk.Max.Wrappers
         }
         
         /// <summary>
-        /// Compares the hashes of both implementations, so wrappers with matching native-address
-        /// hashes are equal whatever their owning flags.
+        /// Compares the native pointers of both implementations, so wrappers with matching native
+        /// addresses are equal whatever their owning flags.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IMatrix3Stack other)
@@ -705,7 +705,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IMaxLocaleHandler other)
         {
-            // Equal when the native-address hashes match, regardless of owning flags.
+            // Equal when the native addresses match, regardless of owning flags.
             return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

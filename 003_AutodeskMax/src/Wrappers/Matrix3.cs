@@ -89,9 +89,9 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // This compares the hashes of the wrapped addresses, which tests identity of the
-            // native matrix rather than its values. Value comparisons go through the native Equals
-            // and OperatorEquals calls.
+            // This compares the wrapped addresses, which tests identity of the native matrix rather
+            // than its values. Value comparisons go through the native Equals and OperatorEquals
+            // calls.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -77,8 +77,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares this pointer's hash with the other wrapper's Implementation hash, so
-            // equality follows the native address, not the wrapper instance.
+            // Compares this pointer with the other wrapper's Implementation pointer, so equality
+            // follows the native address, not the wrapper instance.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)

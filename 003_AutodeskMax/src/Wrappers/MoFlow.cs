@@ -60,8 +60,8 @@ namespace Autodesk.Max.Wrappers
 			{
 					return false;
 			}
-			// Equality follows the pointer's hash, so wrappers made at different times for one
-			// object are equal.
+			// Equality follows the pointer, so wrappers made at different times for one object are
+			// equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -54,8 +54,8 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// The hash comes from the native pointer alone. Equals depends on this, so don't fold any
-        /// other state in.
+        /// The hash comes from the native pointer alone. Equals compares that pointer, so don't
+        /// fold any other state in.
         /// </summary>
         public override unsafe int GetHashCode()
         {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Compares pointer hashes, so wrappers of the same native object are equal whatever their
+        /// Compares native pointers, so wrappers of the same native object are equal whatever their
         /// owning flag.
         /// </summary>
         public virtual bool Equals(IModContextEnumProc other)

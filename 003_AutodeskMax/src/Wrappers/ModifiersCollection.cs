@@ -87,9 +87,9 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public virtual int IndexOf(IModifier value) {
-            // Entries are matched by GetHashCode rather than by reference, so a different wrapper
-            // instance with an equal hash code counts as a match. A null value matches a null
-            // entry. The method returns -1 on an empty stack or when nothing matches.
+            // Entries are matched by Equals rather than by reference, so a different wrapper
+            // instance that compares equal counts as a match. A null value matches a null entry.
+            // The method returns -1 on an empty stack or when nothing matches.
             for (uint i = 0; i < (uint)this.Count; ++i) {
                 if (((value == null) && (this[(int)i] == null))
                     || ((value != null) && (this[(int)i] != null) && (this[(int)i].Equals((object)value)))) {

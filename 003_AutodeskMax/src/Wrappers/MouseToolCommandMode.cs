@@ -20,8 +20,8 @@ namespace Autodesk.Max.Wrappers
         public unsafe virtual global::CommandMode* unmanagedCommandMode() { return (global::CommandMode*)unmanaged(); }
 
         /// <summary>
-        /// Two objects are equal when their native pointers hash alike, the same rule the other
-        /// wrappers use.
+        /// Two objects are equal when their native pointers match, the same rule the other wrappers
+        /// use.
         /// </summary>
         public virtual bool Equals(ICommandMode other)
         {

@@ -84,8 +84,8 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 		{
 			return false;
 		}
-		// Equality compares the hash of each native address, so other's Implementation must be a
-		// wrapper of this kind.
+		// Equality compares each native address, so other's Implementation must be a wrapper of
+		// this kind.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 

@@ -83,8 +83,8 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 		{
 			return false;
 		}
-		// This compares the native-address hashes, so other's Implementation must wrap a native
-		// object in the same way.
+		// This compares the native addresses, so other's Implementation must wrap a native object
+		// in the same way.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 

@@ -55,8 +55,8 @@ namespace Autodesk.Max.Wrappers
             return ptr.GetHashCode();
         }
         /// <summary>
-        /// Equality compares these pointer-based hash codes and reaches other's code through its
-        /// Implementation object.
+        /// Equality compares native pointers and reaches other's pointer through its Implementation
+        /// object.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.INURBSSet other)
         {

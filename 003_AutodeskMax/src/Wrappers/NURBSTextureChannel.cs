@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			// Equality compares native-address hashes, not managed identity. Two wrappers made by
+			// Equality compares native addresses, not managed identity. Two wrappers made by
 			// MarshalNativeToManaged for one address compare equal.
 			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
 		}

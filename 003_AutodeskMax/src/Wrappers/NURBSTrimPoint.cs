@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers{
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(Autodesk.Max.INURBSTrimPoint other) {
 			if(other == null) return false;
-			// Equality compares hash codes, which are native addresses, not wrapper references.
+			// Equality compares native addresses, not wrapper references.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -59,8 +59,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((object)other == null)
                 return false;
-            // Equality compares hashes. On 64-bit, IntPtr hashing folds the address, so two
-            // different pointers can collide and compare equal.
+            // Equality compares native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INameChange other)
         {
             if (other is null) return false;
-            // Equality compares pointer hashes, not the name text, so two structs holding the same
+            // Equality compares native pointers, not the name text, so two structs holding the same
             // old name are unequal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

@@ -104,8 +104,8 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
 
-            // Compares native addresses by hash; two wrappers over the same pointer are equal even
-            // when they are different managed objects.
+            // Compares native addresses; two wrappers over the same pointer are equal even when
+            // they are different managed objects.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.IImplementable)(other)).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -94,8 +94,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((object)other == null)
 				return false;
-			// Equality compares hashes, so it means "same native address" as seen through
-			// IntPtr.GetHashCode.
+			// Equality compares native pointers, so it means "same native address".
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;

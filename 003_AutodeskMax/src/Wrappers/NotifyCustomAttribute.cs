@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyCustomAttribute other)
         {
             if (other is null) return false;
-            // Two wrappers are equal when their pointer hashes match, regardless of field
+            // Two wrappers are equal when their native pointers match, regardless of field
             // contents.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((object)other == null)
 				return false;
-			// Equality rests only on matching hashes of the native address.
+			// Equality rests only on matching native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;

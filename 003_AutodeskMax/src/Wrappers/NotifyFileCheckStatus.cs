@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((object)other == null)
 				return false;
-			// Two wrappers are equal when their native addresses hash to the same value.
+			// Two wrappers are equal when their native addresses are the same.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;

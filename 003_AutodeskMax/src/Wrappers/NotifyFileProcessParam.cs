@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyFileProcessParam other)
         {
             if (other is null) return false;
-            // Equality is by pointer hash, not by the IType value.
+            // Equality is by native pointer, not by the IType value.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

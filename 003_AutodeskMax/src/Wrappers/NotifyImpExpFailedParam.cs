@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((object)other == null)
 				return false;
-			// Equality is decided by comparing the hashes of the native addresses.
+			// Equality is decided by comparing the native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyInfo other)
         {
             if (other is null) return false;
-            // Equal pointer hashes mean equal, whatever Intcode or CallParam hold.
+            // Equal native pointers mean equal, whatever Intcode or CallParam hold.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

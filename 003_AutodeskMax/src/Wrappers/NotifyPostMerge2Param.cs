@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyPostMerge2Param other)
         {
             if (other is null) return false;
-            // Equality compares pointer hashes, not FileSaveVersion.
+            // Equality compares native pointers, not FileSaveVersion.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

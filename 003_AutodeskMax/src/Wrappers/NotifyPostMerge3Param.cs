@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyPostMerge3Param other)
         {
             if (other is null) return false;
-            // Equality is by pointer hash; StructSize is not compared.
+            // Equality is by native pointer; StructSize is not compared.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((object)other == null)
 				return false;
-			// Equality compares hashes of the native addresses.
+			// Equality compares the native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return ret;

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(INotifyPostOpenParam other)
         {
             if (other is null) return false;
-            // Equality compares pointer hashes, not FileIOType.
+            // Equality compares native pointers, not FileIOType.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -88,8 +88,8 @@ namespace Autodesk.Max.Wrappers {
             if ((other == null)) {
                 return false;
             }
-            // Compares hash codes, that is the native addresses. The other object must be
-            // IImplementable, or the cast throws.
+            // Compares the native addresses. The other object must be IImplementable, or the cast
+            // throws.
             bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             System.GC.KeepAlive(this);
             return __result;

@@ -115,8 +115,8 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		/// <summary>
-		/// Equality compares the native addresses through their hash codes, so separate wrappers of
-		/// one native object are equal. Null is never equal.
+		/// Equality compares the native addresses, so separate wrappers of one native object are
+		/// equal. Null is never equal.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IObjectWrapper other)

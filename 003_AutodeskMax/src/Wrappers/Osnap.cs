@@ -71,7 +71,7 @@ public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 		{
 			return false;
 		}
-		// Compares pointer hash codes; other must implement IImplementable.
+		// Compares native pointers; other must implement IImplementable.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	

@@ -63,8 +63,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual bool Equals(Autodesk.Max.IParamMap2UserDlgProc other)
 		{
 			if (other == null) { return false; }
-			// Equal when the hash codes of both native addresses match, whichever managed wrappers
-			// hold them.
+			// Equal when both native addresses match, whichever managed wrappers hold them.
 			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers {
       }
       
       /// <summary>
-      /// Hashes the native address; Equals compares these hashes, so wrappers over one system are
+      /// Hashes the native address; Equals compares the addresses, so wrappers over one system are
       /// equal.
       /// </summary>
       unsafe public override int GetHashCode() {

@@ -865,7 +865,7 @@ namespace Autodesk.Max.Wrappers
         }
         /// <summary>
         /// All five Equals overloads share one rule. Null is never equal, and otherwise only the
-        /// hash code of this wrapper is compared with that of the other's Implementation.
+        /// native pointer of this wrapper is compared with that of the other's Implementation.
         /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual System.Boolean Equals(Autodesk.Max.IAttachMatDlgUser other)
@@ -886,7 +886,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Same rule as the other overloads: null is false, otherwise the hash codes are
+            // Same rule as the other overloads: null is false, otherwise the native pointers are
             // compared.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Same rule: null is false, otherwise the hash codes are compared.
+            // Same rule: null is false, otherwise the native pointers are compared.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -907,7 +907,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Same rule: null is false, otherwise the hash codes are compared.
+            // Same rule: null is false, otherwise the native pointers are compared.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -917,7 +917,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Same rule: null is false, otherwise the hash codes are compared.
+            // Same rule: null is false, otherwise the native pointers are compared.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }

@@ -112,8 +112,8 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.ICollectable other)
     {
-      // Two collectables are treated as equal when their hash codes match; a null argument gives
-      // false.
+      // Two collectables are treated as equal when their native pointers match; a null argument
+      // gives false.
       return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer != false;
     }
   }

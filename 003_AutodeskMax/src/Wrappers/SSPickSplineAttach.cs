@@ -57,8 +57,8 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                // Equality is by hash code: true whenever this object's hash matches
-                // other.Implementation's hash.
+                // Equality is by native pointer: true whenever this object's pointer matches
+                // other.Implementation's pointer.
                 return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
             }
         }

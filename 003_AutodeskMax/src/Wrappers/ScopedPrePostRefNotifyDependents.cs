@@ -26,8 +26,7 @@ public class ScopedPrePostRefNotifyDependents :
     { return ((IntPtr) @unmanaged()).GetHashCode(); }
 
     /// <summary>
-    /// Equality compares the hashes of native pointers, so two wrappers around one native object
-    /// are equal.
+    /// Equality compares native pointers, so two wrappers around one native object are equal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IScopedPrePostRefNotifyDependents other)

@@ -38,10 +38,9 @@ namespace Autodesk.Max.Wrappers
             if ((other == null)) {
                 return false;
             }
-            // Equality is decided by hash codes only: this set's GetHashCode against that of the
-            // other collection's Implementation object. Two distinct objects whose hash codes
-            // collide would also compare equal, and other must implement IImplementable or the
-            // cast throws.
+            // Equality is decided by native pointers only: this set's NativePointer against that of
+            // the other collection's Implementation object. other must implement IImplementable or
+            // the cast throws.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }

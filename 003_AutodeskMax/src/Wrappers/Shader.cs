@@ -45,8 +45,8 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
 
-            // Equality rests only on hash codes. The other object must be IImplementable, or the
-            // cast throws InvalidCastException.
+            // Equality rests only on native pointers. The other object must be IImplementable, or
+            // the cast throws InvalidCastException.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
 

@@ -30,9 +30,9 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe global::SplineShape* unmanagedSplineShape() { return this.unmanaged(); } 
 
     /// <summary>
-    /// Each of these Equals overloads compares this wrapper's hash with the hash of other's
-    /// Implementation. A SplineShape therefore matches a wrapper of any listed interface whose hash
-    /// agrees. other must be IImplementable, or the cast throws.
+    /// Each of these Equals overloads compares this wrapper's native pointer with that of other's
+    /// Implementation. A SplineShape therefore matches a wrapper of any listed interface whose
+    /// native pointer agrees. other must be IImplementable, or the cast throws.
     /// </summary>
     public virtual bool Equals(Autodesk.Max.IAttachMatDlgUser other) {
       if (other == null) return false;

@@ -74,8 +74,8 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.IIPatchOps other)
     {
       if (other == null) return false;
-      // Equality compares pointer hash codes, so wrappers made separately for the same native
-      // object are equal though not reference-equal.
+      // Equality compares native pointers, so wrappers made separately for the same native object
+      // are equal though not reference-equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.IIPatchSelectData other)
     {
       if (other == null) return false;
-      // This matches by pointer hash, so a separate wrapper around the same IPatchSelectData
+      // This matches by native pointer, so a separate wrapper around the same IPatchSelectData
       // pointer counts as equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
       return ((System.IntPtr)unmanaged()).GetHashCode();
     }
     /// <summary>
-    /// Equality compares hash codes, which follow the native address.
+    /// Equality compares native addresses.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITabDialogPointer other)
     {

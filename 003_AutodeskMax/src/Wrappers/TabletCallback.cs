@@ -39,8 +39,8 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals(ITabletCallback other) {
       // needed to handle equality testing with null
       if (other == null) return false;
-      // Equality is a hash comparison of the two Implementations, so two wrappers over one pointer
-      // are equal.
+      // Equality is a native pointer comparison of the two Implementations, so two wrappers over
+      // one pointer are equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     

@@ -41,8 +41,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals(ITabletManager other) {
       // needed to handle equality testing with null
       if (other == null) return false;
-      // This is true only when the other's Implementation hashes like an IntPtr of the same
-      // pointer.
+      // This is true only when the other's Implementation has the same native pointer.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     

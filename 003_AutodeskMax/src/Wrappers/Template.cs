@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     /// <summary>
-    /// The hash comes from the native address, and Equals compares these hashes.
+    /// The hash comes from the native address, and Equals compares these addresses.
     /// </summary>
     public override unsafe int GetHashCode()
     {

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         /// <summary>
-        /// Compares by the native address hash, so distinct wrappers of the same native object are
+        /// Compares by the native address, so distinct wrappers of the same native object are
         /// equal.
         /// </summary>
         virtual public bool Equals(Autodesk.Max.ITexHandleMaker other) {

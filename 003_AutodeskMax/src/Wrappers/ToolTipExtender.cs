@@ -78,8 +78,8 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(IToolTipExtender other)
     {
-      // Equality compares hash codes, not references. other's Implementation supplies its code, so
-      // a wrapper equals any wrapper of the same native address.
+      // Equality compares native pointers, not references. other's Implementation supplies its
+      // pointer, so a wrapper equals any wrapper of the same native address.
       return other != null && (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 

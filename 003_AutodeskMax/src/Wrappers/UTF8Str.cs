@@ -68,8 +68,8 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual object Implementation   { get { return this; } }
 		
 		/// <summary>
-		/// The hash follows the native address, and Equals compares only these hashes. Two wrappers
-		/// around one string are therefore equal even if only one owns it.
+		/// The hash follows the native address, and Equals compares only these addresses. Two
+		/// wrappers around one string are therefore equal even if only one owns it.
 		/// </summary>
 		unsafe public override int GetHashCode() {
 			IntPtr unmanagedPointer = (IntPtr)unmanaged();

@@ -267,8 +267,8 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs( UnmanagedType.U1 )]
     public virtual bool Equals( Autodesk.Max.IImpNode other )
     {
-      // Equality compares hash codes of native addresses, reached through Implementation. A
-      // wrapper and an object that forwards to it therefore compare equal.
+      // Equality compares native addresses, reached through Implementation. A wrapper and an object
+      // that forwards to it therefore compare equal.
       return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]

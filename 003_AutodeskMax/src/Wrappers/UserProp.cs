@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 		
 		/// <summary>
 		/// Two wrappers around one native object hash alike, whatever their ownership. Equals
-		/// compares only these hashes.
+		/// compares only their native addresses.
 		/// </summary>
 		unsafe public override int GetHashCode() {
 			IntPtr unmanagedPointer = (IntPtr)unmanaged();

@@ -81,8 +81,8 @@ namespace Autodesk.Max.Wrappers
 		{
             if (other == null)
                 return false;
-			// Equality compares hash codes, which come from the native address, so two wrappers
-			// around the same native object are equal.
+			// Equality compares native addresses, so two wrappers around the same native object are
+			// equal.
 			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual object Implementation => this;
 
 		/// <summary>
-		/// Two wrappers around one native address hash alike, which is what Equals compares.
+		/// Two wrappers around one native address hash alike, and Equals compares that address.
 		/// </summary>
 		public unsafe override int GetHashCode()
 		{

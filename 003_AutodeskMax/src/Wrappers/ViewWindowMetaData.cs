@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual object Implementation => this;
 
 		/// <summary>
-		/// The same native address gives the same hash, and Equals relies on that.
+		/// The same native address gives the same hash.
 		/// </summary>
 		public unsafe override int GetHashCode()
 		{

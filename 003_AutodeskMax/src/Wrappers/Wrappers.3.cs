@@ -87,8 +87,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Two wrappers are equal when their native pointers hash alike, so separate wrappers
-            // over the same native layout_data compare equal. The field values are never compared.
+            // Two wrappers are equal when their native pointers match, so separate wrappers over
+            // the same native layout_data compare equal. The field values are never compared.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
@@ -611,8 +611,8 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Identity comparison: this is true only when both wrappers hash their native pointers
-            // alike. Two distinct matrices with equal values compare false here; use
+            // Identity comparison: this is true only when both wrappers hold the same native
+            // pointer. Two distinct matrices with equal values compare false here; use
             // OperatorEquals or Equals(M, epsilon) to compare values.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }

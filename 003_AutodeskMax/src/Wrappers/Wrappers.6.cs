@@ -467,8 +467,8 @@ public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_
   public virtual bool Equals(Igbuff_chan_code other) {
     if (other == null)
       return false;
-    // Compares hash codes taken from the implementations, so a proxy and the wrapper it forwards
-    // to compare equal.
+    // Compares native pointers taken from the implementations, so a proxy and the wrapper it
+    // forwards to compare equal.
     return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 

@@ -78,8 +78,8 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Hash codes come from native addresses, so two wrappers over one native object
-            // compare equal.
+            // Equality compares native addresses, so two wrappers over one native object compare
+            // equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

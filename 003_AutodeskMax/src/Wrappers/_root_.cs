@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Hash codes come from native addresses, so two wrappers over the same native object
+            // Equality compares native addresses, so two wrappers over the same native object
             // compare equal whatever their owning flags.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 			{
 					return false;
 			}
-			// Wrappers built separately for one native animal are equal, since both hash the same
+			// Wrappers built separately for one native animal are equal, since both hold the same
 			// pointer.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality is by native address, via the hash code.
+            // Equality is by native address.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares native addresses through GetHashCode.
+            // Compares native addresses through NativePointer.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -125,8 +125,8 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 	}
 	[return:MarshalAs(UnmanagedType.U1)]
 	public virtual bool Equals(IUVTangentVectors other) {
-		// Equality compares hashes of native addresses, not tangent values. A wrapper from another
-		// source is compared through its Implementation.
+		// Equality compares native addresses, not tangent values. A wrapper from another source is
+		// compared through its Implementation.
 		return other==null?false:((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	[return:MarshalAs(UnmanagedType.U1)]

@@ -821,9 +821,9 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            // Equality is by native address. Both hash codes are the wrapped pointer's hash, so
-            // two separate wrappers over one native object compare equal. The other side's
-            // Implementation must hash the same way for this to hold.
+            // Equality is by native address, so two separate wrappers over one native object
+            // compare equal. The other side's Implementation must report the same pointer for this
+            // to hold.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

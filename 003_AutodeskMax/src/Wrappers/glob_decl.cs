@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 
         /// <summary>
         /// Hashes the native address, so two separate wrappers around the same native object hash
-        /// alike. Equals relies on this.
+        /// alike.
         /// </summary>
         unsafe public override int GetHashCode()
         {
@@ -72,8 +72,8 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Two wrappers are equal when the hash of this pointer matches the hash of the other's
-        /// Implementation. For two IShadowLightData wrappers, that is the same native address.
+        /// Two wrappers are equal when this pointer matches that of the other's Implementation. For
+        /// two IShadowLightData wrappers, that is the same native address.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IIShadowLightData other)
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// Equal when the hash codes of both native addresses match. A null argument returns false.
+        /// Equal when both native addresses match. A null argument returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IISkinContextData other)

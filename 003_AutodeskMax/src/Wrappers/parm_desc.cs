@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.Iparm_desc other)
         {
-            // Equality compares those address hashes, so it tracks the native object, not the
+            // Equality compares the native addresses, so it tracks the native object, not the
             // wrapper instance.
             return (((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) ? true : false);
         }

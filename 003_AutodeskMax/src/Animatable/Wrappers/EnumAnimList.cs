@@ -95,7 +95,7 @@ namespace Autodesk.Max.Animatable.Wrappers
             }
             else
             {
-                // Compares address hashes, which on 64-bit can coincide for different addresses.
+                // Compares native addresses.
                 return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             }
         }

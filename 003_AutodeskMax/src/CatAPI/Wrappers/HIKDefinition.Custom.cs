@@ -78,8 +78,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		}
 
 		/// <summary>
-		/// Equality compares hashes of native addresses, taken from the other object's
-		/// Implementation.
+		/// Equality compares native addresses, taken from the other object's Implementation.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IHIKDefinition other)

@@ -78,7 +78,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       if(@other == null) {
         return false;
       }
-      // Equality compares only the pointer hashes, so wrappers are equal when they share an
+      // Equality compares only the native pointers, so wrappers are equal when they share an
       // address, whoever owns it.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == (@other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }

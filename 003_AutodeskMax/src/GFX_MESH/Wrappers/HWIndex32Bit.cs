@@ -75,7 +75,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       if(@other == null) {
         return false;
       }
-      // Two wrappers count as equal when their pointer hashes match.
+      // Two wrappers count as equal when their native pointers match.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == (@other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
 

@@ -37,7 +37,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         unsafe public override int GetHashCode() { IntPtr o = (IntPtr)(void*)this.@unmanaged(); return o.GetHashCode(); }
         /// <summary>
         /// Wrappers created separately around the same native buffer compare equal, because the
-        /// comparison uses the hash of its address.
+        /// comparison uses its address.
         /// </summary>
         public virtual bool Equals(IHWVertexBuffer other) { return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer); }
         public override bool Equals(object obj) { return (obj == null) ? false : this.Equals(obj as IHWVertexBuffer); }

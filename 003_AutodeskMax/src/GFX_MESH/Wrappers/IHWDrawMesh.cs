@@ -76,9 +76,9 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
             {
                 return false;
             }
-            // Compares with the hash of other's Implementation, not of other itself, so an object
-            // that exposes a wrapper through Implementation compares by that wrapper's native
-            // pointer.
+            // Compares with the native pointer of other's Implementation, not of other itself, so
+            // an object that exposes a wrapper through Implementation compares by that wrapper's
+            // native pointer.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

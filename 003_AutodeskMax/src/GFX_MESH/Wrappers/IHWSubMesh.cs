@@ -87,8 +87,8 @@ public partial class IHWSubMesh : Autodesk.Max.IImplementable,
 	[return: MarshalAs (UnmanagedType.U1)]
 	public virtual bool Equals (IIHWSubMesh other) {
 		if (other == null) return false;
-		// The other wrapper's Implementation is hashed, so equality follows the native pointer
-		// rather than the wrapper instance.
+		// The other wrapper's Implementation supplies the pointer, so equality follows the native
+		// pointer rather than the wrapper instance.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 

@@ -108,7 +108,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
         public virtual bool Equals(IGlobalReferenceDisableGuard other)
         {
             if ((object)other == null) return false;
-            // Equality compares those address hashes, so two wrappers of one native guard count as
+            // Equality compares the native addresses, so two wrappers of one native guard count as
             // equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

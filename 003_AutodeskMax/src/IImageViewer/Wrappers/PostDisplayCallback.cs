@@ -75,8 +75,8 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IPostDisplayCallback other)
 		{
-			// Two wrappers whose native addresses hash alike compare equal, including separate
-			// wrappers of one callback.
+			// Two wrappers whose native addresses match compare equal, including separate wrappers
+			// of one callback.
 			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		//object

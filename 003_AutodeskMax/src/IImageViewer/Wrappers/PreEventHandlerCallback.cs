@@ -75,7 +75,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IPreEventHandlerCallback other)
 		{
-			// Equality compares hash codes only, so wrappers built separately around the same
+			// Equality compares native pointers only, so wrappers built separately around the same
 			// native callback are equal.
 			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}

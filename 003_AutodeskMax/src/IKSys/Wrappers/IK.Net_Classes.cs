@@ -194,8 +194,8 @@ namespace Autodesk.Max.IKSys.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IKSys.IRootLink other)
         {
-            // Compares hash codes only, so equality depends on the hash of the other
-            // Implementation matching this pointer's hash.
+            // Compares native pointers only, so equality depends on the pointer of the other
+            // Implementation matching this pointer.
             return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]

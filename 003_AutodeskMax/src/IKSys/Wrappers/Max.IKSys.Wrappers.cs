@@ -78,8 +78,8 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 	}
 
 	/// <summary>
-	/// Compares against the hash of other's Implementation, which for a LinkChain is the hash of
-	/// its native pointer.
+	/// Compares against the native pointer of other's Implementation, which for a LinkChain is the
+	/// pointer it wraps.
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	public virtual bool Equals(global::Autodesk.Max.IKSys.ILinkChain other)

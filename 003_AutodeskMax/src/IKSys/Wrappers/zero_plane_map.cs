@@ -65,8 +65,8 @@ namespace Autodesk.Max.IKSys.Wrappers
 	}
 
 	/// <summary>
-	/// Equality follows the native address hash, so two wrappers made separately for one native
-	/// object compare equal.
+	/// Equality follows the native address, so two wrappers made separately for one native object
+	/// compare equal.
 	/// </summary>
 	unsafe virtual public bool Equals(Autodesk.Max.IKSys.IZeroPlaneMap other)
 	{

@@ -80,8 +80,7 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 		}
 
 		/// <summary>
-		/// Compares native addresses through hash codes. Because IntPtr hashing folds 64 bits into
-		/// 32, distinct pointers can in principle compare equal.
+		/// Compares native addresses.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(ILightDispInfo other)

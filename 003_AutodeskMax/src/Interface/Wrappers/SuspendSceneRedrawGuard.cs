@@ -105,7 +105,7 @@ namespace Autodesk.Max.Interface.Wrappers
         public virtual bool Equals(ISuspendSceneRedrawGuard other)
         {
             if ((object)other == null) return false;
-            // Compares address hashes, so wrappers sharing one native guard are equal.
+            // Compares native addresses, so wrappers sharing one native guard are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

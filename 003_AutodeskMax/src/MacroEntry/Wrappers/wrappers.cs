@@ -295,8 +295,8 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(IScopedCplusplusCallstackCaptureDisable other) {
       if (other == null) return false;
-      // Equality compares hash codes, so two wrappers count as equal exactly when their pointers
-      // hash alike. Ownership plays no part in this.
+      // Equality compares native pointers, so two wrappers count as equal exactly when their
+      // pointers match. Ownership plays no part in this.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
@@ -462,8 +462,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(IScopedMXSCallstackCaptureDisable other) {
       if (other == null) return false;
-      // Two wrappers are equal when they hash alike, which in practice means they share one native
-      // address.
+      // Two wrappers are equal when they share one native address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

@@ -76,8 +76,8 @@ namespace Autodesk.Max.MaxSDK.Graphics
           if (other == null)
             return false;
 
-          // Wrappers are equal when their hash codes match, i.e. when both resolve to the same
-          // native pointer hash, even if they are different managed instances.
+          // Wrappers are equal when both resolve to the same native pointer, even if they are
+          // different managed instances.
           return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ;
         }
 

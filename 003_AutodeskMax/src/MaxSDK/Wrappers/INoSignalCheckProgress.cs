@@ -77,8 +77,8 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			// Equality compares hash codes of native addresses; a non-wrapper implementation of
-			// the interface is compared by its own GetHashCode.
+			// Equality compares native addresses; a non-wrapper implementation of the interface is
+			// compared by its own NativePointer, if it has one.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.MaxSDK.IDeleteThisDestructor other)
         {
-            // Equality rests on hash codes of the other Implementation, not on type.
+            // Equality rests on the native pointer of the other Implementation, not on type.
             return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]

@@ -80,8 +80,8 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		public virtual bool Equals(IMaxGuid other) {
 			if (other == null)
 				return false;
-			// Equality compares pointer hash codes, so two wrappers over the same native object
-			// are equal regardless of ownership.
+			// Equality compares native pointers, so two wrappers over the same native object are
+			// equal regardless of ownership.
 			bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return result;

@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         }
 
         /// <summary>
-        /// Equality compares the pointer hashes of this wrapper and the other's Implementation.
+        /// Equality compares the native pointers of this wrapper and the other's Implementation.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMeshChannelContainer other)

@@ -62,8 +62,8 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (other is null)
 				return false;
-			// Equality compares hash codes, meaning two wrappers are equal when they share a
-			// native address as far as the hash distinguishes it.
+			// Equality compares native pointers, meaning two wrappers are equal when they share a
+			// native address.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -73,9 +73,8 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	}
 
 	/// <summary>
-	/// Equality compares hash codes, that is, the native addresses truncated to int, so different
-	/// addresses that collide in the low bits also compare equal. Value equality of the native
-	/// objects is OperatorEquals.
+	/// Equality compares the native addresses. Value equality of the native objects is
+	/// OperatorEquals.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.I1)]
 	public virtual bool Equals(ITreeEntry other)

@@ -38,8 +38,8 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         public virtual  bool Equals(IVertexNormal other)
         {
             if ((object)other == null) { return false; }
-            // Equality is pointer identity: the hash codes come from the native addresses, so two
-            // wrappers over the same native record compare equal.
+            // Equality is pointer identity: it compares the native addresses, so two wrappers over
+            // the same native record compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -119,7 +119,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       }
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
-      // Compares pointer hashes, so wrappers sharing one native address count as equal.
+      // Compares native pointers, so wrappers sharing one native address count as equal.
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Wrappers {
       }
       System.Boolean retval;
       var tmp = ((IImplementable)other).Implementation;
-      // Equality relies on the pointer hash from GetHashCode, not on reference identity.
+      // Equality relies on the native pointer, not on reference identity.
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Mesh.Wrappers
             if (default(object) == @other) {
                 return false;
             }
-            // Equality compares address hashes, not ownership.
+            // Equality compares native addresses, not ownership.
             var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;

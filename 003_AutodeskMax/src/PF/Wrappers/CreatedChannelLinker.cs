@@ -92,7 +92,7 @@ namespace Autodesk.Max.PF.Wrappers
 			{
 				return false;
 			}
-			// Equality compares pointer hashes, so two wrappers over the same native object are
+			// Equality compares native pointers, so two wrappers over the same native object are
 			// equal whatever their ownership; other must implement IImplementable.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Point3Octree.Wrappers
             if (default(object) == @other) {
                 return false;
             }
-            // Equality compares address hashes and ignores ownership.
+            // Equality compares native addresses and ignores ownership.
             var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;

@@ -47,8 +47,8 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             {
                 return false;
             };
-            // Equality compares hash codes, so it depends on GetHashCode in the base class, and
-            // any argument that is not IImplementable throws on the cast.
+            // Equality compares native pointers, so it depends on NativePointer in the base class,
+            // and any argument that is not IImplementable throws on the cast.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }

@@ -78,8 +78,7 @@ public class ImageLayoutInfo : IImplementable, IUnmanagedContainerImageLayoutInf
 	}
 
 	/// <summary>
-	/// Two wrappers are equal when their address hashes match, which may include distinct addresses
-	/// that collide.
+	/// Two wrappers are equal when their native addresses match.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.I1)]
 	public virtual bool Equals(IImageLayoutInfo other)

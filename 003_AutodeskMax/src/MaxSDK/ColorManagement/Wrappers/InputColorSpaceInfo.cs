@@ -83,7 +83,7 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 	}
 
 	/// <summary>
-	/// Equality is by address hash. OperatorEquals compares the native values.
+	/// Equality is by native address. OperatorEquals compares the native values.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.I1)]
 	public virtual bool Equals(IInputColorSpaceInfo other)

@@ -75,8 +75,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 
 		public virtual object Implementation { get { return this; } }
 		/// <summary>
-		/// Hashing the native address gives two wrappers of the same counter equal hash codes, and
-		/// Equals relies on that.
+		/// Hashing the native address gives two wrappers of the same counter equal hash codes.
 		/// </summary>
 		unsafe public override int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
 

@@ -72,8 +72,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public virtual bool Equals(IAutoRestoreRenderNodeMaterial other)
     {
       if ((object)other == null)  return false;
-      // Equality compares hash codes, that is native addresses, so wrappers made separately for
-      // one pointer compare equal.
+      // Equality compares native addresses, so wrappers made separately for one pointer compare
+      // equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]

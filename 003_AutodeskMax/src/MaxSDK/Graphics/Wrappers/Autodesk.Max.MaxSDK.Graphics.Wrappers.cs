@@ -113,8 +113,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             }
             IImplementable P_1 = ((Autodesk.Max.IImplementable)(P_0));
             object P_2 = P_1.Implementation;
-            // Equality compares the hash of each wrapper's native pointer, not the element values.
-            // Two separate wrappers around the same native matrix therefore compare equal.
+            // Equality compares each wrapper's native pointer, not the element values. Two separate
+            // wrappers around the same native matrix therefore compare equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == (P_2 as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

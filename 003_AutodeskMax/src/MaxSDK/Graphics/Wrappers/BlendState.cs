@@ -58,8 +58,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IBlendState other)
 		{
-			// Equality compares hash codes of the native addresses; a non-wrapper with a colliding
-			// hash would also compare equal.
+			// Equality compares the native addresses.
 			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IConnectionPoint other)
 		{
-			// Equality is hash equality of the native addresses.
+			// Equality is equality of the native addresses.
 			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

@@ -90,8 +90,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         }
         
         /// <summary>
-        /// Equality compares hash codes, which means it compares native addresses when both sides
-        /// are these wrappers.
+        /// Equality compares native addresses.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IConsolidationData other)

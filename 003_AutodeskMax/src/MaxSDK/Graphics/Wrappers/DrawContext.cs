@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public virtual bool Equals(IDrawContext other)
     {
       if ((object)other == null)  return false;
-      // Equality is by native address, compared through hash codes.
+      // Equality is by native address.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]

@@ -95,7 +95,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if ((object)other == null) {
 				return false;
 			}
-			// other must resolve through Implementation. Matching hashes are treated as equality.
+			// other must resolve through Implementation. Matching native pointers are treated as
+			// equality.
 			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		

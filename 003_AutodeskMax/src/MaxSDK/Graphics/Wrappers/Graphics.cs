@@ -888,8 +888,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares native addresses through the hash codes, so any two wrappers around one
-            // native state are equal.
+            // Compares native addresses, so any two wrappers around one native state are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

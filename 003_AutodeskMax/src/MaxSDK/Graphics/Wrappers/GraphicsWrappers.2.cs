@@ -73,10 +73,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             else
             {
-                // Two wrappers compare equal when their native pointers hash alike, so two managed
+                // Two wrappers compare equal when their native pointers match, so two managed
                 // objects wrapping the same native blend state count as equal. The other side is
-                // reached through Implementation, so a proxy implementing the interface compares
-                // by the object behind it.
+                // reached through Implementation, so a proxy implementing the interface compares by
+                // the object behind it.
                 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
@@ -333,8 +333,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             else
             {
-                // The comparison is by native pointer hash, as in the other wrappers, so wrappers
-                // around the same native utility are equal.
+                // The comparison is by native pointer, as in the other wrappers, so wrappers around
+                // the same native utility are equal.
                 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
@@ -800,8 +800,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             else
             {
-                // Equality is by native pointer hash, so two wrappers around one context are
-                // equal.
+                // Equality is by native pointer, so two wrappers around one context are equal.
                 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }

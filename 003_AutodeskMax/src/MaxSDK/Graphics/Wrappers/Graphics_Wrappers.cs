@@ -584,7 +584,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 return false;
             }
-            // Strategies are equal when their native pointer hashes match. Two wrappers created
+            // Strategies are equal when their native pointers match. Two wrappers created
             // separately by the marshaler for the same native strategy therefore compare equal.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }

@@ -70,8 +70,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     {
       if (other == null)
         return false;
-      // Equality compares hashes of the native addresses, so distinct wrappers of one native
-      // context are equal.
+      // Equality compares the native addresses, so distinct wrappers of one native context are
+      // equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

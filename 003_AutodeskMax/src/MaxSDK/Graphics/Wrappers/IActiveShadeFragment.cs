@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((object)other == null)
                 return false;
-            // Compares pointer-based hashes of this wrapper and other's Implementation. The other
+            // Compares the native pointers of this wrapper and other's Implementation. The other
             // object must be IImplementable, or the cast throws.
             var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         }
 
         /// <summary>
-        /// Lets an IIRefObject be compared with this item by the hash of its native pointer.
+        /// Lets an IIRefObject be compared with this item by its native pointer.
         /// </summary>
         public unsafe virtual bool Equals(IIRefObject other)
         {

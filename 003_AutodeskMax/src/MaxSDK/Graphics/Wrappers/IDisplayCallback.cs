@@ -45,8 +45,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IIDisposable other)
 		{
 			if(other == null) return false;
-			// Equality goes through the IRefObject hash code and compares it with the other
-			// object's implementation hash.
+			// Equality compares this object's native pointer with that of the other object's
+			// implementation.
 			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 	} //IDisplayCallback

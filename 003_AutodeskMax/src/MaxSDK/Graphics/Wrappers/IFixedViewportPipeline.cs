@@ -62,8 +62,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IIFixedViewportPipeline other)
 		{
 			if(other == null) return false;
-			// Identity is the native pointer's hash, so separate wrappers of one pipeline are
-			// equal.
+			// Identity is the native pointer, so separate wrappers of one pipeline are equal.
 			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]

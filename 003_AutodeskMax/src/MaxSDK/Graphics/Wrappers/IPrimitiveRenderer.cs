@@ -65,8 +65,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IIPrimitiveRenderer other)
 		{
 			if(other == null) return false;
-			// Equality compares hash codes, so wrappers around the same native pointer count as
-			// equal even when they are different managed objects.
+			// Equality compares native pointers, so wrappers around the same native pointer count
+			// as equal even when they are different managed objects.
 			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]

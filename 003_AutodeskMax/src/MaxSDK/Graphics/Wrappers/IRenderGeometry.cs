@@ -32,8 +32,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     /// <summary>
-    /// As IRefObject, equality means the same native-address hash, so wrappers of different
-    /// interface types around one object compare as equal.
+    /// As IRefObject, equality means the same native address, so wrappers of different interface
+    /// types around one object compare as equal.
     /// </summary>
     public virtual bool Equals(IIRefObject other) {
       return other == null

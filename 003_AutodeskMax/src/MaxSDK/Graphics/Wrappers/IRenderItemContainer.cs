@@ -75,7 +75,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality is decided by comparing IntPtr hash codes of the native addresses.
+            // Equality is decided by comparing the native addresses.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

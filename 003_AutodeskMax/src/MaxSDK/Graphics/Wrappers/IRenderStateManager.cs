@@ -53,8 +53,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     public virtual bool Equals(IIRenderStateManager other) {
-      // Equality compares hash codes only, so wrappers around distinct native objects whose
-      // address hashes collide on a 64-bit process also count as equal.
+      // Equality compares native pointers only.
       return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

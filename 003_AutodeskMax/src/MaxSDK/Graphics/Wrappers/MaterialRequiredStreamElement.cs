@@ -64,8 +64,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual bool Equals(IMaterialRequiredStreamElement other)
         {
             if ((object)other == null) return false;
-            // Only hash codes are compared here, so two distinct native objects with equal field
-            // values are not equal.
+            // Only native pointers are compared here, so two distinct native objects with equal
+            // field values are not equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -134,8 +134,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         }
 
         /// <summary>
-        /// Equality compares hash codes, which are derived from native pointers; it does not
-        /// compare iterator positions. Use OperatorEquals for the native comparison.
+        /// Equality compares native pointers; it does not compare iterator positions. Use
+        /// OperatorEquals for the native comparison.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator other)
         {

@@ -53,8 +53,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((object)other == null)
                 return false;
-            // Hash codes come from the native address, so wrappers over the same native object
-            // compare equal.
+            // Equality compares the native address, so wrappers over the same native object compare
+            // equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)

@@ -58,7 +58,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public virtual bool Equals(ISmartHandle other)
     {
       if ((object)other == null)  return false;
-      // Compares native addresses through their hashes rather than managed identity.
+      // Compares native addresses rather than managed identity.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]

@@ -81,8 +81,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            // Compares hash codes of IntPtr values; on 64-bit builds distinct addresses can share
-            // a hash and compare equal.
+            // Compares the native IntPtr values.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

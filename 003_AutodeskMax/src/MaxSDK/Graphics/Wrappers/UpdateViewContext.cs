@@ -76,8 +76,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares hash codes of native addresses, so wrappers of one native context
-            // are equal.
+            // Equality compares native addresses, so wrappers of one native context are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         

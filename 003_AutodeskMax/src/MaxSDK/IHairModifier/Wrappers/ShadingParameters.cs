@@ -85,8 +85,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
       {
         return false;
       }
-      // Equal hash codes are taken as the same pointer; on 64-bit addresses the IntPtr hash can
-      // collide, so this is not a strict identity test.
+      // Equality compares the native pointers.
       return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

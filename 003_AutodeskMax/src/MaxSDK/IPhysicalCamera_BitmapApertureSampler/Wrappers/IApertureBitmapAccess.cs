@@ -105,8 +105,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
             }
             else
             {
-                // Equality compares hash codes, i.e. native addresses as hashed by IntPtr. On
-                // 64-bit two distinct addresses whose hashes collide would also compare equal.
+                // Equality compares native addresses.
                 return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             }
         }

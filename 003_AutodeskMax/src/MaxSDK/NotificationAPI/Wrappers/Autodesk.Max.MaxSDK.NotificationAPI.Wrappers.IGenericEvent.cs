@@ -99,8 +99,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return false;
             }
 
-            // A different IIGenericEvent wrapping the same pointer is equal. Equal hashes of
-            // distinct pointers would also compare equal.
+            // A different IIGenericEvent wrapping the same pointer is equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

@@ -98,7 +98,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return false;
             }
 
-            // Equal when the native pointers hash alike, even for different wrapper instances.
+            // Equal when the native pointers match, even for different wrapper instances.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return false;
             }
 
-            // Compares pointer hashes, so separate wrappers of the same client are equal.
+            // Compares native pointers, so separate wrappers of the same client are equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         

@@ -88,8 +88,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         /// <summary>
-        /// Two clients are equal when their hash codes match, that is, in practice when they wrap
-        /// the same native address.
+        /// Two clients are equal when they wrap the same native address.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient? other)
         {

@@ -83,7 +83,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         /// <summary>
-        /// Equal hash codes are taken as equality, which in practice means the same native manager.
+        /// Equal native pointers are taken as equality, which means the same native manager.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager other)
         {

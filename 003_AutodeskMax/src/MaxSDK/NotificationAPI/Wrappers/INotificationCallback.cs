@@ -80,8 +80,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         /// <summary>
-        /// Equality compares hash codes of native addresses, so wrappers of the same native
-        /// callback compare equal.
+        /// Equality compares native addresses, so wrappers of the same native callback compare
+        /// equal.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback other)
         {

@@ -53,8 +53,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
         public virtual System.Boolean Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationManager other) {
             if (other == null)
                 return false;
-            // Equality compares hash codes only; pointers whose IntPtr hashes collide would count
-            // as equal.
+            // Equality compares native pointers only.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( (Autodesk.Max.IImplementable)other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override System.Boolean Equals(System.Object obj) {

@@ -115,7 +115,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares native-address hashes. The other object must be IImplementable.
+            // Equality compares native addresses. The other object must be IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
@@ -224,7 +224,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares native-address hashes. The other object must be IImplementable.
+            // Equality compares native addresses. The other object must be IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
@@ -410,7 +410,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares native-address hashes. The other object must be IImplementable.
+            // Equality compares native addresses. The other object must be IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
@@ -722,7 +722,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares native-address hashes. The other object must be IImplementable.
+            // Equality compares native addresses. The other object must be IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
@@ -906,7 +906,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality compares native-address hashes. The other object must be IImplementable.
+            // Equality compares native addresses. The other object must be IImplementable.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

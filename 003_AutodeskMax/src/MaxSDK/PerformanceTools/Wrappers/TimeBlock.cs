@@ -100,7 +100,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         {
             if (other == null)
                 return false;
-            // Equality is decided by comparing the hash of this wrapper with the hash of the
+            // Equality is decided by comparing the native pointer of this wrapper with that of the
             // other's Implementation.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

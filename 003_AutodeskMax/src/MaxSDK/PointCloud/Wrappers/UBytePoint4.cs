@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 				return  false;
 			}
 			
-			// Equality compares those address hashes, not the byte values stored at the address.
+			// Equality compares the native addresses, not the byte values stored at the address.
 			return  ((bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -79,8 +79,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			return hashCode;
 		}
 		/// <summary>
-		/// Equal only when the native addresses' hashes match. Non-IImplementable arguments throw
-		/// on the cast.
+		/// Equal only when the native addresses match. Non-IImplementable arguments throw on the
+		/// cast.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IChannelInfo other)

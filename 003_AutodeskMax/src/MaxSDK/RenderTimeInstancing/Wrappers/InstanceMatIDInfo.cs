@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			return hashCode;
 		}
 		/// <summary>
-		/// Compares address hashes, not the SrcID contents. A non-IImplementable argument throws.
+		/// Compares native addresses, not the SrcID contents. A non-IImplementable argument throws.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IInstanceMatIDInfo other)

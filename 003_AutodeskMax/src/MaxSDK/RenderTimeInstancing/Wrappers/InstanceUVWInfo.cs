@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			return hashCode;
 		}
 		/// <summary>
-		/// Compares address hashes only: two distinct structs with equal Channel values compare
+		/// Compares native addresses only: two distinct structs with equal Channel values compare
 		/// unequal here. Use OperatorNotEquals to compare contents natively.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]

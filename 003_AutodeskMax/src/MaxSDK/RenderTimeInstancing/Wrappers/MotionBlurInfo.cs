@@ -81,8 +81,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			return hashCode;
 		}
 		/// <summary>
-		/// Equality compares the hash codes of the native addresses, so any two wrappers over the
-		/// same pointer compare equal. The other object must be IImplementable, or the cast throws.
+		/// Equality compares the native addresses, so any two wrappers over the same pointer
+		/// compare equal. The other object must be IImplementable, or the cast throws.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IMotionBlurInfo other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null)
                 return false;
 
-            // Compares native-address hashes across types, so a camera translator equals a change
+            // Compares native addresses across types, so a camera translator equals a change
             // notifier when both wrap the same address.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }

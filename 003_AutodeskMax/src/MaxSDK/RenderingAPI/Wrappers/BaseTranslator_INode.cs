@@ -156,9 +156,9 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null)
                 return false;
 
-            // These three overloads compare native-address hashes with the instancing-pool
-            // notifier, change-notifier and notification-callback views of the same node
-            // translator, so each view of one native object compares equal.
+            // These three overloads compare native addresses with the instancing-pool notifier,
+            // change-notifier and notification-callback views of the same node translator, so each
+            // view of one native object compares equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)

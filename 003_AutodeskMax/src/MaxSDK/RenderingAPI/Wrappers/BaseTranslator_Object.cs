@@ -62,8 +62,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback other)
         {
             if (other == null) return false;
-            // Uses the hash code, and so the native address, as identity, matching the scheme of
-            // the other wrappers.
+            // Uses the native address as identity, matching the scheme of the other wrappers.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -57,8 +57,8 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null)
                 return false;
 
-            // Equal when the notification callback wraps a native address with the same hash,
-            // regardless of its managed type.
+            // Equal when the notification callback wraps the same native address, regardless of its
+            // managed type.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals

@@ -98,8 +98,8 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer other)
         {
             if (other == null) return false;
-            // Equality compares hash codes of native addresses, so wrappers built separately
-            // around one native object count as equal.
+            // Equality compares native addresses, so wrappers built separately around one native
+            // object count as equal.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor other)
         {
             if (other == null) return false;
-            // Equality compares native addresses through their hashes.
+            // Equality compares native addresses.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -92,7 +92,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession other)
         {
             if (other == null) return false;
-            // Identity is compared by native address through the hash codes.
+            // Identity is compared by native address.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

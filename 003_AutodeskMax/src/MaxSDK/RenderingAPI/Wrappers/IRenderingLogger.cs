@@ -85,8 +85,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             if (null == other) {
                 return false;
             }
-            // Equality compares hash codes. This is exact on 32-bit, but on 64-bit
-            // IntPtr.GetHashCode folds the address, so distinct pointers can still compare equal.
+            // Equality compares native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -84,8 +84,8 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual System.Boolean  Equals(ITranslationResult  other)
 		{
-			// Equality compares only hash codes of native addresses, so it follows pointer
-			// identity and not managed identity.
+			// Equality compares only native addresses, so it follows pointer identity and not
+			// managed identity.
 			return ((object)other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((System.Object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

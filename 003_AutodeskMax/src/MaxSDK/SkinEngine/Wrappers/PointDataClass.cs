@@ -86,8 +86,8 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         public virtual bool Equals(IPointDataClass other)
         {
             if (other == null) return false;
-            // Equality compares native-address hashes, not managed identity, so separate wrappers
-            // of one object compare equal.
+            // Equality compares native addresses, not managed identity, so separate wrappers of one
+            // object compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

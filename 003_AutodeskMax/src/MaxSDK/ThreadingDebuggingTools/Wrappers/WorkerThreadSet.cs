@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
         public virtual bool Equals(IWorkerThreadSet other)
         {
             if (other == null) return false;
-            // Equality compares native-address hashes rather than managed references.
+            // Equality compares native addresses rather than managed references.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

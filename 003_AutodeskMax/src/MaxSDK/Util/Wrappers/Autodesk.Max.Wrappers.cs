@@ -356,7 +356,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		/// <summary>
 		/// The hash is the native pointer's hash, so two wrappers of the same native object hash
-		/// alike. This is what lets Equals compare by hash.
+		/// alike.
 		/// </summary>
 		public override unsafe int GetHashCode()
 		{
@@ -370,8 +370,8 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return false;
 			}
-			// Equality compares hash codes only, so wrappers of one native pointer count as equal.
-			// Two different pointers whose hashes collide would also compare equal.
+			// Equality compares native pointers only, so wrappers of one native pointer count as
+			// equal.
 			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 

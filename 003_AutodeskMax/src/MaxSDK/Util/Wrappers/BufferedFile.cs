@@ -75,8 +75,8 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             if (default(object) == @other) {
                 return false;
             }
-            // Equality compares hashes of the native addresses. Wrappers of the same object are
-            // equal whatever their ownership flags.
+            // Equality compares the native addresses. Wrappers of the same object are equal
+            // whatever their ownership flags.
             var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;

@@ -103,7 +103,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
     {
         if (other == null)
             return false;
-        // Equality compares those address hashes, not wrapper identity.
+        // Equality compares the native addresses, not wrapper identity.
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 

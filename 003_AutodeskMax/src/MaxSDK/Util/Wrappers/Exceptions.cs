@@ -430,7 +430,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IStopWatch other) {
-            // Compares only hash codes, which are derived from native addresses.
+            // Compares only native addresses.
             return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

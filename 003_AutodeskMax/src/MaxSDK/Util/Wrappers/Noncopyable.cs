@@ -123,8 +123,8 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers {
 
 
         /// <summary>
-        /// Equality compares hash codes, so two wrappers count as equal when they wrap the same
-        /// native pointer, whatever their managed types.
+        /// Equality compares native pointers, so two wrappers count as equal when they wrap the
+        /// same native pointer, whatever their managed types.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable? other)

@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         {
             if ((object)other == null)
                 return false;
-            // Equality compares the pointer-based hash of this wrapper with the hash of other's
+            // Equality compares the native pointer of this wrapper with that of other's
             // Implementation. The other object must also be IImplementable, or the cast throws.
             var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);

@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
         
         /// <summary>
         /// Hashing the native address keeps the hash equal to that of any other wrapper around the
-        /// same native object. Equals relies on this to match instances.
+        /// same native object.
         /// </summary>
         public override unsafe int GetHashCode()
         {
@@ -74,11 +74,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             {
                 return false;
             }
-            // Equality is decided by comparing hash codes, and the hash code is the hash of the
-            // native pointer. Two wrappers around the same native ParameterDesc therefore compare
-            // equal even when they are distinct managed objects. The other side is reached through
-            // Implementation, so any IParameterDesc passed here must also be an IImplementable, or
-            // the cast throws.
+            // Equality is decided by comparing native pointers. Two wrappers around the same native
+            // ParameterDesc therefore compare equal even when they are distinct managed objects.
+            // The other side is reached through Implementation, so any IParameterDesc passed here
+            // must also be an IImplementable, or the cast throws.
             return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
         

@@ -35,8 +35,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return false;
       }
-      // Equality is by wrapper identity hash, not by native contents: two distinct wrappers around
-      // the same native pointer compare unequal unless the hash is overridden.
+      // Equality is by native pointer, not by native contents: two distinct wrappers around the
+      // same native pointer compare equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }

@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return false;
       }
-      // Identity-hash comparison; two wrappers over one native item are unequal.
+      // Native pointer comparison; two wrappers over one native item are equal.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }

@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return false;
       }
-      // Compares wrapper hashes, not native contents.
+      // Compares native pointers, not native contents.
       return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
         

@@ -84,8 +84,8 @@ public partial class InstanceData:
 	unsafe public virtual bool Equals( IInstanceData other ) {
 		if( other == null )
 			return false;
-		// Equality compares hash codes, which means it compares native addresses. Two wrappers
-		// over one object are equal whether or not either owns it.
+		// Equality compares native addresses. Two wrappers over one object are equal whether or not
+		// either owns it.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {

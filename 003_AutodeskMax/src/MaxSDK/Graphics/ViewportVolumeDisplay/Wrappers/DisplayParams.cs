@@ -81,7 +81,7 @@ public partial class DisplayParams:
 	unsafe public virtual bool Equals( IDisplayParams other ) {
 		if( other == null )
 			return false;
-		// Equality compares native addresses through the hash. Ownership plays no part.
+		// Equality compares native addresses. Ownership plays no part.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {

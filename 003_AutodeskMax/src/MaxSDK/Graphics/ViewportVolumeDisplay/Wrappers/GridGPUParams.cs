@@ -85,7 +85,7 @@ public partial class GridGPUParams:
 	unsafe public virtual bool Equals( IGridGPUParams other ) {
 		if( other == null )
 			return false;
-		// Equality compares native addresses through the hash, and ignores ownership.
+		// Equality compares native addresses, and ignores ownership.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {

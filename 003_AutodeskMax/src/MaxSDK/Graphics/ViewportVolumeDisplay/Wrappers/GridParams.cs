@@ -78,7 +78,7 @@ public partial class GridParams:
 	unsafe public virtual bool Equals( IGridParams other ) {
 		if( other == null )
 			return false;
-		// Equality compares native addresses through the hash, and ignores ownership.
+		// Equality compares native addresses, and ignores ownership.
 		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	unsafe public override bool Equals( object obj ) {

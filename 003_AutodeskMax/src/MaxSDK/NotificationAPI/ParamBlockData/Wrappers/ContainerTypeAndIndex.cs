@@ -114,8 +114,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
         {
             if (other == null)
                 return false;
-            // Two wrappers are equal when the hashes of their native addresses match. The other
-            // object must be IImplementable, or the cast throws.
+            // Two wrappers are equal when their native addresses match. The other object must be
+            // IImplementable, or the cast throws.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 

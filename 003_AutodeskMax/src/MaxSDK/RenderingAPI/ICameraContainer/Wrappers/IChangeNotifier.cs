@@ -107,8 +107,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
             if (other == null)
                 return false;
 
-            // Equality is by hash of the native address, so wrappers of one native object compare
-            // equal; two different addresses with colliding hashes would also compare equal.
+            // Equality is by native address, so wrappers of one native object compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)

@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader other)
         {
             if (other == null) return false;
-            // Identity is decided by hash and so by native address.
+            // Identity is decided by native address.
             return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 

@@ -82,8 +82,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
             if (null == other) {
                 return false;
             }
-            // Equality compares hash codes. This is exact on 32-bit, but on 64-bit the folded
-            // address can let different jobs compare equal.
+            // Equality compares native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 

@@ -102,8 +102,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
             if (other == null)
                 return false;
 
-            // Compares address hashes, so separate wrappers of one pool are equal; a hash
-            // collision between different addresses would also count as equal.
+            // Compares native addresses, so separate wrappers of one pool are equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)

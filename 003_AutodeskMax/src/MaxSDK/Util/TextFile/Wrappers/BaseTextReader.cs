@@ -89,8 +89,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
          return ((IntPtr)@unmanaged()).GetHashCode();
       }
        /// <summary>
-       /// Equality compares hash codes only, which means "same native pointer" for wrappers but
-       /// could also match an unrelated object with an equal hash.
+       /// Equality compares native pointers only, which means "same native pointer".
        /// </summary>
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextReader other)
       {

@@ -77,8 +77,8 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
         }
 
         /// <summary>
-        /// Compares hash codes of native addresses, so equality holds exactly when both wrappers
-        /// point to the same native object.
+        /// Compares native addresses, so equality holds exactly when both wrappers point to the
+        /// same native object.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IIManager other)

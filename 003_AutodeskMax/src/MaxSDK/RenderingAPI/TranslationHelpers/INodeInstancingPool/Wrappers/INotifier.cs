@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             if (other == null)
                 return false;
 
-            // Equal when the address hashes match, including wrappers from other classes that
+            // Equal when the native addresses match, including wrappers from other classes that
             // expose the same native notifier.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
