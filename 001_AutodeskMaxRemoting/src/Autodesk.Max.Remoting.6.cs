@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting {
             // The tab is wrapped in RTab on each read, so element access goes through the
             // synchronizer too.
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>>(() => this.MapSpecs)); var v_ = Impl.MapSpecs; return v_ == null ? null : new RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec> (v_, __Sync); }
-            // Only an RTab of Imap_spec is accepted. The underlying tab, not the wrapper, is
+            // Any ITab of Imap_spec is accepted. The underlying tab, not the wrapper, is
             // stored in Impl.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((IImplementable)value).Implementation; }
         }

@@ -2558,8 +2558,8 @@ namespace Autodesk.Max.Remoting {
 		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) ((IImplementable) value).Implementation; } }
 
 		/// <summary>
-		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an
-		/// RTab&lt;IStrip&gt; for the same unwrapping reason as the other field setters.
+		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter accepts any
+		/// ITab&lt;IStrip&gt; and unwraps it like the other field setters.
 		/// </summary>
 		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) ((IImplementable) value).Implementation; } }
 

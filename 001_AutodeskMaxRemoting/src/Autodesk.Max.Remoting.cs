@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.NodeRef; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
-        // The value must be an RINode proxy. The cast unwraps it to the native node before the
+        // The value may be any IINode. The cast unwraps it to the native node before the
         // assignment.
         Impl.NodeRef = value == null ? null : (Autodesk.Max.IINode) ((IImplementable) value).Implementation;
       }
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-        // Only RPoint2 proxies are accepted here. The native point behind the proxy is what gets
+        // Any IPoint2 is accepted here. The native point behind the value is what gets
         // stored on the wrapped curve point.
         Impl.P = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
       }

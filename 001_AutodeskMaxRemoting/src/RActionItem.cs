@@ -33,7 +33,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             
-            // The value must be an RActionTable or null. Another IActionTable throws.
+            // The value may be any IActionTable or null.
             Impl.MpTable = value == null ? null : (IActionTable)((IImplementable)value).Implementation;
             
         }

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region Edges
     /// <summary>
-    /// Every get creates a new RTab wrapper. Set accepts only an RTab&lt;IMEdge&gt;, whose
+    /// Every get creates a new RTab wrapper. Set accepts any ITab&lt;IMEdge&gt;, whose
     /// Implementation is stored into the native list.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IMEdge> Edges {

@@ -69,8 +69,8 @@ namespace Autodesk.Max.Remoting
     #endregion
     #region List
     /// <summary>
-    /// Every get creates a new RTab wrapper. Set accepts only an RTab&lt;IAdjFace&gt; or null and
-    /// stores its Implementation; other types throw.
+    /// Every get creates a new RTab wrapper. Set accepts any ITab&lt;IAdjFace&gt; or null and
+    /// stores its Implementation.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IAdjFace> List {
       get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IAdjFace>>(() => this.List));

@@ -74,8 +74,7 @@ namespace Autodesk.Max.Remoting
             
                 set
                 { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
-                    // The value must be an RIAutoBackup or null. Any other implementation throws
-                    // InvalidCastException.
+                    // The value may be any IIAutoBackup or null, unwrapped through IImplementable.
                     Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((IImplementable)value).Implementation;
                 }
             

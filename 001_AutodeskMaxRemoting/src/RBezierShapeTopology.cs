@@ -71,8 +71,7 @@ get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(()
 var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
-// Only an RTab<int> or null can be assigned. Any other ITab<int> throws
-// InvalidCastException.
+// Any ITab<int> or null can be assigned; it is unwrapped through IImplementable.
 Impl.Kcount = value == null ? null : (ITab<int>) ((IImplementable) value).Implementation;
 }
 }

@@ -119,8 +119,7 @@ namespace Autodesk.Max.Remoting
 		public short Flags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } } 
 		
 		/// <summary>
-		/// Setting requires an RTab&lt;IReferenceTarget&gt;, and any other ITab implementation
-		/// throws on the cast.
+		/// Setting accepts any ITab&lt;IReferenceTarget&gt;, unwrapped through IImplementable.
 		/// </summary>
 		public ITab<IReferenceTarget> Targets 
 		{ 

@@ -30,8 +30,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
-				// The value must be an RChangeFGObject or null; any other implementation throws on
-				// the cast.
+				// The value may be any IChangeFGObject or null, unwrapped through IImplementable.
 				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
 			}
 		}

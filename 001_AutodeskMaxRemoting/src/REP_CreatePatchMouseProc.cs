@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
-				// Setters accept only the matching R wrapper type or null; anything else fails the
-				// cast.
+				// Setters accept any implementation of the property's interface or null.
 				Impl.MpIP = value == null ? null : (IIObjParam)((IImplementable)(value)).Implementation;
 			}
 		}

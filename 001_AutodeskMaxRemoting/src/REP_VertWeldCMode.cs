@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
-				// The cast requires an RChangeFGObject or null; a foreign implementation throws.
+				// Any IChangeFGObject or null is accepted, unwrapped through IImplementable.
 				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
 			}
 		}

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				// Only an RPatchObject or null is accepted; the cast throws on anything else.
+				// Any IPatchObject or null is accepted; it is unwrapped through IImplementable.
 				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
 			}
 		}

@@ -46,8 +46,8 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code> Enumeration {
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>>(() => this.Enumeration));
-                // Each read wraps the table anew; writes accept only an RTab of the same element
-                // type or null and throw for anything else.
+                // Each read wraps the table anew; writes accept any ITab of the same element
+                // type or null.
                 var v_ = Impl.Enumeration; return v_ == null ? null : new RTab<Autodesk.Max.FPEnum.Ienum_code>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }

@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Params; return v_ == null ? null : new RTab<Autodesk.Max.IFPParamDef>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
-                // Only an RTab wrapper can be assigned; its implementation is stored, not the
+                // Any ITab can be assigned; its implementation is stored, not the
                 // wrapper.
                 Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((IImplementable)value).Implementation;
             }

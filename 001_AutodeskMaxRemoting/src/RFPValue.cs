@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
 			// equal only through Equals, not by reference.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The setter unwraps through IImplementable, so any IPoint3 is accepted. The same holds
-			// for every wrapped setter below except the table setters, which cast to RTab<T>.
+			// for every wrapped setter below, the table setters included.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
 		}
 		

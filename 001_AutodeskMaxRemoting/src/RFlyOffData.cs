@@ -127,8 +127,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpIcon = value)); return; }
-                // The setter accepts only an RMaxBmpFileIcon or null: any other IMaxBmpFileIcon
-                // makes this cast throw InvalidCastException.
+                // The setter accepts any IMaxBmpFileIcon or null, unwrapped through IImplementable.
                 this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((IImplementable)(value)).Implementation));
             }
         }

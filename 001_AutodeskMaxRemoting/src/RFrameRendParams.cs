@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ambient = value)); return; }
-                // Only RColor values are accepted; any other IColor fails the cast and throws.
+                // Any IColor value is accepted; it is unwrapped through IImplementable.
                 this.Impl.Ambient = value == null ? null : ((Autodesk.Max.IColor)(((IImplementable)(value)).Implementation));
             }
         }

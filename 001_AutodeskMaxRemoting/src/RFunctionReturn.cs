@@ -25,8 +25,8 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.ReturnResult));
-                // Every read wraps the holder in a new proxy; the setter accepts only
-                // RValueHolderMember values or null and throws for anything else.
+                // Every read wraps the holder in a new proxy; the setter accepts any
+                // IValueHolderMember or null.
                 var v_ = this.Impl.ReturnResult; return v_ == null ? null : new Autodesk.Max.Remoting.RValueHolderMember(v_, this.__Sync);
             }
             set

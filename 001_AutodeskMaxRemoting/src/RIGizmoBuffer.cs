@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGizmoBuffer); }
         public bool Equals(Autodesk.Max.IIGizmoBuffer other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
         /// <summary>
-        /// The setter casts value to RClass_ID, so any other IClass_ID implementation throws; the
+        /// The setter casts value to IImplementable, so it accepts any IClass_ID; the
         /// getter wraps a new RClass_ID on each read.
         /// </summary>
         public Autodesk.Max.IClass_ID Cid { get { if (InvokeRequired) return (Autodesk.Max.IClass_ID)Invoke(new System.Func<Autodesk.Max.IClass_ID>(() => this.Cid)); var v_ = Impl.Cid; return v_ == null ? null : (IClass_ID)new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; } Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; } }

@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// The getter wraps the result in a new RBitmapInfo each time, so repeated reads return
-        /// different proxy instances. The setter only accepts an RBitmapInfo and passes its inner
+        /// different proxy instances. The setter accepts any IBitmapInfo and passes its inner
         /// implementation on.
         /// </summary>
         public Autodesk.Max.IBitmapInfo Mask {
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; }
-                // The cast requires value to be an RBitmapInfo. The wrapped object is given the
+                // The cast accepts any IBitmapInfo as value. The wrapped object is given the
                 // inner implementation, never the proxy.
                 Impl.Mask = value == null ? null : (Autodesk.Max.IBitmapInfo)((IImplementable)value).Implementation;
             }
@@ -179,8 +179,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Like Mask, this builds a new RFrameRange on every read. The setter unwraps only an
-        /// RFrameRange.
+        /// Like Mask, this builds a new RFrameRange on every read. The setter unwraps any
+        /// IFrameRange.
         /// </summary>
         public Autodesk.Max.IFrameRange QueueRange {
             get

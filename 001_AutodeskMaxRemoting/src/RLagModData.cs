@@ -16,9 +16,8 @@ namespace Autodesk.Max.Remoting {
 			// Each read builds a new RTab wrapper, so two reads are distinct wrapper instances
 			// over the same table.
 			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); var v_ = Impl.EdgeSprings; return v_ == null ? null : new RTab<IEdgeBondage> (v_, __Sync); }
-			// The table setters accept only an RTab of the matching type or null; any other
-			// implementation of the interface throws InvalidCastException. The other setters unwrap
-			// any implementation through IImplementable.
+			// The table setters accept any ITab of the matching type or null; like the other
+			// setters, they unwrap any implementation through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((IImplementable)value).Implementation; }
 		}
 

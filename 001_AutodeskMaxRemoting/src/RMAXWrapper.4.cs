@@ -26,8 +26,8 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Like the other members here, Tag marshals both accessors to the owning thread through
 		/// Invoke. The getter builds a new RValueMetaClass on each read, and a null tag stays
-		/// null. The setter hard-casts value to RValueMetaClass, so it only accepts an
-		/// RValueMetaClass, and passing one wraps nothing new: it stores that wrapper's
+		/// null. The setter casts value to IImplementable, so it accepts any
+		/// IValueMetaClass, and passing one wraps nothing new: it stores that value's
 		/// Implementation.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { Autodesk.Max.IValueMetaClass result = this.InvokeRequired ? (IValueMetaClass)this.Invoke(new Func<Autodesk.Max.IValueMetaClass>(this.Tag_ImplValue), new object[]{ }) : this.Tag_ImplValue(); return result == null? null: new Autodesk.Max.Remoting.RValueMetaClass(result, __Sync); } set { if (this.InvokeRequired) { this.Invoke(new Action<Autodesk.Max.IValueMetaClass>(this.SetTag_ImplValue), new object[]{ value}); return; } this.SetTag_ImplValue(value); } }

@@ -38,8 +38,7 @@ namespace Autodesk.Max.Remoting {
 
         public ITab<IPoint3> Vdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
             var v_ = Impl.Vdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
-            // The setter casts straight to RTab, so assigning any other ITab implementation throws
-            // instead of being unwrapped.
+            // The setter casts to IImplementable, so any ITab implementation is unwrapped.
             Impl.Vdir = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; } }
 
         public ITab<float> Vmax { get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));

@@ -65,8 +65,8 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
 
    public Autodesk.Max.ITab<int> Clust
    {
-      // Each read wraps the native table in a new RTab sharing this sync; the setter only accepts
-      // an RTab<int> and throws on any other ITab.
+      // Each read wraps the native table in a new RTab sharing this sync; the setter accepts
+      // any ITab<int>.
       get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RTab<int>(v_, __Sync); }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation; }
    }

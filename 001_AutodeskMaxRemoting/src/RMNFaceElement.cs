@@ -57,8 +57,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
 
    public Autodesk.Max.ITab<int> Elem
    {
-      // Returns a new RTab wrapper on every read; the setter accepts only an RTab<int> and throws
-      // on other ITab types.
+      // Returns a new RTab wrapper on every read; the setter accepts any ITab<int>.
       get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RTab<int>(v_, __Sync); }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation; }
    }

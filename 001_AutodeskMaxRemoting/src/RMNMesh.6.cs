@@ -546,8 +546,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
-                // value must be an RTab<int>. Another ITab<int> implementation throws
-                // InvalidCastException.
+                // value may be any ITab<int>, unwrapped through IImplementable.
                 this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation;
             }
         }

@@ -18,7 +18,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.P));
       var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
     }
-    // The value must be an RPoint3 or null; any other IPoint3 throws on the cast before the
+    // The value may be any IPoint3 or null; it is unwrapped through IImplementable before the
     // point is set.
     set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
       Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
-				// The setter throws unless value is exactly the matching R wrapper type or null.
+				// The setter accepts any ITab<ISFXParamDlg> or null.
 				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((IImplementable)value).Implementation;
 			}
 		}

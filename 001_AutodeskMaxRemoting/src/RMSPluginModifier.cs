@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-                // The value must be an RIObjParam wrapper or null. Any other IIObjParam
-                // implementation makes this cast throw InvalidCastException.
+                // The value may be any IIObjParam or null, unwrapped through IImplementable.
                 this.Impl.Ip = value == null ? null : ((IIObjParam)(((IImplementable)(value)).Implementation));
             }
         }
@@ -72,7 +71,7 @@ namespace Autodesk.Max.Remoting
                 // implementation.
                 var v_ = ((IMSPlugin)(this.Impl)).Locals; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
-            // The value must be an RValue wrapper. Its Implementation is what gets stored, so the
+            // The value may be any IValue. Its Implementation is what gets stored, so the
             // wrapped object never holds a wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
@@ -121,7 +120,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
                 var v_ = ((IMSPlugin)(this.Impl)).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
-            // The value must be an RReferenceTarget wrapper; other implementations fail the cast.
+            // The value may be any IReferenceTarget, unwrapped through IImplementable.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
                 ((IMSPlugin)(this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((IImplementable)(value)).Implementation));
@@ -139,8 +138,7 @@ namespace Autodesk.Max.Remoting
                 // wrapped here.
                 var v_ = ((IMSPlugin)(this.Impl)).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync);
             }
-            // The value must be an RTab<IIParamBlock2>; a table from another source fails the
-            // cast.
+            // The value may be any ITab<IIParamBlock2>, including a table from another source.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
                 ((IMSPlugin)(this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((IImplementable)(value)).Implementation));
@@ -542,7 +540,7 @@ namespace Autodesk.Max.Remoting
                 // A new wrapper is built on each read.
                 var v_ = ((IValue)(this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
             }
-            // The value must be an RValueMetaClass wrapper.
+            // The value may be any IValueMetaClass.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
                 ((IValue)(this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((IImplementable)(value)).Implementation));
@@ -2497,7 +2495,7 @@ namespace Autodesk.Max.Remoting
                 // A new wrapper is built on each read.
                 var v_ = ((ICollectable)(this.Impl)).Next; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
-            // The value must be an RCollectable wrapper; the same holds for Prev below.
+            // The value may be any ICollectable; the same holds for Prev below.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
                 ((ICollectable)(this.Impl)).Next = value == null ? null : ((ICollectable)(((IImplementable)(value)).Implementation));

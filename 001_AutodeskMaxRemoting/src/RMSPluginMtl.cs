@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         IReferenceTarget IMSPlugin.Ref { get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; } }
         /// <summary>
         /// The tab wrapper gets the same sync object, so element access through it follows its own
-        /// marshalling. The setter accepts only an RTab of this element type.
+        /// marshalling. The setter accepts any ITab of this element type.
         /// </summary>
         ITab<IIParamBlock2> IMSPlugin.Pblocks { get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; } }
         /// <summary>

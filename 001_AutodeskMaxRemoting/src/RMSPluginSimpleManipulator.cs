@@ -129,7 +129,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         
-        // The value must be exactly an RTab<IIParamBlock2> or a subclass of it.
+        // The value may be any ITab<IIParamBlock2>.
         set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; }
         
         

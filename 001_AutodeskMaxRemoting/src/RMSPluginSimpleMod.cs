@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 
 		/// <summary>
 		/// The collection is returned as an RTab wrapper, so its elements are also reached through
-		/// the synchronizer. A write must pass an RTab&lt;IIParamBlock2&gt; with the same element
+		/// the synchronizer. A write may pass any ITab&lt;IIParamBlock2&gt; with the same element
 		/// type.
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks

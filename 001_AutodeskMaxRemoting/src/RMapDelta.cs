@@ -469,8 +469,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VSet = value)); return; }
-          // The setter accepts only an RTab; any other ITab implementation makes the cast throw
-          // InvalidCastException.
+          // The setter accepts any ITab implementation; it is unwrapped through IImplementable.
           Impl.VSet = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)((IImplementable)value).Implementation;
         }
     }

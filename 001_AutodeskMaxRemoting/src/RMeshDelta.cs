@@ -1790,8 +1790,8 @@ namespace Autodesk.Max.Remoting
       { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VMove));
         var v_ = Impl.VMove; return v_ == null ? null : new RTab<IVertMove> (v_, __Sync);
       }
-      // The setter casts value straight to RTab<IVertMove>. Any other ITab implementation
-      // throws here instead of being passed through.
+      // The setter casts value to IImplementable, so any ITab implementation is unwrapped
+      // and passed through.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
         Impl.VMove = value == null ? null : (ITab<IVertMove>)((IImplementable)(value)).Implementation;
@@ -1809,7 +1809,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// Same pattern for bit arrays. The setter needs an RBitArray proxy and unwraps it to the
+    /// Same pattern for bit arrays. The setter accepts any IBitArray and unwraps it to the
     /// native array.
     /// </summary>
     public IBitArray VDelete_
@@ -1945,7 +1945,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// The setter needs an RVDataDelta. Any other IVDataDelta fails the cast.
+    /// The setter accepts any IVDataDelta.
     /// </summary>
     public IVDataDelta Vd
     {

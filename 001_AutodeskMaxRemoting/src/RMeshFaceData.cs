@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
-        // value must be an RGWFace or null. Any other IGWFace throws InvalidCastException.
+        // value may be any IGWFace or null, unwrapped through IImplementable.
         Impl.Faces = value == null ? null : (IGWFace)((IImplementable)value).Implementation;
       }
     }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.FaceNor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
-        // Same rule as Faces: only an RPoint3 is accepted, and its implementation is stored.
+        // Same rule as Faces: any IPoint3 is accepted, and its implementation is stored.
         Impl.FaceNor = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
       }
     }
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// Generic proxy over the index table. The setter accepts only an RTab&lt;UInt32&gt; and stores
+    /// Generic proxy over the index table. The setter accepts any ITab&lt;UInt32&gt; and stores
     /// its implementation.
     /// </summary>
     public Autodesk.Max.ITab<System.UInt32> NorIndex{
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
-        // Only an RMaterial is accepted, and the native material behind it is what gets stored.
+        // Any IMaterial is accepted, and the native material behind it is what gets stored.
         Impl.MtlArray = value == null ? null : (IMaterial)((IImplementable)value).Implementation;
       }
     }

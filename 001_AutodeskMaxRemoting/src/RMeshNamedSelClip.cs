@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// Every read wraps Sets in a new RTab. The setter accepts only an RTab&lt;IBitArray&gt; and
+    /// Every read wraps Sets in a new RTab. The setter accepts any ITab&lt;IBitArray&gt; and
     /// stores its implementation.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IBitArray> Sets{

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
             // The bitmap is wrapped anew on every read, with the same synchroniser as this
             // tracker.
             get { if (InvokeRequired) return (Autodesk.Max.IMAXBitMap)Invoke(new System.Func<Autodesk.Max.IMAXBitMap>(() => this.Mbm)); var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
-            // Only an RMAXBitMap proxy can be assigned, because its native bitmap is taken and
+            // Any IMAXBitMap can be assigned; its native bitmap is taken and
             // stored.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = value == null ? null : (Autodesk.Max.IMAXBitMap)((IImplementable)value).Implementation; }
         }
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
             // Name hides the base member with new so it returns the script value wrapped for this
-            // tool. A value written here must be an RValue, because its native object is stored.
+            // tool. A value written here may be any IValue; its native object is stored.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
         }
         public new Autodesk.Max.IHashTable LocalScope
@@ -622,8 +622,8 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMouseTool Tool
         {
             get { if (InvokeRequired) return (Autodesk.Max.IMouseTool)Invoke(new System.Func<Autodesk.Max.IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
-            // The incoming tool must be an RMouseTool, because its native object is taken from
-            // that proxy before it is stored.
+            // The incoming tool may be any IMouseTool; its native object is taken from
+            // it before it is stored.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = value == null ? null : (Autodesk.Max.IMouseTool)((IImplementable)value).Implementation; }
         }
         public Autodesk.Max.IIPoint2 LastMp

@@ -13,8 +13,8 @@ namespace Autodesk.Max.Remoting
         public RMtlButtonControl(Autodesk.Max.IMtlButtonControl impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// Each get builds a new wrapper, so two reads are not reference-equal. Set accepts only an
-        /// RValue or null, and any other value throws.
+        /// Each get builds a new wrapper, so two reads are not reference-equal. Set accepts any
+        /// IValue or null.
         /// </summary>
         public Autodesk.Max.IValue Mtl { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; } }
 

@@ -87,14 +87,13 @@ namespace Autodesk.Max.Remoting
       // Each read builds a new RTab wrapper around the current table, sharing this wrapper's sync
       // object.
       get { if (InvokeRequired) return (ITab<Autodesk.Max.IShapeVSel>)Invoke(new System.Func<ITab<Autodesk.Max.IShapeVSel>>(() => this.Sets)); var v_ = this.Impl.Sets; return v_ == null ? null : new RTab<Autodesk.Max.IShapeVSel>(v_, this.__Sync); }
-      // The value must be an RTab, because its wrapped table is what gets stored. Any other ITab
-      // fails the cast.
+      // The value may be any ITab; its wrapped table is what gets stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = value == null ? null : (ITab<Autodesk.Max.IShapeVSel>)((IImplementable)value).Implementation; }
     }
     public ITab<System.IntPtr> Names
     {
       get { if (InvokeRequired) return (ITab<System.IntPtr>)Invoke(new System.Func<ITab<System.IntPtr>>(() => this.Names)); var v_ = this.Impl.Names; return v_ == null ? null : new RTab<System.IntPtr>(v_, this.__Sync); }
-      // As with Sets, only an RTab is accepted, and its wrapped table is stored.
+      // As with Sets, any ITab is accepted, and its wrapped table is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = value == null ? null : (ITab<System.IntPtr>)((IImplementable)value).Implementation; }
     }
     public Autodesk.Max.IShapeVSel this[int i]

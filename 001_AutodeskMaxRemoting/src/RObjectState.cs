@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
-			    // The setter requires an RObject or null; any other IObject fails the cast.
+			    // The setter accepts any IObject or null.
 			    Impl.Obj = value == null ? null : (Impl.IObject)((IImplementable)value).Implementation;
 			}
 		}

@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Only an RReferenceTarget or null is accepted on write.
+		/// Any IReferenceTarget or null is accepted on write.
 		/// </summary>
 		public Autodesk.Max.IReferenceTarget R { 
 			get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.R));

@@ -80,8 +80,7 @@ namespace Autodesk.Max.Remoting
 		#region IPFActiveActionDataRequest Members
 
 		/// <summary>
-		/// Writes accept only an RINode, and any other IINode throws InvalidCastException. Each
-		/// read allocates a new wrapper.
+		/// Writes accept any IINode. Each read allocates a new wrapper.
 		/// </summary>
 		public Autodesk.Max.IINode ActionNode { 
 			get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.ActionNode));
@@ -102,7 +101,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Same rule as ActionNode: only an RFPMixinInterface can be written.
+		/// Same rule as ActionNode: any IFPMixinInterface can be written.
 		/// </summary>
 		public Autodesk.Max.IFPMixinInterface IActionList { 
 			get { if (InvokeRequired) return (Autodesk.Max.IFPMixinInterface)Invoke(new System.Func<Autodesk.Max.IFPMixinInterface>(() => this.IActionList));

@@ -151,15 +151,14 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Dim; return v_ == null ? null : new Autodesk.Max.Remoting.RParamDimension(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
-				// The setter accepts only an RParamDimension or null. Any other IParamDimension
-				// throws InvalidCastException.
+				// The setter accepts any IParamDimension or null, unwrapped through IImplementable.
 				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((IImplementable)value).Implementation;
 			}
 		}
 
 		/// <summary>
 		/// Def, MsDef, CurDef, RangeLow and RangeHigh all follow this pattern: a fresh RPB2Value on
-		/// each read, and only an RPB2Value accepted on write.
+		/// each read, and any IPB2Value accepted on write.
 		/// </summary>
 		public Autodesk.Max.IPB2Value Def { 
 			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.Def));
@@ -411,8 +410,8 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The RTab wrapper is rebuilt on each read. Writing requires an RTab&lt;short&gt; so its
-		/// Implementation can be unwrapped.
+		/// The RTab wrapper is rebuilt on each read. Writing accepts any ITab&lt;short&gt; and
+		/// unwraps its Implementation.
 		/// </summary>
 		public Autodesk.Max.ITab<short> Maps { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<short>)Invoke(new System.Func<Autodesk.Max.ITab<short>>(() => this.Maps));

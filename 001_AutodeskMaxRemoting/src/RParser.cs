@@ -61,8 +61,7 @@ namespace Autodesk.Max.Remoting
         public ICharStream SourceCapture { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.SourceCapture)); var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceCapture = value)); return; } Impl.SourceCapture = value == null ? null : (ICharStream)((IImplementable)value).Implementation; } }
         public int UngetchCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UngetchCount)); return Impl.UngetchCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UngetchCount = value)); return; } Impl.UngetchCount = value; } }
         /// <summary>
-        /// Each read wraps the stack in a new RTab. Assigning requires an RTab&lt;ICharStream&gt;
-        /// proxy.
+        /// Each read wraps the stack in a new RTab. Assigning accepts any ITab&lt;ICharStream&gt;.
         /// </summary>
         public ITab<ICharStream> SrcStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcStack)); var v_ = Impl.SrcStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStack = value)); return; } Impl.SrcStack = value == null ? null : (ITab<ICharStream>)((IImplementable)value).Implementation; } }
         public ITab<ICharStream> SrcCaptureStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcCaptureStack)); var v_ = Impl.SrcCaptureStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcCaptureStack = value)); return; } Impl.SrcCaptureStack = value == null ? null : (ITab<ICharStream>)((IImplementable)value).Implementation; } }

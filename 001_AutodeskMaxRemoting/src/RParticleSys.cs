@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
-                // Only an RTab or null is accepted. Any other ITab throws InvalidCastException.
+                // Any ITab or null is accepted, unwrapped through IImplementable.
                 this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((IImplementable)(value)).Implementation));
             }
         }

@@ -89,8 +89,7 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> NewVerts
 		{
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
-			// The setter only accepts an RTab or null; any other ITab implementation throws
-			// InvalidCastException.
+			// The setter accepts any ITab implementation or null.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;}
 		}
 

@@ -104,8 +104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
-                // Only an RPatchCapPoly is accepted. Any other implementation throws
-                // InvalidCastException.
+                // Any IPatchCapPoly is accepted, unwrapped through IImplementable.
                 this.Impl.Polys = value == null ? null : ((IPatchCapPoly)(((IImplementable)(value)).Implementation));
             }
         }

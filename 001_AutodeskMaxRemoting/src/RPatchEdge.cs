@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read builds a new RTab around the current list of patch indices.
 			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));var v_ = Impl.Patches; return v_ == null ? null : new RTab<int>(v_,this.__Sync );}
-			// Only an RTab is accepted here; any other ITab throws InvalidCastException.
+			// Any ITab is accepted here; it is unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }Impl.Patches = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;}
 		}
 

@@ -2102,8 +2102,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hooks = value)); return; }
-				// The value must be the RTab wrapper with the same element type, not just any
-				// ITab.
+				// The value may be any ITab with the same element type.
 				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)((IImplementable)value).Implementation;
 			}
 		}

@@ -63,8 +63,8 @@ namespace Autodesk.Max.Remoting
 	      	// Sets is wrapped in a new RTab on each get, using this proxy's synchronizer, so the
 	      	// returned table is a fresh wrapper every time.
 	      	get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
-	            // The setter needs an RTab, because it casts the value to RTab and stores that
-	            // wrapper's Implementation.
+	            // The setter accepts any ITab, because it casts the value to IImplementable and
+	            // stores its Implementation.
 	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IBitArray>) ((IImplementable) value).Implementation; }
 	      }
 	    #endregion

@@ -512,7 +512,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // Wraps the native controller table in a new RTab on each read; edits through it reach the
         // same native table.
         get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)); var v_ = Impl.VertCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
-        // Only an RTab<IControl> is accepted here, because its Implementation is the table that
+        // Any ITab<IControl> is accepted here; its Implementation is the table that
         // gets stored.
         set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
     }

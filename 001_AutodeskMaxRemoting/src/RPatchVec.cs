@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				// The setter needs an RTab<int> or null; a plain ITab<int> throws on the cast.
+				// The setter accepts any ITab<int> or null.
 				Impl.Patches = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}

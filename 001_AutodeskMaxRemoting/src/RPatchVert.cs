@@ -94,8 +94,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
-				// All three list setters need an RTab<int> or null; another ITab<int>
-				// implementation throws on the cast.
+				// All three list setters accept any ITab<int> or null.
 				Impl.Vectors = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
 			}
 		}

@@ -77,8 +77,7 @@ namespace Autodesk.Max.Remoting
 		#region IPerformOut Members
 
 		/// <summary>
-		/// Each read returns a new RPoint3. The setter accepts only an RPoint3, and any other
-		/// IPoint3 throws InvalidCastException.
+		/// Each read returns a new RPoint3. The setter accepts any IPoint3.
 		/// </summary>
 		public Autodesk.Max.IPoint3 Frc { 
 			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Frc));

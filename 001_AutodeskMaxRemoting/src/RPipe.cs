@@ -16,13 +16,13 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Each read wraps the native character pointer in a new RChar proxy. Setting a value needs
-        /// an RChar and unwraps it.
+        /// Each read wraps the native character pointer in a new RChar proxy. Setting a value
+        /// accepts any IChar and unwraps it.
         /// </summary>
         public Autodesk.Max.MaxSDK.Util.IChar WriteBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteBuffer)); var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            // Any IChar that is not an RChar fails the cast.
+            // Any IChar is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 

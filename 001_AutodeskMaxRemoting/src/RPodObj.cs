@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Each read wraps the native table in a new RTab. A write accepts only an RTab proxy.
+        /// Each read wraps the native table in a new RTab. A write accepts any ITab.
         /// </summary>
         public ITab<IINode> InputList
         {

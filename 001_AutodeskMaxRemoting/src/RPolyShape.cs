@@ -100,8 +100,8 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Each get returns a new wrapper, so two reads are not reference-equal. Set accepts only
-        /// an RShapeVSel or null; any other implementation fails the cast.
+        /// Each get returns a new wrapper, so two reads are not reference-equal. Set accepts any
+        /// IShapeVSel or null.
         /// </summary>
         public Autodesk.Max.IShapeVSel VertSel
         {
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Same rules as VertSel: a fresh RShapeSSel on each get, and only an RShapeSSel is
+        /// Same rules as VertSel: a fresh RShapeSSel on each get, and any IShapeSSel is
         /// accepted on set.
         /// </summary>
         public Autodesk.Max.IShapeSSel SegSel
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Same rules as VertSel: a fresh RShapePSel on each get, and only an RShapePSel is
+        /// Same rules as VertSel: a fresh RShapePSel on each get, and any IShapePSel is
         /// accepted on set.
         /// </summary>
         public Autodesk.Max.IShapePSel PolySel
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Set accepts only an RMeshCapInfo.
+        /// Set accepts any IMeshCapInfo.
         /// </summary>
         public Autodesk.Max.IMeshCapInfo MorphCap
         {
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Same rules as MorphCap, but for RPatchCapInfo.
+        /// Same rules as MorphCap, but for IPatchCapInfo.
         /// </summary>
         public Autodesk.Max.IPatchCapInfo PatchCap
         {
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Set accepts only an RShapeHierarchy.
+        /// Set accepts any IShapeHierarchy.
         /// </summary>
         public Autodesk.Max.IShapeHierarchy CachedHier
         {
@@ -777,7 +777,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Set accepts only an RBox3.
+        /// Set accepts any IBox3.
         /// </summary>
         public Autodesk.Max.IBox3 BdgBox
         {

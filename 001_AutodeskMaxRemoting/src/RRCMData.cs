@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
 		}
 			/// <summary>
-			/// Setter needs an RRightClickMenu; the getter makes a new wrapper on each read.
+			/// Setter accepts any IRightClickMenu; the getter makes a new wrapper on each read.
 			/// </summary>
 			public Autodesk.Max.IRightClickMenu Menu {
 				get { if (InvokeRequired) return (Autodesk.Max.IRightClickMenu)Invoke(new System.Func<Autodesk.Max.IRightClickMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }

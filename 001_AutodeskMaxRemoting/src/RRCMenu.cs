@@ -10,8 +10,8 @@ namespace Autodesk.Max.Remoting {
 		}
 		public RRCMenu(Autodesk.Max.IRCMenu impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
 			/// <summary>
-			/// Every getter returns a new wrapper each call; setters accept only the matching R
-			/// proxy type.
+			/// Every getter returns a new wrapper each call; setters accept any implementation of
+			/// the property's interface.
 			/// </summary>
 			public Autodesk.Max.IValue Name {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }

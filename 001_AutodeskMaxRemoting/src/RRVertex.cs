@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			/// <summary>
-			/// Each read makes a new RRNormal; setter accepts only RRNormal.
+			/// Each read makes a new RRNormal; setter accepts any IRNormal.
 			/// </summary>
 			public Autodesk.Max.IRNormal Rn {
 				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Rn)); var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }

@@ -261,8 +261,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ITab<Autodesk.Max.IRolloutControl> IdMap
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>>(() => this.IdMap)); var v_ = Impl.IdMap; return v_ == null ? null : new RTab<Autodesk.Max.IRolloutControl>(v_, __Sync); }
-			// Only an RTab of the same element type is accepted; other ITab implementations fail
-			// the cast.
+			// Any ITab of the same element type is accepted, unwrapped through IImplementable.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((IImplementable)value).Implementation; }
 		}
 

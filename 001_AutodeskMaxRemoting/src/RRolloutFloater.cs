@@ -45,9 +45,9 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// The setter accepts only the RTab wrapper, since it reaches the native tab by casting to
-		/// RTab. The getter builds a new wrapper on every read, so separate reads return separate
-		/// instances.
+		/// The setter accepts any ITab, since it reaches the native tab by casting to
+		/// IImplementable. The getter builds a new wrapper on every read, so separate reads return
+		/// separate instances.
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }

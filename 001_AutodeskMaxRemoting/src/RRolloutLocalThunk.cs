@@ -15,8 +15,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			/// <summary>
-			/// Setter requires an RRollout; any other IRollout fails the cast with
-			/// InvalidCastException.
+			/// Setter accepts any IRollout, unwrapped through IImplementable.
 			/// </summary>
 			public Autodesk.Max.IRollout Rollout {
 				get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }

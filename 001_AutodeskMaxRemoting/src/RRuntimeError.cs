@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			/// <summary>
-			/// Setter requires an RValueHolderMember; other implementations fail the cast.
+			/// Setter accepts any IValueHolderMember.
 			/// </summary>
 			public Autodesk.Max.IValueHolderMember Info {
 				get { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.Info)); var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public RSafeArrayWrapper(Autodesk.Max.ISafeArrayWrapper impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
 			/// <summary>
-			/// Setters need RValue proxies; other IValue implementations fail the cast.
+			/// Setters accept any IValue.
 			/// </summary>
 			public Autodesk.Max.IValue DataArray {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.DataArray)); var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }

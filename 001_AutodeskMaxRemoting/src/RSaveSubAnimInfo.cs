@@ -79,8 +79,7 @@ namespace Autodesk.Max.Remoting
 		#region ISaveSubAnimInfo Members
 
 		/// <summary>
-		/// Each read yields a new RINode. Writes need an RINode; other implementations throw
-		/// InvalidCastException.
+		/// Each read yields a new RINode. Writes accept any IINode.
 		/// </summary>
 		public Autodesk.Max.IINode Node { 
 			get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node));

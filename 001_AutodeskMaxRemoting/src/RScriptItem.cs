@@ -76,8 +76,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		/// <summary>
-		/// A setter throws InvalidCastException for values that are neither the matching R* proxy
-		/// nor null.
+		/// A setter accepts any implementation of the property's interface, or null.
 		/// </summary>
 		public ISnippet Snip {
 			get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.Snip));

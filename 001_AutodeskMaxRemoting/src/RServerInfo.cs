@@ -125,8 +125,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Writes accept only an RConfigurationBlock. Any other implementation throws
-		/// InvalidCastException.
+		/// Writes accept any IConfigurationBlock.
 		/// </summary>
 		public Autodesk.Max.IConfigurationBlock Cfg { 
 			get { if (InvokeRequired) return (Autodesk.Max.IConfigurationBlock)Invoke(new System.Func<Autodesk.Max.IConfigurationBlock>(() => this.Cfg));
@@ -138,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Writes accept only an RNetworkStatus or null.
+		/// Writes accept any INetworkStatus or null.
 		/// </summary>
 		public Autodesk.Max.INetworkStatus NetStatus { 
 			get { if (InvokeRequired) return (Autodesk.Max.INetworkStatus)Invoke(new System.Func<Autodesk.Max.INetworkStatus>(() => this.NetStatus));

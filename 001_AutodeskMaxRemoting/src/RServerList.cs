@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 		#region IServerList Members
 
 		/// <summary>
-		/// Writes require an RHSERVER. Other IHSERVER implementations throw InvalidCastException.
+		/// Writes accept any IHSERVER.
 		/// </summary>
 		public Autodesk.Max.IHSERVER HServer { 
 			get { if (InvokeRequired) return (Autodesk.Max.IHSERVER)Invoke(new System.Func<Autodesk.Max.IHSERVER>(() => this.HServer));

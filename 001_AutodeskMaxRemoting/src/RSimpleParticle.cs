@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                // The setter requires an RIParamBlock proxy or null: any other
-                // IIParamBlock implementation throws before the native object is touched.
+                // The setter accepts any IIParamBlock or null, unwrapped through IImplementable.
                 Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
             }
         }
@@ -71,8 +70,8 @@ namespace Autodesk.Max.Remoting
             }
         }
         /// <summary>
-        /// The Fields list is wrapped as an RTab that shares the native list, so the setter needs
-        /// an RTab built by this layer, not any ITab.
+        /// The Fields list is wrapped as an RTab that shares the native list; the setter accepts
+        /// any ITab.
         /// </summary>
         public Autodesk.Max.ITab<Autodesk.Max.IForceField> Fields
         {

@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                // The assigned value must be an RPolyShape created by this layer or null; another
-                // implementation throws an InvalidCastException.
+                // The assigned value may be any IPolyShape or null.
                 Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((IImplementable)value).Implementation;
             }
         }

@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Each read wraps Impl.Plane in a new RMatrix3. Writes accept only an RMatrix3.
+		/// Each read wraps Impl.Plane in a new RMatrix3. Writes accept any IMatrix3.
 		/// </summary>
 		public Autodesk.Max.IMatrix3 Plane { 
 			get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.Plane));

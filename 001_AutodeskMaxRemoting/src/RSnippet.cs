@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Transitions = value)); return; }
-				// The value must be an RTransition. It is unwrapped so the native side receives
+				// The value may be any ITransition. It is unwrapped so the native side receives
 				// its own object and never a proxy.
 				Impl.Transitions = value == null ? null : (Autodesk.Max.ITransition)((IImplementable)value).Implementation;
 			}
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-				// The value must be an RSnippet, and the native field receives the unwrapped
+				// The value may be any ISnippet, and the native field receives the unwrapped
 				// object.
 				Impl.Next = value == null ? null : (Autodesk.Max.ISnippet)((IImplementable)value).Implementation;
 			}

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
-				// The value must be an RValue. The native field receives the unwrapped object.
+				// The value may be any IValue. The native field receives the unwrapped object.
 				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation;
 			}
 		}
@@ -53,8 +53,8 @@ namespace Autodesk.Max.Remoting {
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.IMSZipPackage)Invoke(new System.Func<Autodesk.Max.IMSZipPackage>(() => this.Package));
-				// The package is wrapped as RMSZipPackage, and its setter requires that same proxy
-				// type.
+				// The package is wrapped as RMSZipPackage, and its setter accepts any
+				// IMSZipPackage.
 				var v_ = Impl.Package; return v_ == null ? null : new Autodesk.Max.Remoting.RMSZipPackage(v_, __Sync);
 			}
 			set

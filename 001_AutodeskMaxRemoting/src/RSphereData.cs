@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Each read returns a new RPoint3 wrapper; a set needs an RPoint3, since any other IPoint3
-		/// makes the as-cast null and throws.
+		/// Each read returns a new RPoint3 wrapper; a set accepts any IPoint3.
 		/// </summary>
 		public IPoint3 Center { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
 		public System.Single Radius { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Radius)); return Impl.Radius; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; } Impl.Radius = (System.Single)value; } }

@@ -51,7 +51,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
-			// The setter casts to RTab, so it throws InvalidCastException for any other ITab.
+			// The setter casts to IImplementable, so it accepts any ITab.
 			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
 		}
 	}

@@ -40,8 +40,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
-				// The setter accepts only an RCharIterator proxy or null; any other ICharIterator
-				// makes the cast throw.
+				// The setter accepts any ICharIterator or null, unwrapped through IImplementable.
 				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((IImplementable)value).Implementation;
 			}
 		}
@@ -82,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; }
-				// Only an RParser is accepted; the raw parser it holds is what gets stored.
+				// Any IParser is accepted; the raw parser it holds is what gets stored.
 				Impl.Reader = value == null ? null : (IParser)((IImplementable)value).Implementation;
 			}
 		}

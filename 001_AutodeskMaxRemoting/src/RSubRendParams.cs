@@ -37,8 +37,7 @@ namespace Autodesk.Max.Remoting {
 		public System.Int32 Ymin { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Ymin)); return Impl.Ymin; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ymin = value)); return; } Impl.Ymin = (System.Int32)value; } }
 		public System.Int32 Ymax { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Ymax)); return Impl.Ymax; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ymax = value)); return; } Impl.Ymax = (System.Int32)value; } }
 		/// <summary>
-		/// Setting needs an RPoint2; another IPoint2 makes the as-cast null and throws
-		/// NullReferenceException.
+		/// Setting accepts any IPoint2, unwrapped through IImplementable.
 		/// </summary>
 		public IPoint2 BlowupCenter { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupCenter)); var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; } Impl.BlowupCenter = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
 		public IPoint2 BlowupFactor { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupFactor)); var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; } Impl.BlowupFactor = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }

@@ -56,8 +56,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Setting needs an RUVWMapperDesc; any other IUVWMapperDesc makes the as-cast null and
-		/// throws.
+		/// Setting accepts any IUVWMapperDesc, unwrapped through IImplementable.
 		/// </summary>
 		public IUVWMapperDesc MpChannel1Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel1Mapper)); var v_ = Impl.MpChannel1Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel1Mapper = value)); return; } Impl.MpChannel1Mapper = value == null ? null : (IUVWMapperDesc)((IImplementable)value).Implementation; } }
 		public IUVWMapperDesc MpChannel2Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel2Mapper)); var v_ = Impl.MpChannel2Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel2Mapper = value)); return; } Impl.MpChannel2Mapper = value == null ? null : (IUVWMapperDesc)((IImplementable)value).Implementation; } }

@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 		/// <summary>
-		/// Setters need this module's wrapper types; a bare implementation makes the as-cast null
-		/// and throws NullReferenceException.
+		/// Setters accept any implementation of the property's interface, unwrapped through
+		/// IImplementable.
 		/// </summary>
 		public IPoint3 Position { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Position)); var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; } Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
 		public IInterval PosValidity { get{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.PosValidity)); var v_ = Impl.PosValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.PosValidity = value)); return; } Impl.PosValidity = value == null ? null : (IInterval)((IImplementable)value).Implementation; } }

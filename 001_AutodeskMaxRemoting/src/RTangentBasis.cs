@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 		/// <summary>
-		/// Setting needs an RPoint3; another IPoint3 makes the as-cast null and throws
-		/// NullReferenceException.
+		/// Setting accepts any IPoint3, unwrapped through IImplementable.
 		/// </summary>
 		public IPoint3 UBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.UBasis)); var v_ = Impl.UBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UBasis = value)); return; } Impl.UBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
 		public IPoint3 VBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VBasis)); var v_ = Impl.VBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VBasis = value)); return; } Impl.VBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }	}

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.@Name; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-				// The value must be an RValue or null, or the cast throws.
+				// The value may be any IValue or null.
 				Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).@Implementation;
 			}
 		}

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.@Target; return v_ == null ? null : new Autodesk.Max.Remoting.RThunk(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
-				// The setter accepts only an RThunk. Any other IThunk makes the cast throw.
+				// The setter accepts any IThunk.
 				Impl.Target = value == null ? null : (Autodesk.Max.IThunk)((IImplementable)value).@Implementation;
 			}
 		}

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = Impl.@Filter; return v_ == null ? null : new Autodesk.Max.Remoting.RImageFilter(v_, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filter = value)); return; }
-				// The value must be an RImageFilter or null.
+				// The value may be any IImageFilter or null.
 				Impl.Filter = value == null ? null : (Autodesk.Max.IImageFilter)((IImplementable)value).@Implementation;
 			}
 		}

@@ -28,7 +28,7 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     public int TexMode {get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.TexMode)) : Impl.TexMode; set { if (InvokeRequired) Invoke(new System.Action(() => this.TexMode = value)); else Impl.TexMode = value; }}
     /// <summary>
     /// Each read builds a new RTab, so two reads give separate wrappers over the same table; the
-    /// setter needs an RTab and throws on any other ITab.
+    /// setter accepts any ITab.
     /// </summary>
     public ITab<uint> V {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}
     public ITab<uint> N {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}

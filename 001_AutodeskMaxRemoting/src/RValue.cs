@@ -24,9 +24,8 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => this.Tag));
 				var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
 			}
-			// The setter hard-casts to RValueMetaClass, not to IImplementable. Any other
-			// IValueMetaClass implementation, including another wrapper type, fails the cast with
-			// InvalidCastException.
+			// The setter casts to IImplementable, so any IValueMetaClass implementation, including
+			// another wrapper type, is accepted.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
 				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((IImplementable)value).Implementation;

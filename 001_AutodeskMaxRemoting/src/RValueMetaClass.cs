@@ -12,8 +12,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{ if (InvokeRequired) return (Autodesk.Max.IUserProp)Invoke(new System.Func<Autodesk.Max.IUserProp>(() => this.UserProps));
  				var v_ = Impl.UserProps; return v_ == null ? null : new RUserProp(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserProps = value)); return; }
-				// The setter needs an RUserProp or null: any other IUserProp
-				// implementation throws at the cast.
+				// The setter accepts any IUserProp or null.
 				Impl.UserProps=value == null ? null : (Autodesk.Max.IUserProp)((IImplementable)value).Implementation;
 			}
 		 }

@@ -33,7 +33,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Position));
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-				// Only an RPoint3 or null can be assigned; another IPoint3 throws at the cast.
+				// Any IPoint3 or null can be assigned; it is unwrapped through IImplementable.
 				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
 			}
 		 }

@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting {
 	  }
 
 	  /// <summary>
-	  /// The getter wraps the live host tab in a new RTab on each read. The setter accepts only an
-	  /// RTab&lt;IINode&gt;; any other ITab&lt;IINode&gt; fails the cast.
+	  /// The getter wraps the live host tab in a new RTab on each read. The setter accepts any
+	  /// ITab&lt;IINode&gt;.
 	  /// </summary>
 	  public ITab<IINode> Podlist {
 		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); var v_ = Impl.Podlist; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Groupmax = value)); return; } Impl.Groupmax = value; }
 	  }
 	  /// <summary>
-	  /// The setter has the same rule as Podlist: only an RTab proxy can be unwrapped here.
+	  /// The setter has the same rule as Podlist: any ITab can be unwrapped here.
 	  /// </summary>
 	  public ITab<ITVNodeNotify> NotifyCBs {
 		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); var v_ = Impl.NotifyCBs; return v_ == null ? null : new RTab<ITVNodeNotify>(v_, __Sync); }

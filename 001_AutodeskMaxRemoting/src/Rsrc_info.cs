@@ -78,7 +78,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
-            // The value must be an RChar proxy.
+            // The value may be any IChar.
             Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((IImplementable)value).Implementation;
             
         }
@@ -93,7 +93,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             
-            // The value must be an RValue proxy, since any other IValue throws here.
+            // The value may be any IValue.
             Impl.File = value == null ? null : (IValue)((IImplementable)value).Implementation;
             
         }

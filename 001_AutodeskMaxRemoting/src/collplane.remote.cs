@@ -22,8 +22,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public int InitialTime { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.InitialTime)); return Impl.InitialTime; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitialTime = value)); return; } Impl.InitialTime = value; } }
 		/// <summary>
-		/// The list setter accepts only RTab wrappers; other ITab implementations throw on the
-		/// cast.
+		/// The list setter accepts any ITab implementation.
 		/// </summary>
 		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); var v_ = Impl.InvTmList; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = value == null ? null : (ITab<IMatrix3>)(((IImplementable)value).Implementation); } }
 

@@ -70,8 +70,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }
-                // The value assigned must be an RTab<int> or null. Any other ITab<int>
-                // implementation throws InvalidCastException.
+                // The value assigned may be any ITab<int> or null.
                 Impl.MIndex = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
             }
         }

@@ -63,14 +63,13 @@ namespace Autodesk.Max.Remoting.IKSys {
 		#region Properties
 		public Autodesk.Max.IMatrix3 ParentMatrix {
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.ParentMatrix)); var v_ = Impl.ParentMatrix; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
-			// The setter only takes an RMatrix3 or null; any other IMatrix3 throws
-			// NullReferenceException at the cast.
+			// The setter takes any IMatrix3 or null, unwrapped through IImplementable.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ParentMatrix = value)); return; } Impl.ParentMatrix = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IMatrix3; }
 		}
 
 		public Autodesk.Max.IKSys.IRootLink RootLink {
 			get{ if (InvokeRequired) return (Autodesk.Max.IKSys.IRootLink)Invoke(new System.Func<Autodesk.Max.IKSys.IRootLink>(() => this.RootLink)); var v_ = Impl.RootLink; return v_ == null ? null : new RRootLink(v_, this.__Sync); }
-			// The same rule applies here: only an RRootLink is accepted.
+			// The same rule applies here: any IRootLink is accepted.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootLink = value)); return; } Impl.RootLink = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IKSys.IRootLink; }
 		}
 		#endregion

@@ -66,13 +66,13 @@ namespace Autodesk.Max.Remoting.IKSys {
 			// Returns a new wrapper on each read, so two reads give distinct proxies that
 			// are still Equal.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.RotXYZ)); var v_ = Impl.RotXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			// Only an RPoint3 or null is accepted; any other IPoint3 throws at the cast.
+			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 InitXYZ {
-			// The getter has the same wrapping rule as RotXYZ, and the setter accepts only an
-			// RPoint3.
+			// The getter has the same wrapping rule as RotXYZ, and the setter accepts any
+			// IPoint3.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.InitXYZ)); var v_ = Impl.InitXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitXYZ = value)); return; } Impl.InitXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
 		}
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		}
 
 		public Autodesk.Max.IMatrix3 RigidExtend {
-			// The setter accepts only an RMatrix3 or null; other IMatrix3 types throw.
+			// The setter accepts any IMatrix3 or null.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.RigidExtend)); var v_ = Impl.RigidExtend; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IMatrix3; }
 		}

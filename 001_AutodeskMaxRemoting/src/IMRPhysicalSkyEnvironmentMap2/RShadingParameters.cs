@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // Each get builds a new RPoint3 around the current value and passes this proxy's
             // synchronizer along.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.SunDirection)); var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
-            // The value must be an RPoint3 or null. Any other IPoint3 throws InvalidCastException.
+            // The value may be any IPoint3 or null, unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation; }
         }
         public System.Single Multiplier
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.IAColor RgbUnitConversion
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.RgbUnitConversion)); var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            // As with SunDirection, only an RAColor or null is accepted.
+            // As with SunDirection, any IAColor or null is accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
         }
         public System.Single Haze
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // A new RTexmap wraps every read, so two reads of the same slot are never the same
             // reference; compare them with Equals.
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.HazeTexture)); var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            // Only an RTexmap or null is accepted.
+            // Any ITexmap or null is accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
         }
         public System.Single RedBlueShift

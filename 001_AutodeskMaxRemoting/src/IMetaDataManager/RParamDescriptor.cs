@@ -61,8 +61,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
         public Autodesk.Max.IPB2Value MDefValue
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MDefValue)); var v_ = Impl.MDefValue; return v_ == null ? null : new RPB2Value(v_, __Sync); }
-            // Only RPB2Value wrappers or null can be assigned; passing a raw native value fails
-            // the cast.
+            // Any IPB2Value or null can be assigned; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDefValue = value)); return; } Impl.MDefValue = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)((IImplementable)value)).Implementation; }
         }
 

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
         {
             // Each read returns a fresh wrapper around the same native instance.
             get { if (InvokeRequired) return (Autodesk.Max.IRenderInstance)Invoke(new System.Func<Autodesk.Max.IRenderInstance>(() => this.Inst)); var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
-            // The setter needs the concrete RRenderInstance; a foreign implementation throws.
+            // The setter accepts any IRenderInstance; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = value == null ? null : (Autodesk.Max.IRenderInstance)((IImplementable)((IImplementable)value)).Implementation; }
         }
 

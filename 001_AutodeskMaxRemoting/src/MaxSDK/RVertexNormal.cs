@@ -58,8 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Norm = value)); return; }
-                // Only RPoint3 values or null are accepted; any other IPoint3 fails with
-                // a NullReferenceException at the as-cast.
+                // Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
                 Impl.Norm = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
             }
         }

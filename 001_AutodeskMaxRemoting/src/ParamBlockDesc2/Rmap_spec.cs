@@ -82,8 +82,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
             // Each read allocates a new wrapper, so compare results with Equals rather than by
             // reference.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
-            // Only an RParamMap2UserDlgProc or null is accepted; any other implementation throws
-            // InvalidCastException.
+            // Any IParamMap2UserDlgProc or null is accepted.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((IImplementable)value)).Implementation; }
         }
 

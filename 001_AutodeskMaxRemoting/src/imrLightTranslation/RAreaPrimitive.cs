@@ -71,14 +71,13 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle>(() => this.Rectangle));
                 var v_ = Impl.Rectangle; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle(v_, __Sync);
             }
-            // The setter accepts only an RAreaLight_rectangle or null; any other
-            // IAreaLight_rectangle implementation throws InvalidCastException.
+            // The setter accepts any IAreaLight_rectangle or null.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
                 Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((IImplementable)value).Implementation);
             }
         }
         /// <summary>
-        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_disc.
+        /// Like Rectangle: a new proxy per read, and assignment accepts any IAreaLight_disc.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Disc {
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc>(() => this.Disc));
@@ -89,7 +88,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             }
         }
         /// <summary>
-        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_sphere.
+        /// Like Rectangle: a new proxy per read, and assignment accepts any IAreaLight_sphere.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Sphere {
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere>(() => this.Sphere));
@@ -100,7 +99,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             }
         }
         /// <summary>
-        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_cylinder.
+        /// Like Rectangle: a new proxy per read, and assignment accepts any IAreaLight_cylinder.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Cylinder {
             get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder>(() => this.Cylinder));

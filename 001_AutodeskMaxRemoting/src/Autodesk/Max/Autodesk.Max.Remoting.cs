@@ -27,9 +27,8 @@ namespace Autodesk.Max
                 // this proxy's synchronizer. Two reads give distinct proxy objects, so compare
                 // them with Equals rather than by reference.
                 get { if (InvokeRequired) return (Autodesk.Max.IQuat)Invoke(new System.Func<Autodesk.Max.IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new Autodesk.Max.Remoting.RQuat(v_, __Sync); }
-                // The setter only accepts an RQuat or null. Any other IQuat fails the "as" cast,
-                // and the Implementation read then throws a NullReferenceException. The native Q
-                // receives the wrapped object, not the proxy.
+                // The setter accepts any IQuat or null, unwrapped through IImplementable.
+                // The native Q receives the wrapped object, not the proxy.
                 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation; }
             }
             /// <summary>

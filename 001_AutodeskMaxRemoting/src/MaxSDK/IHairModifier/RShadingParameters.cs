@@ -58,8 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shader = value)); return; }
-                // The setter accepts only RMtl or null; other IMtl values throw
-                // NullReferenceException.
+                // The setter accepts any IMtl or null, unwrapped through IImplementable.
                 Impl.Shader = value == null ? null : (IMtl)((IImplementable)value).Implementation;
             }
         }
@@ -108,7 +107,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint = value)); return; }
-                // The same rule holds for both specular tints: the value must be an RColor.
+                // The same rule holds for both specular tints: the value may be any IColor.
                 Impl.SpecularTint = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }

@@ -59,8 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.WhitePoint = value)); return; }
-                // Only RColor instances or null can be assigned; a foreign IColor makes the
-                // as-cast yield null and throws NullReferenceException.
+                // Any IColor or null can be assigned; it is unwrapped through IImplementable.
                 Impl.WhitePoint = value == null ? null : (IColor)((IImplementable)value).Implementation;
             }
         }

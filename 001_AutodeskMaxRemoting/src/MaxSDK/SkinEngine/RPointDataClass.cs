@@ -68,8 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MBoneIndices));
 				var v_ = Impl.MBoneIndices; return v_ == null ? null : new RStrideArray<int>(v_, this.__Sync);
 			}
-			// The setter stores the unwrapped array, so value must be an RStrideArray<int> or null;
-			// other implementations throw.
+			// The setter stores the unwrapped array; value may be any IStrideArray<int> or null.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneIndices = value)); return; }
 				Impl.MBoneIndices = value == null ? null : (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((IImplementable) value).Implementation;
