@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface10InterfaceID)); var v_ = Impl.KInterface10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface11InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface11InterfaceID)); var v_ = Impl.KInterface11InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -604,7 +604,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface12InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface12InterfaceID)); var v_ = Impl.KInterface12InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -630,7 +630,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface13InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface13InterfaceID)); var v_ = Impl.KInterface13InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface14InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface14InterfaceID)); var v_ = Impl.KInterface14InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													var v_ = Impl.KInterface15InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
+													if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KInterface15InterfaceID)); var v_ = Impl.KInterface15InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}

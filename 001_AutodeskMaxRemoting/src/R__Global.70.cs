@@ -909,6 +909,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
+					if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Origin));
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}

@@ -682,8 +682,9 @@ namespace Autodesk.Max.Remoting {
 
       public override Autodesk.Max.IURLTab CurrentPackage {
         get {
-          // This getter reads Impl directly on the calling thread, without the InvokeRequired
-          // check the other members use. It always builds a new wrapper on each read.
+          // Like the other members, this getter reads Impl on the owning thread. It always builds
+          // a new wrapper on each read.
+          if (InvokeRequired) return (Autodesk.Max.IURLTab)Invoke(new System.Func<Autodesk.Max.IURLTab>(() => this.CurrentPackage));
           var v_ = this.Impl.CurrentPackage; return v_ == null ? null : new RURLTab(v_, this.__Sync);
         }
       }

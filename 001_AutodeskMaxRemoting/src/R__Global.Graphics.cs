@@ -400,8 +400,9 @@ namespace Autodesk.Max.Remoting
 						get
 						{
 							// The returned color is wrapped with the same invoker, so its members
-							// are reached through the owning thread. Unlike Instance, this getter
-							// reads Impl on the calling thread without checking InvokeRequired.
+							// are reached through the owning thread. Like Instance, this getter
+							// reads Impl on the owning thread, through Invoke when InvokeRequired.
+							if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.DefaultMarkerColor));
 							var v_ = Impl.DefaultMarkerColor; return v_ == null ? null : new RColor(v_, __Sync);
 						}
 					}
