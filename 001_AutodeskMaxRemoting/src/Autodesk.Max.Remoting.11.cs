@@ -498,7 +498,8 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		/// <summary>
-		/// Wraps the bake element factory; its only member runs directly and is never marshaled.
+		/// Wraps the bake element factory; its only member runs on the owning thread, through
+		/// Invoke when needed.
 		/// </summary>
 		public partial class R__GlobalMaxBakeElement : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement, global::Autodesk.Max.IImplementable
 		{

@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         /// <summary>
-        /// Wraps the post-load callback factory; its only factory call is not marshalled.
+        /// Wraps the post-load callback factory; its only factory call runs on the owning thread.
         /// </summary>
         public partial class R__GlobalPostLoadCallback : Autodesk.Max.IGlobal.IGlobalPostLoadCallback, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPostLoadCallback impl;

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Remoting {
   /// <summary>
-  /// Proxy around an ICameraState; each property reads or writes the wrapped object directly on the
-  /// calling thread.
+  /// Proxy around an ICameraState; each property reads or writes the wrapped object on the owning
+  /// thread, through Invoke when needed.
   /// </summary>
   public class RCameraState : Proxy, IImplementable, ICameraState, System.IEquatable<ICameraState>, System.IDisposable, INativeObject {
     private ICameraState impl;

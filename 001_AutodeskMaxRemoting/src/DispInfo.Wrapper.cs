@@ -1,6 +1,7 @@
 namespace Autodesk.Max.Remoting {
   /// <summary>
-  /// Proxy around an IDispInfo; each member is forwarded straight to the wrapped object.
+  /// Proxy around an IDispInfo; each member is forwarded to the wrapped object on the owning
+  /// thread, through Invoke when needed.
   /// </summary>
   public class RDispInfo : Proxy, IImplementable, IDispInfo, System.IEquatable<IDispInfo>, System.IDisposable, INativeObject {
     private IDispInfo impl;

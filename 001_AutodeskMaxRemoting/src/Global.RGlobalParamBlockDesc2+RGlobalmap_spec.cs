@@ -470,7 +470,7 @@ public partial class R__Global : IGlobal, IImplementable
 
     /// <summary>
     /// The only member beyond the synchronizer plumbing is CreateUnmanagedWrapper, which forwards
-    /// straight to impl.
+    /// to impl on the owning thread.
     /// </summary>
     public partial class R__GlobalParamDlg : IGlobal.IGlobalParamDlg, IImplementable
     {

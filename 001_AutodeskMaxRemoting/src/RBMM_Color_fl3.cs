@@ -7,8 +7,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Colour proxy whose R, G and B go straight to the native object without marshalling, so they
-    /// must only be touched on the owning thread.
+    /// Colour proxy whose R, G and B reach the native object on the owning thread, through Invoke
+    /// when needed, so they may be touched from any thread.
     /// </summary>
     public class RBMM_Color_fl3 : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IBMM_Color_fl3
     {
@@ -67,8 +67,8 @@ namespace Autodesk.Max.Remoting
     
         
         /// <summary>
-        /// Direct access, so a read from another thread is not synchronised with writes on the
-        /// owning thread.
+        /// Marshalled access, so a read from another thread runs on the owning thread, in order
+        /// with writes made there.
         /// </summary>
         public float R 
             {

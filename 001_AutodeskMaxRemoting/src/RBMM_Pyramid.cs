@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting {
   /// <summary>
-  /// Proxy around an IBMM_Pyramid; calls on it go straight to the wrapped object, and equality and
-  /// hashing follow the object returned by Implementation, so two proxies over the same native
-  /// object compare equal.
+  /// Proxy around an IBMM_Pyramid; calls on it reach the wrapped object on the owning thread, and
+  /// equality and hashing follow the object returned by Implementation, so two proxies over the
+  /// same native object compare equal.
   /// </summary>
   public class RBMM_Pyramid : Proxy, IImplementable, IBMM_Pyramid, System.IEquatable<IBMM_Pyramid>, System.IDisposable, INativeObject {
     private IBMM_Pyramid impl;

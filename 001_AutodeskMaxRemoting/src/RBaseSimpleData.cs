@@ -63,7 +63,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Table and Sub pass straight through to the wrapped object with no range checks here.
+        /// Table and Sub pass through to the wrapped object on the owning thread, with no range
+        /// checks here.
         /// </summary>
         public int Table
         {

@@ -2,8 +2,8 @@ using System;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Proxy for font metrics. Every field is read and written directly on the calling thread, with
-	/// no Invoke.
+	/// Proxy for font metrics. Every field is read and written on the owning thread, through Invoke
+	/// when needed.
 	/// </summary>
 	public class RBezFontMetrics : Proxy, IImplementable, IBezFontMetrics, System.IEquatable<IBezFontMetrics>, System.IDisposable, INativeObject {
 		private IBezFontMetrics impl;

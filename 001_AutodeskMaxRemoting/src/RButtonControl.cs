@@ -5,8 +5,8 @@ using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Every property here reads or writes the wrapped control directly on the calling thread and
-	/// is never marshalled.
+	/// Every property here reads or writes the wrapped control on the owning thread, through Invoke
+	/// when needed.
 	/// </summary>
 	public class RButtonControl: RRolloutControl, IButtonControl, IRolloutControl, IValue, ICollectable, System.IEquatable<ICollectable>, System.IDisposable, INativeObject
 	{

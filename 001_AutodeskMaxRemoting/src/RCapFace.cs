@@ -5,8 +5,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Data accessors go straight to the native object; only OperatorEquals is sent to the owning
-	/// thread.
+	/// Data accessors, like OperatorEquals, reach the native object on the owning thread, through
+	/// Invoke when needed.
 	/// </summary>
 	public  class RCapFace : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ICapFace
 	{

@@ -5,8 +5,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Same pattern as RCapFace: the fields are read directly and only OperatorEquals is
-	/// marshalled.
+	/// Same pattern as RCapFace: the fields, like OperatorEquals, run on the owning thread, through
+	/// Invoke when needed.
 	/// </summary>
 	public  class RCapPatch : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ICapPatch
 	{

@@ -5,8 +5,8 @@ namespace Autodesk.Max.Remoting
     #endregion
 
     /// <summary>
-    /// Check box wrapper; unlike the methods in the stream and callback wrappers, its property goes
-    /// straight to the implementation.
+    /// Check box wrapper; like the methods in the stream and callback wrappers, its property
+    /// reaches the implementation on the owning thread, through Invoke when needed.
     /// </summary>
     public class RCheckBoxControl : RRolloutControl, ICheckBoxControl
     {

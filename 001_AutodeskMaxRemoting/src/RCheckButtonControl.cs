@@ -67,7 +67,8 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.IInDis = value)); return; } Impl.IInDis = value; }
         }
         /// <summary>
-        /// The text goes straight to the implementation without being marshalled or checked.
+        /// The text reaches the implementation on the owning thread, through Invoke when needed,
+        /// and is not checked.
         /// </summary>
         public string MToolTip
         {

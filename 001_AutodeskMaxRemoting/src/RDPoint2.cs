@@ -6,9 +6,8 @@ namespace Autodesk.Max.Remoting
 {
 	
 	/// <summary>
-	/// Proxy for an IDPoint2. Plain X and Y access goes straight to the wrapped object, while the
-	/// indexer, arithmetic and queries go through Invoke when the caller is not on the owning
-	/// thread.
+	/// Proxy for an IDPoint2. Plain X and Y access, like the indexer, arithmetic and queries, goes
+	/// through Invoke when the caller is not on the owning thread.
 	/// </summary>
 	public class RDPoint2 : Proxy, IImplementable, IDPoint2, IEquatable<IDPoint2>
 	{

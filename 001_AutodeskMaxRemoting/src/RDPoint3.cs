@@ -6,8 +6,8 @@ namespace Autodesk.Max.Remoting
 {
 	
 	/// <summary>
-	/// Proxy for an IDPoint3 that follows the same pattern as RDPoint2. Direct access to X, Y and Z
-	/// skips the thread switch, and every other member marshals through Invoke when required.
+	/// Proxy for an IDPoint3 that follows the same pattern as RDPoint2. X, Y and Z, like every
+	/// other member, marshal through Invoke when required.
 	/// </summary>
 	public class RDPoint3 : Proxy, IImplementable, IDPoint3, IEquatable<IDPoint3>
 	{

@@ -3,7 +3,7 @@ using System;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Only exposes a native handle, forwarded as a raw IntPtr without marshalling.
+    /// Only exposes a native handle, read on the owning thread and forwarded as a raw IntPtr.
     /// </summary>
     public class REditor_Interface : Proxy, IImplementable, IEditor_Interface
     {

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 		return Implementation.Equals(((IImplementable)other).Implementation);
 	  }
 	  /// <summary>
-	  /// These four fields pass straight through to Impl in both directions.
+	  /// These four fields pass through to Impl unchanged in both directions, on the owning thread.
 	  /// </summary>
 	  public int Refnum {
 		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Refnum)); return Impl.Refnum; }

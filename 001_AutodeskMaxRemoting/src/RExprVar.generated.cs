@@ -3,8 +3,8 @@
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy over an IExprVar. Only OperatorEquals is marshalled; the field properties below touch
-    /// the implementation directly on the caller's thread.
+    /// Proxy over an IExprVar. OperatorEquals and the field properties below are marshalled; each
+    /// touches the implementation on the owning thread, through Invoke when needed.
     /// </summary>
     public class RExprVar: Proxy, Autodesk.Max.IExprVar, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExprVar>, System.IDisposable, Autodesk.Max.INativeObject
     {

@@ -5,7 +5,8 @@ namespace Autodesk.Max.Remoting
     
     
     /// <summary>
-    /// Free thunk proxy; Level and Index are read and written directly, with no thread marshalling.
+    /// Free thunk proxy; Level and Index are read and written on the owning thread, through Invoke
+    /// when needed.
     /// </summary>
     public class RFreeThunk : Autodesk.Max.Remoting.RThunk, Autodesk.Max.IFreeThunk, Autodesk.Max.IThunk, Autodesk.Max.IValue, Autodesk.Max.ICollectable
     {

@@ -196,8 +196,8 @@ namespace Autodesk.Max.Remoting {
 		#region property accessors
 		/// <see cref="IGammaMgr.FileInGamma" />
 		public float FileInGamma_ {
-			// FileInGamma_ is a marshalled accessor kept apart from the unmarshalled FileInGamma
-			// field above; the two are separate members of Impl.
+			// FileInGamma_ is a marshalled accessor kept apart from the FileInGamma field above,
+			// which marshals too; the two are separate members of Impl.
 			get {
 				if (this.InvokeRequired) {
 					return (float)this.Invoke(new FileInGamma_Handler(FileInGamma__ImplGammaMgr));
@@ -224,7 +224,8 @@ namespace Autodesk.Max.Remoting {
 		#region property accessors
 		/// <see cref="IGammaMgr.FileOutGamma" />
 		public float FileOutGamma_ {
-			// Same split as FileInGamma_: this accessor marshals, FileOutGamma does not.
+			// Same split as FileInGamma_: this accessor and FileOutGamma both marshal, but they are
+			// separate members of Impl.
 			get {
 				if (this.InvokeRequired) {
 					return (float)this.Invoke(new FileOutGamma_Handler(FileOutGamma__ImplGammaMgr));

@@ -58,8 +58,8 @@ namespace Autodesk.Max.Remoting
 		#region IGenericNamedSelSetList Members
 
 		/// <summary>
-		/// The table accessors use impl directly and hand back RTab wrappers; the setters accept
-		/// any ITab.
+		/// The table accessors use impl on the owning thread and hand back RTab wrappers; the
+		/// setters accept any ITab.
 		/// </summary>
 		public ITab<IntPtr> Names 
 		{

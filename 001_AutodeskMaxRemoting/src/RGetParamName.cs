@@ -10,7 +10,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Wraps a parameter name lookup. Its members run on the calling thread without marshalling.
+	/// Wraps a parameter name lookup. Its Name and Index accessors run on the owning thread,
+	/// through Invoke when needed.
 	/// </summary>
 	public class RGetParamName : Proxy, IImplementable, Autodesk.Max.IGetParamName
 	{

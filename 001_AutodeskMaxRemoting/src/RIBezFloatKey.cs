@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Key proxies do not marshal calls. Every property reaches Impl directly on the calling
-	/// thread.
+	/// Key proxies marshal calls. Every property reaches Impl on the owning thread, through Invoke
+	/// when needed.
 	/// </summary>
 	public class RIBezFloatKey : RIKey, IIBezFloatKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

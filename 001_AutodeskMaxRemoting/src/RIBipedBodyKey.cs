@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Adds the IK fields to the shared biped key fields from RIBipedKey. Every access is direct
-	/// and unmarshalled.
+	/// Adds the IK fields to the shared biped key fields from RIBipedKey. Every access runs on the
+	/// owning thread, through Invoke when needed.
 	/// </summary>
 	public class RIBipedBodyKey : RIBipedKey, IIBipedBodyKey, IIBipedKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Adds position and balance fields to the shared biped key fields. Each one is forwarded
-	/// directly, without marshalling.
+	/// Adds position and balance fields to the shared biped key fields. Each one is forwarded on
+	/// the owning thread, through Invoke when needed.
 	/// </summary>
 	public class RIBipedHorzKey : RIBipedKey, IIBipedHorzKey, IIBipedKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Space selectors are plain ints, forwarded directly with no validation.
+	/// Space selectors are plain ints, forwarded on the owning thread with no validation.
 	/// </summary>
 	public class RIBipedPropKey : RIBipedKey, IIBipedPropKey, IIBipedKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
 	{

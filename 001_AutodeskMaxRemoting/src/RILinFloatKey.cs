@@ -9,8 +9,8 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 
 /// <summary>
-/// Key value wrapper. Val reads and writes the underlying key directly with no InvokeRequired
-/// check, so it is not marshalled to the owning thread.
+/// Key value wrapper. Val reads and writes the underlying key after an InvokeRequired check, so it
+/// runs on the owning thread, through Invoke when needed.
 /// </summary>
 public class RILinFloatKey: RIKey, Autodesk.Max.IILinFloatKey
 {

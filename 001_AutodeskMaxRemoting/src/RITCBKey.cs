@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting {
 		/*! Get key tension */
 		/*! Set key tension */
 		public float Tens {
-			// Each of these five accessors reads or writes the wrapped key directly on the calling
-			// thread, and no range check is made on the value.
+			// Each of these five accessors reads or writes the wrapped key on the owning thread,
+			// through Invoke when needed, and no range check is made on the value.
 			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tens)); return Impl.Tens; }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tens = value)); return; } Impl.Tens = value; }
 		}

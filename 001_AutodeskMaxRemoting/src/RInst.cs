@@ -8,8 +8,7 @@ using DotNetUtilities;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Proxy for IInst; its properties pass straight through to Impl on the calling thread without
-	/// Invoke.
+	/// Proxy for IInst; its properties reach Impl on the owning thread, through Invoke when needed.
 	/// </summary>
 	public class RInst : Proxy, IImplementable, IInst
 	{

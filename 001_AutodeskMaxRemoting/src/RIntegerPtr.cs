@@ -8,7 +8,7 @@ using DotNetUtilities;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Pointer-sized number proxy; Value passes the IntPtr through unchanged, without Invoke.
+	/// Pointer-sized number proxy; Value passes the IntPtr through unchanged, on the owning thread.
 	/// </summary>
 	public class RIntegerPtr : RNumber, IIntegerPtr
 	{

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		/// <summary>
-		/// Data and Next below are forwarded on the calling thread, without switching threads.
+		/// Data and Next below are forwarded on the owning thread, through Invoke when needed.
 		/// </summary>
 		internal ILinkedEntryT<T> Impl { get { return impl; } }
 		#endregion

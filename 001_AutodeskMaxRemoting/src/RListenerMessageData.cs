@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		/// <summary>
-		/// Properties in this class are forwarded on the calling thread, without Invoke.
+		/// Properties in this class are forwarded on the owning thread, through Invoke when needed.
 		/// </summary>
 		internal IListenerMessageData Impl { get { return impl; } }
 		#endregion

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting{
 	public class RLocalThunk : RThunk,ILocalThunk{
 		#region Proxy impl
 		/// <summary>
-		/// Properties in this class are forwarded on the calling thread, without Invoke.
+		/// Properties in this class are forwarded on the owning thread, through Invoke when needed.
 		/// </summary>
 		internal ILocalThunk Impl { get { return (ILocalThunk)Implementation; } }
 

@@ -4,8 +4,8 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
 /// <summary>
-/// Proxy over an IMenuEvent; every member forwards straight to the wrapped object, and the sync
-/// context is only handed to the base class.
+/// Proxy over an IMenuEvent; every member reaches the wrapped object on the owning thread, through
+/// Invoke when needed, using the sync context handed to the base class.
 /// </summary>
 public class RMenuEvent : Proxy, IImplementable, IMenuEvent
 	{

@@ -4,8 +4,8 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for a cap polygon. NumVerts and Verts pass straight to the implementation without
-/// marshalling.
+/// Proxy for a cap polygon. NumVerts and Verts reach the implementation on the owning thread,
+/// through Invoke when needed.
 /// </summary>
 public class RMeshCapPoly : Proxy , IImplementable, IMeshCapPoly, System.IEquatable<IMeshCapPoly>, System.IDisposable, INativeObject
 {

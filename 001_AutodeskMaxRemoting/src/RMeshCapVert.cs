@@ -4,8 +4,8 @@ using Autodesk.Max;
 using Autodesk.Max.Remoting.MaxSDK;
 
 /// <summary>
-/// Proxy for a cap vertex. Its int fields go straight to the implementation; only OperatorEquals is
-/// marshalled.
+/// Proxy for a cap vertex. Its int fields, like OperatorEquals, reach the implementation on the
+/// owning thread, through Invoke when needed.
 /// </summary>
 public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquatable<IMeshCapVert>, System.IDisposable, INativeObject
 {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
 {
   /// <summary>
   /// Thin wrapper around a fused curve control-vertex record. Its four index properties read and
-  /// write impl directly and are not marshalled through Invoke.
+  /// write impl on the owning thread, marshalled through Invoke when needed.
   /// </summary>
   public class RNURBSFuseCurveCV : Proxy, IImplementable, INURBSFuseCurveCV, IEquatable<INURBSFuseCurveCV>
   {

@@ -3,8 +3,8 @@ using System;
 namespace Autodesk.Max.Remoting
 {
   /// <summary>
-  /// Wrapper for a fused surface control-vertex record. Its properties go straight to impl with no
-  /// marshalling, unlike the fillet wrappers.
+  /// Wrapper for a fused surface control-vertex record. Its properties reach impl on the owning
+  /// thread, through Invoke when needed, like the fillet wrappers.
   /// </summary>
   public class RNURBSFuseSurfaceCV : Proxy, IImplementable, INURBSFuseSurfaceCV, IEquatable<INURBSFuseSurfaceCV>
   {

@@ -6,8 +6,8 @@ namespace Autodesk.Max.Remoting
 	using System.ComponentModel;
 
 	/// <summary>
-	/// Proxy for a procedural curve. Unlike the other wrappers, its members call the implementation
-	/// directly and never marshal to the owning thread.
+	/// Proxy for a procedural curve. Like the other wrappers, its members call the implementation
+	/// on the owning thread, through Invoke when needed.
 	/// </summary>
 	public class RNURBSProceeduralCurve : Proxy, IImplementable, INURBSProceeduralCurve
 	{		

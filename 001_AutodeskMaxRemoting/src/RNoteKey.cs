@@ -32,8 +32,8 @@ namespace Autodesk.Max.Remoting  {
  
 		public int Time {
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time));
-				// Time, Note and Flags read and write the native key directly on the calling
-				// thread, unlike the flag methods below.
+				// Time, Note and Flags read and write the native key on the owning thread, through
+				// Invoke when needed, like the flag methods below.
 				return Impl.Time;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }

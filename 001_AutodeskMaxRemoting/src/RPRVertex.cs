@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
      /// <summary>Gets the position of the vertex.</summary>
      public int[] Pos {
          get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Pos));
-             // Returns whatever array the implementation returns, also without a thread switch;
+             // Returns whatever array the implementation returns, also read on the owning thread;
              // writes into it are not passed back through this proxy.
              return Impl.Pos;
          }

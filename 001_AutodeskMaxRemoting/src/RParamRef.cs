@@ -5,8 +5,8 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
 
     /// <summary>
-    /// Plain value holder. Its getters and setters touch the wrapped object on the calling thread
-    /// without marshalling.
+    /// Plain value holder. Its getters and setters touch the wrapped object on the owning thread,
+    /// through Invoke when needed.
     /// </summary>
     public class RParamRef : Proxy, IImplementable, IParamRef, IEquatable<IParamRef>, IDisposable, INativeObject
     {

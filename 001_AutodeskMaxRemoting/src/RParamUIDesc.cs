@@ -5,8 +5,8 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
 
     /// <summary>
-    /// UI descriptor wrapper. Plain fields go straight to the wrapped object, and only Dim is
-    /// rewrapped.
+    /// UI descriptor wrapper. Plain fields reach the wrapped object on the owning thread, through
+    /// Invoke when needed, and only Dim is rewrapped.
     /// </summary>
     public class RParamUIDesc : Proxy, IImplementable, IParamUIDesc, IEquatable<IParamUIDesc>, IDisposable, INativeObject
     {

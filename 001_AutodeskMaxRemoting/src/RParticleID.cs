@@ -19,8 +19,8 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy for a native particle identifier. Index and Born read and write Impl directly on the
-	/// calling thread.
+	/// Proxy for a native particle identifier. Index and Born read and write Impl on the owning
+	/// thread, through Invoke when needed.
 	/// </summary>
 	public class RParticleID : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IParticleID {
 		private Autodesk.Max.IParticleID impl;

@@ -9,8 +9,8 @@ using Autodesk.Max.Remoting.MaxSDK;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Wraps an IPatchCapPoly; Init, SetVert and SetVec run on the owning thread, while the count
-	/// and pointer properties are forwarded directly.
+	/// Wraps an IPatchCapPoly; Init, SetVert and SetVec, like the count and pointer properties, run
+	/// on the owning thread, through Invoke when needed.
 	/// </summary>
 	public class RPatchCapPoly : Proxy ,IImplementable,IPatchCapPoly
 		, IEquatable<IPatchCapPoly>, IDisposable, INativeObject

@@ -29,7 +29,8 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Reads and writes go directly to the native object; no range check is made on this side.
+        /// Reads and writes reach the native object on the owning thread; no range check is made on
+        /// this side.
         /// </summary>
         public int Vert
         {

@@ -20,8 +20,8 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 436
 	/// <summary>
 	/// Proxy for a four-byte pixel with R, G, B and E components. Each component is read and
-	/// written separately on the calling thread, so a concurrent reader may see a mix of old and
-	/// new bytes.
+	/// written separately, on the owning thread through Invoke when needed, so a concurrent reader
+	/// may see a mix of old and new bytes.
 	/// </summary>
 	public class RRealPixel : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IRealPixel {
 		private Autodesk.Max.IRealPixel impl;

@@ -19,7 +19,8 @@ namespace Autodesk.Max.Remoting
 {
 #pragma warning disable 436
 	/// <summary>
-	/// Proxy exposing a single uint Hour, read and written on the calling thread.
+	/// Proxy exposing a single uint Hour, read and written on the owning thread, through Invoke
+	/// when needed.
 	/// </summary>
 	public class RSchedule : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISchedule {
 		private Autodesk.Max.ISchedule impl;

@@ -4,8 +4,8 @@ using System.Windows;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Remoting wrapper for a slider rollout control. Its property accessors are not marshalled and
-	/// touch the native control directly on the calling thread.
+	/// Remoting wrapper for a slider rollout control. Its property accessors touch the native
+	/// control on the owning thread, through Invoke when needed.
 	/// </summary>
 	public class RSliderControl : RAnimatableRolloutControl, ISliderControl
 	{

@@ -5,8 +5,8 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Wraps an IStatistics; reads and writes go directly to the wrapped object on the calling
-	/// thread.
+	/// Wraps an IStatistics; reads and writes reach the wrapped object on the owning thread,
+	/// through Invoke when needed.
 	/// </summary>
 	public class RStatistics: Proxy, IImplementable, IStatistics {
 

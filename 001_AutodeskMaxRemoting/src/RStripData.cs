@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         /// <param name="face"></param>
         public void AddFace(uint face)
         {
-            // Ct and F above are read directly on the caller's thread; only AddFace is marshalled.
+            // Ct and F above, like AddFace, are marshalled to the owning thread when needed.
             if (this.InvokeRequired) this.Invoke(new AddFaceHandler(AddFace_ImplStripData), new object[] { face });
             else AddFace_ImplStripData(face);
         }

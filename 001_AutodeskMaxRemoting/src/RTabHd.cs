@@ -5,8 +5,8 @@ namespace Autodesk.Max.Remoting {
   /// <typeparam name="T">Element type of the tab.</typeparam>
   public class RTabHd<T> : Proxy, IImplementable, Autodesk.Max.ITabHd<T> {
     /// <summary>
-    /// A generic proxy: unlike the other proxies here, its members call the wrapped object directly
-    /// without marshalling to the owning thread.
+    /// A generic proxy: like the other proxies here, its members call the wrapped object on the
+    /// owning thread, through Invoke when needed.
     /// </summary>
     private Autodesk.Max.ITabHd<T> impl;
 

@@ -209,8 +209,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Unlike the other members, CacheID touches the implementation directly without
-		/// marshalling.
+		/// Like the other members, CacheID touches the implementation on the owning thread, through
+		/// Invoke when needed.
 		/// </summary>
 		public int CacheID {
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CacheID)); return Impl.CacheID; }

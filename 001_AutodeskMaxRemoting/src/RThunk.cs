@@ -23,7 +23,8 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool ClearContainer {
 			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ClearContainer));
-				// The getter and setter touch Impl directly, with no thread marshalling.
+				// The getter and setter touch Impl on the owning thread, through Invoke when
+				// needed.
 				return Impl.ClearContainer;
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClearContainer = value)); return; }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool Set {
 			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Set));
-				// Set and Filter access Impl directly, with no thread marshalling.
+				// Set and Filter access Impl on the owning thread, through Invoke when needed.
 				return Impl.@Set;
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Set = value)); return; }

@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a toolbar image item; property access goes straight to the wrapped item without
-    /// marshalling.
+    /// Wraps a toolbar image item; property access reaches the wrapped item on the owning thread,
+    /// through Invoke when needed.
     /// </summary>
     public class RToolImageItem : RToolItem, IToolImageItem
     {

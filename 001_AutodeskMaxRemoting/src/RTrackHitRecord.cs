@@ -4,7 +4,8 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Wraps a track hit record; Hit and Flags are plain values passed through without marshalling.
+    /// Wraps a track hit record; Hit and Flags are plain values passed through on the owning
+    /// thread, through Invoke when needed.
     /// </summary>
     public class RTrackHitRecord : Proxy, IImplementable, ITrackHitRecord
     {

@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
         }
         public char[] Note
         {
-            // Returns the wrapped object's array directly without wrapping or marshalling.
+            // Returns the wrapped object's array, read on the owning thread, without wrapping it.
             get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Note)); return Impl.Note; }
         }
 

@@ -5,8 +5,8 @@ using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Adds Channel to the mapper proxy. Channel is read and written directly, with no thread
-    /// marshalling.
+    /// Adds Channel to the mapper proxy. Channel is read and written on the owning thread, through
+    /// Invoke when needed.
     /// </summary>
     public class RUVWMapperDesc : RUVWMapper, IUVWMapperDesc
     {

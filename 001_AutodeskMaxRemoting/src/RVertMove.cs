@@ -3,8 +3,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
         /// <summary>
-        /// Proxy for a vertex move; Vid and Dv are read and written directly on the calling thread,
-        /// only Assign is marshalled.
+        /// Proxy for a vertex move; Vid and Dv, like Assign, are read and written on the owning
+        /// thread, through Invoke when needed.
         /// </summary>
         public class RVertMove : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IVertMove
         {

@@ -540,7 +540,7 @@ public partial class R__GlobalRandGenerator : IGlobal.IGlobalRandGenerator, IImp
     }
     
     /// <summary>
-    /// RandMax is read directly from Impl without thread switching.
+    /// RandMax is read from Impl on the owning thread, through Invoke when needed.
     /// </summary>
     public override uint RandMax {
         get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.RandMax));

@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
         }
 
          /// <summary>
-         /// Proxy for the simple modifier factory; wrapper creation runs on the caller's thread.
+         /// Proxy for the simple modifier factory; wrapper creation runs on the owning thread.
          /// </summary>
          public partial class R__GlobalSimpleMod : Autodesk.Max.IGlobal.IGlobalSimpleMod, IImplementable
         {
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
         }
 
          /// <summary>
-         /// Proxy for the second simple modifier factory; wrapper creation runs on the caller's
+         /// Proxy for the second simple modifier factory; wrapper creation runs on the owning
          /// thread.
          /// </summary>
          public partial class R__GlobalSimpleMod2 : Autodesk.Max.IGlobal.IGlobalSimpleMod2, IImplementable
@@ -625,7 +625,7 @@ namespace Autodesk.Max.Remoting
         }
 
          /// <summary>
-         /// Proxy for the simple object factory; wrapper creation runs on the caller's thread.
+         /// Proxy for the simple object factory; wrapper creation runs on the owning thread.
          /// </summary>
          public class R__GlobalSimpleObject : Autodesk.Max.IGlobal.IGlobalSimpleObject, IImplementable
         {
@@ -658,8 +658,7 @@ namespace Autodesk.Max.Remoting
         }
 
          /// <summary>
-         /// Proxy for the second simple object factory; wrapper creation runs on the caller's
-         /// thread.
+         /// Proxy for the second simple object factory; wrapper creation runs on the owning thread.
          /// </summary>
          public class R__GlobalSimpleObject2 : Autodesk.Max.IGlobal.IGlobalSimpleObject2, IImplementable
         {
@@ -692,7 +691,7 @@ namespace Autodesk.Max.Remoting
         }
 
          /// <summary>
-         /// Proxy for the simple object base factory; wrapper creation runs on the caller's thread.
+         /// Proxy for the simple object base factory; wrapper creation runs on the owning thread.
          /// </summary>
          public class R__GlobalSimpleObjectBase : Autodesk.Max.IGlobal.IGlobalSimpleObjectBase, IImplementable
         {

@@ -804,9 +804,9 @@ namespace Autodesk.Max.Remoting
 				} }
 
 		/// <summary>
-		/// This getter follows the same pattern as the rest. Only the calls made through the
-		/// returned wrapper go through __Sync; the read of Impl.MainThreadTask itself happens
-		/// directly, on whichever thread calls the getter.
+		/// This getter follows the same pattern as the rest. Calls made through the returned
+		/// wrapper go through __Sync, and the read of Impl.MainThreadTask itself runs on the owning
+		/// thread, through Invoke when needed.
 		/// </summary>
 		public override IGlobal.IGlobalMainThreadTask MainThreadTask { get { if (InvokeRequired) return (IGlobal.IGlobalMainThreadTask)Invoke(new System.Func<IGlobal.IGlobalMainThreadTask>(() => this.MainThreadTask));
 						return new R__GlobalMainThreadTask(Impl.MainThreadTask, __Sync);

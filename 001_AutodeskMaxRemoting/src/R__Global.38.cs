@@ -485,8 +485,8 @@ public partial class R__Global : IGlobal, IImplementable {
 		
 
 			/// <summary>
-			/// Unlike the marshalled members, this getter reads Impl directly on the caller's
-			/// thread and wraps the result unconditionally, including null.
+			/// Like the marshalled members, this getter reads Impl on the owning thread, through
+			/// Invoke when needed, and wraps the result unconditionally, including null.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy IUnknownDestructorPolicy {
 				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy)Invoke(new System.Func<IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy>(() => this.IUnknownDestructorPolicy)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalIUnknownDestructorPolicy(Impl.IUnknownDestructorPolicy, __Sync); }

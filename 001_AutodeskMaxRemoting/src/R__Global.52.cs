@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
     
     /// <summary>
     /// This class wraps the translation helpers. Both instancing pool properties follow the same
-    /// pattern: read on the calling thread, then wrap in a new object.
+    /// pattern: read on the owning thread, through Invoke when needed, then wrap in a new object.
     /// </summary>
     public partial class R__GlobalTranslationHelpers : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers, Autodesk.Max.IImplementable
     {
@@ -157,7 +157,8 @@ namespace Autodesk.Max.Remoting
      public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2 INodeInstancingPool2 {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2>(() => this.INodeInstancingPool2)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers.R__GlobalINodeInstancingPool2(Impl.INodeInstancingPool2, __Sync); }}
      
      /// <summary>
-     /// This wrapper exposes the manager and notifier factories. Neither is marshalled when read.
+     /// This wrapper exposes the manager and notifier factories. Both are read on the owning
+     /// thread.
      /// </summary>
      public partial class R__GlobalINodeInstancingPool : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool, Autodesk.Max.IImplementable
      {

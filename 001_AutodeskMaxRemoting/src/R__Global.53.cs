@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier>(() => this.IChangeNotifier));
               // A new wrapper is built on every get, so two reads return different objects around
               // the same Impl.IChangeNotifier. Comparing them by reference does not match.
-              // Impl.IChangeNotifier is read on the calling thread without going through sync.
+              // Impl.IChangeNotifier is read on the owning thread, through Invoke when needed.
               return new R__GlobalIChangeNotifier(Impl.IChangeNotifier, __Sync);
             }
           }

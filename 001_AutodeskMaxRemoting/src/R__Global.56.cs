@@ -198,7 +198,8 @@ namespace Autodesk.Max.Remoting
 				#region GlobalMaxSDK::GlobalUtil::Noncopyable
 				
 				/// <summary>
-				/// Wrapper for the noncopyable factory. Its only member forwards straight to Impl.
+				/// Wrapper for the noncopyable factory. Its only member forwards to Impl on the
+				/// owning thread.
 				/// </summary>
 				public partial class R__GlobalNoncopyable : IGlobalNoncopyable
 				{

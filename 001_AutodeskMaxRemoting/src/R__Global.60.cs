@@ -822,7 +822,8 @@ namespace Autodesk.Max.Remoting
 
 
         /// <summary>
-        /// Wrapper for the ActionItem factory. Its only extra member forwards without marshalling.
+        /// Wrapper for the ActionItem factory. Its only extra member runs on the owning thread,
+        /// through Invoke when needed.
         /// </summary>
         public partial class R__GlobalActionItem : global::Autodesk.Max.IGlobal.IGlobalActionItem, global::Autodesk.Max.IImplementable
         {

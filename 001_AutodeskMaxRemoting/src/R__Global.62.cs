@@ -56,8 +56,8 @@ namespace Autodesk.Max.Remoting
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterfaceServer pluggableClass)
             {
                 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseInterfaceServer>(CreateUnmanagedWrapper), pluggableClass); return; }
-                // Registration goes straight to the implementation without thread routing, unlike
-                // Create.
+                // Registration reaches the implementation on the owning thread, through Invoke when
+                // needed, like Create.
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -728,7 +728,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The Create overloads marshal and wrap. The axis properties are read directly.
+		/// The Create overloads and the axis properties marshal and wrap.
 		/// </summary>
 		public partial class R__GlobalDPoint2 : IGlobal.IGlobalDPoint2, IImplementable
 		{
@@ -932,7 +932,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The Create overloads marshal and wrap. The axis properties are read directly.
+		/// The Create overloads and the axis properties marshal and wrap.
 		/// </summary>
 		public partial class R__GlobalDPoint3 : IGlobal.IGlobalDPoint3, IImplementable
 		{
@@ -1119,7 +1119,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.XAxis));
-					// This is read directly, as for Origin.
+					// On the owning thread this is read directly, as for Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
@@ -1128,7 +1128,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.YAxis));
-					// This is read directly, as for Origin.
+					// On the owning thread this is read directly, as for Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.ZAxis));
-					// This is read directly, as for Origin.
+					// On the owning thread this is read directly, as for Origin.
 					var v_ = Impl.ZAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}

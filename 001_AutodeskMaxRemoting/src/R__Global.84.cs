@@ -361,7 +361,8 @@ public partial class R__GlobalICopyCollection : Autodesk.Max.IGlobal.IGlobalICop
 }
 
 /// <summary>
-/// Unlike the lookup wrappers, the only member here forwards directly without marshalling.
+/// Like the lookup wrappers, the only member here runs on the owning thread, through Invoke when
+/// needed.
 /// </summary>
 public partial class R__GlobalICurve : Autodesk.Max.IGlobal.IGlobalICurve, Autodesk.Max.IImplementable
 {

@@ -383,7 +383,8 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
         /// <summary>
-        /// Like R__GlobalILookatControl, the only call here forwards without going through sync.
+        /// Like R__GlobalILookatControl, the only call here runs on the owning thread, through
+        /// Invoke when needed.
         /// </summary>
         public partial class R__GlobalIMenu : IGlobal.IGlobalIMenu, IImplementable
         { 

@@ -129,8 +129,9 @@ namespace Autodesk.Max.Remoting
                         {
                                 get
                                 { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct>(() => this.VectorStruct));
-                                        // Same pattern as AreaPrimitive: read directly and wrapped
-                                        // with this wrapper's synchronizer.
+                                        // Unlike AreaPrimitive, this is read on the owning thread,
+                                        // through Invoke when needed, and wrapped with this
+                                        // wrapper's synchronizer.
                                         return new R__GlobalVectorStruct(Impl.VectorStruct, __Sync);
                                 }
                         }

@@ -2,7 +2,7 @@ namespace Autodesk.Max.Remoting;
 using Autodesk.Max;
 public partial class R__Global {
   /// <summary>
-  /// Wraps the mixin interface factory. Its only member forwards without switching threads.
+  /// Wraps the mixin interface factory. Its only member runs on the owning thread.
   /// </summary>
   public partial class R__GlobalFPMixinInterface : IGlobal.IGlobalFPMixinInterface, IImplementable
   {

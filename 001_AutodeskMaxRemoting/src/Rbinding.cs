@@ -8,8 +8,8 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Thin wrapper over a native record. Field access goes straight to Impl without marshalling,
-	/// so it runs on the calling thread.
+	/// Thin wrapper over a native record. Field access reaches Impl on the owning thread, through
+	/// Invoke when needed.
 	/// </summary>
 	public class Rbinding : Proxy, IImplementable, Ibinding
 	{

@@ -7,8 +7,8 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Holds the wrapped interface directly, and its members read it without Invoke, so callers
-	/// must already be on the owning thread.
+	/// Holds the wrapped interface directly, and its members read it on the owning thread, through
+	/// Invoke when needed.
 	/// </summary>
 	public class Rgbuff_chan_code : Proxy, IImplementable, Igbuff_chan_code {
 		private Igbuff_chan_code impl;

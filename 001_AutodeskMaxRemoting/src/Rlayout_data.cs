@@ -8,8 +8,8 @@ using Autodesk.Max.IGame;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>
-	/// Plain layout record of position, size and column count. Fields are read and written directly
-	/// on the calling thread with no checks.
+	/// Plain layout record of position, size and column count. Fields are read and written on the
+	/// owning thread, through Invoke when needed, with no checks.
 	/// </summary>
 	public class Rlayout_data : Proxy, IImplementable, Ilayout_data
 	{

@@ -7,7 +7,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>
-	/// Its members read impl directly without marshalling to the owning thread.
+	/// Its members read impl on the owning thread, through Invoke when needed.
 	/// </summary>
 	public class Rnode_find : Proxy, IImplementable, Inode_find {
 		private Inode_find impl;

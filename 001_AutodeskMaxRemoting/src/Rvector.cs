@@ -5,8 +5,8 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
 /// <summary>
-/// Proxy over an Ivector. Component accessors run on the caller's thread, while Add and Subtract
-/// are marshalled to the sync object's thread when needed.
+/// Proxy over an Ivector. Component accessors, like Add and Subtract, are marshalled to the sync
+/// object's thread when needed.
 /// </summary>
 public class Rvector : Proxy, IImplementable, Ivector {
     private Ivector impl;

@@ -11,8 +11,8 @@ using SysInstance = System.Runtime.Remoting.RemotingServices;
 namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 {
 	/// <summary>
-	/// Property accessors go straight to the wrapped object without marshalling; only the methods
-	/// below switch threads.
+	/// Property accessors, like the methods below, reach the wrapped object on the owning thread,
+	/// through Invoke when needed.
 	/// </summary>
 	public class RInputColorSpaceInfo : Proxy, IImplementable, CM.IInputColorSpaceInfo, IEquatable<CM.IInputColorSpaceInfo>, IDisposable, INativeObject
 	{

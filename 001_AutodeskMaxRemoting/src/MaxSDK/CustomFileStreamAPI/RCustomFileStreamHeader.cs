@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
     /// <summary>
-    /// Proxy for a custom file stream header. Unlike the other wrappers, its properties do not
-    /// check InvokeRequired. Every read and write runs on the caller's thread.
+    /// Proxy for a custom file stream header. Like the other wrappers, its properties check
+    /// InvokeRequired. Every read and write runs on the owning thread, through Invoke when needed.
     /// </summary>
     public class RCustomFileStreamHeader : Proxy, IImplementable, Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader, System.IEquatable<Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader>, System.IDisposable, INativeObject {
         private Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader impl;

@@ -86,8 +86,8 @@ public class RISparseVertexWeights: Proxy, IImplementable, Autodesk.Max.MaxSDK.G
     }
 
     /// <summary>
-    /// Returns a new RInfluence sharing this sync object. Its Index and Weight accessors do not
-    /// marshal, so reading them off the owning thread runs on the calling thread.
+    /// Returns a new RInfluence sharing this sync object. Its Index and Weight accessors marshal,
+    /// so reading them off the owning thread goes through Invoke.
     /// </summary>
     public Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Influence(uint vertex, uint influence) 
     {

@@ -7,8 +7,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     using Object = System.Object;
     /// <summary>
-    /// Data holder proxy; members read and write the wrapped object directly without switching
-    /// threads.
+    /// Data holder proxy; members read and write the wrapped object on the owning thread, through
+    /// Invoke when needed.
     /// </summary>
     public class RDeviceCaps : Proxy, IImplementable, IDeviceCaps {
         private IDeviceCaps impl;

@@ -7,8 +7,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     using Object = System.Object;
     /// <summary>
-    /// Data holder proxy for an evaluation context; accessors go straight to the wrapped object on
-    /// the calling thread.
+    /// Data holder proxy for an evaluation context; accessors reach the wrapped object on the
+    /// owning thread, through Invoke when needed.
     /// </summary>
     public class REvaluationContext : Proxy, IImplementable, IEvaluationContext {
         private IEvaluationContext impl;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     using Object = System.Object;
     /// <summary>
     /// Data holder proxy for a fragment message; the ID and three pointer-sized parameters are read
-    /// and written without thread marshalling.
+    /// and written on the owning thread, through Invoke when needed.
     /// </summary>
     public class RFragmentMessageParameter : Proxy, IImplementable, IFragmentMessageParameter {
         private IFragmentMessageParameter impl;

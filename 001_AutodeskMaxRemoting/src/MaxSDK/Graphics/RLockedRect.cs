@@ -7,8 +7,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     using Object = System.Object;
     /// <summary>
-    /// Data holder proxy for a locked rectangle; Pitch and PBits go straight to the wrapped object
-    /// on the calling thread.
+    /// Data holder proxy for a locked rectangle; Pitch and PBits reach the wrapped object on the
+    /// owning thread, through Invoke when needed.
     /// </summary>
     public class RLockedRect : Proxy, IImplementable, ILockedRect {
         private ILockedRect impl;

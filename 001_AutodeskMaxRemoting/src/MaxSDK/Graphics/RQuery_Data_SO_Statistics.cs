@@ -6,8 +6,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     
 /// <summary>
-/// Unlike the element proxy, these accessors skip InvokeRequired and touch the wrapped object on
-/// whichever thread calls them.
+/// These accessors check InvokeRequired and touch the wrapped object on the owning thread, through
+/// Invoke when needed.
 /// </summary>
 public class RQuery_Data_SO_Statistics : Proxy, IImplementable, IQuery_Data_SO_Statistics, System.IEquatable<IQuery_Data_SO_Statistics>, IDisposable, INativeObject
 {

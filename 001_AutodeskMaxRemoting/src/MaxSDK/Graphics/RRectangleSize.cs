@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     
 /// <summary>
-/// Accessors read and write the wrapped object directly on the calling thread, with no marshalling.
+/// Accessors read and write the wrapped object on the owning thread, through Invoke when needed.
 /// </summary>
 public class RRectangleSize : Proxy, IImplementable, IRectangleSize, System.IEquatable<IRectangleSize>, IDisposable, INativeObject
 {

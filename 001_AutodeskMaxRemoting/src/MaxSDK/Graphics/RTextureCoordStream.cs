@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     
 /// <summary>
-/// Accessors read and write the wrapped stream directly on the calling thread.
+/// Accessors read and write the wrapped stream on the owning thread, through Invoke when needed.
 /// </summary>
 public class RTextureCoordStream : Proxy, IImplementable, ITextureCoordStream, System.IEquatable<ITextureCoordStream>, IDisposable, INativeObject
 {

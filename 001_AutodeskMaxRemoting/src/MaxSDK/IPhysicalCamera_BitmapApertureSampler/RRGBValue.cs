@@ -5,8 +5,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
     /// <summary>
-    /// Wraps an RGB value. The R, G and B accessors act on the caller's thread; only MultiplyBy is
-    /// marshalled.
+    /// Wraps an RGB value. The R, G and B accessors, like MultiplyBy, run on the owning thread,
+    /// through Invoke when needed.
     /// </summary>
     public class RRGBValue : Proxy, IImplementable, IRGBValue {
         private IRGBValue impl;

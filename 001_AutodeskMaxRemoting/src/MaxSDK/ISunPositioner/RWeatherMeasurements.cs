@@ -5,8 +5,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
     /// <summary>
-    /// Wraps weather measurements. Every property reads and writes the wrapped object on the
-    /// caller's thread, without marshalling.
+    /// Wraps weather measurements. Every property reads and writes the wrapped object on the owning
+    /// thread, through Invoke when needed.
     /// </summary>
     public class RWeatherMeasurements : Proxy, IImplementable, IWeatherMeasurements {
         private IWeatherMeasurements impl;

@@ -8,8 +8,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
 {
 using Object = System.Object;
 /// <summary>
-/// Coordinate accessors call Impl directly without InvokeRequired, so they run on whichever thread
-/// calls them.
+/// Coordinate accessors check InvokeRequired and call Impl on the owning thread, through Invoke
+/// when needed.
 /// </summary>
 public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
 {

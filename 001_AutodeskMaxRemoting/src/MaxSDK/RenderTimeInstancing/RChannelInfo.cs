@@ -5,8 +5,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
   using Autodesk.Max.MaxSDK.RenderTimeInstancing;
 
   /// <summary>
-  /// Plain data holder for one custom channel. Unlike the wrappers with delegates, its property
-  /// accessors go straight to the SDK object without switching threads.
+  /// Plain data holder for one custom channel. Like the wrappers with delegates, its property
+  /// accessors reach the SDK object on the owning thread, through Invoke when needed.
   /// </summary>
   public class RChannelInfo: Proxy, IImplementable, IChannelInfo {
     private IChannelInfo impl;

@@ -10,8 +10,8 @@ using Autodesk.Max.Wrappers;
 using System.ComponentModel.Design;
 
 /// <summary>
-/// Proxy for the motion blur settings. Some members are marshalled to the owning thread, while the
-/// shutter properties call impl directly on the calling thread.
+/// Proxy for the motion blur settings. All members, the shutter properties included, run on the
+/// owning thread, through Invoke when needed.
 /// </summary>
 public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
 {
@@ -50,8 +50,8 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
     }
 
 	/// <summary>
-	/// Unlike the other members, this reads and writes impl on whichever thread makes the call,
-	/// without checking InvokeRequired.
+	/// Like the other members, this reads and writes impl on the owning thread, checking
+	/// InvokeRequired and going through Invoke when needed.
 	/// </summary>
 	public	int  ShutterDuration { 
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShutterDuration)); 

@@ -6,8 +6,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.HLSLMaterialHandle
 {
     
 /// <summary>
-/// Properties go straight to the wrapped description on the calling thread, with no InvokeRequired
-/// check.
+/// Properties reach the wrapped description on the owning thread, checking InvokeRequired and going
+/// through Invoke when needed.
 /// </summary>
 public class RParameterDesc : Proxy, IImplementable, IParameterDesc, System.IEquatable<IParameterDesc>, IDisposable, INativeObject
 {

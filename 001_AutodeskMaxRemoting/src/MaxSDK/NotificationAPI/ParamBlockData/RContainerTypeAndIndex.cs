@@ -38,8 +38,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
         }
         public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType MType
         {
-            // These field accessors go straight to the wrapped object with no thread marshalling,
-            // unlike the operator methods below.
+            // These field accessors reach the wrapped object on the owning thread, through Invoke
+            // when needed, like the operator methods below.
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType)Invoke(new System.Func<Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType>(() => this.MType)); return Impl.MType; }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MType = value)); return; } Impl.MType = value; }
         }
