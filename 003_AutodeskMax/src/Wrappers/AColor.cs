@@ -29,6 +29,10 @@ public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
   {
     SendToPoolOrRunDestructor();
   }
+  ~AColor()
+  {
+    Destroy();
+  }
   unsafe public virtual global::AColor *unmanaged()
   {
     return this.unmanaged_;

@@ -21,6 +21,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSExploreProviderParams() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSExploreProviderParams* unmanaged() {
       return this.unmanaged_;
     }

@@ -18,6 +18,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSFileEntry() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSFileEntry* unmanaged() {
       return this.unmanaged_;
     }

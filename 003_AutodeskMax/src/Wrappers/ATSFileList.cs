@@ -17,6 +17,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSFileList() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSFileList* unmanaged() {
       return this.unmanaged_;
     }

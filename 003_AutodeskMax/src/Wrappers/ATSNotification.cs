@@ -32,6 +32,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSNotification() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSNotification* unmanaged() {
       return this.unmanaged_;
     }

@@ -17,6 +17,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSNotifyParams() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSNotifyParams* unmanaged() {
       return this.unmanaged_;
     }

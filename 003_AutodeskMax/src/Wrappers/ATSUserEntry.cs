@@ -18,6 +18,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSUserEntry() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSUserEntry* unmanaged() {
       return this.unmanaged_;
     }

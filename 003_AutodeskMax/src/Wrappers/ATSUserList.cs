@@ -17,6 +17,10 @@ namespace Autodesk.Max.Wrappers {
       ReleaseUnmanaged();
     }
     
+    ~ATSUserList() {
+      DestroyUnmanaged();
+    }
+    
     unsafe public virtual global::ATSUserList* unmanaged() {
       return this.unmanaged_;
     }

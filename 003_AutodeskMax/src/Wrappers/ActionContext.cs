@@ -44,6 +44,11 @@ namespace Autodesk.Max.Wrappers
             this.__InternalDelete();
         }
         
+        ~ActionContext()
+        {
+            __InternalDispose();
+        }
+        
         /// <summary>
         /// Get the underlying unmanaged object wrapped by this .NET object
         /// </summary>

@@ -56,6 +56,11 @@ namespace Autodesk.Max.Wrappers
             this.__InternalDelete();
         }
         
+        ~ActionDescription()
+        {
+            __InternalDispose();
+        }
+        
         /// <summary>
         /// Get the underlying unmanaged object wrapped by this .NET object
         /// </summary>

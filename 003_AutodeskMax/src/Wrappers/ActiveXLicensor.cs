@@ -66,6 +66,11 @@ namespace Autodesk.Max.Wrappers
             this.__InternalDelete();
         }
         
+        ~ActiveXLicensor()
+        {
+            __InternalDispose();
+        }
+        
         /// <summary>
         /// Get the underlying unmanaged object wrapped by this .NET object
         /// </summary>

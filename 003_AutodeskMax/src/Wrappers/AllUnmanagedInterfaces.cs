@@ -497,6 +497,10 @@ namespace Autodesk.Max.Wrappers
         {
             bodx();
         }
+        ~DispInfo()
+        {
+            Dispose(false);
+        }
         unsafe public virtual global::DispInfo* unmanaged()
         {
             return unmanaged_;

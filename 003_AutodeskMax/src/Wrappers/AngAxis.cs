@@ -32,6 +32,10 @@ namespace Autodesk.Max.Wrappers
 	{
 	_ReleaseUnmanaged();
 	}
+	~AngAxis()
+	{
+	Destroy();
+	}
 	public virtual unsafe global::AngAxis* @unmanaged() { return unmanaged_; }
 	public static unsafe global::AngAxis* __ConvertToUnmanaged(global::Autodesk.Max.IAngAxis managed__)
 		{

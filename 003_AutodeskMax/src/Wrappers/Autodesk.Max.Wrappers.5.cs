@@ -51,6 +51,11 @@ namespace Autodesk.Max.Wrappers
       ReleaseNative();
     }
 
+    ~NamedPolySelSetList()
+    {
+      DestroyNative();
+    }
+
 
     unsafe public virtual global::NamedPolySelSetList* @unmanaged()
     {
@@ -204,6 +209,11 @@ namespace Autodesk.Max.Wrappers
       ReleaseNative();
     }
 
+    ~ShapePSelTab()
+    {
+      DestroyNative();
+    }
+
     unsafe public virtual global::ShapePSelTab* @unmanaged()
     {
       return this.unmanaged_;
@@ -311,6 +321,11 @@ namespace Autodesk.Max.Wrappers
     private void DestroyNative()
     {
       ReleaseNative();
+    }
+
+    ~NamedSegSelSetList()
+    {
+      DestroyNative();
     }
 
 
@@ -451,6 +466,11 @@ namespace Autodesk.Max.Wrappers
       ReleaseNative();
     }
 
+    ~ShapeSSelTab()
+    {
+      DestroyNative();
+    }
+
     unsafe public virtual global::ShapeSSelTab* @unmanaged()
     {
       return this.unmanaged_;
@@ -554,6 +574,11 @@ namespace Autodesk.Max.Wrappers
     private void DestroyNative()
     {
       ReleaseNative();
+    }
+
+    ~NamedVertSelSetList()
+    {
+      DestroyNative();
     }
 
 
@@ -692,6 +717,11 @@ namespace Autodesk.Max.Wrappers
     private void DestroyNative()
     {
       ReleaseNative();
+    }
+
+    ~ShapeVSelTab()
+    {
+      DestroyNative();
     }
 
     unsafe public virtual global::ShapeVSelTab* @unmanaged()

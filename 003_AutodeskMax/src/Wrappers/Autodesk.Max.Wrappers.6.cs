@@ -15,6 +15,11 @@ namespace Autodesk.Max.Wrappers
             this.bniw();
         }
         
+        ~mz()
+        {
+            Destroy();
+        }
+        
         public virtual unsafe global::aap* @unmanaged()
         {
             return this.unmanaged_;

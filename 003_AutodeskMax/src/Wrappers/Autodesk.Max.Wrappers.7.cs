@@ -86,6 +86,10 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
             ReleaseUnmanaged();
         }
         
+        ~SlateModelWrapper() {
+            Destroy();
+        }
+        
         public virtual unsafe global::MaxSDK.ParticleFlow.SlateModelWrapper* @unmanaged() {
             return unmanaged_;
         }

@@ -35,6 +35,10 @@ namespace Autodesk.Max.Wrappers
         {
             SendToPoolOrRunDestructor();
         }
+        ~Box3()
+        {
+            Destroy();
+        }
         public virtual unsafe global::Box3* unmanaged()
         {
             return (global::Box3*)unmanaged_;

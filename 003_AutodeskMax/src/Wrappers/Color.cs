@@ -30,6 +30,10 @@ public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
   {
     SendToPoolOrRunDestructor();
   }
+  ~Color()
+  {
+    Destroy();
+  }
   unsafe public virtual global::Color *unmanaged()
   {
     return this.unmanaged_;

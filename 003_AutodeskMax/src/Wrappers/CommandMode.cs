@@ -912,6 +912,11 @@ namespace Autodesk.Max.Wrappers
 			ReleaseNative();
 		}
 
+		~HitByNameDlgCallback()
+		{
+			Destroy();
+		}
+
 		unsafe public virtual global::HitByNameDlgCallback* unmanaged()
 		{
 			return unmanaged_;

@@ -152,6 +152,10 @@ namespace Autodesk.Max.Wrappers
         {
             __DisposeCall();
         }
+        ~kw()
+        {
+            Destroy();
+        }
         public virtual unsafe global::yw* unmanaged()
         {
             return unmanaged_;
@@ -332,6 +336,10 @@ namespace Autodesk.Max.Wrappers
         private void Destroy()
         {
             __DisposeCall();
+        }
+        ~kx()
+        {
+            Destroy();
         }
         public virtual unsafe global::yx* unmanaged()
         {

@@ -23,6 +23,11 @@ namespace Autodesk.Max.Wrappers
       this.__MarshalFree();
     }
 
+    ~MaxNetFile()
+    {
+      __Release();
+    }
+
     
     public virtual unsafe global::MaxNetFile* @unmanaged()
     {
@@ -512,6 +517,11 @@ namespace Autodesk.Max.Wrappers
       this.__MarshalFree();
     }
 
+    ~JobServer()
+    {
+      __Release();
+    }
+
     
     public virtual unsafe global::JobServer* @unmanaged()
     {
@@ -627,6 +637,11 @@ namespace Autodesk.Max.Wrappers
     private void __Release()
     {
       this.__MarshalFree();
+    }
+
+    ~JOBFRAMES()
+    {
+      __Release();
     }
 
     
@@ -950,6 +965,11 @@ namespace Autodesk.Max.Wrappers
       this.__MarshalFree();
     }
 
+    ~ManagerInfo()
+    {
+      __Release();
+    }
+
     
     public virtual unsafe global::ManagerInfo* @unmanaged()
     {
@@ -1069,6 +1089,11 @@ namespace Autodesk.Max.Wrappers
     private void __Release()
     {
       this.__MarshalFree();
+    }
+
+    ~ClientInfo()
+    {
+      __Release();
     }
 
     

@@ -105,6 +105,10 @@ namespace Autodesk.Max.Wrappers
         {
             this.InternalDispose_Maxwrapper();
         }
+        ~DPoint2()
+        {
+            ReleaseUnmanaged();
+        }
         /// <summary>
         /// Returns null for a null argument; otherwise it reads the pointer through Implementation,
         /// so any IDPoint2 passed here must be backed by an IUnmanagedContainerDPoint2.

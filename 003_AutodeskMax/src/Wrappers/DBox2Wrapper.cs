@@ -31,6 +31,10 @@ namespace Autodesk.Max.Wrappers
         {
             this.InternalDispose_Maxwrapper();
         }
+        ~DBox2()
+        {
+            ReleaseUnmanaged();
+        }
         /// <summary>
         /// Null maps to a null pointer; any non-null IDBox2 must expose an IUnmanagedContainerDBox2
         /// through Implementation, or the cast throws.

@@ -34,6 +34,7 @@ namespace Autodesk.Max.Wrappers
             owning_ = owning;
         }
         private void _InstallPoints() { _UnmanagedDispose(); }
+        ~DRay() { Dispose(false); }
         public virtual unsafe global::DRay* unmanaged() { return unmanaged_; }
         /// <summary>
         /// Implementation must implement IUnmanagedContainerDRay or the cast throws. A null wrapper

@@ -32,6 +32,7 @@ namespace Autodesk.Max.Wrappers
             owning_ = owning;
         }
         private void _InstallPoints() { _UnmanagedDispose(); }
+        ~DRay2() { Dispose(false); }
         public virtual unsafe global::DRay2* unmanaged() { return unmanaged_; }
         public static unsafe global::DRay2* __ConvertToUnmanaged(IDRay2 managed) { if (managed == null) return null; return ((IUnmanagedContainerDRay2)managed.Implementation).unmanagedDRay2(); }
         public virtual unsafe global::DRay2* unmanagedDRay2() { return unmanaged(); }

@@ -35,6 +35,7 @@ namespace Autodesk.Max.Wrappers
             owning_ = owning;
         }
         private void _InstallPoints() { _UnmanagedDispose(); }
+        ~EdgeClusterList() { Dispose(false); }
         public virtual unsafe global::EdgeClusterList* unmanaged() { return unmanaged_; }
         public static unsafe global::EdgeClusterList* __ConvertToUnmanaged(IEdgeClusterList managed) { if (managed == null) return null; return ((IUnmanagedContainerEdgeClusterList)managed.Implementation).unmanagedEdgeClusterList(); }
         public virtual unsafe global::EdgeClusterList* unmanagedEdgeClusterList() { return unmanaged(); }
@@ -104,6 +105,7 @@ namespace Autodesk.Max.Wrappers
         protected bool owning_;
 
         private void _InstallPoints() { _UnmanagedDispose(); }
+        ~TabIPoint3() { Dispose(false); }
         public virtual unsafe global::vi* unmanaged() { return unmanaged_; }
         public virtual unsafe global::vi* unmanagedTab() { return unmanaged(); }
         public virtual object Implementation { get { return this; } }

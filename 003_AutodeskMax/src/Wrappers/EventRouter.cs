@@ -43,6 +43,11 @@ namespace Autodesk.Max.Wrappers
 			DeleteThis();
 		}
 
+		~EventRouter()
+		{
+			Release();
+		}
+
 		public virtual unsafe global::EventRouter* unmanaged()
 		{
 			return unmanaged_;

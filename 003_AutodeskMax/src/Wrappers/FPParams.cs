@@ -62,6 +62,11 @@ namespace Autodesk.Max.Wrappers
             this.__InternalDelete();
         }
         
+        ~FPParams()
+        {
+            __InternalDispose();
+        }
+        
         /// <summary>
         /// Get the underlying unmanaged object wrapped by this .NET object
         /// </summary>

@@ -40,6 +40,10 @@ public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValu
   {
     SendToPoolOrRunDestructor();
   }
+  ~FPValue()
+  {
+    Destroy();
+  }
   unsafe public virtual global::FPValue *unmanaged()
   {
     return this.unmanaged_;

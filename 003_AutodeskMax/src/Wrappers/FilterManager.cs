@@ -42,6 +42,8 @@ namespace Autodesk.Max.Wrappers
 
         private void DisposeUnmanaged() => ReleaseUnmanaged();
 
+        ~FilterManager() => DisposeUnmanaged();
+
         public virtual unsafe global::FilterManager * @unmanaged()
         {
             return this.unmanaged_;

@@ -53,6 +53,11 @@ namespace Autodesk.Max.Wrappers
             destroyOnDemand();
         }
 
+        ~FlagUser()
+        {
+            destroy();
+        }
+
         /// <summary>
         /// return the unmanaged pointer that defines this interface
         /// </summary>

@@ -38,6 +38,8 @@ namespace Autodesk.Max.Wrappers
 
         private void DisposeUnmanaged() => ReleaseUnmanaged();
 
+        ~FlyOffData() => DisposeUnmanaged();
+
         public virtual unsafe global::FlyOffData * @unmanaged()
         {
             return this.unmanaged_;

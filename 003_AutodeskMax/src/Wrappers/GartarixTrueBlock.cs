@@ -35,6 +35,11 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 		disposeHelper();
 	}
 
+	~GartarixTrueBlock()
+	{
+		destructHelper();
+	}
+
 	public virtual unsafe global::GartarixTrueBlock* @unmanaged()
 	{
 		return unmanaged_;

@@ -299,6 +299,10 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	  Free();
 	}
 
+	~OsnapMarker() {
+	  dispose();
+	}
+
 	public virtual unsafe global::OsnapMarker* unmanaged() {
 	  return unmanaged_;
 	}

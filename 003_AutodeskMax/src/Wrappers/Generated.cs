@@ -445,6 +445,11 @@ namespace Autodesk.Max.Wrappers
             _autoNativeImplementation();
         }
         
+        ~HitListWrapper()
+        {
+            _autoNativeDestructor();
+        }
+        
         unsafe public virtual global::HitListWrapper* @unmanaged()
         {
             return this.unmanaged_;
@@ -700,6 +705,11 @@ namespace Autodesk.Max.Wrappers
         private void _autoNativeDestructor()
         {
             _autoNativeImplementation();
+        }
+        
+        ~HitLog()
+        {
+            _autoNativeDestructor();
         }
         
         unsafe public virtual global::HitLog* @unmanaged()
@@ -968,6 +978,11 @@ namespace Autodesk.Max.Wrappers
             _autoNativeImplementation();
         }
         
+        ~HitMesh()
+        {
+            _autoNativeDestructor();
+        }
+        
         unsafe public virtual global::HitMesh* @unmanaged()
         {
             return this.unmanaged_;
@@ -1231,6 +1246,11 @@ namespace Autodesk.Max.Wrappers
             _autoNativeImplementation();
         }
         
+        ~CIRCLE()
+        {
+            _autoNativeDestructor();
+        }
+        
         unsafe public virtual global::CIRCLE* @unmanaged()
         {
             return this.unmanaged_;
@@ -1435,6 +1455,11 @@ namespace Autodesk.Max.Wrappers
         private void _autoNativeDestructor()
         {
             _autoNativeImplementation();
+        }
+        
+        ~OperationDesc()
+        {
+            _autoNativeDestructor();
         }
         
         unsafe public virtual global::OperationDesc* @unmanaged()

@@ -36,6 +36,10 @@ namespace Autodesk.Max.Wrappers {
             deleteUnmanaged();
         }
 
+        ~GenericHierarchy() {
+            destructor();
+        }
+
         public virtual unsafe global::GenericHierarchy* @unmanaged() {
             return unmanaged_;
         }

@@ -34,6 +34,7 @@ namespace Autodesk.Max.Wrappers
             owning_ = owning;
         }
         private void _InstallPoints() { _UnmanagedDispose(); }
+        ~GenericNamedSelSetList() { Dispose(false); }
         public virtual unsafe global::GenericNamedSelSetList* unmanaged() { return unmanaged_; }
         public static unsafe global::GenericNamedSelSetList* __ConvertToUnmanaged(IGenericNamedSelSetList managed) { if (managed == null) return null; return ((IUnmanagedContainerGenericNamedSelSetList)managed.Implementation).unmanagedGenericNamedSelSetList(); }
         public virtual unsafe global::GenericNamedSelSetList* unmanagedGenericNamedSelSetList() { return unmanaged(); }

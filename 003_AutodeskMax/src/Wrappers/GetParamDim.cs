@@ -49,6 +49,11 @@ namespace Autodesk.Max.Wrappers
             PrivateDestroyUnmanaged();            
         }
 
+        ~GetParamDim()
+        {
+            __DestroyUnmanaged();
+        }
+
         /// <summary>
         /// Returns the unmanaged object
         /// </summary>

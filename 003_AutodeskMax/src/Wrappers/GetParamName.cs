@@ -55,6 +55,11 @@ namespace Autodesk.Max.Wrappers
             PrivateDestroyUnmanaged();            
         }
 
+        ~GetParamName()
+        {
+            __DestroyUnmanaged();
+        }
+
         /// <summary>
         /// Returns the unmanaged object
         /// </summary>

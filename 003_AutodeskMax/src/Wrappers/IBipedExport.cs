@@ -22,6 +22,8 @@ namespace Autodesk.Max.Wrappers
 
         private void DestroyUnmanaged() { ReleaseUnmanaged(); }
 
+        ~IBipedExport() { DestroyUnmanaged(); }
+
         public virtual unsafe global::IBipedExport* @unmanaged()
         {
             return unmanaged_;

@@ -41,6 +41,11 @@ namespace Autodesk.Max.Wrappers
 			this.ReleaseUnmanaged();
 		}
 		
+		~IChkMtlAPI()
+		{
+			Destroy();
+		}
+		
 		public unsafe virtual global::IChkMtlAPI* @unmanaged() { return unmanaged_; } 
 	
         public static unsafe global::IChkMtlAPI* __ConvertToUnmanaged(IIChkMtlAPI @managed)

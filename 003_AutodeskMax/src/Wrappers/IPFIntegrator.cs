@@ -153,6 +153,11 @@ namespace Autodesk.Max.Wrappers
             ReleaseNative();
         }
 
+        ~TabPreciseTimeValue()
+        {
+            Destroy();
+        }
+
         public virtual unsafe global::NativeTabPreciseTimeValue* unmanaged()
         {
             return unmanaged_;

@@ -15,6 +15,9 @@ namespace Autodesk.Max.Wrappers
         private void Destroy() {
             blmx();
         }
+        ~IReshading() {
+            Destroy();
+        }
         public virtual unsafe global::IReshading * @unmanaged() {
             return this.unmanaged_;
         }

@@ -21,6 +21,9 @@ namespace Autodesk.Max.Wrappers {
     private void DestroyNative() {
       FinalizeNative();
     }
+    ~ITabPageProc() {
+      DestroyNative();
+    }
     public virtual unsafe global::ITabPageProc* unmanaged() {
       return unmanaged_;
     }

@@ -18,6 +18,10 @@ namespace Autodesk.Max.Wrappers
     {
       ReleaseNative();
     }
+    ~ITab_ILoadSubAnimInfo()
+    {
+      Release();
+    }
     #region Virtual Methods
     public virtual unsafe global::yg* @unmanaged() {
       return unmanaged_;

@@ -18,6 +18,10 @@ namespace Autodesk.Max.Wrappers
     {
       ReleaseNative();
     }
+    ~ITab_ISaveSubAnimInfo()
+    {
+      Release();
+    }
     #region Virtual Methods
     public virtual unsafe global::yf* @unmanaged() {
       return unmanaged_;

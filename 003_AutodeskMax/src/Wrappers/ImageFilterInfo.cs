@@ -46,6 +46,8 @@ namespace Autodesk.Max.Wrappers
 
         private void DisposeUnmanaged() => ReleaseUnmanaged();
 
+        ~ImageFilterInfo() => DisposeUnmanaged();
+
         public virtual unsafe global::ImageFilterInfo * @unmanaged()
         {
             return this.unmanaged_;

@@ -32,6 +32,10 @@ public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInte
   {
     SendToPoolOrRunDestructor();
   }
+  ~Interval()
+  {
+    Destroy();
+  }
   unsafe public virtual global::Interval *unmanaged()
   {
     return this.unmanaged_;

@@ -32,6 +32,9 @@ public unsafe Job(global::Job* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool ow
 private void __ConstructorHandled() {
 SWIGUnmanagedDispose();
 }
+~Job() {
+Dispose(false);
+}
 public virtual unsafe global::Job* @unmanaged() {
 return unmanaged_;
 }

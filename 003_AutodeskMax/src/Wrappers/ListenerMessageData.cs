@@ -35,6 +35,8 @@ namespace Autodesk.Max.Wrappers
 		}
 		private void release() { check_delete(); }
 
+		~ListenerMessageData() { release(); }
+
 		
 		public unsafe virtual global::ListenerMessageData* unmanaged()
 		{

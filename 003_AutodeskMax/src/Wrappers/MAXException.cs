@@ -59,6 +59,11 @@ namespace Autodesk.Max.Wrappers
             this.__EngineDispose();
         }
 
+        ~MAXException()
+        {
+            __Dispose();
+        }
+
         public virtual global::MAXException* @unmanaged()
         {
             return this.unmanaged_;

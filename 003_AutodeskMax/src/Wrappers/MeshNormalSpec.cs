@@ -759,6 +759,9 @@ public partial class TriStripTab : IImplementable, ITab<ITriStrip>, IDisposable 
 	private void ReleaseNative() {
 		bmze();
 	}
+	~TriStripTab() {
+		ReleaseNative();
+	}
 	public virtual unsafe global::zt* @unmanaged(){return unmanaged_;}
 	public virtual unsafe global::zt* unmanagedTab(){
 		return this.@unmanaged();

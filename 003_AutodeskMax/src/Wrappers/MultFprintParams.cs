@@ -38,6 +38,11 @@ namespace Autodesk.Max.Wrappers
             this.ReleaseUnmanaged();
         }
 
+        ~MultFprintParams()
+        {
+            Destroy();
+        }
+
         unsafe public virtual global::MultFprintParams* unmanaged()
         {
             return this.unmanaged_;

@@ -21,6 +21,11 @@ namespace Autodesk.Max.Wrappers
       this.bnpz();
     }
 
+    ~RolloutControlTab()
+    {
+      Destroy();
+    }
+
     public virtual unsafe global::abf* @unmanaged()
     {
       return this.unmanaged_;

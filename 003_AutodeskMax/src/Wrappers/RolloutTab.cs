@@ -19,6 +19,11 @@ namespace Autodesk.Max.Wrappers
             this.FreeUnmanaged();
         }
 
+        ~RolloutTab()
+        {
+            Destroy();
+        }
+
         public virtual unsafe global::RolloutTab* unmanaged()
         {
             return this.unmanaged_;

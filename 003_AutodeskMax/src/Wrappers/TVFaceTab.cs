@@ -27,6 +27,11 @@ namespace Autodesk.Max.Wrappers
             bmqn();
         }
 
+        ~TVFaceTab()
+        {
+            Destroy();
+        }
+
         public virtual unsafe global::zc* unmanaged()
         {
             return this.unmanaged_;

@@ -36,6 +36,11 @@ namespace Autodesk.Max.Wrappers
           this.FinalizeNative();
     }
 
+    ~ToolTipExtender()
+    {
+          DestroyNative();
+    }
+
     public virtual unsafe global::ToolTipExtender* @unmanaged()
     {
       return this.unmanaged_;

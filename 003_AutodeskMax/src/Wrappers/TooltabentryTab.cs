@@ -25,6 +25,11 @@ namespace Autodesk.Max.Wrappers
           this.FinalizeNative();
     }
 
+    ~TooltabentryTab()
+    {
+          DestroyNative();
+    }
+
     public virtual unsafe global::TooltabentryTab* @unmanaged()
     {
       return this.unmanaged_;

@@ -44,6 +44,10 @@ namespace Autodesk.Max.Wrappers
 			ReleaseUnmanaged();
 		}
 		
+		~UTF8Str() {
+			Destroy();
+		}
+		
 		unsafe public virtual global::UTF8Str* unmanaged() {
 			return unmanaged_;
 		}
@@ -262,6 +266,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			ReleaseUnmanaged();
 		}
 		
+		~MaxString() {
+			Destroy();
+		}
+		
 		unsafe public virtual global::MaxSDK.Util.MaxString* unmanaged() {
 			return unmanaged_;
 		}
@@ -406,6 +414,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		
 		private void Destroy() {
 			ReleaseUnmanaged();
+		}
+		
+		~MaxStringCastChar() {
+			Destroy();
 		}
 		
 		unsafe public virtual global::MaxSDK.Util.abo* unmanaged() {

@@ -39,6 +39,10 @@ namespace Autodesk.Max.Wrappers
 			ReleaseUnmanaged();
 		}
 		
+		~UserProp() {
+			Destroy();
+		}
+		
 		unsafe public virtual global::UserProp* unmanaged() {
 			return unmanaged_;
 		}

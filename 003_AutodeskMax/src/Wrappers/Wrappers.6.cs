@@ -427,6 +427,10 @@ public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_
     ConstructorBody();
   }
 
+  ~gbuff_chan_code() {
+    Dispose(false);
+  }
+
   public virtual unsafe global::gbuff_chan_code* unmanaged() {
     return unmanaged_;
   }
@@ -569,6 +573,10 @@ public partial class node_find : IImplementable, IUnmanagedContainernode_find, I
     ConstructorBody();
   }
 
+  ~node_find() {
+    Dispose(false);
+  }
+
   public virtual unsafe global::node_find* unmanaged() {
     return unmanaged_;
   }
@@ -688,6 +696,10 @@ public partial class node_get : IImplementable, IUnmanagedContainernode_get, Ino
 
   private void _Construct() {
     ConstructorBody();
+  }
+
+  ~node_get() {
+    Dispose(false);
   }
 
   public virtual unsafe global::node_get* unmanaged() {

@@ -13,6 +13,7 @@ public partial class bby : IImplementable, ITab<Autodesk.Max.Imbm_window>, IDisp
         this.owning_ = owning;
     }
     private void Destruct() => this.btvc();
+    ~bby() => Destruct();
     public virtual unsafe global::bcq* @unmanaged() {
         return this.unmanaged_;
     }

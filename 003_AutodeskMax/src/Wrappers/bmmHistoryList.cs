@@ -30,6 +30,10 @@ public unsafe partial class bmmHistoryList : Autodesk.Max.IImplementable, IUnman
   {
     ReleaseUnmanaged();
   }
+  ~bmmHistoryList()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::bmmHistoryList* @unmanaged()
   {

@@ -164,6 +164,11 @@ namespace Autodesk.Max.Wrappers
             bmvc();
         }
 
+        ~ModifierTab()
+        {
+            DestroyTab();
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {
@@ -762,6 +767,11 @@ namespace Autodesk.Max.Wrappers
         private void DestroyDlgData()
         {
             this.ReleaseNative();
+        }
+
+        ~JointDlgData()
+        {
+            DestroyDlgData();
         }
 
         public void Dispose()

@@ -29,6 +29,10 @@ public unsafe partial class msgdata : Autodesk.Max.IImplementable, IUnmanagedCon
   {
     ReleaseUnmanaged();
   }
+  ~msgdata()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::msgdata* @unmanaged()
   {

@@ -30,6 +30,10 @@ public unsafe partial class mxs_notify_ref_data : Autodesk.Max.IImplementable, I
   {
     ReleaseUnmanaged();
   }
+  ~mxs_notify_ref_data()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::mxs_notify_ref_data* @unmanaged()
   {

@@ -20,6 +20,11 @@ namespace Autodesk.Max.Wrappers
             bnkc();
         }
 
+        ~na()
+        {
+            Destroy();
+        }
+
         public virtual global::aaq* @unmanaged()
         {
             return unmanaged_;

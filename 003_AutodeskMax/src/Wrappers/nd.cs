@@ -20,6 +20,11 @@ namespace Autodesk.Max.Wrappers
             bnke();
         }
 
+        ~nd()
+        {
+            Destroy();
+        }
+
         public virtual global::aar* @unmanaged()
         {
             return unmanaged_;

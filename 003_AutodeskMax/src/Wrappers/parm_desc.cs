@@ -54,6 +54,11 @@ namespace Autodesk.Max.Wrappers
             this.__EngineDispose();
         }
 
+        ~parm_desc()
+        {
+            __Dispose();
+        }
+
         public virtual global::parm_desc* @unmanaged()
         {
             return this.unmanaged_;

@@ -30,6 +30,10 @@ public unsafe partial class path_properties : Autodesk.Max.IImplementable, IUnma
   {
     ReleaseUnmanaged();
   }
+  ~path_properties()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::path_properties* @unmanaged()
   {

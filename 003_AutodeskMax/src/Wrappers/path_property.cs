@@ -30,6 +30,10 @@ public unsafe partial class path_property : Autodesk.Max.IImplementable, IUnmana
   {
     ReleaseUnmanaged();
   }
+  ~path_property()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::path_property* @unmanaged()
   {

@@ -23,6 +23,10 @@ namespace Autodesk.Max.Wrappers
         {
             DestroyUnmanaged();
         }
+        ~pp()
+        {
+            UnmanagedDelete();
+        }
         /// <summary>
         /// Returns the unmanaged instance.
         /// </summary>

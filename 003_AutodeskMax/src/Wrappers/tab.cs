@@ -34,6 +34,11 @@ namespace Autodesk.Max.Wrappers
             Cleanup();
         }
 
+        ~Taddr()
+        {
+            Dispose(false);
+        }
+
         public virtual unsafe global::bcp* @unmanaged()
         {
             return unmanaged_;

@@ -30,6 +30,10 @@ public unsafe partial class vector : Autodesk.Max.IImplementable, IUnmanagedCont
   {
     ReleaseUnmanaged();
   }
+  ~vector()
+  {
+    Destroy();
+  }
   #region IUnmanagedContainer methods
   public virtual unsafe global::vector* @unmanaged()
   {

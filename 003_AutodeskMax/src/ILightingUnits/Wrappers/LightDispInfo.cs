@@ -47,6 +47,11 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 			FreeUnmanaged();
 		}
 
+		~LightDispInfo()
+		{
+			Destroy();
+		}
+
 		public virtual unsafe global::ILightingUnits.LightDispInfo* @unmanaged()
 		{
 			return unmanaged_;

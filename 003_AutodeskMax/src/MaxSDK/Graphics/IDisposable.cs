@@ -34,6 +34,10 @@ namespace Autodesk.Max.MaxSDK.Graphics
           boml();
         }
 
+        ~IDisposable() {
+          Dispose(false);
+        }
+
         public unsafe virtual global::MaxSDK.Graphics.IDisposable* unmanaged()
         {
           return unmanaged_;

@@ -29,6 +29,11 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 		_Finalize();
 	}
 
+	~TreeEntry()
+	{
+		_Destroy();
+	}
+
 	public virtual unsafe global::MaxSDK.TreeEntry* @unmanaged()
 	{
 		return unmanaged_;

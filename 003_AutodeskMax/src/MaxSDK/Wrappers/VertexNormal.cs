@@ -13,6 +13,8 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
         private void boiz() { boiy(); }
 
+        ~VertexNormal() { Dispose(false); }
+
         public virtual unsafe global::MaxSDK.VertexNormal* @unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.VertexNormal* __ConvertToUnmanaged(IVertexNormal @managed)
         {

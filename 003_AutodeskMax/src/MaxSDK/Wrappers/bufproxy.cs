@@ -23,6 +23,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             Cleanup();
         }
 
+        ~BufferProxyInt()
+        {
+            Dispose(false);
+        }
+
         public virtual unsafe global::MaxSDK.bap* @unmanaged()
         {
             return unmanaged_;
@@ -114,6 +119,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         private void Nop()
         {
             Cleanup();
+        }
+
+        ~BufferProxyIPoint3()
+        {
+            Dispose(false);
         }
 
         public virtual unsafe global::MaxSDK.baq* @unmanaged()
@@ -227,6 +237,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         private void Nop()
         {
             Cleanup();
+        }
+
+        ~BufferProxyIDPoint3()
+        {
+            Dispose(false);
         }
 
         public virtual unsafe global::MaxSDK.bar* @unmanaged()

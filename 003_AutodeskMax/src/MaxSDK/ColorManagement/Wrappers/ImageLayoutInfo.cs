@@ -35,6 +35,11 @@ public class ImageLayoutInfo : IImplementable, IUnmanagedContainerImageLayoutInf
 		_Finalize();
 	}
 
+	~ImageLayoutInfo()
+	{
+		_Destroy();
+	}
+
 	public virtual unsafe global::MaxSDK.ColorManagement.ImageLayoutInfo* @unmanaged()
 	{
 		return unmanaged_;

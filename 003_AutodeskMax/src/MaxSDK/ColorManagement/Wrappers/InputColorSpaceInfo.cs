@@ -40,6 +40,11 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 		_Finalize();
 	}
 
+	~InputColorSpaceInfo()
+	{
+		_Destroy();
+	}
+
 	public virtual unsafe global::MaxSDK.ColorManagement.InputColorSpaceInfo* @unmanaged()
 	{
 		return unmanaged_;

@@ -38,6 +38,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       Cleanup();
     }
 
+    ~AutoRestoreRenderNodeMaterial()
+    {
+      __Cleanup__();
+    }
+
     public virtual unsafe global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* unmanaged()
     {
       return unmanaged_;

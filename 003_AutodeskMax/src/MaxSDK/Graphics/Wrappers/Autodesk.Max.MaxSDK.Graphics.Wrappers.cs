@@ -60,6 +60,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             this.ReleaseNative();
         }
         
+        ~Matrix44() {
+            Destroy();
+        }
+        
         public virtual unsafe global::MaxSDK.Graphics.Matrix44* @unmanaged() {
             return this.unmanaged_;
         }

@@ -42,6 +42,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             this.ReleaseNative();
         }
         
+        ~ConsolidationData()
+        {
+            Destroy();
+        }
+        
         public virtual unsafe global::MaxSDK.Graphics.ConsolidationData* @unmanaged()
         {
             return this.unmanaged_;

@@ -49,6 +49,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             ReleaseUnmanaged();
         }
+        ~MaterialRequiredStreamElement()
+        {
+            Destroy();
+        }
         public virtual unsafe nint NativePointer { get { return (IntPtr) (void*) @unmanaged(); } }
         public virtual object Implementation { get { return this; } }
         /// <summary>

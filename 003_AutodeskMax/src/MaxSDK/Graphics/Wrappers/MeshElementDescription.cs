@@ -44,6 +44,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             cleanup();
         }
 
+        ~MeshElementDescription() {
+            _MarshalCleanup();
+        }
+
         /// <summary> Gets the unmanaged type pointer for this wrapper class.</summary>
         public virtual unsafe global::MaxSDK.Graphics.MeshElementDescription* /* Native Class Pointer */ @unmanaged() {
             return unmanaged_;

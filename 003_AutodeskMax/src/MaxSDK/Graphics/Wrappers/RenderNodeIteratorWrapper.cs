@@ -57,6 +57,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             this.Free();
         }
 
+        ~RenderNodeIterator()
+        {
+            Destroy();
+        }
+
         /// <summary>
         /// Both the disposing and finalizer paths call Free, because the only resource is native.
         /// </summary>

@@ -25,6 +25,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       Cleanup();
     }
 
+    ~SmartHandle()
+    {
+      __Cleanup__();
+    }
+
     public virtual unsafe global::MaxSDK.Graphics.SmartHandle* unmanaged()
     {
       return unmanaged_;

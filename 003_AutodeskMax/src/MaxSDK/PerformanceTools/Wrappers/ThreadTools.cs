@@ -49,6 +49,10 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         {
             DestroyUnmanaged();
         }
+        ~ThreadTools()
+        {
+            UnmanagedDelete();
+        }
         /// <summary>
         /// Returns the unmanaged instance.
         /// </summary>

@@ -51,6 +51,10 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         {
             DestroyUnmanaged();
         }
+        ~TimeBlock()
+        {
+            UnmanagedDelete();
+        }
         /// <summary>
         /// Returns the unmanaged instance.
         /// </summary>

@@ -50,6 +50,10 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         {
             DestroyUnmanaged();
         }
+        ~Timer()
+        {
+            UnmanagedDelete();
+        }
         /// <summary>
         /// Returns the unmanaged instance.
         /// </summary>

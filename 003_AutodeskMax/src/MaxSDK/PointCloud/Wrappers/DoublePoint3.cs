@@ -50,6 +50,10 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
         {
             DestroyUnmanaged();
         }
+        ~DoublePoint3()
+        {
+            UnmanagedDelete();
+        }
         /// <summary>
         /// Returns the unmanaged instance.
         /// </summary>

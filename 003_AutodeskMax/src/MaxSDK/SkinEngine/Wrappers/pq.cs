@@ -42,6 +42,10 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         {
             DestroyNative();
         }
+        ~pq()
+        {
+            ReleaseNative();
+        }
         public virtual unsafe global::MaxSDK.SkinEngine.ack* @unmanaged()
         {
             return unmanaged_;

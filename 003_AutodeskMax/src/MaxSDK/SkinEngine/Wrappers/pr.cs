@@ -42,6 +42,10 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         {
             DestroyNative();
         }
+        ~pr()
+        {
+            ReleaseNative();
+        }
         public virtual unsafe global::MaxSDK.SkinEngine.acl* @unmanaged()
         {
             return unmanaged_;

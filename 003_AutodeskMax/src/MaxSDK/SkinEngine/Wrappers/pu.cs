@@ -42,6 +42,10 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         {
             DestroyNative();
         }
+        ~pu()
+        {
+            ReleaseNative();
+        }
         public virtual unsafe global::MaxSDK.SkinEngine.acm* @unmanaged()
         {
             return unmanaged_;

@@ -48,6 +48,11 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
             DestroyNative();
         }
 
+        ~WorkerThreadSet()
+        {
+            ReleaseNative();
+        }
+
         public virtual unsafe global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet* @unmanaged()
         {
             return unmanaged_;

@@ -50,6 +50,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             DestroyNative();
         }
 
+        ~BailOutManager()
+        {
+            ReleaseNative();
+        }
+
         public virtual unsafe global::MaxSDK.Util.BailOutManager* @unmanaged()
         {
             return unmanaged_;

@@ -23,6 +23,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             _dtor();
         }
         
+        ~BufferedFile() {
+            FNA_wrapper_destructor();
+        }
+        
         public virtual unsafe global::MaxSDK.Util.BufferedFile* @unmanaged() {
             return unmanaged_;
         }

@@ -396,6 +396,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             DisposeInternal();
         }
 
+        ~StopWatch() {
+            Destroy();
+        }
+
         public virtual global::MaxSDK.Util.StopWatch* unmanaged() {
             return unmanaged_;
         }
@@ -659,6 +663,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
         void Destroy() {
             DisposeInternal();
+        }
+
+        ~ProcessData3dsMax() {
+            Destroy();
         }
 
         public virtual global::MaxSDK.Util.ProcessData3dsMax* unmanaged() {

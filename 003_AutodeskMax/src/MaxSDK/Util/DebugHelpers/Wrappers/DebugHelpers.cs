@@ -32,6 +32,10 @@ namespace Autodesk.Max.MaxSDK.Util.DebugHelpers.Wrappers
             DisposeInternal();
         }
 
+        ~THREADNAME_INFO() {
+            Destroy();
+        }
+
         public virtual global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO* unmanaged() {
             return unmanaged_;
         }
