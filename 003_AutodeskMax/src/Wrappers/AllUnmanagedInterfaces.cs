@@ -282,6 +282,10 @@ namespace Autodesk.Max.Wrappers
         /// byte reads as true, and setting it writes exactly 1 or 0.
         /// </summary>
         unsafe public virtual bool Init { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] get => *(byte*)(unmanaged()) != 0; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] set => *(byte*)(unmanaged()) = (byte)(value ? 1 : 0); }
+        ~CombustionJob()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {
@@ -676,6 +680,10 @@ namespace Autodesk.Max.Wrappers
             else
                 return false;
         }
+        ~DumpValueData()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {
@@ -802,6 +810,10 @@ namespace Autodesk.Max.Wrappers
                 return Equals(obj as Autodesk.Max.IDxGeneralFunctions);
             else
                 return false;
+        }
+        ~DxGeneralFunctions()
+        {
+            Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
@@ -930,6 +942,10 @@ namespace Autodesk.Max.Wrappers
         /// A is the first float of the native record, accessed in place with no copy.
         /// </summary>
         unsafe public virtual float A { get => *(float*)(unmanaged()); set => *(float*)(unmanaged()) = value; }
+        ~DX9VSConstant()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {

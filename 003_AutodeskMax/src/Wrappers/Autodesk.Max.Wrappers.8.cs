@@ -724,6 +724,10 @@ namespace Autodesk.Max.Wrappers {
             }
         }
         
+        ~ValueLoadCallback() {
+            Dispose(false);
+        }
+        
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
             dispose_();

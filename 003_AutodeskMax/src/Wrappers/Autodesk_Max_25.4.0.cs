@@ -386,6 +386,11 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
       set => *(float*) this.unmanaged() = value;
     }
 
+    ~PerezParams()
+    {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

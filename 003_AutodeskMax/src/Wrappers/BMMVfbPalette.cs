@@ -126,6 +126,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~BMMVfbPalette()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -128,6 +128,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~BMM_Color_32()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -28,6 +28,10 @@ namespace Autodesk.Max.Wrappers
       owning_ = owning;
     }
 
+    ~BMM_Color_64() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

@@ -29,6 +29,10 @@ namespace Autodesk.Max.Wrappers
       owning_ = owning;
     }
 
+    ~BMM_Color_fl() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

@@ -103,6 +103,10 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Actions
+        ~BMM_Color_fl3()
+        {
+            Dispose(false);
+        }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -203,6 +203,10 @@ namespace Autodesk.Max.Wrappers
 			
 		}
 		#region IDisposable Support
+		~BMM_IOHandler()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{
@@ -504,6 +508,10 @@ namespace Autodesk.Max.Wrappers
 			return obj != null ? Equals(obj as ICallContext) : false;
 		}
 		#region IDisposable Support
+		~CallContext()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{
@@ -785,6 +793,10 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 		#region IDisposable Support
+		~CameraState()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

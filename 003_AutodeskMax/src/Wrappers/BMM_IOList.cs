@@ -149,6 +149,11 @@ namespace Autodesk.Max.Wrappers
             return result;
         }
 
+        ~BMM_IOList()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -111,6 +111,11 @@ namespace Autodesk.Max.Wrappers
 			GC.KeepAlive(this);
 		}
 
+		~BindingModifierSceneRemove()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

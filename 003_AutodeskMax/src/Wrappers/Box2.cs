@@ -134,6 +134,10 @@ namespace Autodesk.Max.Wrappers
 		{
 			return global::Module1.bjbb(this.@unmanaged(), x0, y0, x1, y1);
 		}
+		~Box2()
+		{
+			Dispose(false);
+		}
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{

@@ -35,6 +35,10 @@ namespace Autodesk.Max.Wrappers
       owning_ = owning;
     }
 
+    ~CallbackScript() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

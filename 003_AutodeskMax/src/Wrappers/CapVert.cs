@@ -93,6 +93,11 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 
+		~CapVert()
+		{
+			Dispose(false);
+		}
+
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{

@@ -119,6 +119,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~Color64()
+        {
+            Dispose(false);
+        }
+
         /// <summary>Due to the inheritance chain, this maybe called from a BaseInterface or here.</summary>
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool explicitlyDisposing)

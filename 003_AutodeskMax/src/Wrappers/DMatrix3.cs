@@ -353,6 +353,11 @@ namespace Autodesk.Max.Wrappers
       global::Module1.biqh(this.unmanaged(), Matrix3.__ConvertToUnmanaged(tm));
     }
 
+    ~DMatrix3()
+    {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose( [MarshalAs( UnmanagedType.U1 )] bool disposing)
     {

@@ -68,6 +68,10 @@ namespace Autodesk.Max.Wrappers {
 			}
 		}
 
+		~DeviceRect() {
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Both branches do the same work. Only an owning wrapper releases anything.
 		/// </summary>

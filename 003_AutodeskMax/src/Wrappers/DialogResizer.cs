@@ -89,6 +89,10 @@ namespace Autodesk.Max.Wrappers {
 			return;
 		}
 
+		~DialogResizer() {
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Both branches do the same work.
 		/// </summary>

@@ -142,6 +142,11 @@ namespace Autodesk.Max.Wrappers
 			Module1.bisl(unmanaged());
 		}
 
+		~DynamicMenu()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

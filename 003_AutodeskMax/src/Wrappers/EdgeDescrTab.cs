@@ -63,6 +63,10 @@ namespace Autodesk.Max.Wrappers
 		{
 			get;
 		}
+		~EdgeDescrTab()
+		{
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

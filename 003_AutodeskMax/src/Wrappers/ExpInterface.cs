@@ -95,6 +95,11 @@ namespace Autodesk.Max.Wrappers
 
         #endregion // public functions
 
+        ~ExpInterface()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -144,6 +144,11 @@ namespace Autodesk.Max.Wrappers
 
         #endregion // public functions
 
+        ~Expr()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

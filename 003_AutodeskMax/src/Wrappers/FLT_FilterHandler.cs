@@ -29,6 +29,10 @@ namespace Autodesk.Max.Wrappers
       owning_ = owning;
     }
 
+    ~FLT_FilterHandler() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

@@ -52,6 +52,7 @@ namespace Autodesk.Max.Wrappers {
                 *(System.Int32 *)@unmanaged() = (System.Int32)value;
             }
         }
+        ~FPParamOptions() { Dispose(false); }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing) { ReleaseUnmanaged(); }
         /// <summary>

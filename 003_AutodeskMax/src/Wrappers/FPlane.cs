@@ -100,6 +100,10 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Actions
+        ~FPlane()
+        {
+            Dispose(false);
+        }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

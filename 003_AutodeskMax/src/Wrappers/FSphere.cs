@@ -101,6 +101,10 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Actions
+        ~FSphere()
+        {
+            Dispose(false);
+        }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -129,6 +129,11 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 
+		~FlectForces()
+		{
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Disposing and finalizing release the object the same way.
 		/// </summary>

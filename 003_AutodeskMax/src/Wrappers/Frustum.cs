@@ -98,6 +98,10 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Actions
+        ~Frustum()
+        {
+            Dispose(false);
+        }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

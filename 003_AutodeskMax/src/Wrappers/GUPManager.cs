@@ -156,6 +156,10 @@ namespace Autodesk.Max.Wrappers
         #endregion IGUPManager Members
 
         #region IDisposable members
+        ~GUPManager()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// The disposing flag is not consulted. The same native release runs for either value.
         /// </summary>

@@ -101,6 +101,10 @@ namespace Autodesk.Max.Wrappers
         #endregion IEquatable members
 
         #region IDisposable members
+        ~GWinSetup()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {

@@ -100,6 +100,9 @@ ptr = NativePointer;
       return 
       Equals(obj as IGamConvert8);
     }
+    ~GamConvert8() {
+      Dispose(false);
+    }
     /// <summary>
     /// Both branches run _Dispose, so an owned pointer is released on either path.
     /// </summary>

@@ -161,6 +161,10 @@ ptr = NativePointer;
       }
     }
 
+    ~GammaMgr() {
+      Dispose(false);
+    }
+
     /// <summary>
     /// Both branches run _Dispose, so an owned pointer is passed on whether disposal is explicit or
     /// not.

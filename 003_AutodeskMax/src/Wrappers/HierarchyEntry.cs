@@ -135,6 +135,9 @@ ptr = NativePointer;
       Module1.biin(@unmanaged());
       
     }
+    ~HierarchyEntry() {
+      Dispose(false);
+    }
     /// <summary>
     /// Both branches run _Dispose, so an owned pointer is handled on either path.
     /// </summary>

@@ -33,6 +33,11 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
+    ~ICustStatusDestructorPolicy()
+    {
+      Dispose(false);
+    }
+    
     /// <summary>
     ///  Called by the compiled when an object needs to be destroyed
     /// </summary>

@@ -31,6 +31,11 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
+    ~ICustStatusEditDestructorPolicy()
+    {
+      Dispose(false);
+    }
+    
     /// <summary>
     ///  Called by the compiled when an object needs to be destroyed
     /// </summary>

@@ -32,6 +32,11 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
+    ~ICustToolbarDestructorPolicy()
+    {
+      Dispose(false);
+    }
+    
     /// <summary>
     ///  Called by the compiled when an object needs to be destroyed
     /// </summary>

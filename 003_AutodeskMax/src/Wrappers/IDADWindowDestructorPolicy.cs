@@ -85,6 +85,11 @@ namespace Autodesk.Max.Wrappers
 			
 		}
 
+		~IDADWindowDestructorPolicy()
+		{
+			Dispose(false);
+		}
+
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool dispose)
 		{

@@ -91,6 +91,11 @@ using System.Runtime.InteropServices ;
             }
         }
         
+        ~IDelegate()
+        {
+            Dispose(false);
+        }
+        
         /// <summary>
         /// All release work goes to bmix. The disposing flag is not passed on, so both paths behave
         /// the same.

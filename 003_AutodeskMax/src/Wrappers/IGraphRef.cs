@@ -79,6 +79,11 @@ namespace Autodesk.Max.Wrappers
             return ((obj != null) ? Equals(obj as Autodesk.Max.IIGraphRef) : false);
         }
 
+        ~IGraphRef()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Lets corrupted-state exceptions raised during native release reach managed handlers
         /// instead of escaping uncaught.

@@ -82,6 +82,11 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 		return false;
 	}
 	
+	~IOurBipExport()
+	{
+		Dispose(false);
+	}
+	
 	/// <summary>
 	/// The attribute makes corrupted-state exceptions, such as access violations from native code,
 	/// catchable in this method on .NET Framework 4.

@@ -100,6 +100,9 @@ namespace Autodesk.Max.Wrappers {
 		public virtual void Init() {
 			ISectList_Init((global::ISectList*) unmanaged());
 		}
+		~ISectList() {
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing) {
 			DisposeBase();

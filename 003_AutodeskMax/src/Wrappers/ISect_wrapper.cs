@@ -73,6 +73,9 @@ namespace Autodesk.Max.Wrappers {
 		} set {
 			(*(float *) unmanaged()) = value;
 		} }
+		~ISect() {
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing) {
 			DisposeBase();

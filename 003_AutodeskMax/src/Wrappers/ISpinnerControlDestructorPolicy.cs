@@ -87,6 +87,11 @@ namespace Autodesk.Max.Wrappers
 			return false;
 		}
 
+		~ISpinnerControlDestructorPolicy()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -102,6 +102,11 @@ namespace Autodesk.Max.Wrappers
 						}
 				}
 				
+				~IVertToolbarDestructorPolicy()
+				{
+						Dispose(false);
+				}
+				
 				[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 				protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 				{

@@ -100,6 +100,11 @@ namespace Autodesk.Max.Wrappers
       get;
     }
 
+    ~IntPtrTab()
+    {
+      Dispose(false);
+    }
+
     /// <summary>
     ///  Called by the compiled when an object needs to be destroyed
     /// </summary>

@@ -141,6 +141,10 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region IDisposable Members
+        ~InterfaceServer()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// This class allocates non-managed memory and it must implement the
         /// IDisposable interface.

@@ -65,6 +65,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe Autodesk.Max.IIMenu MpMenu{get{var r = *(global::IMenu**) @unmanaged(); return (r == null)?null:new global::Autodesk.Max.Wrappers.IMenu(r, false);} set{*(global::IMenu**) @unmanaged() = (value == null)?null:global::Autodesk.Max.Wrappers.IMenu.__ConvertToUnmanaged(value);}}
 
+		~ItemID()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
 		{

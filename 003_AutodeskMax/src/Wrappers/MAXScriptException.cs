@@ -105,6 +105,11 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
+    ~MAXScriptException()
+    {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

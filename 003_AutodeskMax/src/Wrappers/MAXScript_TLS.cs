@@ -87,6 +87,11 @@ public partial class MAXScript_TLS :
         }
     }
 
+    ~MAXScript_TLS()
+    {
+        Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

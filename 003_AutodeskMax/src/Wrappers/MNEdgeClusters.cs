@@ -100,6 +100,10 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     {
         global::Module1.bgxg(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((hq)norm.Implementation).unmanaged(), ((hq)ctr.Implementation).unmanaged());
     }
+    ~MNEdgeClusters()
+    {
+        Dispose(false);
+    }
     /// <summary>
     /// No base class to forward to, so both branches only run PreDispose.
     /// </summary>

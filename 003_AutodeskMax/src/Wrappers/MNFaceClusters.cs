@@ -104,6 +104,10 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     {
         global::Module1.bgwh(this.unmanaged(), MNMesh.__ConvertToUnmanaged(m), ((hq)cnorms.Implementation).unmanaged(), ((hq)odir.Implementation).unmanaged());
     }
+    ~MNFaceClusters()
+    {
+        Dispose(false);
+    }
     /// <summary>
     /// No base class, so both branches only run PreDispose.
     /// </summary>

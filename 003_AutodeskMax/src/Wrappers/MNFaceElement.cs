@@ -98,6 +98,11 @@ namespace Autodesk.Max.Wrappers
           get { unsafe { return *global::Module1.awjs((uk*)@unmanaged(), i); } }
         }
 
+        ~MNFaceElement()
+        {
+            Dispose(false);
+        }
+
         // Allow an unmanaged created instance to be cleaned up normally
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing)

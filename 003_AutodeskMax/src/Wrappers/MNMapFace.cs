@@ -184,6 +184,11 @@ namespace Autodesk.Max.Wrappers
         
         }
 
+        ~MNMapFace()
+        {
+            Dispose(false);
+        }
+
         // Allow an unmanaged created instance to be cleaned up normally
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing)

@@ -101,6 +101,11 @@ namespace Autodesk.Max.Wrappers
         
         }
 
+        ~MNMapPreserveData()
+        {
+            Dispose(false);
+        }
+
         // Allow an unmanaged created instance to be cleaned up normally
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing)

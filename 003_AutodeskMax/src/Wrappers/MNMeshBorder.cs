@@ -112,6 +112,11 @@ namespace Autodesk.Max.Wrappers
         
         }
 
+        ~MNMeshBorder()
+        {
+            Dispose(false);
+        }
+
         // Allow an unmanaged created instance to be cleaned up normally
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing)

@@ -319,6 +319,11 @@ namespace Autodesk.Max.Wrappers
             global::Module1.bgje(unmanaged());
         }
 
+        ~MNMeshUtilities()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// <para>Calls destructor.</para>
         /// </summary>

@@ -269,6 +269,11 @@ namespace Autodesk.Max.Wrappers
             return global::Module1.bgip(unmanaged(), iload_);
         }
 
+        ~MNNormalFace()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// <para>Calls destructor.</para>
         /// </summary>

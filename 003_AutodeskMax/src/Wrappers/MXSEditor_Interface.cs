@@ -86,6 +86,11 @@ namespace Autodesk.Max.Wrappers
             return false;
         }
         
+        ~MXSEditor_Interface()
+        {
+            Dispose(false);
+        }
+        
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute]
         protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {

@@ -136,6 +136,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
         
+        ~MXS_Editor_Interface()
+        {
+            Dispose(false);
+        }
+        
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute]
         protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {

@@ -160,6 +160,10 @@ namespace Autodesk.Max.Wrappers
 			return new MapBitArray(global::NativeModule.MapBitArrayAssign(@unmanaged(), __ConvertToUnmanaged(b)), false);
 		}
 
+		~MapBitArray() {
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
 			finallyBlock();

@@ -40,6 +40,10 @@ namespace Autodesk.Max.Wrappers {
       }
     }
 
+    ~Matrix3Tab() {
+      Dispose(false);
+    }
+
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // This runs the same way whether disposing is true or false.

@@ -91,6 +91,10 @@ namespace Autodesk.Max.Wrappers
 				return result;
 			}
 		}
+		~MaxRefEntryData()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

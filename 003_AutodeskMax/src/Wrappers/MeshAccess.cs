@@ -124,6 +124,10 @@ namespace Autodesk.Max.Wrappers
                 return new string(Module1.bhnq(this.@unmanaged()));
             }
         }
+        ~MeshAccess()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Both branches release the same way, so the disposing and non-disposing paths behave
         /// alike.

@@ -117,6 +117,10 @@ namespace Autodesk.Max.Wrappers
         {
             Module1.bhnh(this.@unmanaged(), index, vertex);
         }
+        ~MeshCapPoly()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Both branches release the same way, so the disposing and non-disposing paths behave
         /// alike.

@@ -160,6 +160,10 @@ namespace Autodesk.Max.Wrappers
             // Unlike CapMesh, this passes flip to bhnl as a bool, with no conversion to 0 or 1.
             return Module1.bhnl(this.@unmanaged(), Autodesk.Max.Wrappers.MNMesh.__ConvertToUnmanaged(mesh), Autodesk.Max.Wrappers.MeshCapInfo.__ConvertToUnmanaged(capInfo), flip, smooth, managedLocal0, mtlID);
         }
+        ~MeshCapper()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Both branches release the same way, so the disposing and non-disposing paths behave
         /// alike.

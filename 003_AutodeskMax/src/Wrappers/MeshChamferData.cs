@@ -104,6 +104,10 @@ namespace Autodesk.Max.Wrappers
             // native side, if at all.
             Module1.bhne(this.@unmanaged(), nv, keep, resizer);
         }
+        ~MeshChamferData()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Both branches release the same way, so the disposing and non-disposing paths behave
         /// alike.

@@ -57,6 +57,10 @@ namespace Autodesk.Max.Wrappers
     {
       get;
     }
+    ~MotionTrackerTab()
+    {
+      Dispose(false);
+    }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose(bool disposing)
     {

@@ -117,6 +117,11 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 		}
 	}
 
+	~NURBSProceeduralCurve()
+	{
+		Dispose(false);
+	}
+
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{

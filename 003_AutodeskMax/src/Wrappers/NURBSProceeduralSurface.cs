@@ -116,6 +116,11 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 		}
 	}
 
+	~NURBSProceeduralSurface()
+	{
+		Dispose(false);
+	}
+
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{

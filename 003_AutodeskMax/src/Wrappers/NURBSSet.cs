@@ -157,6 +157,10 @@ namespace Autodesk.Max.Wrappers
             // Write-only, with no getter.
             set { Module1.bfmv(unmanaged(), Autodesk.Max.Wrappers.NURBSDisplay.__ConvertToUnmanaged(value)); }
         }
+        ~NURBSSet()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] System.Boolean disposing)
         {

@@ -59,6 +59,9 @@ namespace Autodesk.Max.Wrappers{
 				return *((double*)unmanaged());
 			}
 		}
+		~NURBSTrimPoint() {
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0){
 			if(A_0){

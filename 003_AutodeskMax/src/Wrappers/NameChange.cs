@@ -121,6 +121,11 @@ namespace Autodesk.Max.Wrappers
         /// </value>
         public unsafe virtual string Oldname => new string(@unmanaged()->oldname);
 
+        ~NameChange()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -116,6 +116,10 @@ namespace Autodesk.Max.Wrappers
 				return ret;
 			}
 		}
+		~NodeNameSetParam()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

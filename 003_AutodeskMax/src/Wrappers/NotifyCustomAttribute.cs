@@ -126,6 +126,11 @@ namespace Autodesk.Max.Wrappers
             set => @unmanaged()->mOwner = value != null ? Animatable.__ConvertToUnmanaged(value) : null;
         }
 
+        ~NotifyCustomAttribute()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

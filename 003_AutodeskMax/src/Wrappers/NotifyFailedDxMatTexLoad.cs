@@ -113,6 +113,10 @@ namespace Autodesk.Max.Wrappers
 				return ret;
 			}
 		}
+		~NotifyFailedDxMatTexLoad()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -125,6 +125,11 @@ namespace Autodesk.Max.Wrappers
             set => @unmanaged()->iType = value;
         }
 
+        ~NotifyFileProcessParam()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -114,6 +114,10 @@ namespace Autodesk.Max.Wrappers
 				return ret;
 			}
 		}
+		~NotifyImpExpFailedParam()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -133,6 +133,11 @@ namespace Autodesk.Max.Wrappers
         ///</value>
         public unsafe virtual object CallParam => Module1.bbki(@unmanaged());
 
+        ~NotifyInfo()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -129,6 +129,10 @@ namespace Autodesk.Max.Wrappers
 				GC.KeepAlive(this);
 			}
 		}
+		~NotifyModAddDelParam()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

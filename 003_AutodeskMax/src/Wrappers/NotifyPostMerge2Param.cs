@@ -127,6 +127,11 @@ namespace Autodesk.Max.Wrappers
             set => @unmanaged()->fileSaveVersion = (Int32)value;
         }
 
+        ~NotifyPostMerge2Param()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

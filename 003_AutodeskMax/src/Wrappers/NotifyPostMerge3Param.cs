@@ -119,6 +119,11 @@ namespace Autodesk.Max.Wrappers
         ///</value>
         public unsafe virtual UInt32 StructSize => (UInt32)@unmanaged()->src_size;
 
+        ~NotifyPostMerge3Param()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

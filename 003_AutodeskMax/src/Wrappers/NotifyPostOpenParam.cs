@@ -126,6 +126,11 @@ namespace Autodesk.Max.Wrappers
             set => @unmanaged()->type = (Int32)value;
         }
 
+        ~NotifyPostOpenParam()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -606,6 +606,11 @@ namespace Autodesk.Max.Wrappers
 			return Module1.ObjectWrapper_HitLevel(unmanaged(), selLevel);
 		}
 
+		~ObjectWrapper()
+		{
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Both branches do the same release, so the disposing flag does not change behaviour.
 		/// </summary>

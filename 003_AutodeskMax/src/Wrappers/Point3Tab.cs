@@ -33,6 +33,7 @@ namespace Autodesk.Max.Wrappers {
             } }
         public virtual IntPtr Begin { get; }
         public virtual IntPtr End { get; }
+        ~Point3Tab() { Dispose(false); }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing) { ReleaseUnmanaged(); }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }

@@ -32,6 +32,7 @@ namespace Autodesk.Max.Wrappers {
             } }
         public virtual IntPtr Begin { get; }
         public virtual IntPtr End { get; }
+        ~Point4Tab() { Dispose(false); }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing) { ReleaseUnmanaged(); }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }

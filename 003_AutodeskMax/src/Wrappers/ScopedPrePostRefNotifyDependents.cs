@@ -93,6 +93,11 @@ public class ScopedPrePostRefNotifyDependents :
         }
     }
 
+    ~ScopedPrePostRefNotifyDependents()
+    {
+        Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

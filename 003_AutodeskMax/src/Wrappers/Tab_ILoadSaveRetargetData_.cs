@@ -79,6 +79,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>End</summary>
         public virtual IntPtr End {get; }
 
+        ~Tab_ILoadSaveRetargetData_()
+        {
+            Dispose(false);
+        }
+
         /// <summary>Due to the inheritance chain, this maybe called from a BaseInterface or here.</summary>
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool explicitlyDisposing)

@@ -48,6 +48,10 @@ namespace Autodesk.Max.Wrappers {
       return (obj == null) ? false : this.Equals(obj as ITabletCallback);
     }
     
+    ~TabletCallback() {
+      Dispose(false);
+    }
+    
     [HandleProcessCorruptedStateExceptions] protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // Both paths run the same cleanup.
       if (disposing) {

@@ -95,6 +95,11 @@ namespace Autodesk.Max.Wrappers
         return false;
     }
 
+    ~ToolItem()
+    {
+      Dispose(false);
+    }
+
     /// <summary>
     ///  Called by the compiled when an object needs to be destroyed
     /// </summary>

@@ -93,6 +93,11 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe int SourceStart { get { return (*(((int*)this.unmanaged())+0)); } set { *(((int*)this.unmanaged())+0) = value; } }
 
+        ~TranInfo()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing)
         {

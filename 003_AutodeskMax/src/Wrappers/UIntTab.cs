@@ -64,6 +64,11 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 		
+		~UIntTab()
+		{
+			Dispose(false);
+		}
+		
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
 		{

@@ -29,6 +29,10 @@ namespace Autodesk.Max.Wrappers
       owning_ = owning;
     }
 
+    ~ValueLoader() {
+      Dispose(false);
+    }
+
     /// <summary>
     /// Both disposing values take the same path; the only work is releasing owned native memory.
     /// </summary>

@@ -507,6 +507,11 @@ namespace Autodesk.Max.Wrappers
    return result;
   }
 
+  ~FilterList()
+  {
+   Dispose(false);
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {

@@ -116,6 +116,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
         
+        ~layout_data()
+        {
+            Dispose(false);
+        }
+        
         /// <summary>
         ///Releases unmanaged and - optionally - managed resources.</summary>
         /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged
@@ -411,6 +416,11 @@ namespace Autodesk.Max.Wrappers
             {
                 (*((float*)(this.@unmanaged()))) = value;
             }
+        }
+        
+        ~GBufData()
+        {
+            Dispose(false);
         }
         
         /// <summary>
@@ -709,6 +719,11 @@ namespace Autodesk.Max.Wrappers
             // Same rules as SetColumn: row must not be null, its Implementation must be a
             // Wrappers.Point4, and i is not range-checked here.
             global::Module1.bijj(this.@unmanaged(), i, (*((global::Autodesk.Max.Wrappers.Point4)(row.Implementation)).@unmanaged()));
+        }
+        
+        ~GMatrix()
+        {
+            Dispose(false);
         }
         
         /// <summary>

@@ -13,6 +13,11 @@ namespace Autodesk.Max.Wrappers
 
         protected bool owning_;
 
+        ~XMLAnimTreeEntryTab()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

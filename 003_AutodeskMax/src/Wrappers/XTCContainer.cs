@@ -27,6 +27,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~XTCContainer()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// A_0 is ignored; both paths only release owned memory.
         /// </summary>

@@ -906,6 +906,10 @@ namespace Autodesk.Max.Wrappers {
             }
         }
         
+        ~MacroButtonData() {
+            Dispose(false);
+        }
+        
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             // The disposing flag is ignored, so release is the same no matter who calls this.

@@ -28,6 +28,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~binding()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

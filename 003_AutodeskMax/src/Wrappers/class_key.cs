@@ -26,6 +26,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~class_key()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

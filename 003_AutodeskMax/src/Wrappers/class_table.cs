@@ -27,6 +27,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~class_table()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

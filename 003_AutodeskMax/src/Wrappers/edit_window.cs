@@ -27,6 +27,11 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
+        ~edit_window()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

@@ -545,6 +545,11 @@ namespace Autodesk.Max.Wrappers
             get;
         }
 
+        ~SimpleFaceDataChannelTab()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -51,6 +51,10 @@ namespace Autodesk.Max.Wrappers
 				return new global::Autodesk.Max.Wrappers.INode(*(global::INode**)global::Module1.awzp(this.@unmanaged(), i), false);
 			}
 		}
+		~he()
+		{
+			Dispose(false);
+		}
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{

@@ -74,6 +74,11 @@ namespace Autodesk.Max.Wrappers
             get;
         }
 
+        ~hm()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// HandleProcessCorruptedStateExceptions lets a corrupted-state exception raised during
         /// native cleanup be caught here.

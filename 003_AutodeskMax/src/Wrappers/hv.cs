@@ -51,6 +51,11 @@ namespace Autodesk.Max.Wrappers
 
         #endregion // public functions
 
+        ~hv()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -53,6 +53,9 @@ get;
 public virtual IntPtr End {
 get;
 }
+~ku() {
+Dispose(false);
+}
 [HandleProcessCorruptedStateExceptions]
 protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
 if (disposing) {

@@ -95,6 +95,11 @@ namespace Autodesk.Max.Wrappers
             return false;
         }
 
+        ~node_map()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// disposing is not consulted, so both dispose paths release the native object.
         /// </summary>

@@ -112,6 +112,10 @@ namespace Autodesk.Max.Animatable.Wrappers
             }
         }
         
+        ~FlagBitHelper() {
+            Dispose(false);
+        }
+        
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             _dtor();

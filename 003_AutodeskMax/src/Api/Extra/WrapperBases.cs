@@ -43,6 +43,10 @@ public class IStructWrapper
   {
     return this.unmanaged_;
   }
+  ~IStructWrapper()
+  {
+    Dispose(false);
+  }
   unsafe protected virtual void Dispose(bool disposing)
   {
     if (this.owning_ && (this.unmanaged_ != null))

@@ -112,6 +112,11 @@ namespace Autodesk.Max.CatAPI.Wrappers
 			}
 		}
 		
+		~HIKDefinition()
+		{
+			Dispose(false);
+		}
+		
 		/// <summary>
 		/// Both branches release, so native memory is freed whether this runs from Dispose or from
 		/// elsewhere.

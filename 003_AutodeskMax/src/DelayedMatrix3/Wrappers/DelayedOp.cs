@@ -29,6 +29,10 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
       owning_ = owning;
     }
 
+    ~DelayedOp() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

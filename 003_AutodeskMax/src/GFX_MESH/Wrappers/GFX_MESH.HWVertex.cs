@@ -7,7 +7,8 @@ using Autodesk.Max.Plugins;
 namespace Autodesk.Max.GFX_MESH.Wrappers {
   #region Internal Class
   /// <summary>
-  /// Wraps a native HWVertex pointer. Only Dispose frees it, and only when this wrapper owns it.
+  /// Wraps a native HWVertex pointer. Dispose, or the finalizer when Dispose is never called,
+  /// frees it, and only when this wrapper owns it.
   /// </summary>
   public partial class HWVertex : Autodesk.Max.IImplementable, IUnmanagedContainerHWVertex, IHWVertex {
     private unsafe global::GFX_MESH.HWVertex* unmanaged_;
@@ -228,6 +229,10 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       get {
         return (IntPtr)Module1.bddg(unmanaged());
       }
+    }
+
+    ~HWVertex() {
+      Dispose(false);
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

@@ -120,6 +120,10 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       Module1.bdcl(unmanaged(), id);
     }
 
+    ~MeshVertex() {
+      Dispose(false);
+    }
+
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // Cleanup runs regardless of disposing.

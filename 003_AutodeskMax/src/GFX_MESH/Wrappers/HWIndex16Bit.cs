@@ -110,6 +110,10 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       }
     }
 
+    ~HWIndex16Bit() {
+      Dispose(false);
+    }
+
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0) {
       if(@A_0) {

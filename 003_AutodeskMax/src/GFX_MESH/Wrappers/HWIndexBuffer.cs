@@ -47,6 +47,11 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         unsafe public virtual bool SetNumberPrimitives(uint ct) { return global::Module1.bdfc(this.@unmanaged(), ct); }
         unsafe public virtual bool Is16Bit() { return global::Module1.bdfb(this.@unmanaged()); }
 
+        ~HWIndexBuffer()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool A_0)
         {

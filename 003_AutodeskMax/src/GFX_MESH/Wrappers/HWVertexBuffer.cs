@@ -65,6 +65,11 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         unsafe public virtual IntPtr PositionConnectionList { get { return (IntPtr)(void*)global::Module1.bdcr(this.@unmanaged()); } }
         unsafe public virtual IntPtr NormalConnectionList { get { return (IntPtr)(void*)global::Module1.bdcq(this.@unmanaged()); } }
 
+        ~HWVertexBuffer()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool A_0)
         {

@@ -123,6 +123,11 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
                 return false;
         }
 
+        ~GlobalReferenceDisableGuard()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -113,6 +113,11 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
             }
         }
         
+        ~DaylightSimulationParams()
+        {
+            Dispose(false);
+        }
+        
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

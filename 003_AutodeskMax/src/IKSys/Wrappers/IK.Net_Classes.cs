@@ -244,6 +244,10 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             Module1.bdbq(@unmanaged(), i, s);
         }
+        ~RootLink()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Releases the native object whatever the flag says, since only native memory is held.
         /// </summary>

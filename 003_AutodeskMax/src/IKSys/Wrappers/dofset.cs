@@ -123,6 +123,10 @@ namespace Autodesk.Max.IKSys.Wrappers
 				return global::Module1.aijx(unmanaged());
 			}
 		}
+	~DofSet()
+	{
+		 Dispose(false);
+	}
 	[HandleProcessCorruptedStateExceptions()]
 	unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{

@@ -91,6 +91,10 @@ namespace Autodesk.Max.INode.Wrappers
 			GC.KeepAlive(this);
 			return result;
 		}
+		~MSTRKeyValuePair()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -119,6 +119,11 @@ namespace Autodesk.Max.Interface.Wrappers
                 return false;
         }
 
+        ~SuspendSceneRedrawGuard()
+        {
+            Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

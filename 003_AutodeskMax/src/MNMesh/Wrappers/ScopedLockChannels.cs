@@ -105,6 +105,10 @@ namespace Autodesk.Max.MNMesh.Wrappers
             GC.KeepAlive(this);
         }
         
+        ~ScopedLockChannels() {
+            Dispose(false);
+        }
+        
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             _dtor();

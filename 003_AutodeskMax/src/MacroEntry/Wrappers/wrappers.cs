@@ -309,6 +309,10 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
       Module1.ScopedCplusplusCallstackCaptureDisable__Enable(unmanaged());
     }
 
+    ~ScopedCplusplusCallstackCaptureDisable() {
+      Dispose(false);
+    }
+
      /// <summary>
     /// Ensures that pointer is deleted (if 'owning') on clean up.
     /// </summary>
@@ -473,6 +477,10 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
 
     unsafe public virtual void Enable() {
       Module1.ScopedMXSCallstackCaptureDisable__Enable(unmanaged());
+    }
+
+    ~ScopedMXSCallstackCaptureDisable() {
+      Dispose(false);
     }
 
      /// <summary>

@@ -121,6 +121,11 @@ namespace Autodesk.Max.MacroRecorder.Wrappers
          Module1.MacroRecorderDisable_Enable(this.unmanaged());
       }
 
+      ~MacroRecorderDisable()
+      {
+         Dispose(false);
+      }
+
       /// <summary>
       ///<para> Destructor to free up system resources used by this class.</para> 
       /// </summary> 

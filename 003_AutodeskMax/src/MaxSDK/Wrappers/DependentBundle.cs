@@ -119,6 +119,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			GC.KeepAlive(this);
 			return result;
 		}
+		~DependentBundle()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -30,6 +30,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       owning_ = owning;
     }
 
+    ~EdgeDescr() {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       release_fixups();

@@ -118,6 +118,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			}
 		}
 
+		~IPhysicalCamera_BitmapApertureSampler()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -80,6 +80,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             return obj == null ? false : Equals(obj as Autodesk.Max.MaxSDK.IDeleteThisDestructor);
         }
+        ~DeleteThisDestructor()
+        {
+            Dispose(false);
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

@@ -100,6 +100,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 				return result;
 			}
 		}
+		~MaxGuid()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -158,6 +158,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			}
 		}
 
+		~PluginPackageComponent()
+		{
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Disposal runs under corrupted-state handling so native faults during release can be
 		/// seen.

@@ -141,6 +141,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 				return new string(global::Module1.bdaw(unmanaged()));
 			}
 		}
+		~PluginPackageInfo()
+		{
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

@@ -110,6 +110,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			global::Module1.bdap(unmanaged());
 		}
+		~PluginPackageManager()
+		{
+			Dispose(false);
+		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Wrappers {
 }
 namespace Autodesk.Max.Wrappers {
   /// <summary>
-  /// This class defines no finalizer, so its native object is released only through Dispose.
+  /// An owned native object is released by Dispose, or by the finalizer if Dispose is never called.
   /// </summary>
   public class AutoBackupDisableHelper: IImplementable, IUnmanagedContainerAutoBackupDisableHelper, Autodesk.Max.IAutoBackupDisableHelper
   {
@@ -1145,6 +1145,11 @@ namespace Autodesk.Max.Wrappers {
       }
     }
 
+    ~AutoBackupDisableHelper()
+    {
+      Dispose(false);
+    }
+
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
     {
@@ -1158,8 +1163,8 @@ namespace Autodesk.Max.Wrappers {
 
     public void Dispose()
     {
-      // SuppressFinalize has no effect here because the class has no finalizer. The release still
-      // happens inside Dispose(true).
+      // The release happens inside Dispose(true); SuppressFinalize then keeps the finalizer from
+      // running it again.
       this.Dispose(true);
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);

@@ -127,6 +127,10 @@ public class AdjEdgeList : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     NativeMethods.AdjEdgeList_AddEdgeToVertex(this.unmanaged(), v, e);
   }
+  ~AdjEdgeList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

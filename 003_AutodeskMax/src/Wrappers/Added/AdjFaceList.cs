@@ -73,6 +73,10 @@ public class AdjFaceList : global::Autodesk.Max.IImplementable, IUnmanagedContai
       return new global::Autodesk.Max.Wrappers.AdjFace(NativeMethods.AdjFaceList_get_Item(this.unmanaged(), i), false);
     }
   }
+  ~AdjFaceList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

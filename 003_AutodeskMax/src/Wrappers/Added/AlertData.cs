@@ -88,6 +88,10 @@ public class AlertData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.AlertData_set_NthFrames(this.unmanaged(), value);
     }
   }
+  ~AlertData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

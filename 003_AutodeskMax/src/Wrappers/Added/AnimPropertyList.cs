@@ -131,6 +131,10 @@ public class AnimPropertyList : global::Autodesk.Max.IImplementable, IUnmanagedC
       return (global::System.IntPtr)NativeMethods.AnimPropertyList_get_End(this.unmanaged());
     }
   }
+  ~AnimPropertyList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

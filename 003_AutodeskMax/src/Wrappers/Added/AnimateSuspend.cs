@@ -59,6 +59,10 @@ public class AnimateSuspend : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     NativeMethods.AnimateSuspend_Resume(this.unmanaged());
   }
+  ~AnimateSuspend()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -70,6 +70,10 @@ public class AnyKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerAn
   {
     NativeMethods.AnyKey_SetSize(this.unmanaged(), size);
   }
+  ~AnyKey()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -128,6 +128,10 @@ public class AppLoad : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
       return NativeMethods.AppLoad_get_CodePage(this.unmanaged());
     }
   }
+  ~AppLoad()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

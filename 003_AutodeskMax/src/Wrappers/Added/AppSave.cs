@@ -114,6 +114,10 @@ public class AppSave : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
       return NativeMethods.AppSave_get_CodePage(this.unmanaged());
     }
   }
+  ~AppSave()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

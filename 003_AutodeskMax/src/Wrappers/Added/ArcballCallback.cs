@@ -75,6 +75,10 @@ public class ArcballCallback : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     NativeMethods.ArcballCallback_BeingDestroyed(this.unmanaged());
   }
+  ~ArcballCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -55,6 +55,10 @@ public class ArcballDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
     }
     return false;
   }
+  ~ArcballDialog()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class AreaShadowSampler : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     return NativeMethods.AreaShadowSampler_Sample(this.unmanaged(), global::Autodesk.Max.Wrappers.ShadeContext.__ConvertToUnmanaged(sc), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(sourcePnt), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(norm), global::Autodesk.Max.Wrappers.Color.__ConvertToUnmanaged(color));
   }
+  ~AreaShadowSampler()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class BMM_Color_48 : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.BMM_Color_48_set_B(this.unmanaged(), value);
     }
   }
+  ~BMM_Color_48()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

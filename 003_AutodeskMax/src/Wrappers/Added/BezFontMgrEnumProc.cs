@@ -82,6 +82,10 @@ public class BezFontMgrEnumProc : global::Autodesk.Max.IImplementable, IUnmanage
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~BezFontMgrEnumProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

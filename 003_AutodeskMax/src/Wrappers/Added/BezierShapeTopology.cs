@@ -112,6 +112,10 @@ public class BezierShapeTopology : global::Autodesk.Max.IImplementable, IUnmanag
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~BezierShapeTopology()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

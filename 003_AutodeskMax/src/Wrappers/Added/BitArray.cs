@@ -185,6 +185,10 @@ public class BitArray : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     NativeMethods.BitArray_Swap(this.unmanaged(), global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(other));
   }
+  ~BitArray()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

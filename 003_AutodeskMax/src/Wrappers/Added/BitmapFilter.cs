@@ -130,6 +130,10 @@ public class BitmapFilter : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     NativeMethods.BitmapFilter_MakeDirty(this.unmanaged());
   }
+  ~BitmapFilter()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class CUIFrameMsgHandler : global::Autodesk.Max.IImplementable, IUnmanage
   {
     return NativeMethods.CUIFrameMsgHandler_ProcessMessage(this.unmanaged(), message, wParam, lParam);
   }
+  ~CUIFrameMsgHandler()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

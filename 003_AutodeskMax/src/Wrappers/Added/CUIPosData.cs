@@ -63,6 +63,10 @@ public class CUIPosData : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     return NativeMethods.CUIPosData_GetHeight(this.unmanaged(), sizeType, orient);
   }
+  ~CUIPosData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -103,6 +103,10 @@ public class CapFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
   {
     return NativeMethods.CapFace_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.CapFace.__ConvertToUnmanaged(b));
   }
+  ~CapFace()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

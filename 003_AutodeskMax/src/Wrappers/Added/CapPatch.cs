@@ -91,6 +91,10 @@ public class CapPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     return NativeMethods.CapPatch_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.CapPatch.__ConvertToUnmanaged(b));
   }
+  ~CapPatch()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

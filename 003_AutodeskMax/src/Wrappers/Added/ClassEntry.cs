@@ -182,6 +182,10 @@ public class ClassEntry : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     return NativeMethods.ClassEntry_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.ClassEntry.__ConvertToUnmanaged(ce));
   }
+  ~ClassEntry()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

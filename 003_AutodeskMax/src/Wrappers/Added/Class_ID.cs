@@ -93,6 +93,10 @@ public class Class_ID : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     return NativeMethods.Class_ID_LessThan(this.unmanaged(), global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(rhs));
   }
+  ~Class_ID()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

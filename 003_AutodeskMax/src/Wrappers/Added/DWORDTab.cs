@@ -127,6 +127,10 @@ public class DWORDTab : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       return (global::System.IntPtr)NativeMethods.DWORDTab_get_End(this.unmanaged());
     }
   }
+  ~DWORDTab()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

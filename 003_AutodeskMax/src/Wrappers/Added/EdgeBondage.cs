@@ -99,6 +99,10 @@ public class EdgeBondage : global::Autodesk.Max.IImplementable, IUnmanagedContai
       NativeMethods.EdgeBondage_set_Flags(this.unmanaged(), value);
     }
   }
+  ~EdgeBondage()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

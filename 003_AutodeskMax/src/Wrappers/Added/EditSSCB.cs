@@ -83,6 +83,10 @@ public class EditSSCB : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     return NativeMethods.EditSSCB_GetBubble(this.unmanaged(), t);
   }
+  ~EditSSCB()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -150,6 +150,10 @@ public class EditorStyleDef : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.EditorStyleDef_set_Specified(this.unmanaged(), value);
     }
   }
+  ~EditorStyleDef()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedC
       NativeMethods.Editor_Interface_set_EditorInstance(this.unmanaged(), value);
     }
   }
+  ~Editor_Interface()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -96,6 +96,10 @@ public class FaceSmooth : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     NativeMethods.FaceSmooth_Apply(this.unmanaged(), global::Autodesk.Max.Wrappers.FaceSmooth.__ConvertToUnmanaged(fs));
   }
+  ~FaceSmooth()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

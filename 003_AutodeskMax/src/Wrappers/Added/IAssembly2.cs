@@ -248,6 +248,10 @@ public class IAssembly2 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IAssembly2_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IAssembly2()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

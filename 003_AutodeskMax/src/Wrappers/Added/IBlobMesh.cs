@@ -198,6 +198,10 @@ public class IBlobMesh : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IBlobMesh_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IBlobMesh()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -215,6 +215,10 @@ public class IBlockRefComponent : global::Autodesk.Max.IImplementable, IUnmanage
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IBlockRefComponent_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IBlockRefComponent()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -55,6 +55,10 @@ public class ICUIFrameDestructorPolicy : global::Autodesk.Max.IImplementable, IU
     }
     return false;
   }
+  ~ICUIFrameDestructorPolicy()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

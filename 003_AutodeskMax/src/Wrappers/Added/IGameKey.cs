@@ -121,6 +121,10 @@ public class IGameKey : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       NativeMethods.IGameKey_set_SampleKey(this.unmanaged(), global::Autodesk.Max.Wrappers.IGameSampleKey.__ConvertToUnmanaged(value));
     }
   }
+  ~IGameKey()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -87,6 +87,10 @@ public class IGameKnot : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.IGameControl(NativeMethods.IGameKnot_GetKnotControl(this.unmanaged(), kd), false);
   }
+  ~IGameKnot()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -99,6 +99,10 @@ public class IGameLinearKey : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.IGameLinearKey_set_Sval(this.unmanaged(), global::Autodesk.Max.Wrappers.ScaleValue.__ConvertToUnmanaged(value));
     }
   }
+  ~IGameLinearKey()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -174,6 +174,10 @@ public class IGameNode : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~IGameNode()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

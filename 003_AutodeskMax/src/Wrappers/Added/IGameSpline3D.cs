@@ -66,6 +66,10 @@ public class IGameSpline3D : global::Autodesk.Max.IImplementable, IUnmanagedCont
       return NativeMethods.IGameSpline3D_get_IGameKnotCount(this.unmanaged());
     }
   }
+  ~IGameSpline3D()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

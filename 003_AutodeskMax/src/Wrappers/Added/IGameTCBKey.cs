@@ -165,6 +165,10 @@ public class IGameTCBKey : global::Autodesk.Max.IImplementable, IUnmanagedContai
       NativeMethods.IGameTCBKey_set_Sval(this.unmanaged(), global::Autodesk.Max.Wrappers.ScaleValue.__ConvertToUnmanaged(value));
     }
   }
+  ~IGameTCBKey()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

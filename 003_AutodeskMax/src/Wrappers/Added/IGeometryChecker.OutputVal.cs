@@ -77,6 +77,10 @@ public class OutputVal : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~OutputVal()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -81,6 +81,10 @@ public class IKDeriv : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
   {
     NativeMethods.IKDeriv_NextDOF(this.unmanaged());
   }
+  ~IKDeriv()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

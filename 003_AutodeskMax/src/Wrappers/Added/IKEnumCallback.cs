@@ -62,6 +62,10 @@ public class IKEnumCallback : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     NativeMethods.IKEnumCallback_Proc(this.unmanaged(), global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(c), index);
   }
+  ~IKEnumCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

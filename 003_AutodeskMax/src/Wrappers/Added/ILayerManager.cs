@@ -1144,6 +1144,10 @@ public class ILayerManager : global::Autodesk.Max.IImplementable, IUnmanagedCont
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~ILayerManager()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -80,6 +80,10 @@ public class ILinkTMCtrl : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return new global::Autodesk.Max.Wrappers.Control(NativeMethods.ILinkTMCtrl_CreateSubController(this.unmanaged()), false);
   }
+  ~ILinkTMCtrl()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class IMCapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
       return NativeMethods.IMCapManager_get_Time(this.unmanaged());
     }
   }
+  ~IMCapManager()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

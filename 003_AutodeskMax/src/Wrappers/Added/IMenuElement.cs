@@ -117,6 +117,10 @@ public class IMenuElement : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return NativeMethods.IMenuElement_IsInRect(this.unmanaged(), global::Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(point));
   }
+  ~IMenuElement()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

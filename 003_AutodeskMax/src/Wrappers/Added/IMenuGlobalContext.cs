@@ -222,6 +222,10 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     NativeMethods.IMenuGlobalContext_SelectCurrentItem(this.unmanaged());
   }
+  ~IMenuGlobalContext()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

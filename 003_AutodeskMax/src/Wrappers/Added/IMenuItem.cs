@@ -387,6 +387,10 @@ public class IMenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IMenuItem_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IMenuItem()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

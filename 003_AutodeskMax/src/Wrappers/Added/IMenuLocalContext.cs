@@ -132,6 +132,10 @@ public class IMenuLocalContext : global::Autodesk.Max.IImplementable, IUnmanaged
       return new global::Autodesk.Max.Wrappers.IMenuGlobalContext(NativeMethods.IMenuLocalContext_get_IMenuGlobalContext(this.unmanaged()), false);
     }
   }
+  ~IMenuLocalContext()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -55,6 +55,10 @@ public class IMeshWrapper : global::Autodesk.Max.IImplementable, IUnmanagedConta
     }
     return false;
   }
+  ~IMeshWrapper()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -62,6 +62,10 @@ public partial class IMixSlave : global::Autodesk.Max.IImplementable, IUnmanaged
       return new global::Autodesk.Max.Wrappers.Control(NativeMethods.IMixSlave_get_ProxyControl(this.unmanaged()), false);
     }
   }
+  ~IMixSlave()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

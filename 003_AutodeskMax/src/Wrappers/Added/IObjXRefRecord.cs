@@ -302,6 +302,10 @@ public class IObjXRefRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IObjXRefRecord_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IObjXRefRecord()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class IPainterRightClickHandler : global::Autodesk.Max.IImplementable, IU
   {
     NativeMethods.IPainterRightClickHandler_RightClick(this.unmanaged());
   }
+  ~IPainterRightClickHandler()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

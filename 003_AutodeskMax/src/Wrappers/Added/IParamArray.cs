@@ -90,6 +90,10 @@ public class IParamArray : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return NativeMethods.IParamArray_KeyFrameAtTime(this.unmanaged(), i, t);
   }
+  ~IParamArray()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

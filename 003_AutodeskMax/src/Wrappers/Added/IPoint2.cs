@@ -140,6 +140,10 @@ public class IPoint2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
   {
     return NativeMethods.IPoint2_OperatorNotEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(p));
   }
+  ~IPoint2()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -100,6 +100,10 @@ public class IProjectionRenderHandler : global::Autodesk.Max.IImplementable, IUn
   {
     return NativeMethods.IProjectionRenderHandler_Project(this.unmanaged(), faceIndex, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(faceBary), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(faceNorm), global::Autodesk.Max.IProjectionRenderHandler.Wrappers.ProjectionResult.__ConvertToUnmanaged(result));
   }
+  ~IProjectionRenderHandler()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -63,6 +63,10 @@ public class IRefTargMonitor : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return NativeMethods.IRefTargMonitor_ProcessEnumDependents(this.unmanaged(), global::Autodesk.Max.Wrappers.DependentEnumProc.__ConvertToUnmanaged(dep));
   }
+  ~IRefTargMonitor()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

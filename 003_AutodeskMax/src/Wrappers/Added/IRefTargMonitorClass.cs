@@ -192,6 +192,10 @@ public class IRefTargMonitorClass : global::Autodesk.Max.IImplementable, IUnmana
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRefTargMonitorClass_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IRefTargMonitorClass()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

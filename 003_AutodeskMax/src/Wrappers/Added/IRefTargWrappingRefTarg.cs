@@ -59,6 +59,10 @@ public class IRefTargWrappingRefTarg : global::Autodesk.Max.IImplementable, IUnm
   {
     return NativeMethods.IRefTargWrappingRefTarg_GetWrappedObject(this.unmanaged(), recurse);
   }
+  ~IRefTargWrappingRefTarg()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -253,6 +253,10 @@ public class IRenderElementMgr : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRenderElementMgr_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IRenderElementMgr()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -102,6 +102,10 @@ public class IRenderMeshCache : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     NativeMethods.IRenderMeshCache_DeleteRenderMeshCache(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
+  ~IRenderMeshCache()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

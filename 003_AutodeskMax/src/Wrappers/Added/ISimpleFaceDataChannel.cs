@@ -236,6 +236,10 @@ public class ISimpleFaceDataChannel : global::Autodesk.Max.IImplementable, IUnma
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISimpleFaceDataChannel_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~ISimpleFaceDataChannel()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

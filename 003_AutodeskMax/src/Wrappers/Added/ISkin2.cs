@@ -71,6 +71,10 @@ public class ISkin2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerIS
   {
     NativeMethods.ISkin2_SetVertexSelection(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(skinNode), global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(sel));
   }
+  ~ISkin2()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

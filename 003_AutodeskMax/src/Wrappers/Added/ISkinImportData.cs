@@ -71,6 +71,10 @@ public class ISkinImportData : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return NativeMethods.ISkinImportData_AddWeights(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(skinNode), vertexID, boneNodeList, weights);
   }
+  ~ISkinImportData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -351,6 +351,10 @@ public class ISkinPose : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISkinPose_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~ISkinPose()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -55,6 +55,10 @@ public class ISliderControlDestructorPolicy : global::Autodesk.Max.IImplementabl
     }
     return false;
   }
+  ~ISliderControlDestructorPolicy()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -67,6 +67,10 @@ public class ISoftSelect : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     NativeMethods.ISoftSelect_ReleaseWeights(this.unmanaged());
   }
+  ~ISoftSelect()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -277,6 +277,10 @@ public class ITrackBar : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ITrackBar_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~ITrackBar()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

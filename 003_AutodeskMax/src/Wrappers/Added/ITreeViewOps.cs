@@ -790,6 +790,10 @@ public class ITreeViewOps : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ITreeViewOps_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~ITreeViewOps()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -233,6 +233,10 @@ public class IUnwrapMod3 : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IUnwrapMod3_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IUnwrapMod3()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

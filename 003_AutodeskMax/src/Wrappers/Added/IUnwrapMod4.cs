@@ -238,6 +238,10 @@ public class IUnwrapMod4 : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IUnwrapMod4_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IUnwrapMod4()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class IUtil : global::Autodesk.Max.IImplementable, IUnmanagedContainerIUt
   {
     NativeMethods.IUtil_CloseUtility(this.unmanaged());
   }
+  ~IUtil()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

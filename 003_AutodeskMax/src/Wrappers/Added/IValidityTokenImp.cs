@@ -81,6 +81,10 @@ public class IValidityTokenImp : global::Autodesk.Max.IImplementable, IUnmanaged
       NativeMethods.IValidityTokenImp_set_Message(this.unmanaged(), value);
     }
   }
+  ~IValidityTokenImp()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -186,6 +186,10 @@ public class IVertexPaint : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IVertexPaint_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~IVertexPaint()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -109,6 +109,10 @@ public class InitJointData : global::Autodesk.Max.IImplementable, IUnmanagedCont
       NativeMethods.InitJointData_set_Damping(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
     }
   }
+  ~InitJointData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class Inst : global::Autodesk.Max.IImplementable, IUnmanagedContainerInst
       NativeMethods.Inst_set_SVal(this.unmanaged(), value);
     }
   }
+  ~Inst()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -43,6 +43,10 @@ public class IntTab : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~IntTab()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

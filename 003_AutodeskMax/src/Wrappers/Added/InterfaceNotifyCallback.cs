@@ -63,6 +63,10 @@ public class InterfaceNotifyCallback : global::Autodesk.Max.IImplementable, IUnm
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.InterfaceNotifyCallback_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~InterfaceNotifyCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class JobList : global::Autodesk.Max.IImplementable, IUnmanagedContainerJ
       NativeMethods.JobList_set_State(this.unmanaged(), value);
     }
   }
+  ~JobList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -113,6 +113,10 @@ public class JobRenderElement : global::Autodesk.Max.IImplementable, IUnmanagedC
       return NativeMethods.JobRenderElement_get_Output(this.unmanaged());
     }
   }
+  ~JobRenderElement()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

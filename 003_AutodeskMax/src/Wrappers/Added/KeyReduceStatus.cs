@@ -63,6 +63,10 @@ public class KeyReduceStatus : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return NativeMethods.KeyReduceStatus_Progress(this.unmanaged(), p);
   }
+  ~KeyReduceStatus()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

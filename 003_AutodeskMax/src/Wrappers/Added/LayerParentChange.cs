@@ -77,6 +77,10 @@ public class LayerParentChange : global::Autodesk.Max.IImplementable, IUnmanaged
       NativeMethods.LayerParentChange_set_OldParent(this.unmanaged(), global::Autodesk.Max.Wrappers.ILayer.__ConvertToUnmanaged(value));
     }
   }
+  ~LayerParentChange()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

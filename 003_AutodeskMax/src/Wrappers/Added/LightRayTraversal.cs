@@ -59,6 +59,10 @@ public class LightRayTraversal : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     return NativeMethods.LightRayTraversal_Step(this.unmanaged(), t0, t1, global::Autodesk.Max.Wrappers.Color.__ConvertToUnmanaged(illum), distAtten);
   }
+  ~LightRayTraversal()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

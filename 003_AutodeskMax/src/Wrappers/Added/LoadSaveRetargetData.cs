@@ -187,6 +187,10 @@ public class LoadSaveRetargetData : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.LoadSaveRetargetData_set_FKChainBase(this.unmanaged(), value);
     }
   }
+  ~LoadSaveRetargetData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

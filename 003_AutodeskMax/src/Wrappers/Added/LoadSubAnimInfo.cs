@@ -73,6 +73,10 @@ public class LoadSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
       NativeMethods.LoadSubAnimInfo_set_Type(this.unmanaged(), value);
     }
   }
+  ~LoadSubAnimInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class LogLUV24Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
       return NativeMethods.LogLUV24Pixel_get_Value(this.unmanaged());
     }
   }
+  ~LogLUV24Pixel()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -70,6 +70,10 @@ public class LogLUV32Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
       NativeMethods.LogLUV32Pixel_set_Value(this.unmanaged(), value);
     }
   }
+  ~LogLUV32Pixel()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -78,6 +78,10 @@ public class MCInputDevice : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     NativeMethods.MCInputDevice_Cycle(this.unmanaged(), tick);
   }
+  ~MCInputDevice()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -46,6 +46,10 @@ public class MSPluginLightBase : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~MSPluginLightBase()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

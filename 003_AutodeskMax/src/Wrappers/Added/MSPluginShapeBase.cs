@@ -46,6 +46,10 @@ public class MSPluginShapeBase : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~MSPluginShapeBase()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

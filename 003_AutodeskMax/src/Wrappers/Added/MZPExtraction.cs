@@ -77,6 +77,10 @@ public class MZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedCont
       NativeMethods.MZPExtraction_set_ExtractedName(this.unmanaged(), value);
     }
   }
+  ~MZPExtraction()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

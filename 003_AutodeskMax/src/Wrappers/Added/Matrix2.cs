@@ -177,6 +177,10 @@ public class Matrix2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
   {
     return NativeMethods.Matrix2_Load(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload));
   }
+  ~Matrix2()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -93,6 +93,10 @@ public class Matrix3Indirect : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     NativeMethods.Matrix3Indirect_PreRotate(this.unmanaged(), global::Autodesk.Max.Wrappers.Quat.__ConvertToUnmanaged(q));
   }
+  ~Matrix3Indirect()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

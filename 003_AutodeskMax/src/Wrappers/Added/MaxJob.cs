@@ -146,6 +146,10 @@ public class MaxJob : global::Autodesk.Max.IImplementable, IUnmanagedContainerMa
       return NativeMethods.MaxJob_get_Reserved(this.unmanaged());
     }
   }
+  ~MaxJob()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class MaxJobRenderElements : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.MaxJobRenderElements_set_Enabled(this.unmanaged(), value);
     }
   }
+  ~MaxJobRenderElements()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -143,6 +143,10 @@ public class FPValuePtrArray : global::Autodesk.Max.IImplementable, IUnmanagedCo
       return NativeMethods.FPValuePtrArray_get_GrowLength(this.unmanaged());
     }
   }
+  ~FPValuePtrArray()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

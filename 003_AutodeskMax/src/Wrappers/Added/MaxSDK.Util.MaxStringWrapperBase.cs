@@ -43,6 +43,10 @@ public class MaxStringWrapperBase : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~MaxStringWrapperBase()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -43,6 +43,10 @@ public class mg : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~mg()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

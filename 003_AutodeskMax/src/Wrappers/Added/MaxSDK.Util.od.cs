@@ -43,6 +43,10 @@ public class od : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~od()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

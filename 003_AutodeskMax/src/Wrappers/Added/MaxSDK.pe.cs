@@ -143,6 +143,10 @@ public class pe : global::Autodesk.Max.IImplementable, IUnmanagedContainerpe, gl
       return NativeMethods.pe_get_GrowLength(this.unmanaged());
     }
   }
+  ~pe()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -143,6 +143,10 @@ public class pn : global::Autodesk.Max.IImplementable, IUnmanagedContainerpn, gl
       return NativeMethods.pn_get_GrowLength(this.unmanaged());
     }
   }
+  ~pn()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

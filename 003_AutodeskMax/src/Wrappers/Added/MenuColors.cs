@@ -169,6 +169,10 @@ public class MenuColors : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     NativeMethods.MenuColors_ResetDefaults(this.unmanaged());
   }
+  ~MenuColors()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

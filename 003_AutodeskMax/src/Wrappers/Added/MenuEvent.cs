@@ -77,6 +77,10 @@ public class MenuEvent : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.MenuEvent_set_MEventParam(this.unmanaged(), value);
     }
   }
+  ~MenuEvent()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

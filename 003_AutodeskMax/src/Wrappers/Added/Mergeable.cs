@@ -87,6 +87,10 @@ public class Mergeable : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       return NativeMethods.Mergeable_get_MakeMergeNameUnique(this.unmanaged());
     }
   }
+  ~Mergeable()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -186,6 +186,10 @@ public class MeshMap : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~MeshMap()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

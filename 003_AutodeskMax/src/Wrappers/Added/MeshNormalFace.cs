@@ -110,6 +110,10 @@ public class MeshNormalFace : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     return NativeMethods.MeshNormalFace_Load(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload));
   }
+  ~MeshNormalFace()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class MeshSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCont
       NativeMethods.MeshSubHitRec_set_Index2(this.unmanaged(), value);
     }
   }
+  ~MeshSubHitRec()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -63,6 +63,10 @@ public class MetaParticle : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return NativeMethods.MetaParticle_CreatePodMetas(this.unmanaged(), global::Autodesk.Max.Wrappers.SphereData.__ConvertToUnmanaged(data), num, global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), threshold, res, many);
   }
+  ~MetaParticle()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -396,6 +396,10 @@ public class MocapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.MocapManager_set_DispPropMarkers(this.unmanaged(), value);
     }
   }
+  ~MocapManager()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -127,6 +127,10 @@ public class ModContextList : global::Autodesk.Max.IImplementable, IUnmanagedCon
       return (global::System.IntPtr)NativeMethods.ModContextList_get_End(this.unmanaged());
     }
   }
+  ~ModContextList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -135,6 +135,10 @@ public class NURBSObject : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     NativeMethods.NURBSObject_SetSelected(this.unmanaged(), set);
   }
+  ~NURBSObject()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

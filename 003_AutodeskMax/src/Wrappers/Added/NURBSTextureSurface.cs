@@ -122,6 +122,10 @@ public class NURBSTextureSurface : global::Autodesk.Max.IImplementable, IUnmanag
   {
     NativeMethods.NURBSTextureSurface_SetPoint(this.unmanaged(), u, v, global::Autodesk.Max.Wrappers.NURBSTexturePoint.__ConvertToUnmanaged(pnt));
   }
+  ~NURBSTextureSurface()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -117,6 +117,10 @@ public class NetworkStatus : global::Autodesk.Max.IImplementable, IUnmanagedCont
       return NativeMethods.NetworkStatus_get_Reserved(this.unmanaged());
     }
   }
+  ~NetworkStatus()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -211,6 +211,10 @@ public class NodeAndAnims : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.NodeAndAnims_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~NodeAndAnims()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

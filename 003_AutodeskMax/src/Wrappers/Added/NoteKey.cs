@@ -100,6 +100,10 @@ public class NoteKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerN
   {
     return NativeMethods.NoteKey_TestFlag(this.unmanaged(), mask);
   }
+  ~NoteKey()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

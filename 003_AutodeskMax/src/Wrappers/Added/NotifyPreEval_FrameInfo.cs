@@ -99,6 +99,10 @@ public class NotifyPreEval_FrameInfo : global::Autodesk.Max.IImplementable, IUnm
       NativeMethods.NotifyPreEval_FrameInfo_set_ViewParams(this.unmanaged(), global::Autodesk.Max.Wrappers.ViewParams.__ConvertToUnmanaged(value));
     }
   }
+  ~NotifyPreEval_FrameInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

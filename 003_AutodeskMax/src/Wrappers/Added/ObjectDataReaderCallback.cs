@@ -66,6 +66,10 @@ public class ObjectDataReaderCallback : global::Autodesk.Max.IImplementable, IUn
   {
     return NativeMethods.ObjectDataReaderCallback_ReadData(this.unmanaged(), global::Autodesk.Max.Wrappers.TriObject.__ConvertToUnmanaged(obj), data, len);
   }
+  ~ObjectDataReaderCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

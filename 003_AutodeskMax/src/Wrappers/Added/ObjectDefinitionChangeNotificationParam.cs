@@ -77,6 +77,10 @@ public class ObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IImp
       NativeMethods.ObjectDefinitionChangeNotificationParam_set_MDefinition(this.unmanaged(), value);
     }
   }
+  ~ObjectDefinitionChangeNotificationParam()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

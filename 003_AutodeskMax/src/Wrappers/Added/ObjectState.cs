@@ -146,6 +146,10 @@ public class ObjectState : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return NativeMethods.ObjectState_DeleteObj(this.unmanaged(), checkLock);
   }
+  ~ObjectState()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

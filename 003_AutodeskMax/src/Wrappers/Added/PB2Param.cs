@@ -132,6 +132,10 @@ public class PB2Param : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       NativeMethods.PB2Param_set_Type(this.unmanaged(), value);
     }
   }
+  ~PB2Param()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -202,6 +202,10 @@ public class PB2Value : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     NativeMethods.PB2Value_ReplaceString(this.unmanaged(), str);
   }
+  ~PB2Value()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

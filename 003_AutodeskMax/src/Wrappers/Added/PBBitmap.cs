@@ -88,6 +88,10 @@ public class PBBitmap : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       return new global::Autodesk.Max.Wrappers.PBBitmap(NativeMethods.PBBitmap_get_Clone(this.unmanaged()), false);
     }
   }
+  ~PBBitmap()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class PFActiveActionDataRequest : global::Autodesk.Max.IImplementable, IU
       NativeMethods.PFActiveActionDataRequest_set_IActionList(this.unmanaged(), global::Autodesk.Max.Wrappers.FPMixinInterface.__ConvertToUnmanaged(value));
     }
   }
+  ~PFActiveActionDataRequest()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

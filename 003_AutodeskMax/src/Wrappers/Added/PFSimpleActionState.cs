@@ -248,6 +248,10 @@ public class PFSimpleActionState : global::Autodesk.Max.IImplementable, IUnmanag
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.PFSimpleActionState_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~PFSimpleActionState()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -84,6 +84,10 @@ public class ParamAlias : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.ParamAlias_set_TabIndex(this.unmanaged(), value);
     }
   }
+  ~ParamAlias()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

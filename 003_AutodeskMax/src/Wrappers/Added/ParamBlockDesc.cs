@@ -88,6 +88,10 @@ public class ParamBlockDesc : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.ParamBlockDesc_set_Animatable(this.unmanaged(), value);
     }
   }
+  ~ParamBlockDesc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -468,6 +468,10 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       return NativeMethods.ParamDef_get_IsAsset(this.unmanaged());
     }
   }
+  ~ParamDef()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

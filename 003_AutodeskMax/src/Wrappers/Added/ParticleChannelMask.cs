@@ -122,6 +122,10 @@ public class ParticleChannelMask : global::Autodesk.Max.IImplementable, IUnmanag
   {
     return NativeMethods.ParticleChannelMask_HasWriteChannels(this.unmanaged(), channelsFlag);
   }
+  ~ParticleChannelMask()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

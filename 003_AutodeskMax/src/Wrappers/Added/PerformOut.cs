@@ -99,6 +99,10 @@ public class PerformOut : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.PerformOut_set_SpeedAtGoalwt(this.unmanaged(), value);
     }
   }
+  ~PerformOut()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

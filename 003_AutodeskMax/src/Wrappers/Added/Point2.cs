@@ -186,6 +186,10 @@ public class Point2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
       return NativeMethods.Point2_get_LengthUnify(this.unmanaged());
     }
   }
+  ~Point2()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -335,6 +335,10 @@ public class PolyLine : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     NativeMethods.PolyLine_Swap(this.unmanaged(), global::Autodesk.Max.Wrappers.PolyLine.__ConvertToUnmanaged(line));
   }
+  ~PolyLine()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -71,6 +71,10 @@ public class PolyLineProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     NativeMethods.PolyLineProc_Marker(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), type);
   }
+  ~PolyLineProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -110,6 +110,10 @@ public class PolyPt : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
       NativeMethods.PolyPt_set_MatID(this.unmanaged(), value);
     }
   }
+  ~PolyPt()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

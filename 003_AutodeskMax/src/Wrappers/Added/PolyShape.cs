@@ -397,6 +397,10 @@ public class PolyShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     NativeMethods.PolyShape_Append(this.unmanaged(), global::Autodesk.Max.Wrappers.PolyLine.__ConvertToUnmanaged(pLines), n, useSwap);
   }
+  ~PolyShape()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

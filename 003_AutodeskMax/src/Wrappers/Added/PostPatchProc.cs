@@ -59,6 +59,10 @@ public class PostPatchProc : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     return NativeMethods.PostPatchProc_Proc(this.unmanaged(), global::Autodesk.Max.Wrappers.RemapDir.__ConvertToUnmanaged(remap));
   }
+  ~PostPatchProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -85,6 +85,10 @@ public class PtrVector : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       return NativeMethods.PtrVector_get_Capacity(this.unmanaged());
     }
   }
+  ~PtrVector()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

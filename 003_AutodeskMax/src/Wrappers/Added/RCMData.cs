@@ -88,6 +88,10 @@ public class RCMData : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
       NativeMethods.RCMData_set_ManagerId(this.unmanaged(), value);
     }
   }
+  ~RCMData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -111,6 +111,10 @@ public class RNormal : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
       NativeMethods.RNormal_set_Rgb(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
     }
   }
+  ~RNormal()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -95,6 +95,10 @@ public class RVertex : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
       NativeMethods.RVertex_set_Ern(this.unmanaged(), global::Autodesk.Max.Wrappers.RNormal.__ConvertToUnmanaged(value));
     }
   }
+  ~RVertex()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -221,6 +221,10 @@ public class RadiosityMesh : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.RadiosityMesh_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~RadiosityMesh()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

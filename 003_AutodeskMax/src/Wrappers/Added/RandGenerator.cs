@@ -99,6 +99,10 @@ public class RandGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCont
       return NativeMethods.RandGenerator_get_Valid(this.unmanaged());
     }
   }
+  ~RandGenerator()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

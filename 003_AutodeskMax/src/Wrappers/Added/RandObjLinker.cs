@@ -71,6 +71,10 @@ public class RandObjLinker : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     NativeMethods.RandObjLinker_FreeAll(this.unmanaged());
   }
+  ~RandObjLinker()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -74,6 +74,10 @@ public class Random : global::Autodesk.Max.IImplementable, IUnmanagedContainerRa
   {
     return NativeMethods.Random_Getf(this.unmanaged(), max_exclusive, min_inclusive);
   }
+  ~Random()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

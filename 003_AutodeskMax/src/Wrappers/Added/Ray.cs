@@ -77,6 +77,10 @@ public class Ray : global::Autodesk.Max.IImplementable, IUnmanagedContainerRay, 
       NativeMethods.Ray_set_Dir(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
     }
   }
+  ~Ray()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

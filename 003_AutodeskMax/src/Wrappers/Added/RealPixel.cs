@@ -99,6 +99,10 @@ public class RealPixel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.RealPixel_set_E(this.unmanaged(), value);
     }
   }
+  ~RealPixel()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -181,6 +181,10 @@ public class RealWorldMapSizeInterface : global::Autodesk.Max.IImplementable, IU
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.RealWorldMapSizeInterface_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~RealWorldMapSizeInterface()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class RedrawViewsCallback : global::Autodesk.Max.IImplementable, IUnmanag
   {
     NativeMethods.RedrawViewsCallback_Proc(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface.__ConvertToUnmanaged(ip));
   }
+  ~RedrawViewsCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

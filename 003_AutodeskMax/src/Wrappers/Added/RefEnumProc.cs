@@ -71,6 +71,10 @@ public class RefEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     NativeMethods.RefEnumProc_EndEnumeration(this.unmanaged());
   }
+  ~RefEnumProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -92,6 +92,10 @@ public class RefTarget : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     NativeMethods.RefTarget_SetHeld(this.unmanaged(), held);
   }
+  ~RefTarget()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

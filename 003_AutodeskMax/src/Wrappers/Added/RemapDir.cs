@@ -90,6 +90,10 @@ public class RemapDir : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     NativeMethods.RemapDir_ClearBackpatch(this.unmanaged());
   }
+  ~RemapDir()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -256,6 +256,10 @@ public class RenderNodeHandle : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.SmartHandle(NativeMethods.RenderNodeHandle_Assign(this.unmanaged(), global::Autodesk.Max.MaxSDK.Graphics.Wrappers.SmartHandle.__ConvertToUnmanaged(param0)), false);
   }
+  ~RenderNodeHandle()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

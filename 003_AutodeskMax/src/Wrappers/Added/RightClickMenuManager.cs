@@ -86,6 +86,10 @@ public class RightClickMenuManager : global::Autodesk.Max.IImplementable, IUnman
   {
     NativeMethods.RightClickMenuManager_Process(this.unmanaged(), id);
   }
+  ~RightClickMenuManager()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

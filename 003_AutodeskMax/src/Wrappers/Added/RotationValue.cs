@@ -93,6 +93,10 @@ public class RotationValue : global::Autodesk.Max.IImplementable, IUnmanagedCont
       return new global::Autodesk.Max.Wrappers.Quat(NativeMethods.RotationValue_get_Native(this.unmanaged()), false);
     }
   }
+  ~RotationValue()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

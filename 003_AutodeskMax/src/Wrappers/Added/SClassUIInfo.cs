@@ -63,6 +63,10 @@ public class SClassUIInfo : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return NativeMethods.SClassUIInfo_DrawRepresentation(this.unmanaged(), superClassID, bkColor, hDC, global::Autodesk.Max.Wrappers.Box2.__ConvertToUnmanaged(rect));
   }
+  ~SClassUIInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

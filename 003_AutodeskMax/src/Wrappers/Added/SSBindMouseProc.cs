@@ -118,6 +118,10 @@ public class SSBindMouseProc : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSBindMouseProc_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~SSBindMouseProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

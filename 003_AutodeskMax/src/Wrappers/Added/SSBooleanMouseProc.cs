@@ -118,6 +118,10 @@ public class SSBooleanMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSBooleanMouseProc_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~SSBooleanMouseProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -133,6 +133,10 @@ public class SSConstraintPoint : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     return NativeMethods.SSConstraintPoint_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.SSConstraintPoint.__ConvertToUnmanaged(b));
   }
+  ~SSConstraintPoint()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class SSNamedSelSetList : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     return (global::System.IntPtr)NativeMethods.SSNamedSelSetList_Names(this.unmanaged(), i);
   }
+  ~SSNamedSelSetList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

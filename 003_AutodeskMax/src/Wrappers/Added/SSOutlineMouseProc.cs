@@ -118,6 +118,10 @@ public class SSOutlineMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSOutlineMouseProc_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~SSOutlineMouseProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -145,6 +145,10 @@ public class SSParticle : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     return NativeMethods.SSParticle_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.SSParticle.__ConvertToUnmanaged(b));
   }
+  ~SSParticle()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

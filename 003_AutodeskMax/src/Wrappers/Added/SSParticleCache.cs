@@ -84,6 +84,10 @@ public class SSParticleCache : global::Autodesk.Max.IImplementable, IUnmanagedCo
       return NativeMethods.SSParticleCache_get_Bone(this.unmanaged());
     }
   }
+  ~SSParticleCache()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

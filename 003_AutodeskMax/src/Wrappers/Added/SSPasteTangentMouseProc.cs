@@ -118,6 +118,10 @@ public class SSPasteTangentMouseProc : global::Autodesk.Max.IImplementable, IUnm
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSPasteTangentMouseProc_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~SSPasteTangentMouseProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

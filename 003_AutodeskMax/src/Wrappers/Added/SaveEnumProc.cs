@@ -63,6 +63,10 @@ public class SaveEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return NativeMethods.SaveEnumProc_Terminate(this.unmanaged(), global::Autodesk.Max.Wrappers.ReferenceMaker.__ConvertToUnmanaged(rmaker));
   }
+  ~SaveEnumProc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class SaveSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
       NativeMethods.SaveSubAnimInfo_set_Type(this.unmanaged(), value);
     }
   }
+  ~SaveSubAnimInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -108,6 +108,10 @@ public class ScaleValue : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     return NativeMethods.ScaleValue_Equals(this.unmanaged(), global::Autodesk.Max.Wrappers.ScaleValue.__ConvertToUnmanaged(sv), epsilon);
   }
+  ~ScaleValue()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

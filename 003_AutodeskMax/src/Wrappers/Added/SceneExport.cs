@@ -121,6 +121,10 @@ public class SceneExport : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     return NativeMethods.SceneExport_SupportsOptions(this.unmanaged(), ext, options);
   }
+  ~SceneExport()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -124,6 +124,10 @@ public class SceneImport : global::Autodesk.Max.IImplementable, IUnmanagedContai
       return NativeMethods.SceneImport_get_ZoomExtents(this.unmanaged());
     }
   }
+  ~SceneImport()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -121,6 +121,10 @@ public class SceneInfo : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.SceneInfo_set_Flags(this.unmanaged(), value);
     }
   }
+  ~SceneInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class SceneNodeByNameCache : global::Autodesk.Max.IImplementable, IUnmana
   {
     return NativeMethods.SceneNodeByNameCache_GetSceneNodeByName(this.unmanaged(), name, exactMatch, caseSensitive);
   }
+  ~SceneNodeByNameCache()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class Schedule : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       NativeMethods.Schedule_set_Hour(this.unmanaged(), value);
     }
   }
+  ~Schedule()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -67,6 +67,10 @@ public class ScopedSaveCurrentFrames : global::Autodesk.Max.IImplementable, IUnm
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~ScopedSaveCurrentFrames()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -139,6 +139,10 @@ public class ServerInfo : global::Autodesk.Max.IImplementable, IUnmanagedContain
       return NativeMethods.ServerInfo_get_Reserved(this.unmanaged());
     }
   }
+  ~ServerInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

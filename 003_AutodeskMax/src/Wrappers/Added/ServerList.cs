@@ -121,6 +121,10 @@ public class ServerList : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.ServerList_set_FrameStarted(this.unmanaged(), value);
     }
   }
+  ~ServerList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -99,6 +99,10 @@ public class SetMorphTargetPacket : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.SetMorphTargetPacket_set_ForceCreate(this.unmanaged(), value);
     }
   }
+  ~SetMorphTargetPacket()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

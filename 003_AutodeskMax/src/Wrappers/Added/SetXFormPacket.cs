@@ -132,6 +132,10 @@ public class SetXFormPacket : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.SetXFormPacket_set_LocalOrigin(this.unmanaged(), value);
     }
   }
+  ~SetXFormPacket()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

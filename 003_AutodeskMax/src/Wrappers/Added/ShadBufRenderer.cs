@@ -70,6 +70,10 @@ public class ShadBufRenderer : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return NativeMethods.ShadBufRenderer_Closest(this.unmanaged());
   }
+  ~ShadBufRenderer()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

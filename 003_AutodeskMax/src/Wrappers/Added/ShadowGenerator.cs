@@ -87,6 +87,10 @@ public class ShadowGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return NativeMethods.ShadowGenerator_LineSample(this.unmanaged(), x1, y1, z1, x2, y2, z2);
   }
+  ~ShadowGenerator()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

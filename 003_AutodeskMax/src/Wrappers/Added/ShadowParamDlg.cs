@@ -55,6 +55,10 @@ public class ShadowParamDlg : global::Autodesk.Max.IImplementable, IUnmanagedCon
     }
     return false;
   }
+  ~ShadowParamDlg()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class ShapeContextCallback : global::Autodesk.Max.IImplementable, IUnmana
   {
     return NativeMethods.ShapeContextCallback_GetShapeContext(this.unmanaged(), global::Autodesk.Max.Wrappers.ModContext.__ConvertToUnmanaged(context));
   }
+  ~ShapeContextCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -85,6 +85,10 @@ public class ShapeHierarchy : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     return new global::Autodesk.Max.Wrappers.ShapeHierarchy(NativeMethods.ShapeHierarchy_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.ShapeHierarchy.__ConvertToUnmanaged(from)), false);
   }
+  ~ShapeHierarchy()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class ShapeNamedPolySelClip : global::Autodesk.Max.IImplementable, IUnman
       NativeMethods.ShapeNamedPolySelClip_set_Sets(this.unmanaged(), value);
     }
   }
+  ~ShapeNamedPolySelClip()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

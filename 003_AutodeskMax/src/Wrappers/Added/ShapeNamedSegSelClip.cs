@@ -77,6 +77,10 @@ public class ShapeNamedSegSelClip : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.ShapeNamedSegSelClip_set_Sets(this.unmanaged(), value);
     }
   }
+  ~ShapeNamedSegSelClip()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class ShapeNamedVertSelClip : global::Autodesk.Max.IImplementable, IUnman
       NativeMethods.ShapeNamedVertSelClip_set_Sets(this.unmanaged(), value);
     }
   }
+  ~ShapeNamedVertSelClip()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

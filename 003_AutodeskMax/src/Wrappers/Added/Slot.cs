@@ -99,6 +99,10 @@ public class Slot : global::Autodesk.Max.IImplementable, IUnmanagedContainerSlot
       NativeMethods.Slot_set_Next(this.unmanaged(), global::Autodesk.Max.Wrappers.Slot.__ConvertToUnmanaged(value));
     }
   }
+  ~Slot()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -187,6 +187,10 @@ public class SnapInfo : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       NativeMethods.SnapInfo_set_Priority(this.unmanaged(), value);
     }
   }
+  ~SnapInfo()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -110,6 +110,10 @@ public class SphereData : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.SphereData_set_Tover4(this.unmanaged(), value);
     }
   }
+  ~SphereData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

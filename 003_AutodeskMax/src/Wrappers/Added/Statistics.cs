@@ -77,6 +77,10 @@ public class Statistics : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.Statistics_set_Frames(this.unmanaged(), value);
     }
   }
+  ~Statistics()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

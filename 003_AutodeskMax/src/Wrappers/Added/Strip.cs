@@ -126,6 +126,10 @@ public class Strip : global::Autodesk.Max.IImplementable, IUnmanagedContainerStr
   {
     NativeMethods.Strip_AddVertN(this.unmanaged(), vtx, tvtx, nor);
   }
+  ~Strip()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

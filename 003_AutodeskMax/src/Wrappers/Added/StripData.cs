@@ -77,6 +77,10 @@ public class StripData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     NativeMethods.StripData_AddFace(this.unmanaged(), face);
   }
+  ~StripData()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

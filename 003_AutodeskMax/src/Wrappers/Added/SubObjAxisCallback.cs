@@ -70,6 +70,10 @@ public class SubObjAxisCallback : global::Autodesk.Max.IImplementable, IUnmanage
       return NativeMethods.SubObjAxisCallback_get_Type(this.unmanaged());
     }
   }
+  ~SubObjAxisCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

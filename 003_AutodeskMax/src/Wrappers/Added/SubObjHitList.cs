@@ -70,6 +70,10 @@ public class SubObjHitList : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     NativeMethods.SubObjHitList_Clear(this.unmanaged());
   }
+  ~SubObjHitList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

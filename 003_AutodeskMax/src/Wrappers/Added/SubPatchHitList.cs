@@ -66,6 +66,10 @@ public class SubPatchHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     NativeMethods.SubPatchHitList_AddHit(this.unmanaged(), dist, global::Autodesk.Max.Wrappers.PatchMesh.__ConvertToUnmanaged(patch), index, type);
   }
+  ~SubPatchHitList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -73,6 +73,10 @@ public class SubShapeHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
       return NativeMethods.SubShapeHitList_get_Count(this.unmanaged());
     }
   }
+  ~SubShapeHitList()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class SurfTabEntry : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.SurfTabEntry_set_MpChannel2Mapper(this.unmanaged(), global::Autodesk.Max.Wrappers.UVWMapperDesc.__ConvertToUnmanaged(value));
     }
   }
+  ~SurfTabEntry()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class SuspendAll : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     NativeMethods.SuspendAll_Resume(this.unmanaged());
   }
+  ~SuspendAll()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

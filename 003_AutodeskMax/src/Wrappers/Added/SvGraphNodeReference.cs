@@ -77,6 +77,10 @@ public class SvGraphNodeReference : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.SvGraphNodeReference_set_Stat(this.unmanaged(), value);
     }
   }
+  ~SvGraphNodeReference()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class TABDLG_NMHDR : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.TABDLG_NMHDR_set_DwInitParam(this.unmanaged(), value);
     }
   }
+  ~TABDLG_NMHDR()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -110,6 +110,10 @@ public class TCBGraphParams : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.TCBGraphParams_set_EaseTo(this.unmanaged(), value);
     }
   }
+  ~TCBGraphParams()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

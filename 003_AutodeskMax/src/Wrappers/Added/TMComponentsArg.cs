@@ -132,6 +132,10 @@ public class TMComponentsArg : global::Autodesk.Max.IImplementable, IUnmanagedCo
       NativeMethods.TMComponentsArg_set_SclValidity(this.unmanaged(), global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(value));
     }
   }
+  ~TMComponentsArg()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -97,6 +97,10 @@ public class TVFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerTV
   {
     NativeMethods.TVFace_OrderVerts(this.unmanaged(), ref v0, ref v1);
   }
+  ~TVFace()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

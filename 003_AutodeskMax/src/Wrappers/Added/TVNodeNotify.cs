@@ -59,6 +59,10 @@ public class TVNodeNotify : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     return NativeMethods.TVNodeNotify_NotifyRefChanged(this.unmanaged(), global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(changeInt), global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(hTarget), ref partID, message, propagate);
   }
+  ~TVNodeNotify()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

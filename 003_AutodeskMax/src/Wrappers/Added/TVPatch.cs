@@ -127,6 +127,10 @@ public class TVPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainerT
   {
     return NativeMethods.TVPatch_Load(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload));
   }
+  ~TVPatch()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

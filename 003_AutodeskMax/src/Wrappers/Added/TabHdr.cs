@@ -77,6 +77,10 @@ public class TabHdr : global::Autodesk.Max.IImplementable, IUnmanagedContainerTa
       NativeMethods.TabHdr_set_Nalloc(this.unmanaged(), value);
     }
   }
+  ~TabHdr()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

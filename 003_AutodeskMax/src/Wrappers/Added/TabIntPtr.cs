@@ -127,6 +127,10 @@ public class TabIntPtr : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       return (global::System.IntPtr)NativeMethods.TabIntPtr_get_End(this.unmanaged());
     }
   }
+  ~TabIntPtr()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

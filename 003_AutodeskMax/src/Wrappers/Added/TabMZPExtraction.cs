@@ -127,6 +127,10 @@ public class TabMZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedC
       return (global::System.IntPtr)NativeMethods.TabMZPExtraction_get_End(this.unmanaged());
     }
   }
+  ~TabMZPExtraction()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -43,6 +43,10 @@ public class TabMtlPtr : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~TabMtlPtr()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class TangentBasis : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.TangentBasis_set_VBasis(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
     }
   }
+  ~TangentBasis()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -84,6 +84,10 @@ public class TextBufferOutput : global::Autodesk.Max.IImplementable, IUnmanagedC
       return NativeMethods.TextBufferOutput_get_Data(this.unmanaged());
     }
   }
+  ~TextBufferOutput()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class TimeChangeCallback : global::Autodesk.Max.IImplementable, IUnmanage
   {
     NativeMethods.TimeChangeCallback_TimeChanged(this.unmanaged(), t);
   }
+  ~TimeChangeCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class TrackHitRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.TrackHitRecord_set_Flags(this.unmanaged(), value);
     }
   }
+  ~TrackHitRecord()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

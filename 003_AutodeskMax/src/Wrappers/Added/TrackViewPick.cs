@@ -92,6 +92,10 @@ public class TrackViewPick : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     return NativeMethods.TrackViewPick_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.TrackViewPick.__ConvertToUnmanaged(b));
   }
+  ~TrackViewPick()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

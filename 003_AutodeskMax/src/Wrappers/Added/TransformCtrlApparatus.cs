@@ -143,6 +143,10 @@ public class TransformCtrlApparatus : global::Autodesk.Max.IImplementable, IUnma
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.TransformCtrlApparatus_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~TransformCtrlApparatus()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

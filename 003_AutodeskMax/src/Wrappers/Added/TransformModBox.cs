@@ -163,6 +163,10 @@ public class TransformModBox : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.TransformModBox_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~TransformModBox()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

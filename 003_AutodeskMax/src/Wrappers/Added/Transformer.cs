@@ -89,6 +89,10 @@ public class Transformer : global::Autodesk.Max.IImplementable, IUnmanagedContai
       return new global::Autodesk.Max.Wrappers.IPoint2(NativeMethods.Transformer_get_Base(this.unmanaged()), false);
     }
   }
+  ~Transformer()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -205,6 +205,10 @@ public class TriStrip : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     NativeMethods.TriStrip_AddVertexUV(this.unmanaged(), i, tx);
   }
+  ~TriStrip()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -81,6 +81,10 @@ public class UVVertSet : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return new global::Autodesk.Max.Wrappers.UVVertSet(NativeMethods.UVVertSet_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.UVVertSet.__ConvertToUnmanaged(from)), false);
   }
+  ~UVVertSet()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -173,6 +173,10 @@ public class UVWMapper : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       return NativeMethods.UVWMapper_get_NormalMatters(this.unmanaged());
     }
   }
+  ~UVWMapper()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

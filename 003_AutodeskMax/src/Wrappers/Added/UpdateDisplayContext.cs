@@ -55,6 +55,10 @@ public class UpdateDisplayContext : global::Autodesk.Max.IImplementable, IUnmana
     }
     return false;
   }
+  ~UpdateDisplayContext()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

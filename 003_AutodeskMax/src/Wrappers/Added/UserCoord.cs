@@ -121,6 +121,10 @@ public class UserCoord : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.UserCoord_set_VAxis(this.unmanaged(), value);
     }
   }
+  ~UserCoord()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class UserGeneric : global::Autodesk.Max.IImplementable, IUnmanagedContai
       NativeMethods.UserGeneric_set_Fn(this.unmanaged(), value);
     }
   }
+  ~UserGeneric()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -81,6 +81,10 @@ public class VertMove : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     return new global::Autodesk.Max.Wrappers.VertMove(NativeMethods.VertMove_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.VertMove.__ConvertToUnmanaged(from)), false);
   }
+  ~VertMove()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

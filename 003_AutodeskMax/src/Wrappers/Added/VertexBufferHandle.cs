@@ -185,6 +185,10 @@ public class VertexBufferHandle : global::Autodesk.Max.IImplementable, IUnmanage
   {
     return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.SmartHandle(NativeMethods.VertexBufferHandle_Assign(this.unmanaged(), global::Autodesk.Max.MaxSDK.Graphics.Wrappers.SmartHandle.__ConvertToUnmanaged(param0)), false);
   }
+  ~VertexBufferHandle()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -59,6 +59,10 @@ public class VertexNormalsCallback : global::Autodesk.Max.IImplementable, IUnman
   {
     NativeMethods.VertexNormalsCallback_SetUseFaceAngles(this.unmanaged(), value);
   }
+  ~VertexNormalsCallback()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -74,6 +74,10 @@ public class VertexNormalsControl : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.VertexNormalsControl_set_UseFaceAngles(this.unmanaged(), value);
     }
   }
+  ~VertexNormalsControl()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

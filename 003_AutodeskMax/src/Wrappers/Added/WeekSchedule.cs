@@ -77,6 +77,10 @@ public class WeekSchedule : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.WeekSchedule_set_UnattendedPriority(this.unmanaged(), value);
     }
   }
+  ~WeekSchedule()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

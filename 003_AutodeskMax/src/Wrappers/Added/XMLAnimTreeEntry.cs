@@ -234,6 +234,10 @@ public class XMLAnimTreeEntry : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.XMLAnimTreeEntry_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
   }
+  ~XMLAnimTreeEntry()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -46,6 +46,10 @@ public class att : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~att()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -46,6 +46,10 @@ public class atu : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~atu()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -46,6 +46,10 @@ public class atv : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~atv()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

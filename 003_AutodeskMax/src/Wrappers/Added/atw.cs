@@ -46,6 +46,10 @@ public class atw : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~atw()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

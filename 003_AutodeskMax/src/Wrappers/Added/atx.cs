@@ -46,6 +46,10 @@ public class atx : global::Autodesk.Max.IImplementable
     }
     return false;
   }
+  ~atx()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -125,6 +125,10 @@ public class bindShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     return NativeMethods.bindShape_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.bindShape.__ConvertToUnmanaged(b));
   }
+  ~bindShape()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class free_mem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
       NativeMethods.free_mem_set_Size(this.unmanaged(), value);
     }
   }
+  ~free_mem()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -127,6 +127,10 @@ public class hf : global::Autodesk.Max.IImplementable, IUnmanagedContainerhf, gl
       return (global::System.IntPtr)NativeMethods.hf_get_End(this.unmanaged());
     }
   }
+  ~hf()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -127,6 +127,10 @@ public class hq : global::Autodesk.Max.IImplementable, IUnmanagedContainerhq, gl
       return (global::System.IntPtr)NativeMethods.hq_get_End(this.unmanaged());
     }
   }
+  ~hq()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class AreaLight_cylinder : global::Autodesk.Max.IImplementable, IUnmanage
       NativeMethods.AreaLight_cylinder_set_Radius(this.unmanaged(), value);
     }
   }
+  ~AreaLight_cylinder()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

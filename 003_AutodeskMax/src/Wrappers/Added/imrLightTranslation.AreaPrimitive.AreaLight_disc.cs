@@ -77,6 +77,10 @@ public class AreaLight_disc : global::Autodesk.Max.IImplementable, IUnmanagedCon
       NativeMethods.AreaLight_disc_set_Radius(this.unmanaged(), value);
     }
   }
+  ~AreaLight_disc()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class AreaLight_rectangle : global::Autodesk.Max.IImplementable, IUnmanag
       NativeMethods.AreaLight_rectangle_set_EdgeV(this.unmanaged(), global::Autodesk.Max.imrLightTranslation.Wrappers.VectorStruct.__ConvertToUnmanaged(value));
     }
   }
+  ~AreaLight_rectangle()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -66,6 +66,10 @@ public class AreaLight_sphere : global::Autodesk.Max.IImplementable, IUnmanagedC
       NativeMethods.AreaLight_sphere_set_Radius(this.unmanaged(), value);
     }
   }
+  ~AreaLight_sphere()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

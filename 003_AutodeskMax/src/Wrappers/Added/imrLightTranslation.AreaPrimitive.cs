@@ -99,6 +99,10 @@ public class AreaPrimitive : global::Autodesk.Max.IImplementable, IUnmanagedCont
       NativeMethods.AreaPrimitive_set_Cylinder(this.unmanaged(), global::Autodesk.Max.imrLightTranslation.AreaPrimitive.Wrappers.AreaLight_cylinder.__ConvertToUnmanaged(value));
     }
   }
+  ~AreaPrimitive()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -88,6 +88,10 @@ public class VectorStruct : global::Autodesk.Max.IImplementable, IUnmanagedConta
       NativeMethods.VectorStruct_set_Z(this.unmanaged(), value);
     }
   }
+  ~VectorStruct()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

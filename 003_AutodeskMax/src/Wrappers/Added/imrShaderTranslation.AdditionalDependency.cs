@@ -77,6 +77,10 @@ public class AdditionalDependency : global::Autodesk.Max.IImplementable, IUnmana
       NativeMethods.AdditionalDependency_set_AssignAsChild(this.unmanaged(), value);
     }
   }
+  ~AdditionalDependency()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class mbm_window : global::Autodesk.Max.IImplementable, IUnmanagedContain
       NativeMethods.mbm_window_set_Mbm(this.unmanaged(), global::Autodesk.Max.Wrappers.MAXBitMap.__ConvertToUnmanaged(value));
     }
   }
+  ~mbm_window()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -102,6 +102,10 @@ public class message_box_data : global::Autodesk.Max.IImplementable, IUnmanagedC
       NativeMethods.message_box_data_set_Result(this.unmanaged(), value);
     }
   }
+  ~message_box_data()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class mxs_value_id_pair : global::Autodesk.Max.IImplementable, IUnmanaged
       NativeMethods.mxs_value_id_pair_set_Val(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(value));
     }
   }
+  ~mxs_value_id_pair()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

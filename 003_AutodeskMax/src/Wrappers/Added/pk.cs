@@ -127,6 +127,10 @@ public class pk : global::Autodesk.Max.IImplementable, IUnmanagedContainerpk, gl
       return (global::System.IntPtr)NativeMethods.pk_get_End(this.unmanaged());
     }
   }
+  ~pk()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -62,6 +62,10 @@ public class property_accessors : global::Autodesk.Max.IImplementable, IUnmanage
       return NativeMethods.property_accessors_get_Name(this.unmanaged());
     }
   }
+  ~property_accessors()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -77,6 +77,10 @@ public class rollout_control : global::Autodesk.Max.IImplementable, IUnmanagedCo
       NativeMethods.rollout_control_set_Creator(this.unmanaged(), value);
     }
   }
+  ~rollout_control()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

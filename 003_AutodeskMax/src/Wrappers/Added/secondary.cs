@@ -77,6 +77,10 @@ public class secondary : global::Autodesk.Max.IImplementable, IUnmanagedContaine
       NativeMethods.secondary_set_Bindings(this.unmanaged(), global::Autodesk.Max.Wrappers.binding.__ConvertToUnmanaged(value));
     }
   }
+  ~secondary()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

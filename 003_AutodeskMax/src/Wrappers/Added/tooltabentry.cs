@@ -55,6 +55,10 @@ public class tooltabentry : global::Autodesk.Max.IImplementable, IUnmanagedConta
     }
     return false;
   }
+  ~tooltabentry()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -105,6 +105,10 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
 
     #endregion
 
+    ~JointAxes() {
+      Dispose(false);
+    }
+
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // disposing is ignored, and Cleanup runs either way.

@@ -123,6 +123,10 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
                 return tmp0_return;
             }
         }
+        ~IInputData()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Marked so that access violations raised from native code during release can be caught
         /// rather than ending the process outright.

@@ -127,6 +127,10 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
                 *(int*)this.@unmanaged() = (int)value;
             }
         }
+        ~IOutputData()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Lets corrupted-state exceptions from the native release reach managed handlers.
         /// </summary>

@@ -127,6 +127,10 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
                 *(ushort*)this.@unmanaged() = (ushort)value;
             }
         }
+        ~CustomFileStreamHeader()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Corrupted-state exceptions raised during native deletion can be caught instead of ending
         /// the process immediately.

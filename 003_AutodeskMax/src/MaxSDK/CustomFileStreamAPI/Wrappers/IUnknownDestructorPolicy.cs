@@ -110,6 +110,10 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
                 return false;
             }
         }
+        ~IUnknownDestructorPolicy()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// Allows corrupted-state exceptions raised during the native delete to reach managed
         /// handlers.

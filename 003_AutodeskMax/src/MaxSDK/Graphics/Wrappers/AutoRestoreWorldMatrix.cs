@@ -82,6 +82,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       return obj != null && this.Equals(obj as IAutoRestoreWorldMatrix);
     }
 
+    ~AutoRestoreWorldMatrix()
+    {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

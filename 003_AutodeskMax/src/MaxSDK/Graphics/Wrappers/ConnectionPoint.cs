@@ -70,6 +70,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			return obj != null && Equals(obj as IConnectionPoint);
 		}
 
+		~ConnectionPoint()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

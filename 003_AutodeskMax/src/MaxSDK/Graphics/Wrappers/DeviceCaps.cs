@@ -87,6 +87,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 				((global::MaxSDK.Graphics.DeviceCaps*)this.@unmanaged())->FeatureLevel = (global::MaxSDK.Graphics.GraphicFeatureLevel)value;
 			}
 		}
+		~DeviceCaps()
+		{
+			Dispose(false);
+		}
 		/// <summary>
 		/// Both the dispose and finalise paths free the native memory. The attribute lets
 		/// corrupted-state exceptions from native code be caught around this call.

@@ -50,6 +50,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			owning_ = owning;
 		}
 		
+		~FragmentMessageParameter()
+		{
+			Dispose(false);
+		}
+		
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
 		{

@@ -183,6 +183,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
         }
         
+        ~GenerateMeshRenderItemsContext()
+        {
+            Dispose(false);
+        }
+        
         /// <summary>
         /// Both branches do the same thing: teardown depends only on owning_, not on whether
         /// disposal is explicit.

@@ -350,6 +350,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return false;
             }
         }
+        ~TextureHandleUtility()
+        {
+            Dispose(false);
+        }
         /// <summary>
         /// This attribute lets exceptions from corrupted process state, such as an access violation
         /// raised inside the native delete, be caught by callers rather than always tearing down
@@ -815,6 +819,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 return false;
             }
+        }
+        ~EvaluationContext()
+        {
+            Dispose(false);
         }
         /// <summary>
         /// This lets corrupted-state exceptions from native release code reach the caller.

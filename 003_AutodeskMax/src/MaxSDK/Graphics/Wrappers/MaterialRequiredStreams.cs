@@ -187,6 +187,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       return global::Module1.bcsw(this.@unmanaged(), arg0) >= 0;
     }
 
+    ~MaterialRequiredStreams()
+    {
+      Dispose(false);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

@@ -104,6 +104,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
     }
 
+    ~Query_Data_SO_Statistics() {
+      Dispose(false);
+    }
+
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
     protected virtual void Dispose(bool disposing) {
       DisposeUnmanaged();

@@ -103,6 +103,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
     }
 
+    ~RectangleSize() {
+      Dispose(false);
+    }
+
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
     protected virtual void Dispose(bool disposing) {
       DisposeUnmanaged();

@@ -81,6 +81,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       set { *(bool*) unmanaged() = value; }
     }
 
+    ~RenderRegion() {
+      Dispose(false);
+    }
+
     /// <summary>
     /// Lets corrupted-state exceptions raised by native code reach this method instead of bypassing
     /// it.

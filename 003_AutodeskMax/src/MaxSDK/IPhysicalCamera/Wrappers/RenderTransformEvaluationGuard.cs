@@ -109,6 +109,11 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
          return (obj != null) ? Equals(obj as IRenderTransformEvaluationGuard) : false;
       }
 
+       ~RenderTransformEvaluationGuard()
+       {
+         Dispose(false);
+       }
+
        /// <summary>
        /// Both paths call Destroy, so owned guards are released whether disposal is explicit or
        /// comes from finalization.

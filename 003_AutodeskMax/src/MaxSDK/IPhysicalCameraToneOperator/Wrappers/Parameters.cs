@@ -120,6 +120,11 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 			}
 		}
 
+		~Parameters()
+		{
+			Dispose(false);
+		}
+
 		/// <summary>
 		/// Lets corrupted-state exceptions from native deletion reach managed handlers instead of
 		/// tearing down the process silently.

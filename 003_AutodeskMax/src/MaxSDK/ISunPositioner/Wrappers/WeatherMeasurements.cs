@@ -125,6 +125,11 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 			}
 		}
 
+		~WeatherMeasurements()
+		{
+			Dispose(false);
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -121,6 +121,10 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return result;
 			}
 		}
+		~ChannelInfo()
+		{
+			Dispose(false);
+		}
 		/// <summary>
 		/// The disposing argument is ignored; native release is the only work.
 		/// </summary>

@@ -115,6 +115,10 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				*(int*)@unmanaged() = value;
 			}
 		}
+		~InstanceMatIDInfo()
+		{
+			Dispose(false);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

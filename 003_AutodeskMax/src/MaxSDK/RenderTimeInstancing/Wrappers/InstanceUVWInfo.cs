@@ -130,6 +130,10 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			GC.KeepAlive((object)this);
 			return result;
 		}
+		~InstanceUVWInfo()
+		{
+			Dispose(false);
+		}
 		/// <summary>
 		/// The disposing argument is unused; both paths only release native memory.
 		/// </summary>

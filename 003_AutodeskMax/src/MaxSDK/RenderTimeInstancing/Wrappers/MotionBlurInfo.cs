@@ -11,8 +11,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 {
 	/// <summary>
 	/// Holds a raw native MotionBlurInfo pointer directly rather than through a base class. It
-	/// frees that pointer only when constructed with owning true, and only on Dispose; the class
-	/// defines no finalizer.
+	/// frees that pointer only when constructed with owning true, on Dispose or, if Dispose is never
+	/// called, in the finalizer.
 	/// </summary>
 	public partial class MotionBlurInfo: IImplementable, IUnmanagedContainerMotionBlurInfo, IMotionBlurInfo
 	{
@@ -124,6 +124,10 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				*(int*)@unmanaged() = (int)value;
 			}
 		}
+		~MotionBlurInfo()
+		{
+			Dispose(false);
+		}
 		/// <summary>
 		/// Only releases native memory. The disposing argument is ignored, so the same path runs
 		/// regardless of its value.
@@ -134,8 +138,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			ReleaseNative();
 		}
 		/// <summary>
-		/// SuppressFinalize is called even though the class declares no finalizer here; KeepAlive
-		/// keeps the object reachable until release has finished.
+		/// SuppressFinalize stops the finalizer from running after the release; KeepAlive keeps the
+		/// object reachable until release has finished.
 		/// </summary>
 		public void Dispose()
 		{

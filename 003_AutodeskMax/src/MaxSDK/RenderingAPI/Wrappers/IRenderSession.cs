@@ -107,6 +107,10 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession);
             return false;
         }
+        ~IRenderSession()
+        {
+            Dispose(false);
+        }
         ///<summary>
         ///Frees up unmanaged resources, if owned by the managed instance.
         ///</summary>

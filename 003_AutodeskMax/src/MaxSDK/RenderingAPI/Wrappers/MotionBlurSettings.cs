@@ -141,6 +141,10 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return (*(System.Int32*)this.unmanaged() == 0)? false : true;
             }
         }
+        ~MotionBlurSettings()
+        {
+            Dispose(false);
+        }
         ///<summary>
         ///Frees up unmanaged resources, if owned by the managed instance.
         ///</summary>

@@ -145,14 +145,18 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             global::MaxSDK.RenderingAPI.MotionTransforms* otherNative = __ConvertToUnmanaged(other);
             return !global::Module1.alzk(this.unmanaged(), otherNative);
         }
+        ~MotionTransforms()
+        {
+            Dispose(false);
+        }
         ///<summary>
         ///Frees up unmanaged resources, if owned by the managed instance.
         ///</summary>
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            // Frees native memory only if this wrapper owns it; no finalizer is shown, so an
-            // owning wrapper that is never disposed leaks.
+            // Frees native memory only if this wrapper owns it. The finalizer calls this with
+            // false, so an owning wrapper that is never disposed is still freed.
             ReleaseUnmanaged();
         }
 

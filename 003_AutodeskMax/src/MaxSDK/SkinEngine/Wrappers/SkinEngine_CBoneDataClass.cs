@@ -104,6 +104,11 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             return this.Equals(obj as ICBoneDataClass);
         }
 
+        ~CBoneDataClass()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Lets native faults during deletion reach this frame rather than ending the process
         /// unhandled.
@@ -117,8 +122,8 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         }
 
         /// <summary>
-        /// Disposal needs an explicit call: no finalizer is declared, so an owned native object
-        /// leaks if Dispose is never called.
+        /// Frees an owned native object now and suppresses the finalizer, which would otherwise
+        /// free it when the wrapper is collected.
         /// </summary>
         public void Dispose()
         {

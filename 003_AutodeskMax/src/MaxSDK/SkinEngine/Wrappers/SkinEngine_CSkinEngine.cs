@@ -111,6 +111,11 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             }
         }
 
+        ~CSkinEngine()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Lets native faults raised while disposing reach this frame rather than ending the
         /// process unhandled.
@@ -124,7 +129,8 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         }
 
         /// <summary>
-        /// No finalizer is declared here, so borl runs only through an explicit Dispose call.
+        /// Runs borl now and suppresses the finalizer, which would otherwise run it when the
+        /// wrapper is collected.
         /// </summary>
         public void Dispose()
         {

@@ -232,6 +232,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       }
     }
 
+    ~Char()
+    {
+      Dispose(false);
+    }
+
     /// <summary>
     /// Both branches release the native object, whether or not the call comes from Dispose().
     /// </summary>

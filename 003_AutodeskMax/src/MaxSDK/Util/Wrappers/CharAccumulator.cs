@@ -142,6 +142,11 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
         }
     }
 
+    ~CharAccumulator()
+    {
+        Dispose(false);
+    }
+
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
     {

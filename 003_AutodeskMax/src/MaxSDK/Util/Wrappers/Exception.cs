@@ -100,6 +100,11 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
         return new Autodesk.Max.MaxSDK.Util.Wrappers.Exception(Module1.Exception_Assign(unmanaged(), __ConvertToUnmanaged(param0)), false);
     }
 
+    ~Exception()
+    {
+        Dispose(false);
+    }
+
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
     {

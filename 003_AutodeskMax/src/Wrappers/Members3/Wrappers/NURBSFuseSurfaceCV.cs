@@ -129,6 +129,10 @@ public class NURBSFuseSurfaceCV : global::Autodesk.Max.IImplementable, IUnmanage
     }
     return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(object)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
   }
+  ~NURBSFuseSurfaceCV()
+  {
+    Dispose(false);
+  }
   protected virtual void Dispose(bool disposing)
   {
     SendToPoolOrRunDestructor();

@@ -110,6 +110,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             }
         }
         
+        ~ParameterDesc()
+        {
+            Dispose(false);
+        }
+        
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {
