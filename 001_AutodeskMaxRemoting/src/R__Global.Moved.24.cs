@@ -1,8 +1,0 @@
-using System;
-
-namespace Autodesk.Max.Remoting
-{
-    public partial class R__Global
-    {
-}
-}
