@@ -1,6 +1,0 @@
-namespace Autodesk.Max.Wrappers
-{
-partial class MNMapPreserveData
-{
-}
-}
