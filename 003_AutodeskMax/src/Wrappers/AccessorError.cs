@@ -24,11 +24,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches release native state first, and the finally clause still lets the base
 			// class dispose if that release throws.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

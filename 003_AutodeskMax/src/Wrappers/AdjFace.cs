@@ -92,10 +92,10 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Either path frees the native object only if this wrapper still owns it.
-            if (@A_0)
+            if (disposing)
             {
                 this.ReleaseUnmanaged();
             }

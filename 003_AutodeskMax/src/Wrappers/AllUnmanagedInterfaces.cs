@@ -287,7 +287,7 @@ namespace Autodesk.Max.Wrappers
             Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             release();
         }
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         unsafe public virtual int DispType { get => *(int*)(unmanaged()); set => *(int*)(unmanaged()) = value; }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             bodx();
         }
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Wrappers
             Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             release();
         }
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Wrappers
             Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             body();
         }
@@ -947,7 +947,7 @@ namespace Autodesk.Max.Wrappers
             Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             release();
         }

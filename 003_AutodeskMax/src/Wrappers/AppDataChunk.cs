@@ -140,11 +140,11 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both branches go through ReleaseUnmanaged, so destruction and freeing happen only
             // while owning_ is true.
-            if (@A_0)
+            if (disposing)
             {
                 this.ReleaseUnmanaged();
             }

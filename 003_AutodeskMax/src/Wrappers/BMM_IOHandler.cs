@@ -208,11 +208,11 @@ namespace Autodesk.Max.Wrappers
 			Dispose(false);
 		}
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches clear the same way, so an explicit Dispose and finalization release
 			// identically.
-			if (A_0)
+			if (disposing)
 			{
 				__ClearSet();
 			}
@@ -513,9 +513,9 @@ namespace Autodesk.Max.Wrappers
 			Dispose(false);
 		}
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				__ClearSet();
 			}
@@ -613,9 +613,9 @@ namespace Autodesk.Max.Wrappers
 		}
 		#region IDisposable Support
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				// The finally guarantees the base class is disposed with the same flag even if
 				// clearing this level throws.
@@ -798,9 +798,9 @@ namespace Autodesk.Max.Wrappers
 			Dispose(false);
 		}
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				__ClearSet();
 			}
@@ -1026,7 +1026,7 @@ namespace Autodesk.Max.Wrappers
 		/// Disposal releases nothing here; the native Candidate is left untouched whatever owning_
 		/// holds.
 		/// </summary>
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 		}
 

@@ -33,9 +33,9 @@ namespace Autodesk.Max.Wrappers {
 		public virtual unsafe global::Box3Value* unmanagedBox3Value() { return unmanaged(); }
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				try {
 					// blkr runs before base disposal, and the finally block still runs base
 					// disposal if blkr throws.

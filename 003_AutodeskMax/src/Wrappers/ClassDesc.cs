@@ -86,8 +86,8 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Called by the Finalizer method.
         /// </summary>
-        /// <param name="A_0">Whether the method is called from Dispose.</param>
-        protected virtual void Dispose(bool A_0)
+        /// <param name="disposing">Whether the method is called from Dispose.</param>
+        protected virtual void Dispose(bool disposing)
         {
         }
         /// <summary>

@@ -34,11 +34,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// This class releases before the base does, and finally runs the base dispose even if
 			// the release throws.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

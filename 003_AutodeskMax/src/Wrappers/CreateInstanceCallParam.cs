@@ -114,11 +114,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches release the same way, whether called from Dispose or from a finalizer
 			// path.
-			if (A_0)
+			if (disposing)
 				ReleaseUnmanaged();
 			else
 				ReleaseUnmanaged();

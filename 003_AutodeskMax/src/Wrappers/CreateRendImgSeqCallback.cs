@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 			return obj == null ? false : this.Equals(obj as ICreateRendImgSeqCallback);
 		}
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 		}
 

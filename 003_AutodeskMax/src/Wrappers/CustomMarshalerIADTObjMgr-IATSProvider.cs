@@ -281,7 +281,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			get;
 		}
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
 		}
 		
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Wrappers
 			return obj != null && this.Equals(obj as Autodesk.Max.IIATSProvider);
 		}
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
 		}
 		

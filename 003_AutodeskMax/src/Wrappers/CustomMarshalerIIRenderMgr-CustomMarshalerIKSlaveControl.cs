@@ -259,9 +259,9 @@ public partial class SpringSys: global::Autodesk.Max.Wrappers.BaseInterfaceServe
 	/// managed handlers.
 	/// </summary>
 	[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+	protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			try
 			{

@@ -170,10 +170,10 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // The disposing flag does not change what runs; both paths make the same call.
-            if (A_0)
+            if (disposing)
             {
                 this.bmvc();
                 return;
@@ -713,9 +713,9 @@ namespace Autodesk.Max.Wrappers
 		/// native code.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				// The try/finally makes base.Dispose run even if bmve throws. The return inside
 				// try still passes through finally. The order is this class's release first, then
@@ -888,9 +888,9 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this.ReleaseNative();
                 return;
@@ -966,9 +966,9 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
@@ -1100,11 +1100,11 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // The return sits after the finally here, but the order matches the other wrappers:
             // bmvk first, then base.Dispose, even if bmvk throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

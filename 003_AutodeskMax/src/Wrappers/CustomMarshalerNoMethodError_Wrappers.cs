@@ -40,11 +40,11 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Native teardown runs before base.Dispose. The finally disposes the base with the
             // same flag even when DestroyUnmanaged throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

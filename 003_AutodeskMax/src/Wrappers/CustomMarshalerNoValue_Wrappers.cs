@@ -46,11 +46,11 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // The two branches differ only in the flag given to base.Dispose. The finally runs
             // base disposal even if DestroyUnmanaged throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

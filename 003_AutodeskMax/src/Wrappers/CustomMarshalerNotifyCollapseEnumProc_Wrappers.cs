@@ -40,11 +40,11 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both branches destroy this type's native side first, then dispose the base with the
             // same flag. The finally keeps base disposal running even if the destroy throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

@@ -39,11 +39,11 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Teardown order is this type first and the base second, both when disposing and when
             // finalizing. The finally keeps base disposal from being skipped.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

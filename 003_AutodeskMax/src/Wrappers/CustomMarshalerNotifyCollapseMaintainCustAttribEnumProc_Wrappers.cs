@@ -41,11 +41,11 @@ namespace Autodesk.Max.Wrappers
             return @unmanaged();
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // The flag only changes what reaches base.Dispose. Native teardown comes first in both
             // cases, and the finally still disposes the base if that teardown throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

@@ -64,11 +64,11 @@ namespace Autodesk.Max.Wrappers
             return @__ret;
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // NumList's native side is destroyed before the IntTab base is disposed with the same
             // flag. The finally keeps that second step even if the first throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

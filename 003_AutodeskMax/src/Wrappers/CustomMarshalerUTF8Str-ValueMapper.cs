@@ -241,11 +241,11 @@ namespace Autodesk.Max.Wrappers {
         /// this attribute.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             // Both branches run this class's cleanup first and pass the flag on unchanged. The
             // finally block makes the base cleanup run even when dispose_ throws, and the order
             // keeps the derived release ahead of the base one.
-            if (A_0) {
+            if (disposing) {
                 try {
                     dispose_();
                 }
@@ -559,10 +559,10 @@ namespace Autodesk.Max.Wrappers {
     public unsafe partial class ValueHolderClass : global::Autodesk.Max.Wrappers.ValueMetaClass, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolderClass, global::Autodesk.Max.IValueHolderClass {
         
         [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             // Runs this class's cleanup before the base's. The finally block makes the base
             // cleanup run even when dispose_ throws.
-            if (A_0) {
+            if (disposing) {
                 try {
                     dispose_();
                 }
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Wrappers {
         }
         
         [HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             dispose_();
         }
         
@@ -928,10 +928,10 @@ namespace Autodesk.Max.Wrappers {
     public partial class ValueLoadPLCB : global::Autodesk.Max.Wrappers.PostLoadCallback, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueLoadPLCB, global::Autodesk.Max.IValueLoadPLCB {
         
         [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             // Runs this class's cleanup before the base's. The finally block makes the base
             // cleanup run even when dispose_ throws.
-            if (A_0) {
+            if (disposing) {
                 try {
                     dispose_();
                 }
@@ -1121,7 +1121,7 @@ namespace Autodesk.Max.Wrappers {
             return false;
         }
         
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
         }
         
         /// <summary>

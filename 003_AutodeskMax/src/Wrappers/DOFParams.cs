@@ -104,9 +104,9 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 				ReleaseUnmanaged();
 			else
 				ReleaseUnmanaged();

@@ -44,10 +44,10 @@ namespace Autodesk.Max.Wrappers
     /// flag even when blur() throws.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
-      // A_0 only selects which flag reaches the base.
-      if (A_0)
+      // disposing only selects which flag reaches the base.
+      if (disposing)
         try 
         {
           blur();

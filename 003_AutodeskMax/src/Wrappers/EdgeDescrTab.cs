@@ -68,10 +68,10 @@ namespace Autodesk.Max.Wrappers
 			Dispose(false);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Both disposal paths release the native table the same way.
-			if (A_0)
+			if (disposing)
 			{
 				ReleaseNative();
 			}

@@ -43,11 +43,11 @@ namespace Autodesk.Max.Wrappers
 		/// corrupted-state exception. Without it the base class would never be disposed.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches release native memory first. They differ only in the flag handed to
 			// the base.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -138,7 +138,7 @@ namespace Autodesk.Max.Wrappers
 		/// Disposing and finalizing release the object the same way.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			ReleaseNative();
 		}

@@ -154,8 +154,8 @@ namespace Autodesk.Max.Wrappers {
         /// release the native object alike.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-            if (A_0) {
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+            if (disposing) {
                 this.deleteUnmanaged();
             } else {
                 this.deleteUnmanaged();

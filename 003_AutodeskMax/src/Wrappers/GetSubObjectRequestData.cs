@@ -116,10 +116,10 @@ namespace Autodesk.Max.Wrappers
         }
         
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both branches free the same way, so the flag passed in does not change cleanup.
-            if (A_0)
+            if (disposing)
             {
                 Destroy();
             }

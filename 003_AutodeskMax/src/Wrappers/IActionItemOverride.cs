@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Releases nothing, whether or not the wrapper was created owning.
 		/// </summary>
-		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 		}
 

@@ -24,11 +24,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			// Native cleanup runs before base disposal in both the explicit and the finalizer
 			// path; the finally clause guarantees the base step still runs.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
@@ -97,11 +97,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			// Release order matters: native teardown first, base teardown last, and base always
 			// runs because it sits in finally.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
       return this.Equals(obj as global::Autodesk.Max.IIAdjustTangents);
     }
     
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0) {
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
     }
     public void Dispose() {
       Dispose(true);

@@ -15,8 +15,8 @@ namespace Autodesk.Max.Wrappers
     /// bmex throws. The two branches differ only in the flag passed on.
     /// </summary>
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0) {
-      if (A_0) {
+    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
           bmex();
         }

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
 			return obj is null ? false : Equals(obj as IIBipMaster);
 		}
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 		}
 

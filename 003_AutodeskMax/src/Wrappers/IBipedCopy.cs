@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
             return obj != null ? Equals(obj as Autodesk.Max.IIBipedCopy) : false;
         }
 
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
         }
 

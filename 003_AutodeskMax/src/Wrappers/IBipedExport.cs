@@ -85,10 +85,10 @@ namespace Autodesk.Max.Wrappers
         }
 
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Both branches release the same way; the flag does not change what gets freed.
-            if (A_0)
+            if (disposing)
             {
                 ReleaseUnmanaged();
             }

@@ -49,9 +49,9 @@ namespace Autodesk.Max.Wrappers
         /// reach base.Dispose, keeping the base cleanup unconditional.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

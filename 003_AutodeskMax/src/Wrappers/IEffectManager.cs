@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Releases nothing, so owning_ currently has no effect on disposal.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
         }
 

@@ -92,7 +92,7 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 	/// catchable in this method on .NET Framework 4.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 		// Runs on every Dispose call, regardless of the flag passed in or owning_.
 		bmpw();

@@ -86,7 +86,7 @@ public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedCont
 	/// <summary>
 	/// Disposal releases nothing, and the native object is left as is whatever owning_ says.
 	/// </summary>
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 	

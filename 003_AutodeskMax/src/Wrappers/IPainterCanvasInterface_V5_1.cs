@@ -86,7 +86,7 @@ public partial class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedCo
 	/// <summary>
 	/// Nothing is released on disposal, owning or not.
 	/// </summary>
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 	

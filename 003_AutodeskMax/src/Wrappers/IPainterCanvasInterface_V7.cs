@@ -84,7 +84,7 @@ public partial class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedCont
 	/// <summary>
 	/// Disposal leaves the native object untouched regardless of owning_.
 	/// </summary>
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 	

@@ -86,7 +86,7 @@ public partial class IPainterInterface_V5 : IImplementable, IUnmanagedContainerI
 	/// <summary>
 	/// Disposal frees nothing, and derived wrappers inherit that.
 	/// </summary>
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 	

@@ -47,11 +47,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// This class releases first, and finally still runs the base dispose if that throws.
 			// ReleaseUnmanaged has already cleared the shared owning_ flag by then.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Releases nothing; the native object's lifetime is handled outside this wrapper.
 		/// </summary>
-		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 		}
 

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Nothing is freed here; the native callback is not released through this wrapper.
 		/// </summary>
-		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 		}
 

@@ -43,14 +43,14 @@ namespace Autodesk.Max.Wrappers
 		/// call Dispose on the wrapped native Autodesk::Max::MAXMtlBaseClass object.  Clients
 		/// must provide the core implementation of the Dispose pattern.
 		/// </summary>
-		/// <param name="A_0">If this value is true, the native Dispose
+		/// <param name="disposing">If this value is true, the native Dispose
 		/// method of the underlying native object must be called.</param>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches differ only in the flag passed on. The finally makes base disposal run
 			// even if OnBeingDisposed throws.
-			if (A_0) {
+			if (disposing) {
 				try {
 					OnBeingDisposed();
 				}

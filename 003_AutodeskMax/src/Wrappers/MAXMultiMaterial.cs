@@ -34,15 +34,15 @@ namespace Autodesk.Max.Wrappers
 		/// call Dispose on the wrapped native Autodesk::Max::MAXMultiMaterial object.  Clients
 		/// must provide the core implementation of the Dispose pattern.
 		/// </summary>
-		/// <param name="A_0">If this value is true, the native Dispose
+		/// <param name="disposing">If this value is true, the native Dispose
 		/// method of the underlying native object must be called.</param>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 			// The HandleProcessCorruptedStateExceptions attribute lets this method handle
 			// corrupted-state exceptions, such as access violations raised in native code during
 			// disposal.
-			if (A_0) {
+			if (disposing) {
 				try {
 					OnBeingDisposed();
 				}

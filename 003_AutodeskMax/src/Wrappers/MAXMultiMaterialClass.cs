@@ -43,14 +43,14 @@ namespace Autodesk.Max.Wrappers
 		/// call Dispose on the wrapped native Autodesk::Max::MAXMultiMaterialClass object.  Clients
 		/// must provide the core implementation of the Dispose pattern.
 		/// </summary>
-		/// <param name="A_0">If this value is true, the native Dispose
+		/// <param name="disposing">If this value is true, the native Dispose
 		/// method of the underlying native object must be called.</param>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 			// OnBeingDisposed always runs before base disposal, and the finally keeps base
 			// disposal from being skipped when it throws.
-			if (A_0) {
+			if (disposing) {
 				try {
 					OnBeingDisposed();
 				}

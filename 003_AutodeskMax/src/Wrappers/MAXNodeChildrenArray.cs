@@ -62,14 +62,14 @@ namespace Autodesk.Max.Wrappers
 		/// Releases the wrapped native MAXNodeChildrenArray object and
 		/// then disposes the base class.
 		/// </summary>
-		/// <param name="A_0">True when called from Dispose, false when
+		/// <param name="disposing">True when called from Dispose, false when
 		/// called from the finalizer.</param>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
 		{
 			// Both paths run OnBeingDisposed first. If it throws, the finally still runs base
 			// disposal with the same flag.
-			if (A_0) {
+			if (disposing) {
 				try {
 					OnBeingDisposed();
 				}

@@ -30,11 +30,11 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			// Native release precedes base disposal whether called from Dispose or the finalizer;
 			// finally keeps the base chain intact on failure.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

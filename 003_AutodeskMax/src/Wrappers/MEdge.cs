@@ -168,10 +168,10 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both paths reach ReleaseUnmanaged, so freeing depends only on owning_.
-            if (@A_0)
+            if (disposing)
             {
                 this.ReleaseUnmanaged();
             }

@@ -156,11 +156,11 @@ namespace Autodesk.Max.Wrappers
         }
         
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Both branches call DestroyNative, so the disposing flag does not change what is
             // released.
-            if (A_0)
+            if (disposing)
             {
                 this.DestroyNative();
             }

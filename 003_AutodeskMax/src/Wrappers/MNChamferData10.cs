@@ -174,11 +174,11 @@ namespace Autodesk.Max.Wrappers
         }
         
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Both branches do the same work, so the disposing flag does not change what is
             // released.
-            if (A_0)
+            if (disposing)
             {
                 this.bmov();
             }

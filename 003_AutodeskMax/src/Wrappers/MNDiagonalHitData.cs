@@ -30,9 +30,9 @@ public partial class MNDiagonalHitData : HitData, IUnmanagedContainerMNDiagonalH
     /// makes the base cleanup run even if PreDispose throws.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             try
             {

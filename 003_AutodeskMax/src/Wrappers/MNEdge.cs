@@ -68,9 +68,9 @@ public partial class MNEdge : FlagUser, IUnmanagedContainerMNEdge, Autodesk.Max.
     /// runs even if PreDispose throws.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             try
             {

@@ -108,9 +108,9 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     /// No base class to forward to, so both branches only run PreDispose.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             PreDispose();
         }

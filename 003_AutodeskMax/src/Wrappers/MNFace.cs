@@ -152,9 +152,9 @@ public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.
     /// PreDispose throws.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             try
             {

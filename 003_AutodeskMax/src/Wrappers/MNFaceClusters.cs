@@ -112,9 +112,9 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     /// No base class, so both branches only run PreDispose.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             PreDispose();
         }

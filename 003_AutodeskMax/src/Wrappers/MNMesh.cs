@@ -1604,11 +1604,11 @@ namespace Autodesk.Max.Wrappers {
     /// below also covers them.
     /// </summary>
     [HandleProcessCorruptedStateExceptions()]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // Both branches run in the same order: the native release through blsc first, then base
       // cleanup. They differ only in the flag handed to base.Dispose. The false branch, the one a
       // finalizer takes in the standard dispose pattern, still runs blsc.
-      if (A_0) {
+      if (disposing) {
         try {
           this.blsc();
         }

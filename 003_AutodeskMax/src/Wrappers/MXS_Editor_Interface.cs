@@ -142,11 +142,11 @@ namespace Autodesk.Max.Wrappers
         }
         
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Disposing and finalizing share one path, and ReleaseNative's owning check keeps
             // repeated calls harmless.
-            if (A_0)
+            if (disposing)
             {
                 this.ReleaseNative();
             }

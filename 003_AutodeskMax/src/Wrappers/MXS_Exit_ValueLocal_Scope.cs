@@ -54,9 +54,9 @@ namespace Autodesk.Max.Wrappers
         /// bypassing it.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            bool flag = A_0;
+            bool flag = disposing;
             if (flag)
             {
                 // The finally makes the base Dispose run even when the native release throws.

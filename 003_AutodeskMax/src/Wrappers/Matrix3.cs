@@ -442,11 +442,11 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both branches end in ReleaseUnmanaged, so disposing and finalizing free the matrix
             // in the same way, guarded by owning_.
-            if (@A_0)
+            if (disposing)
             {
                 this.ReleaseUnmanaged();
             }

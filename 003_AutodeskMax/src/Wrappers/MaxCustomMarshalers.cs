@@ -38,10 +38,10 @@ namespace Autodesk.Max.Wrappers {
         /// finally still reaches base disposal.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool A_0) {
+        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing) {
             // Both branches release the unmanaged part first, then always run base disposal with
             // the same flag.
-            if (A_0) {
+            if (disposing) {
                 try {
                     this.ReleaseUnmanaged();
                 }

@@ -133,9 +133,9 @@ namespace Autodesk.Max.Wrappers
         /// alike.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this._DisposeOverridableImplementation();
             }

@@ -399,10 +399,10 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	/// corrupted-state exception. That keeps the base class's disposal from being skipped.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) { 
+	protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { 
 		// Both branches release the native data first and then call the base Dispose with the same
 		// flag. The finally makes the base call run even if the release throws.
-		if (A_0) {
+		if (disposing) {
 			try {
 				bmzc();
 			} finally {
@@ -790,9 +790,9 @@ public partial class TriStripTab : IImplementable, ITab<ITriStrip>, IDisposable 
 }
 
 	[HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) { 
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { 
 		// Both branches release the native tab the same way, whatever the disposing flag.
-		if (A_0) {
+		if (disposing) {
 			bmze();
 		} else {
 			bmze();

@@ -48,9 +48,9 @@ public partial class MouseCallBack : BaseInterfaceServer, IUnmanagedContainerMou
 	}
 
 	[HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			// The finally runs base.Dispose(true) even when blmj throws; the return does not skip
 			// it.

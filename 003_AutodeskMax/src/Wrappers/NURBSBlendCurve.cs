@@ -54,8 +54,8 @@ namespace Autodesk.Max.Wrappers{
 			return Module1.bgbs(unmanaged(), t, pnum);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-			if(A_0){
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if(disposing){
 				try {  __dtor();  } finally { base.Dispose(true); }
 			} else {
 				try { __dtor();  } finally { base.Dispose(false); }

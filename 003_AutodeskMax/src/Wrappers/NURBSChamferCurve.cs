@@ -77,8 +77,8 @@ namespace Autodesk.Max.Wrappers{
 			Module1.bgaj(unmanaged(), pnum, __tmp0);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-			if(A_0){
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if(disposing){
 				try {  __dtor();  } finally { base.Dispose(true); }
 			} else {
 				try { __dtor();  } finally { base.Dispose(false); }

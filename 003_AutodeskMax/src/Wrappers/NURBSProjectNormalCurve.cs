@@ -82,11 +82,11 @@ namespace Autodesk.Max.Wrappers
             set => Module1.bfok(unmanaged(), Autodesk.Max.Wrappers.Point2.__ConvertToUnmanaged(value));
         }
 
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
             // Both branches call bnjy first. The finally makes base.Dispose run even if that call
             // throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

@@ -92,11 +92,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual Autodesk.Max.IPoint3 GetPVec(int t) => new Point3(Module1.bfnw(unmanaged(), t), false);
 
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
             // Both branches call bnka first. The finally makes base.Dispose run even if that call
             // throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

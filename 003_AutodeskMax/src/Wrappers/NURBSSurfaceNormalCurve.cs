@@ -73,11 +73,11 @@ namespace Autodesk.Max.Wrappers
 
         public virtual double GetDistance(int t) => Module1.bflb(unmanaged(), t);
 
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
             // Both branches call bnki first. The finally makes base.Dispose run even if that call
             // throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

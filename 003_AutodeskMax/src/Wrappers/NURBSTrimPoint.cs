@@ -63,8 +63,8 @@ namespace Autodesk.Max.Wrappers{
 			Dispose(false);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0){
-			if(A_0){
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing){
+			if(disposing){
 		 		__dtor();
 			} else {
 				__dtor();

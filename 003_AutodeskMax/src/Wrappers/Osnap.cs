@@ -97,7 +97,7 @@ public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 		Module1.bfdo(@unmanaged());
 	}
 	
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 	

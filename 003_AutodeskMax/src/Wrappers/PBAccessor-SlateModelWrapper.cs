@@ -39,10 +39,10 @@ namespace Autodesk.Max.Wrappers {
         /// Lets disposal catch corrupted-state exceptions raised by native code during release.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0) {
+        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             // Both branches release the native object, so finalizer and explicit disposal behave
             // alike apart from the flag passed on.
-            if ((A_0 == true)) {
+            if ((disposing == true)) {
                 try {
                     ReleaseUnmanaged();
                 }
@@ -181,9 +181,9 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
         }
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0) {
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             // Release runs on both paths; the flag makes no difference here.
-            if ((A_0 == true)) {
+            if ((disposing == true)) {
                 ReleaseUnmanaged();
             }
             else {

@@ -74,9 +74,9 @@ namespace Autodesk.Max.Wrappers
         /// Both branches free the native object, so the disposing flag makes no difference here.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this.FreeUnmanaged();
             }

@@ -41,9 +41,9 @@ namespace Autodesk.Max.Wrappers
         /// attribute lets corrupted-state exceptions from native code reach this method.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

@@ -53,9 +53,9 @@ namespace Autodesk.Max.Wrappers
         /// finally blocks below.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 // base.Dispose sits in finally so it still runs when bnum throws. The branches
                 // differ only in the flag passed on.

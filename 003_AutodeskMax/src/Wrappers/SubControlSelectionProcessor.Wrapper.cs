@@ -39,9 +39,9 @@ namespace Autodesk.Max.Wrappers
         /// code.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 // bnuo runs before base.Dispose, and the finally keeps base.Dispose running if
                 // bnuo throws. Only the flag differs between branches.

@@ -39,9 +39,9 @@ namespace Autodesk.Max.Wrappers
         /// code.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 // bnuq runs first, and the finally keeps base.Dispose running even if bnuq throws.
                 // Only the flag differs between branches.

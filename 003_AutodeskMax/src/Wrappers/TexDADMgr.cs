@@ -38,9 +38,9 @@ namespace Autodesk.Max.Wrappers
         /// observe corrupted-state exceptions raised in native code.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {

@@ -50,9 +50,9 @@ namespace Autodesk.Max.Wrappers
     /// Corrupted-state exceptions raised by native code still let the finally blocks run.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
       {
         try
         {

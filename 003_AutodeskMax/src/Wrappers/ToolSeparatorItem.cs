@@ -50,9 +50,9 @@ namespace Autodesk.Max.Wrappers
     /// Lets the finally blocks execute even when native code raises an access violation.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
       {
         try
         {

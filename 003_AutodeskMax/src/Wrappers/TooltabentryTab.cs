@@ -79,9 +79,9 @@ namespace Autodesk.Max.Wrappers
     public virtual IntPtr End { get; }
 
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
         this.FinalizeNative();
       else {
         this.FinalizeNative();

@@ -19,9 +19,9 @@ namespace Autodesk.Max.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            // The same call runs for both values of A_0.
+            // The same call runs for both values of disposing.
             bocb();
         }
 

@@ -33,10 +33,10 @@ namespace Autodesk.Max.Wrappers
         }
 
         /// <summary>
-        /// A_0 is ignored; both paths only release owned memory.
+        /// disposing is ignored; both paths only release owned memory.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             ReleaseUnmanaged();
         }

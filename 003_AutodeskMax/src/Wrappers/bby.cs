@@ -44,9 +44,9 @@ public partial class bby : IImplementable, ITab<Autodesk.Max.Imbm_window>, IDisp
     public virtual IntPtr Begin { get; }
     public virtual IntPtr End { get; }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
         // Both branches call btvc, so an explicit Dispose and the false path run the same release.
-        if (A_0)
+        if (disposing)
         {
             this.btvc();
         }

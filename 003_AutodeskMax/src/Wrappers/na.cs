@@ -52,9 +52,9 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual INURBSFuseSurfaceCV this[int i] => new NURBSFuseSurfaceCV(Module1.arxy(@unmanaged(), i), false);
 
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 bnkc();
             }

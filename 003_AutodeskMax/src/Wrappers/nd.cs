@@ -52,9 +52,9 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual INURBSFuseCurveCV this[int i] => new NURBSFuseCurveCV(Module1.arxl(@unmanaged(), i), false);
 
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 bnke();
             }

@@ -31,8 +31,8 @@ namespace Autodesk.Max.Wrappers {
       return unmanaged();
     }
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-      if (A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+      if (disposing) {
         // The finally block runs base.Dispose even when DestroyNative throws. The flag passes
         // through unchanged: true from Dispose, false from the finalizer.
         try {

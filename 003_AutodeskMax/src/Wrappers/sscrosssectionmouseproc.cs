@@ -31,10 +31,10 @@ namespace Autodesk.Max.Wrappers {
       return unmanaged();
     }
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // Both branches do the same teardown. The finally block makes sure base.Dispose still runs
       // if DestroyNative throws.
-      if (A_0) {
+      if (disposing) {
         try {
           DestroyNative();
         } finally {

@@ -25,10 +25,10 @@ namespace Autodesk.Max.Wrappers {
       return unmanaged();
     }
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // The flag is forwarded unchanged so the base can tell a Dispose call (true) from
       // finalization (false). The finally block keeps that call from being skipped.
-      if (A_0) {
+      if (disposing) {
         try {
           DestroyNative();
         } finally {

@@ -35,8 +35,8 @@ namespace Autodesk.Max.Wrappers {
     /// reach this method's exception handling rather than bypass it.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-      if (A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+      if (disposing) {
         try {
           DestroyNative();
         } finally {

@@ -29,10 +29,10 @@ namespace Autodesk.Max.Wrappers {
       return unmanaged();
     }
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // DestroyNative runs before the base is disposed in both branches. The finally block keeps a
       // throwing DestroyNative from skipping base.Dispose.
-      if (A_0) {
+      if (disposing) {
         try {
           DestroyNative();
         } finally {

@@ -29,10 +29,10 @@ namespace Autodesk.Max.Wrappers {
       return unmanaged();
     }
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
       // The finally block makes base.Dispose run even if DestroyNative throws. The flag is passed
       // on as given: true from Dispose, false from the finalizer.
-      if (A_0) {
+      if (disposing) {
         try {
           DestroyNative();
         } finally {

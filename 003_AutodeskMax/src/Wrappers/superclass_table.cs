@@ -128,11 +128,11 @@ namespace Autodesk.Max.Wrappers
 		}
 		#region IDisposable
 		
-		/// <param name="A_0">True when called from Dispose, false when finalizing.</param>
+		/// <param name="disposing">True when called from Dispose, false when finalizing.</param>
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				CleanupUnmanaged();
 			} else {
 				CleanupUnmanaged();

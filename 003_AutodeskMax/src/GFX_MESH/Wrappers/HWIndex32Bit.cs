@@ -112,8 +112,8 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     }
 
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0) {
-      if(@A_0) {
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+      if(disposing) {
         ReleaseUnmanaged();
       } else {
         ReleaseUnmanaged();

@@ -53,10 +53,10 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
             // Both branches release, which is fine because onRelease is safe to repeat.
-            if (A_0)
+            if (disposing)
                 this.onDispose();
             else
             {

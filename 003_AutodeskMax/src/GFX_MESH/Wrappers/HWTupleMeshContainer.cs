@@ -65,8 +65,8 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     }
 
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0) {
-      if(@A_0) {
+    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+      if(disposing) {
         // The finally block makes sure the base class still disposes even if bohd throws.
         try {
           bohd();

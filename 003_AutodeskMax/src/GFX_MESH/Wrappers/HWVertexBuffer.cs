@@ -71,10 +71,10 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
             // Both branches release, since onRelease is safe to call more than once.
-            if (A_0)
+            if (disposing)
                 this.onDispose();
             else
             {

@@ -98,7 +98,7 @@ public partial class IHWSubMesh : Autodesk.Max.IImplementable,
 		return (obj != null) && Equals (obj as IIHWSubMesh);
 	}
 
-	protected  virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0) {
+	protected  virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing) {
 	} // method Dispose
 
 	public void Dispose () {

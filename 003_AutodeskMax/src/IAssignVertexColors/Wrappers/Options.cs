@@ -79,7 +79,7 @@ namespace Autodesk.Max.IAssignVertexColors.Wrappers
     }
     
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool A_0) {
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
       // Runs for both explicit Dispose and the finalizer. ReleaseNative checks ownership itself,
       // so the flag is not needed here.
       ReleaseNative();

@@ -252,7 +252,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         /// Releases the native object whatever the flag says, since only native memory is held.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             ReleaseUnmanaged();
         }

@@ -130,9 +130,9 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 	/// Both branches call bmmc, so explicit disposal and finalization take the same path.
 	/// </summary>
 	[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+	protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			bmmc();
 		}

@@ -115,9 +115,9 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             get;
         }
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this._DisposeOverridableImplementation();
             }

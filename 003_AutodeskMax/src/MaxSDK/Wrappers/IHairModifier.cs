@@ -76,7 +76,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// <summary>
     /// Empty on purpose: owning_ is recorded but no native memory is ever released.
     /// </summary>
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
     }
     public void Dispose()
@@ -168,7 +168,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return new ArrayUInt(global::Module1.auhy(@unmanaged(), 0UL), false);
       }
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
     }
     public void Dispose()
@@ -248,7 +248,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return new ArrayPoint3(global::Module1.auic(@unmanaged(), 0UL), false);
       }
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
     }
     public void Dispose()
@@ -326,7 +326,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return new ArrayColor(global::Module1.auig(@unmanaged(), 0UL), false);
       }
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
     }
     public void Dispose()
@@ -404,7 +404,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return new ArrayPoint2(global::Module1.auik(@unmanaged(), 0UL), false);
       }
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
     }
     public void Dispose()

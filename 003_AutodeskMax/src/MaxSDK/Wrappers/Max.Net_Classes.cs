@@ -85,7 +85,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             Dispose(false);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             ReleaseUnmanaged();
         }

@@ -146,11 +146,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			Dispose(false);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Both branches release the native side, so finalization and explicit disposal free
 			// the same resources.
-			if (A_0)
+			if (disposing)
 			{
 				ReleaseNative();
 			}

@@ -115,10 +115,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			Dispose(false);
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// Disposal and finalization take the same release path.
-			if (A_0)
+			if (disposing)
 			{
 				ReleaseNative();
 			}

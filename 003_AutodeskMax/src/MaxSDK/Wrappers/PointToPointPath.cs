@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// Nothing is released here even when owning is true.
 		/// </summary>
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 		}
 		public void Dispose()

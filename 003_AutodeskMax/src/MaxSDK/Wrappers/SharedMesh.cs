@@ -44,9 +44,9 @@ public partial class SharedMesh : ARefObject, IUnmanagedContainerSharedMesh, ISh
 	/// finalizer paths, and the finally blocks make the base call happen even if _Finalize throws.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([MarshalAs(UnmanagedType.I1)] bool A_0)
+	protected override void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			try
 			{

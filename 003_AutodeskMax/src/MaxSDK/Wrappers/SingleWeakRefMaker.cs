@@ -28,11 +28,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			return unmanaged();
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// The weak-reference part is released before the base reference maker, and finally
 			// makes sure the base still disposes when that release throws.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -312,7 +312,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	/// Disposing and finalizing do the same thing: _Finalize is called either way.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
 	{
 		_Finalize();
 	}
@@ -323,7 +323,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	/// </summary>
 	public void Dispose()
 	{
-		Dispose(A_0: true);
+		Dispose(disposing: true);
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}

@@ -53,11 +53,11 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			return global::Module1.bdaf(unmanaged(), (global::HWND__*)child.ToPointer());
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// The filter is released before the Noncopyable base, and finally still disposes the
 			// base if that release throws.
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -176,7 +176,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     /// handlers in this method.
     /// </summary>
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
       ReleaseUnmanaged();
     }
@@ -246,11 +246,11 @@ namespace Autodesk.Max.Wrappers {
     {
     }
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
       // Both branches release this type's native state first. The finally block makes the base
       // Dispose run even if that release throws.
-      if (A_0)
+      if (disposing)
       {
         try {
           ReleaseUnmanaged();
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Wrappers {
       return false;
     }
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
       // Ownership decides whether this call frees anything. It is a no-op for non-owning wrappers.
       ReleaseUnmanaged();
@@ -630,11 +630,11 @@ namespace Autodesk.Max.Wrappers {
       return this.@unmanaged();
     }
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
       // ReleaseUnmanaged here is the base class's. The finally block still runs the base Dispose
       // if it throws.
-      if (A_0)
+      if (disposing)
       {
         try {
           ReleaseUnmanaged();
@@ -904,7 +904,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// <summary>
     /// An intentionally empty body: the native filter is never freed from the managed side.
     /// </summary>
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
     }
 
@@ -1151,7 +1151,7 @@ namespace Autodesk.Max.Wrappers {
     }
 
     [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean A_0)
+    protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing)
     {
       // Only an owning helper triggers the native release call.
       ReleaseUnmanaged();

@@ -108,9 +108,9 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         /// Only the finalizer path calls Finalizer_, and that method is empty, so disposing has no
         /// effect on native memory.
         /// </summary>
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (!A_0)
+            if (!disposing)
             {
                 Finalizer_();
             }

@@ -132,11 +132,11 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         /// rather than ending the process outright.
         /// </summary>
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Both branches lead to the same release, so the disposing flag only chooses the route
             // taken.
-            if (A_0)
+            if (disposing)
             {
                 Dispose_();
             }

@@ -135,9 +135,9 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         /// Lets corrupted-state exceptions from the native release reach managed handlers.
         /// </summary>
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 Dispose_();
             }

@@ -89,7 +89,7 @@ public class IColorEngine : IImplementable, IUnmanagedContainerIColorEngine, IIC
 		return false;
 	}
 
-	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
 	{
 	}
 
@@ -98,7 +98,7 @@ public class IColorEngine : IImplementable, IUnmanagedContainerIColorEngine, IIC
 	/// </summary>
 	public void Dispose()
 	{
-		Dispose(A_0: true);
+		Dispose(disposing: true);
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}

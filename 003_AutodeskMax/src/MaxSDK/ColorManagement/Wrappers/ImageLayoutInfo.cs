@@ -111,14 +111,14 @@ public class ImageLayoutInfo : IImplementable, IUnmanagedContainerImageLayoutInf
 	/// The flag is ignored, and cleanup is the same whether called from Dispose or a finalizer.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
 	{
 		_Finalize();
 	}
 
 	public void Dispose()
 	{
-		Dispose(A_0: true);
+		Dispose(disposing: true);
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}

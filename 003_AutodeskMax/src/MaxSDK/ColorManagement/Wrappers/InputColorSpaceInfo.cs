@@ -150,14 +150,14 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 	/// The same cleanup runs on both the dispose and finalizer paths.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
-	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool A_0)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
 	{
 		_Finalize();
 	}
 
 	public void Dispose()
 	{
-		Dispose(A_0: true);
+		Dispose(disposing: true);
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}

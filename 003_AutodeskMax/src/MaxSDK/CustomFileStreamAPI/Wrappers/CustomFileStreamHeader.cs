@@ -136,11 +136,11 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         /// the process immediately.
         /// </summary>
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // Both branches end in the same single delete; the flag only selects which route is
             // taken.
-            if (A_0)
+            if (disposing)
             {
                 Dispose_();
             }

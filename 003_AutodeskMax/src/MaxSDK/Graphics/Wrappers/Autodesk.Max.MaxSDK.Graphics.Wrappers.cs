@@ -279,10 +279,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         }
         
         [HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             // Both branches release the native memory, so it is freed whether disposal is explicit
             // or not.
-            if (A_0) {
+            if (disposing) {
                 ReleaseNative();
             }
             else {

@@ -91,9 +91,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// exception such as an access violation, so base disposal is not skipped.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0 == true)
+			if (disposing == true)
 			{
 				try
 				{

@@ -45,9 +45,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// block makes the base cleanup run even if the release throws.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				try {					
 					this.@__dtor();					
 				} finally {

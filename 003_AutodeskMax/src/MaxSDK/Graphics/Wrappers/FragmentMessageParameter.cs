@@ -56,9 +56,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				this.@__dtor();
 			} else {
 				this.@__dtor();

@@ -606,7 +606,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// Disposing releases nothing here, whatever the owning flag holds. The native strategy
         /// stays alive after Dispose.
         /// </summary>
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
         }
         

@@ -57,9 +57,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// The release runs first, and the base dispose is guaranteed by the finally block.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				try {					
 					this.@__dtor();					
 				} finally {

@@ -60,9 +60,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// The release runs first, and base cleanup always follows.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
 		{
-			if (A_0) {
+			if (disposing) {
 				try {					
 					this.@__dtor();					
 				} finally {

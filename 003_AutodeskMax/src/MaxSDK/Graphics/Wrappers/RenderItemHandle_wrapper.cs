@@ -124,9 +124,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// base.Dispose with the caller's flag.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0 == true)
+			if (disposing == true)
 			{
 				try
 				{

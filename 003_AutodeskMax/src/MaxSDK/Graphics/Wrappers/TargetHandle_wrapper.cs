@@ -49,9 +49,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// SmartHandle's Dispose, so the SmartHandle release always comes last.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0 == true)
+			if (disposing == true)
 			{
 				try
 				{

@@ -50,8 +50,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			// Cast straight across, so both enums must keep matching values.
 			unmanaged()->SetFilters((global::MaxSDK.Graphics.TextureMaterialHandle.FilterMode)filters);
 		}
-		[HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)         {
-			if (A_0)
+		[HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)         {
+			if (disposing)
 			{
 				try
 				{

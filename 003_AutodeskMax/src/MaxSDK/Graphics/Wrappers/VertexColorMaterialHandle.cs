@@ -36,8 +36,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			// Each read calls native Initialize again.
 			[return: MarshalAs(UnmanagedType.U1)] get { return unmanaged()->Initialize(); }
 		}
-		[HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)         {
-			if (A_0)
+		[HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)         {
+			if (disposing)
 			{
 				try
 				{

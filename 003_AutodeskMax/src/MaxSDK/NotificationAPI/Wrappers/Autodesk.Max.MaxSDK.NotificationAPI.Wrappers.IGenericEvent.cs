@@ -117,7 +117,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// <summary>
         /// Dispose pattern overload called by Dispose().
         /// </summary>
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
         }
         

@@ -109,8 +109,8 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-			if (A_0) {
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing) {
 				UnmanagedDispose();
 			} else {
 				UnmanagedDispose();

@@ -181,8 +181,8 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 		/// same flag, even if the release throws.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
-			if (A_0) {
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing) {
 				try {
 					UnmanagedDispose();
 

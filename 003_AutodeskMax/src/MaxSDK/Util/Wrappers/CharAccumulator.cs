@@ -148,10 +148,10 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
         // Both branches run the same cleanup, so native memory is released on either path.
-        if (A_0)
+        if (disposing)
         {
             this._xFinalise();
         }

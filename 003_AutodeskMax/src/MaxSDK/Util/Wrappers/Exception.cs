@@ -106,9 +106,9 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             this._xFinalise();
         }

@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers {
         /// method's handlers under .NET Framework 4.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             dispose_();
         }
         

@@ -105,10 +105,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
             // Both paths release the same way because only native memory is held.
-            if (A_0)
+            if (disposing)
             {
                 this.ReleaseUnmanaged();
             }

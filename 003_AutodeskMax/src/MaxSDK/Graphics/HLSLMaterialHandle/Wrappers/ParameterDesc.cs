@@ -116,9 +116,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
         }
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this.bomb();
             }

@@ -119,11 +119,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// the base cleanup still happens if the native call throws.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
             // True when called from Dispose(), false from the finalizer; both paths do the same
             // release and differ only in the flag passed on to the base.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
