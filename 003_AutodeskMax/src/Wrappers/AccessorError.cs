@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerAccessorError instance;
 
-		public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -91,11 +91,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

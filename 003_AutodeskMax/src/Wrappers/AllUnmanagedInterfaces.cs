@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// The cookie string is ignored. Every marshaling site shares one lazily created instance,
         /// which keeps no per-call state.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -47,13 +47,13 @@ namespace Autodesk.Max.Wrappers
             // 64-bit process.
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         /// <summary>
         /// MarshalManagedToNative allocates nothing itself, so there is nothing to release here.
         /// </summary>
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerColor24 : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerColor24 instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -96,10 +96,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerColor48 : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerColor48 instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -142,10 +142,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerColor64 : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerColor64 instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -188,10 +188,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerCombustionJob : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerCombustionJob instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         /// <summary>
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Wrappers
         /// Nothing is allocated per call, and freeing that pointer here would release a record the
         /// wrapper still uses.
         /// </summary>
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerConfigurationBlock : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerConfigurationBlock instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -391,10 +391,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerConstraintInOut : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerConstraintInOut instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -436,10 +436,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerCIRCLE : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerCIRCLE instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -481,10 +481,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerDispInfo : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerDispInfo instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -602,10 +602,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerDumpValueData : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerDumpValueData instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -734,10 +734,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerDxGeneralFunctions : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerDxGeneralFunctions instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -864,10 +864,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -963,7 +963,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerDX9VSConstant : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerDX9VSConstant instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -995,10 +995,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

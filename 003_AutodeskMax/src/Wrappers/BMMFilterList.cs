@@ -153,7 +153,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerBMMFilterList instance;
 		
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			// The cookie is ignored; the one instance is created lazily.
 			if (instance == null) {
@@ -181,13 +181,13 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpManagedData(System.Object A_0)
+		/// <param name="managedObj">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		/// <param name="pNativeData">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

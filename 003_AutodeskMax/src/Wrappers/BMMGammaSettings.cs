@@ -154,7 +154,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerBMMGammaSettings instance;
 		
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			// The cookie is ignored; a single shared instance is reused.
 			if (instance == null) {
@@ -183,13 +183,13 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpManagedData(System.Object A_0)
+		/// <param name="managedObj">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		/// <param name="pNativeData">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

@@ -246,7 +246,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie string is ignored; every caller shares one lazily created instance.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerBMM_IOHandler();
@@ -284,11 +284,11 @@ namespace Autodesk.Max.Wrappers
 		/// Nothing is allocated during marshaling in either direction, so both clean-up hooks have
 		/// nothing to release.
 		/// </summary>
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerBMM_IOList : ICustomMarshaler
 	{
 		static CustomMarshalerBMM_IOList instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerBMM_IOList();
@@ -327,11 +327,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCacheClass : ICustomMarshaler
 	{
 		static CustomMarshalerCacheClass instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCacheClass();
@@ -370,11 +370,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCallbackScript : ICustomMarshaler
 	{
 		static CustomMarshalerCallbackScript instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCallbackScript();
@@ -413,11 +413,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCallContext : ICustomMarshaler
 	{
 		static CustomMarshalerCallContext instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCallContext();
@@ -569,11 +569,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -646,7 +646,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCamera : ICustomMarshaler
 	{
 		static CustomMarshalerCamera instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCamera();
@@ -679,11 +679,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -873,7 +873,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCameraObject : ICustomMarshaler
 	{
 		static CustomMarshalerCameraObject instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCameraObject();
@@ -906,11 +906,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -1041,7 +1041,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCandidate : ICustomMarshaler
 	{
 		static CustomMarshalerCandidate instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCandidate();
@@ -1074,11 +1074,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}
@@ -1086,7 +1086,7 @@ namespace Autodesk.Max.Wrappers
 	public class CustomMarshalerCapFace : ICustomMarshaler
 	{
 		static CustomMarshalerCapFace instance;
-		public static ICustomMarshaler GetInstance(  string A_0) 
+		public static ICustomMarshaler GetInstance(  string cookie) 
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCapFace();
@@ -1117,11 +1117,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(  object A_0) 
+		public virtual void CleanUpManagedData(  object managedObj) 
 		{
 		}
 
-		public virtual void CleanUpNativeData(  IntPtr A_0) 
+		public virtual void CleanUpNativeData(  IntPtr pNativeData) 
 		{
 		}
 	}

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         /// is not locked, so two threads may briefly create separate instances, which is harmless
         /// because the marshaler has no state.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -92,10 +92,10 @@ namespace Autodesk.Max.Wrappers
         /// Nothing to release: no copy is made in either direction, only a pointer is passed or
         /// wrapped.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerBitmapControl : ICustomMarshaler
     {
         private static CustomMarshalerBitmapControl instance;
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -154,17 +154,17 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }
     public class CustomMarshalerBitmapDither : ICustomMarshaler
     {
         private static CustomMarshalerBitmapDither instance;
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -193,10 +193,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerCJobText instance;
 	
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			bool flag = CustomMarshalerCJobText.instance == null;
 			if (flag)
@@ -64,11 +64,11 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Empty because no buffers are allocated, only existing pointers are passed through.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The argument is ignored. The single instance is created lazily, with no locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			bool flag = CustomMarshalerCUIFrameMgr.instance == null;
 			if (flag)
@@ -64,14 +64,14 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
 		/// <summary>
 		/// Nothing to release here, because only borrowed pointers cross the boundary.
 		/// </summary>
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerControl instance;
 
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 				instance = new CustomMarshalerControl();
@@ -47,11 +47,11 @@ namespace Autodesk.Max.Wrappers
 			return (int)8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// One shared instance is made on first request; the cookie string is not used.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 				instance = new CustomMarshalerConversionError();
@@ -50,11 +50,11 @@ namespace Autodesk.Max.Wrappers
 			return (int)8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

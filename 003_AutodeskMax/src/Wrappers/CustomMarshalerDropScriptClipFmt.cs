@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerDropScriptClipFmt instance;
 
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -65,11 +65,11 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Marshaling allocates nothing, so there is nothing to clean up.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

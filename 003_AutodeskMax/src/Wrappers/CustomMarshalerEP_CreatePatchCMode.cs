@@ -5,10 +5,10 @@ namespace Autodesk.Max.Wrappers
     private static CustomMarshalerEP_CreatePatchCMode instance = null;
     
     /// <summary>
-    /// A_0, the marshal cookie, is ignored, so every call site shares one instance created on first
+    /// cookie, the marshal cookie, is ignored, so every call site shares one instance created on first
     /// use.
     /// </summary>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
         instance = new CustomMarshalerEP_CreatePatchCMode();
@@ -38,14 +38,14 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
     
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
     
     /// <summary>
     /// Left empty because MarshalManagedToNative allocates nothing that would need freeing.
     /// </summary>
-    public virtual void CleanUpNativeData(nint A_0)
+    public virtual void CleanUpNativeData(nint pNativeData)
     {
     }
   }

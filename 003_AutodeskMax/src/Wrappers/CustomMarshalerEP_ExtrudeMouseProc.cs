@@ -5,9 +5,9 @@ namespace Autodesk.Max.Wrappers
     private static CustomMarshalerEP_ExtrudeMouseProc instance = null;
     
     /// <summary>
-    /// A_0 is ignored; all callers share one instance created on first use.
+    /// cookie is ignored; all callers share one instance created on first use.
     /// </summary>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
         instance = new CustomMarshalerEP_ExtrudeMouseProc();
@@ -37,14 +37,14 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
     
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
     
     /// <summary>
     /// Empty because marshaling to native allocates nothing.
     /// </summary>
-    public virtual void CleanUpNativeData(nint A_0)
+    public virtual void CleanUpNativeData(nint pNativeData)
     {
     }
   }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
   /// The cookie string is ignored. Every call returns the same shared instance, created on first
   /// use.
   /// </summary>
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
   /// There is nothing to free. MarshalManagedToNative hands out the pointer the wrapper already
   /// holds and allocates no native memory.
   /// </summary>
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
  {
   private static CustomMarshalerFaceSmooth instance;
 
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -132,11 +132,11 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Wrappers
  {
   private static CustomMarshalerFileDropType instance;
 
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -195,11 +195,11 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Wrappers
  {
   private static CustomMarshalerFileStream instance;
 
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -281,11 +281,11 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Wrappers
  {
   private static CustomMarshalerFilterKernel instance;
 
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -344,11 +344,11 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Wrappers
  {
   private static CustomMarshalerFilterList instance;
 
-  public static ICustomMarshaler GetInstance(string A_0)
+  public static ICustomMarshaler GetInstance(string cookie)
   {
    if (instance == null)
    {
@@ -572,11 +572,11 @@ namespace Autodesk.Max.Wrappers
    return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(IntPtr A_0)
+  public virtual void CleanUpNativeData(IntPtr pNativeData)
   {
   }
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
     public class CustomMarshalerGenCamera : ICustomMarshaler{
         static private CustomMarshalerGenCamera instance;
 
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenCamera();
             }
@@ -30,10 +30,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// A single instance serves all callers, and the cookie string plays no part.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenControlSelectionProcessor();
             }
@@ -38,10 +38,10 @@ namespace Autodesk.Max.Wrappers {
         /// Both clean-up methods are empty because marshaling allocates nothing and takes no
         /// ownership.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

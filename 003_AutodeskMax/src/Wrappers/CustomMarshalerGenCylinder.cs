@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
     public class CustomMarshalerGenCylinder : ICustomMarshaler{
         static private CustomMarshalerGenCylinder instance;
 
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenCylinder();
             }
@@ -35,10 +35,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
         /// Returns the single shared instance and makes it on first call. The cookie string is not
         /// read.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenModSelectionProcessor();
             }
@@ -38,10 +38,10 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// No native memory is allocated during marshaling, so both clean-up hooks are empty.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
     public class CustomMarshalerGenSphere : ICustomMarshaler{
         static private CustomMarshalerGenSphere instance;
 
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenSphere();
             }
@@ -34,10 +34,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

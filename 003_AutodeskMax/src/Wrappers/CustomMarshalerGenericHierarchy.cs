@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// The cookie argument is ignored. One shared instance is created on first use.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenericHierarchy();
             }
@@ -34,10 +34,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

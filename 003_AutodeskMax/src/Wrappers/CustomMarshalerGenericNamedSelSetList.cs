@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Every call returns the same lazily created marshaler, whatever cookie is passed.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGenericNamedSelSetList();
             }
@@ -38,10 +38,10 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Nothing is allocated while marshaling, so there is nothing to clean up.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// A single lazily created instance is shared by all callers, and the cookie is ignored.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new CustomMarshalerGeomPipelineEnumProc();
             }
@@ -37,10 +37,10 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Nothing is allocated while marshaling, so there is nothing to release here.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers;
 public class CustomMarshalerGraphicsWindow : System.Runtime.InteropServices.ICustomMarshaler {
 	static CustomMarshalerGraphicsWindow instance;
 
-	public static System.Runtime.InteropServices.ICustomMarshaler GetInstance (string A_0) {
+	public static System.Runtime.InteropServices.ICustomMarshaler GetInstance (string cookie) {
 		// One shared instance is returned whatever cookie string is passed.
 		if (instance == null)
 			instance = new CustomMarshalerGraphicsWindow ();
@@ -33,10 +33,10 @@ public class CustomMarshalerGraphicsWindow : System.Runtime.InteropServices.ICus
 	/// <summary>
 	/// Marshaling allocates nothing here, so there is nothing to release.
 	/// </summary>
-	public virtual void CleanUpManagedData (object A_0) {
+	public virtual void CleanUpManagedData (object managedObj) {
 	} // method CleanUpManagedData
 
-	public virtual void CleanUpNativeData (System.IntPtr A_0) {
+	public virtual void CleanUpNativeData (System.IntPtr pNativeData) {
 	} // method CleanUpNativeData
 
 } // class CustomMarshalerGraphicsWindow

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 		/// The cookie argument is ignored and every caller shares one stateless instance; a race on
 		/// first use can create a second instance, which does no harm because it holds no state.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 		
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIADTStyle instance;
 		
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -80,11 +80,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 		
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIATSClientAccess instance;
 		
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -117,11 +117,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 		
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIATSCustomDeps instance;
 		
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -325,11 +325,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 		
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

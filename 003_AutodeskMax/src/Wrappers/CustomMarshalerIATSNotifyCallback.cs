@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
 /// </summary>
 public class CustomMarshalerIATSNotifyCallback : ICustomMarshaler {
   private static CustomMarshalerIATSNotifyCallback instance;
-  public static ICustomMarshaler GetInstance(string A_0) {
+  public static ICustomMarshaler GetInstance(string cookie) {
     if ((instance == default)) {
       instance = new CustomMarshalerIATSNotifyCallback();
     }
@@ -38,8 +38,8 @@ public class CustomMarshalerIATSNotifyCallback : ICustomMarshaler {
     return 8;
   }
   
-  public virtual void CleanUpManagedData(object A_0) {}
+  public virtual void CleanUpManagedData(object managedObj) {}
   
-  public virtual void CleanUpNativeData(IntPtr A_0) {}
+  public virtual void CleanUpNativeData(IntPtr pNativeData) {}
 }
 }

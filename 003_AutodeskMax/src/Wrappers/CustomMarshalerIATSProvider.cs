@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
 /// </summary>
 public class CustomMarshalerIATSProvider : ICustomMarshaler {
   private static CustomMarshalerIATSProvider instance;
-  public static ICustomMarshaler GetInstance(string A_0) {
+  public static ICustomMarshaler GetInstance(string cookie) {
     if ((instance == default)) {
       instance = new CustomMarshalerIATSProvider();
     }
@@ -36,8 +36,8 @@ public class CustomMarshalerIATSProvider : ICustomMarshaler {
     return 8;
   }
   
-  public virtual void CleanUpManagedData(object A_0) {}
+  public virtual void CleanUpManagedData(object managedObj) {}
   
-  public virtual void CleanUpNativeData(IntPtr A_0) {}
+  public virtual void CleanUpNativeData(IntPtr pNativeData) {}
 }
 }

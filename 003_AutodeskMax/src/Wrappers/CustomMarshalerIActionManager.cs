@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerIActionManager instance;
 
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if(instance == null)
 				instance = new CustomMarshalerIActionManager();
@@ -33,9 +33,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual int GetNativeDataSize(){return 8;}
 
-		public virtual void CleanUpManagedData(object A_0){}
+		public virtual void CleanUpManagedData(object managedObj){}
 
-		public virtual void CleanUpNativeData(System.IntPtr A_0){}
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData){}
 	}
 	#pragma warning restore 1591
 }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
 /// </summary>
 public class CustomMarshalerIBaseGrip : ICustomMarshaler {
   private static CustomMarshalerIBaseGrip instance;
-  public static ICustomMarshaler GetInstance(string A_0) {
+  public static ICustomMarshaler GetInstance(string cookie) {
     if ((instance == default)) {
       instance = new CustomMarshalerIBaseGrip();
     }
@@ -37,8 +37,8 @@ public class CustomMarshalerIBaseGrip : ICustomMarshaler {
     return 8;
   }
   
-  public virtual void CleanUpManagedData(object A_0) {}
+  public virtual void CleanUpManagedData(object managedObj) {}
   
-  public virtual void CleanUpNativeData(IntPtr A_0) {}
+  public virtual void CleanUpNativeData(IntPtr pNativeData) {}
 }
 }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// One shared instance, built on the first call; the cookie is ignored.
         /// </summary>
-        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((object)instance == null)
             {
@@ -46,11 +46,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Marshaling allocates nothing, so neither clean-up call has work to do.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
         }
     }

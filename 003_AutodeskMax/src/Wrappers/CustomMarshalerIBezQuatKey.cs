@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Creates one instance on the first call and shares it; the cookie is unused.
         /// </summary>
-        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((object)instance == null)
             {
@@ -45,11 +45,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing is allocated while marshaling, so there is nothing to free here.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// One instance is built on the first call and shared; the cookie is ignored.
         /// </summary>
-        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((object)instance == null)
             {
@@ -45,11 +45,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Marshaling allocates nothing, so both clean-up calls have nothing to do.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
         }
     }

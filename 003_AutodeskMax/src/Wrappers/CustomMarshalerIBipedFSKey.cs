@@ -19,11 +19,11 @@ namespace Autodesk.Max.Wrappers
         {
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
 
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
         /// The cookie string is ignored. The first call creates the shared instance, and every
         /// later call returns that same instance.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

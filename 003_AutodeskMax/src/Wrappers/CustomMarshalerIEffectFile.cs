@@ -15,11 +15,11 @@ namespace Autodesk.Max.Wrappers
         {
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
 
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // Lazy singleton without locking; a race only builds an extra stateless instance.
             if (CustomMarshalerIEffectFile.instance == null)

@@ -14,7 +14,7 @@ public class CustomMarshalerIIRenderMgr: global::System.Runtime.InteropServices.
 	/// The runtime calls this with the cookie from the marshaling attribute. The cookie is ignored,
 	/// and every call after the first returns the same instance.
 	/// </summary>
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		// The instance is created on first use and kept for the life of the process, since nothing
 		// resets it.
@@ -74,11 +74,11 @@ public class CustomMarshalerIIRenderMgr: global::System.Runtime.InteropServices.
 	/// Neither clean-up method has anything to release. Marshaling in either direction only hands
 	/// over an existing pointer.
 	/// </summary>
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -105,7 +105,7 @@ public class CustomMarshalerIIRenderMgrSelector: global::System.Runtime.InteropS
 	private static CustomMarshalerIIRenderMgrSelector instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -147,11 +147,11 @@ public class CustomMarshalerIIRenderMgrSelector: global::System.Runtime.InteropS
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -332,7 +332,7 @@ public class CustomMarshalerIJiggle: global::System.Runtime.InteropServices.ICus
 	private static CustomMarshalerIJiggle instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -374,11 +374,11 @@ public class CustomMarshalerIJiggle: global::System.Runtime.InteropServices.ICus
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -400,7 +400,7 @@ public class CustomMarshalerIKey: global::System.Runtime.InteropServices.ICustom
 	private static CustomMarshalerIKey instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -442,11 +442,11 @@ public class CustomMarshalerIKey: global::System.Runtime.InteropServices.ICustom
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -468,7 +468,7 @@ public class CustomMarshalerIKeyControl: global::System.Runtime.InteropServices.
 	private static CustomMarshalerIKeyControl instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -510,11 +510,11 @@ public class CustomMarshalerIKeyControl: global::System.Runtime.InteropServices.
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -578,7 +578,7 @@ public class CustomMarshalerIKeyControl2: global::System.Runtime.InteropServices
 	private static CustomMarshalerIKeyControl2 instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -620,11 +620,11 @@ public class CustomMarshalerIKeyControl2: global::System.Runtime.InteropServices
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -646,7 +646,7 @@ public class CustomMarshalerIKeyProperty: global::System.Runtime.InteropServices
 	private static CustomMarshalerIKeyProperty instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -688,11 +688,11 @@ public class CustomMarshalerIKeyProperty: global::System.Runtime.InteropServices
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -756,7 +756,7 @@ public class CustomMarshalerIKChainActions: global::System.Runtime.InteropServic
 	private static CustomMarshalerIKChainActions instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -798,11 +798,11 @@ public class CustomMarshalerIKChainActions: global::System.Runtime.InteropServic
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -824,7 +824,7 @@ public class CustomMarshalerIKClipObject: global::System.Runtime.InteropServices
 	private static CustomMarshalerIKClipObject instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -866,11 +866,11 @@ public class CustomMarshalerIKClipObject: global::System.Runtime.InteropServices
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -935,7 +935,7 @@ public class CustomMarshalerIKCmdOps: global::System.Runtime.InteropServices.ICu
 	private static CustomMarshalerIKCmdOps instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -977,11 +977,11 @@ public class CustomMarshalerIKCmdOps: global::System.Runtime.InteropServices.ICu
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -1040,7 +1040,7 @@ public class CustomMarshalerIKCmdOpsEx: global::System.Runtime.InteropServices.I
 	private static CustomMarshalerIKCmdOpsEx instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -1082,11 +1082,11 @@ public class CustomMarshalerIKCmdOpsEx: global::System.Runtime.InteropServices.I
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -1108,7 +1108,7 @@ public class CustomMarshalerIKDeriv: global::System.Runtime.InteropServices.ICus
 	private static CustomMarshalerIKDeriv instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -1150,11 +1150,11 @@ public class CustomMarshalerIKDeriv: global::System.Runtime.InteropServices.ICus
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -1176,7 +1176,7 @@ public class CustomMarshalerIKEnumCallback: global::System.Runtime.InteropServic
 	private static CustomMarshalerIKEnumCallback instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -1218,11 +1218,11 @@ public class CustomMarshalerIKEnumCallback: global::System.Runtime.InteropServic
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -1244,7 +1244,7 @@ public class CustomMarshalerIKMasterControl: global::System.Runtime.InteropServi
 	private static CustomMarshalerIKMasterControl instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -1286,11 +1286,11 @@ public class CustomMarshalerIKMasterControl: global::System.Runtime.InteropServi
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 
@@ -1312,7 +1312,7 @@ public class CustomMarshalerIKSlaveControl: global::System.Runtime.InteropServic
 	private static CustomMarshalerIKSlaveControl instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -1354,11 +1354,11 @@ public class CustomMarshalerIKSlaveControl: global::System.Runtime.InteropServic
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 

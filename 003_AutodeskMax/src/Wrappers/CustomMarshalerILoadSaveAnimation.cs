@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		/// The cookie argument is ignored; the lazy check is unsynchronized, so concurrent first
 		/// calls may build separate instances, which is harmless as they hold no state.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -57,11 +57,11 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// No cleanup here, since nothing is allocated when marshaling in either direction.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

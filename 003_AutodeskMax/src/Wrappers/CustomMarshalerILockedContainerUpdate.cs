@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerILockedContainerUpdate instance;
 
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -51,14 +51,14 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
 		/// <summary>
 		/// Nothing to free, since the pointer belongs to native code.
 		/// </summary>
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerILockedTrack instance;
 
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -50,11 +50,11 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
 
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

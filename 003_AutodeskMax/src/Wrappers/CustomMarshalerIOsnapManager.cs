@@ -16,7 +16,7 @@ public class CustomMarshalerIOsnapManager : ICustomMarshaler
 	/// The interop runtime passes a cookie string here; it is ignored, and the same instance is
 	/// returned on every later call.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -60,11 +60,11 @@ public class CustomMarshalerIOsnapManager : ICustomMarshaler
 		return result;
 	}
 	
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 	
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

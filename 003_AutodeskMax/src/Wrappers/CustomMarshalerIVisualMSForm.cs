@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// One shared instance serves every call; the cookie string is ignored. The lazy check is
     /// unsynchronised, so concurrent first calls may create more than one instance.
     /// </summary>
-    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
         if (instance == null) {
             instance = new CustomMarshalerIVisualMSForm();
@@ -33,10 +33,10 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Nothing is freed here, because marshalling only passes an existing pointer.
     /// </summary>
-    public virtual void CleanUpManagedData(System.Object A_0)
+    public virtual void CleanUpManagedData(System.Object managedObj)
     {
     }
-    public virtual void CleanUpNativeData(System.IntPtr A_0)
+    public virtual void CleanUpNativeData(System.IntPtr pNativeData)
     {
     }
     static CustomMarshalerIVisualMSForm()

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// One shared instance serves every marshaling site; the cookie string is ignored.
 		/// </summary>
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -49,12 +49,12 @@ namespace Autodesk.Max.Wrappers
 		/// Nothing to release in either direction: no buffer is allocated, the pointer passes
 		/// through as is, and the wrapper does not own it.
 		/// </summary>
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIXRefMaterial18 instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -90,12 +90,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIXRefObject instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -131,12 +131,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIXRefObject8 instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -277,12 +277,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIXRefProxy instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -365,12 +365,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerIXTCAccess instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -468,12 +468,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -905,7 +905,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerJointDlgData instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -929,12 +929,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -998,7 +998,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerJointParams instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -1022,12 +1022,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerJointParams2 instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -1063,12 +1063,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}
@@ -1133,7 +1133,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerJPLimitsRestore instance;
 
-		public static ICustomMarshaler GetInstance (string A_0)
+		public static ICustomMarshaler GetInstance (string cookie)
 		{
 			if (instance == null)
 			{
@@ -1157,12 +1157,12 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData (object A_0)
+		public virtual void CleanUpManagedData (object managedObj)
 		{
 			;
 		}
 
-		public virtual void CleanUpNativeData (IntPtr A_0)
+		public virtual void CleanUpNativeData (IntPtr pNativeData)
 		{
 			;
 		}

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers {
     public unsafe class CustomMarshalerInterface : ICustomMarshaler {
         private static CustomMarshalerInterface instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             // Lazy creation without a lock; two threads racing here can each build an instance,
             // which is harmless because the marshaler holds no state.
             if (instance == null)
@@ -39,10 +39,10 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Both cleanup hooks do nothing, so no native memory is released when marshaling ends.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface13 : ICustomMarshaler {
         private static CustomMarshalerInterface13 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface13();
             return instance;
@@ -120,10 +120,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface14 : ICustomMarshaler {
         private static CustomMarshalerInterface14 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface14();
             return instance;
@@ -166,10 +166,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface15 : ICustomMarshaler {
         private static CustomMarshalerInterface15 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface15();
             return instance;
@@ -213,10 +213,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface16 : ICustomMarshaler {
         private static CustomMarshalerInterface16 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface16();
             return instance;
@@ -259,10 +259,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface17 : ICustomMarshaler {
         private static CustomMarshalerInterface17 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface17();
             return instance;
@@ -305,10 +305,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Wrappers {
 	public unsafe class CustomMarshalerInterface18 : ICustomMarshaler {
         private static CustomMarshalerInterface18 instance;
     
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerInterface18();
             return instance;
@@ -354,10 +354,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 }

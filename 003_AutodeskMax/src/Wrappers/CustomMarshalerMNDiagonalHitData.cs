@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerMNDiagonalHitData : ICustomMarshaler
 {
     private static CustomMarshalerMNDiagonalHitData instance;
-    public static ICustomMarshaler GetInstance (string A_0)
+    public static ICustomMarshaler GetInstance (string cookie)
     {
         if (instance == null)
             instance = new CustomMarshalerMNDiagonalHitData();
@@ -35,7 +35,7 @@ public class CustomMarshalerMNDiagonalHitData : ICustomMarshaler
     /// <summary>
     /// Neither direction allocates anything, so there is nothing to clean up.
     /// </summary>
-    public virtual void CleanUpManagedData (object A_0) {}
-    public virtual void CleanUpNativeData(nint A_0) {}
+    public virtual void CleanUpManagedData (object managedObj) {}
+    public virtual void CleanUpNativeData(nint pNativeData) {}
 }
 }

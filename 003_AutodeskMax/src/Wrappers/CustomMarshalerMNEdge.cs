@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerMNEdge : ICustomMarshaler
 {
     private static CustomMarshalerMNEdge instance;
-    public static ICustomMarshaler GetInstance (string A_0)
+    public static ICustomMarshaler GetInstance (string cookie)
     {
         if (instance == null)
             instance = new CustomMarshalerMNEdge();
@@ -35,7 +35,7 @@ public class CustomMarshalerMNEdge : ICustomMarshaler
     /// <summary>
     /// No copies are made, so nothing needs releasing.
     /// </summary>
-    public virtual void CleanUpManagedData (object A_0) {}
-    public virtual void CleanUpNativeData(nint A_0) {}
+    public virtual void CleanUpManagedData (object managedObj) {}
+    public virtual void CleanUpNativeData(nint pNativeData) {}
 }
 }

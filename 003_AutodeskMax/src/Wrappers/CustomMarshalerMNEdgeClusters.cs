@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerMNEdgeClusters : ICustomMarshaler
 {
     private static CustomMarshalerMNEdgeClusters instance;
-    public static ICustomMarshaler GetInstance (string A_0)
+    public static ICustomMarshaler GetInstance (string cookie)
     {
         if (instance == null)
             instance = new CustomMarshalerMNEdgeClusters();
@@ -35,7 +35,7 @@ public class CustomMarshalerMNEdgeClusters : ICustomMarshaler
     /// <summary>
     /// Nothing is allocated while marshalling, so both cleanups are empty.
     /// </summary>
-    public virtual void CleanUpManagedData (object A_0) {}
-    public virtual void CleanUpNativeData(nint A_0) {}
+    public virtual void CleanUpManagedData (object managedObj) {}
+    public virtual void CleanUpNativeData(nint pNativeData) {}
 }
 }

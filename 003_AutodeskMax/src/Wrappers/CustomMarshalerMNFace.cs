@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerMNFace : ICustomMarshaler
 {
     private static CustomMarshalerMNFace instance;
-    public static ICustomMarshaler GetInstance (string A_0)
+    public static ICustomMarshaler GetInstance (string cookie)
     {
         if (instance == null)
             instance = new CustomMarshalerMNFace();
@@ -34,7 +34,7 @@ public class CustomMarshalerMNFace : ICustomMarshaler
     /// <summary>
     /// No allocation happens, so nothing needs cleaning up.
     /// </summary>
-    public virtual void CleanUpManagedData (object A_0) {}
-    public virtual void CleanUpNativeData(nint A_0) {}
+    public virtual void CleanUpManagedData (object managedObj) {}
+    public virtual void CleanUpNativeData(nint pNativeData) {}
 }
 }

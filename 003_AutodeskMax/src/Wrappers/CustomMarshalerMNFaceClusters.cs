@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerMNFaceClusters : ICustomMarshaler
 {
     private static CustomMarshalerMNFaceClusters instance;
-    public static ICustomMarshaler GetInstance (string A_0)
+    public static ICustomMarshaler GetInstance (string cookie)
     {
         if (instance == null)
             instance = new CustomMarshalerMNFaceClusters();
@@ -34,7 +34,7 @@ public class CustomMarshalerMNFaceClusters : ICustomMarshaler
     /// <summary>
     /// Nothing is allocated in either direction, so both cleanups do nothing.
     /// </summary>
-    public virtual void CleanUpManagedData (object A_0) {}
-    public virtual void CleanUpNativeData(nint A_0) {}
+    public virtual void CleanUpManagedData (object managedObj) {}
+    public virtual void CleanUpNativeData(nint pNativeData) {}
 }
 }

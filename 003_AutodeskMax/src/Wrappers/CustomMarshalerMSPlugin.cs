@@ -25,15 +25,15 @@ public class CustomMarshalerMSPlugin : System.Runtime.InteropServices.ICustomMar
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     if (instance == null)
       instance = new Autodesk.Max.Wrappers.CustomMarshalerMSPlugin();

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is ignored, and one shared instance serves every marshaled parameter.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance is null)
             {
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

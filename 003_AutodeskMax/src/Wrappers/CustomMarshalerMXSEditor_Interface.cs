@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// The cookie string is unused, and a single lazily created instance is returned every
         /// time.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance is null)
             {
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

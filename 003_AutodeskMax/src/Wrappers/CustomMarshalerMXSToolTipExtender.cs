@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie string is ignored, and all parameters share one lazily created instance.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance is null)
             {
@@ -37,11 +37,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerMXS_Editor_Interface : ICustomMarshaler
     {
         static CustomMarshalerMXS_Editor_Interface instance;
-        public static ICustomMarshaler GetInstance(string A_0) => CustomMarshalerMXS_Editor_Interface.instance ?? (CustomMarshalerMXS_Editor_Interface.instance = new CustomMarshalerMXS_Editor_Interface());
+        public static ICustomMarshaler GetInstance(string cookie) => CustomMarshalerMXS_Editor_Interface.instance ?? (CustomMarshalerMXS_Editor_Interface.instance = new CustomMarshalerMXS_Editor_Interface());
         /// <summary>
         /// Null goes to IntPtr.Zero; a non-null argument must implement IMXS_Editor_Interface or
         /// the cast throws.
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing is allocated while marshaling, so both cleanup hooks do nothing.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) { }
-        public virtual void CleanUpNativeData(System.IntPtr A_0) { }
+        public virtual void CleanUpManagedData(object managedObj) { }
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }
     }
 }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerMXS_Exit_ValueLocal_Scope : ICustomMarshaler
     {
         static CustomMarshalerMXS_Exit_ValueLocal_Scope instance;
-        public static ICustomMarshaler GetInstance(string A_0) => CustomMarshalerMXS_Exit_ValueLocal_Scope.instance ?? (CustomMarshalerMXS_Exit_ValueLocal_Scope.instance = new CustomMarshalerMXS_Exit_ValueLocal_Scope());
+        public static ICustomMarshaler GetInstance(string cookie) => CustomMarshalerMXS_Exit_ValueLocal_Scope.instance ?? (CustomMarshalerMXS_Exit_ValueLocal_Scope.instance = new CustomMarshalerMXS_Exit_ValueLocal_Scope());
         /// <summary>
         /// Null gives IntPtr.Zero; otherwise managed must be an IMXS_Exit_ValueLocal_Scope whose
         /// Implementation holds the native pointer.
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Conversion allocates nothing, so cleanup is empty.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) { }
-        public virtual void CleanUpNativeData(System.IntPtr A_0) { }
+        public virtual void CleanUpManagedData(object managedObj) { }
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }
     }
 }

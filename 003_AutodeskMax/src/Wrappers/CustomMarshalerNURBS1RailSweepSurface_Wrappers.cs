@@ -231,7 +231,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNURBS1RailSweepSurface : ICustomMarshaler {
         static CustomMarshalerNURBS1RailSweepSurface instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             return instance ??= new CustomMarshalerNURBS1RailSweepSurface();
         }
@@ -253,11 +253,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// The runtime passes the marshal cookie here; it is ignored, so every call shares one
         /// instance.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -52,11 +52,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual int GetNativeDataSize() => 8;
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNoteKeyClipObject : ICustomMarshaler {
         static CustomMarshalerNoteKeyClipObject instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // The cookie argument is ignored. One shared instance is created on the first request
             // and reused after that.
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNotifyCollapseEnumProc : ICustomMarshaler {
         static CustomMarshalerNotifyCollapseEnumProc instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             return instance ??= new CustomMarshalerNotifyCollapseEnumProc();
         }
@@ -94,11 +94,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

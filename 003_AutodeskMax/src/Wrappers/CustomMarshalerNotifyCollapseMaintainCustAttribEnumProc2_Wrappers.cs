@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNotifyCollapseMaintainCustAttribEnumProc2 : ICustomMarshaler {
         static CustomMarshalerNotifyCollapseMaintainCustAttribEnumProc2 instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // The string cookie passed by the runtime is ignored. Every use of this marshaler
             // shares one instance.
@@ -93,11 +93,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

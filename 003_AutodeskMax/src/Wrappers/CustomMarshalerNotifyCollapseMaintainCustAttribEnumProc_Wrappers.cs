@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNotifyCollapseMaintainCustAttribEnumProc : ICustomMarshaler {
         static CustomMarshalerNotifyCollapseMaintainCustAttribEnumProc instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             return instance ??= new CustomMarshalerNotifyCollapseMaintainCustAttribEnumProc();
         }
@@ -94,11 +94,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNumList : ICustomMarshaler {
         static CustomMarshalerNumList instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             return instance ??= new CustomMarshalerNumList();
         }
@@ -116,11 +116,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

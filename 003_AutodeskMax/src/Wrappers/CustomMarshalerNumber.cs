@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerNumber : ICustomMarshaler {
         static CustomMarshalerNumber instance;
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // The first call creates the instance. Later calls reuse it, whatever cookie is
             // passed.
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

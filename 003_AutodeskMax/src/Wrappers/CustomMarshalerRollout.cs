@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
         /// The runtime calls this with the marshal cookie, which is ignored. One lazily created
         /// instance then serves every call.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Marshaling allocates nothing, so both cleanup hooks have nothing to release.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie argument is ignored. Every call after the first returns the same marshaler.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -58,11 +58,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

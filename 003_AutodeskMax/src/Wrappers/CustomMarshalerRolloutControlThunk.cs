@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is ignored. The first call creates the instance, and later calls reuse it.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Neither direction allocates memory, so there is nothing to clean up.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
         /// The runtime passes a cookie, which is ignored. One instance is created lazily and
         /// shared.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing is allocated during marshaling, so both cleanup methods are empty.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

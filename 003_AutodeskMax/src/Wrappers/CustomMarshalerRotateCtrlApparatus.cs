@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is ignored. The first call creates the marshaler, and later calls reuse it.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing is allocated when marshaling, so both cleanup hooks are empty.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie argument is ignored. All callers share one lazily created marshaler.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Marshaling allocates nothing, so cleanup has nothing to do.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         /// Lazy singleton with no locking, so two threads racing here can each create an instance.
         /// That does no harm, since the marshaler keeps no state.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -48,11 +48,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// No cleanup is done because the conversions allocate nothing that needs freeing.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
         

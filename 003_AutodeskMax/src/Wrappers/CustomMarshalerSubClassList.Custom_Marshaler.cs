@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerSubClassList : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalerSubClassList instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -36,11 +36,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerToolItem instance;
 
-    public static ICustomMarshaler GetInstance(string A_0)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null) {
           instance = new CustomMarshalerToolItem();
@@ -37,10 +37,10 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {}
 
-    public virtual void CleanUpNativeData(IntPtr A_0)
+    public virtual void CleanUpNativeData(IntPtr pNativeData)
     {}
   }
   #endregion

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers {
         /// Interop calls this to obtain the marshaler. The cookie argument is ignored, and one
         /// shared instance is created on first use and then reused.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerUTF8Str();
             }
@@ -59,13 +59,13 @@ namespace Autodesk.Max.Wrappers {
         /// Nothing to release: marshaling to native allocates nothing, and wrappers created from
         /// native pointers do not own their objects.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
         /// <summary>
         /// No native data is allocated during marshaling, so there is nothing to free here.
         /// </summary>
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerUVGen instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerUVGen();
             }
@@ -110,10 +110,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerUVVertSet instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerUVVertSet();
             }
@@ -158,10 +158,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerUVWMapper instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerUVWMapper();
             }
@@ -206,10 +206,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerUVWMapperDesc instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerUVWMapperDesc();
             }
@@ -334,10 +334,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValue instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValue();
             }
@@ -382,10 +382,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueConverter instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueConverter();
             }
@@ -466,10 +466,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueHolder instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueHolder();
             }
@@ -549,10 +549,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueHolderClass instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueHolderClass();
             }
@@ -647,10 +647,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueHolderMember instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueHolderMember();
             }
@@ -695,10 +695,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -837,7 +837,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueLoader instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueLoader();
             }
@@ -870,10 +870,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -885,7 +885,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueLoadCallback instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueLoadCallback();
             }
@@ -918,10 +918,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     
@@ -983,7 +983,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerValueLoadPLCB instance;
         
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if ((instance == null)) {
                 instance = new CustomMarshalerValueLoadPLCB();
             }
@@ -1016,10 +1016,10 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) {
         }
     }
     

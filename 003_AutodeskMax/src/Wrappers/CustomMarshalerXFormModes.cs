@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing to clean up, since neither direction allocates or takes ownership.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is unused; one shared instance serves every call site.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -44,11 +44,11 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

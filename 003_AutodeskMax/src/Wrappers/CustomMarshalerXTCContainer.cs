@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Lazily creates one shared instance; the cookie is ignored.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

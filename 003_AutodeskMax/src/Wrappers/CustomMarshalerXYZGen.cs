@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie string is never read; one instance is reused.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -45,11 +45,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Empty because marshaling allocates nothing.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // The first call creates the shared instance.
             if (instance == null)
@@ -41,11 +41,11 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

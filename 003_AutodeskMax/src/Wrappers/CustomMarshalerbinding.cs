@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// A single instance is shared; the cookie is ignored.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalersrc_info : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalersrc_info instance;
-        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             // Lazy creation without a lock, so two threads racing here may each build an instance;
             // both are stateless, so either one serves.
@@ -37,10 +37,10 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing to clean up because neither direction allocates or copies data.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalertooltabentry : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalertooltabentry instance;
-        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -70,10 +70,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalervector : System.Runtime.InteropServices.ICustomMarshaler
     {
         private static CustomMarshalervector instance;
-        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static unsafe System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -103,10 +103,10 @@ namespace Autodesk.Max.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }

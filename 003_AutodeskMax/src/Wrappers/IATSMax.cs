@@ -39,7 +39,7 @@ public partial class IATSMax : FPStaticInterface, IUnmanagedContainerIATSMax, Au
 /// </summary>
 public class CustomMarshalerIATSMax : ICustomMarshaler {
   private static CustomMarshalerIATSMax instance;
-  public static ICustomMarshaler GetInstance(string A_0) {
+  public static ICustomMarshaler GetInstance(string cookie) {
     // Lazy singleton with no lock; concurrent first calls may build two instances, which is
     // harmless because the class keeps no state.
     if ((instance == default)) {
@@ -72,8 +72,8 @@ public class CustomMarshalerIATSMax : ICustomMarshaler {
   /// <summary>
   /// Nothing to release: only raw pointers cross the boundary and nothing is allocated for them.
   /// </summary>
-  public virtual void CleanUpManagedData(object A_0) {}
+  public virtual void CleanUpManagedData(object managedObj) {}
   
-  public virtual void CleanUpNativeData(IntPtr A_0) {}
+  public virtual void CleanUpNativeData(IntPtr pNativeData) {}
 }
 }

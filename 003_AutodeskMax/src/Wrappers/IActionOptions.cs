@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerIActionOptions instance;
 
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if(instance == null)
 				instance = new CustomMarshalerIActionOptions();
@@ -61,9 +61,9 @@ namespace Autodesk.Max.Wrappers
 		/// No cleanup is needed: the native side gets an existing pointer and the managed side gets
 		/// a non-owning wrapper.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0){}
+		public virtual void CleanUpManagedData(object managedObj){}
 
-		public virtual void CleanUpNativeData(System.IntPtr A_0){}
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData){}
 	}
 	#pragma warning restore 108
 	#pragma warning restore 114

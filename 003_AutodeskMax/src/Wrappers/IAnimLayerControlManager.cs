@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         /// The cookie argument is ignored; every caller shares one lazily created marshaler, and
         /// concurrent first calls may each create one.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
             return new global::Autodesk.Max.Wrappers.IAnimLayerControlManager((global::IAnimLayerControlManager*)(@unmanaged).ToPointer(), false);
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
         /// Nothing is freed: the pointer handed out was borrowed from a wrapper, not allocated
         /// here.
         /// </summary>
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
 			
         }

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// One shared marshaler instance for all call sites; the cookie is unused.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -76,14 +76,14 @@ namespace Autodesk.Max.Wrappers
             return new global::Autodesk.Max.Wrappers.IAnimTrack((global::IAnimTrack*)(@unmanaged).ToPointer(), false);
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
         /// <summary>
         /// Empty because native data is only borrowed, never allocated by this marshaler.
         /// </summary>
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
 			
         }

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Lazily creates the single marshaler; the cookie string has no effect.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {
@@ -81,14 +81,14 @@ namespace Autodesk.Max.Wrappers
             return new global::Autodesk.Max.Wrappers.IAreaShadowType((global::IAreaShadowType*)(@unmanaged).ToPointer(), false);
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
         /// <summary>
         /// No cleanup is needed since the pointer belongs to the wrapped object.
         /// </summary>
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
 			
         }

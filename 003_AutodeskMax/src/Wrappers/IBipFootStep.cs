@@ -113,15 +113,15 @@ namespace Autodesk.Max.Wrappers
         {
         }
 
-        unsafe public virtual void CleanUpManagedData(object A_0)
+        unsafe public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        unsafe public virtual void CleanUpNativeData(IntPtr A_0)
+        unsafe public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
 
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

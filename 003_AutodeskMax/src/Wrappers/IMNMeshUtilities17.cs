@@ -43,9 +43,9 @@ namespace Autodesk.Max.Wrappers
         private static global::Autodesk.Max.Wrappers.CustomMarshalerIMNMeshUtilities17 instance;
         
         /// <summary>
-        /// The cookie A_0 is ignored. One instance is created on first use and then reused.
+        /// The cookie is ignored. One instance is created on first use and then reused.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -88,11 +88,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
         {
         }
     }

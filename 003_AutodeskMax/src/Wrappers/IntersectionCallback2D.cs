@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie argument is ignored; every call returns the one cached marshaler.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if(instance == null)
 				instance = new CustomMarshalerIntersectionCallback2D();
@@ -91,9 +91,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual int GetNativeDataSize(){return 8;}
 
-		public virtual void CleanUpManagedData(object A_0){}
+		public virtual void CleanUpManagedData(object managedObj){}
 
-		public virtual void CleanUpNativeData(System.IntPtr A_0){}
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData){}
 	}
 	#pragma warning restore 108
 	#pragma warning restore 114

@@ -47,15 +47,15 @@ public class CustomMarshalerMSModifierXtnd : System.Runtime.InteropServices.ICus
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     // Lazy singleton without locking; a race can build two instances, which is harmless because
     // the marshaler holds no state.

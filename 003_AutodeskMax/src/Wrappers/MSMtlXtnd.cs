@@ -47,15 +47,15 @@ public class CustomMarshalerMSMtlXtnd : System.Runtime.InteropServices.ICustomMa
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     // Unsynchronised lazy creation; a duplicate instance is harmless because the marshaler is
     // stateless.

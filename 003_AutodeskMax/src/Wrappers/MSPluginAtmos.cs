@@ -47,15 +47,15 @@ public class CustomMarshalerMSPluginAtmos : System.Runtime.InteropServices.ICust
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     // Lazy and unlocked; a race only costs one extra stateless instance.
     if (instance == null)

@@ -50,15 +50,15 @@ public class CustomMarshalerMSPluginCamera : System.Runtime.InteropServices.ICus
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     // Unsynchronised singleton; harmless because the marshaler keeps no state.
     if (instance == null)

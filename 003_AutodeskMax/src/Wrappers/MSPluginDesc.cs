@@ -245,15 +245,15 @@ public class CustomMarshalerMSPluginDesc : System.Runtime.InteropServices.ICusto
     return 8;
   }
 
-  public virtual void CleanUpManagedData(object A_0)
+  public virtual void CleanUpManagedData(object managedObj)
   {
   }
 
-  public virtual void CleanUpNativeData(System.IntPtr A_0)
+  public virtual void CleanUpNativeData(System.IntPtr pNativeData)
   {
   }
 
-  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+  public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
   {
     // Unlocked lazy singleton; a duplicate instance is harmless.
     if (instance == null)

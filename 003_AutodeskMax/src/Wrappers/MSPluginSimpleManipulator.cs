@@ -235,7 +235,7 @@ namespace Autodesk.Max.Wrappers
 		/// The cookie argument is ignored. One lazily created instance serves every marshalling
 		/// site.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 		
 			if (instance == null)
@@ -280,10 +280,10 @@ namespace Autodesk.Max.Wrappers
 		/// Nothing to release. MarshalManagedToNative allocates no native memory and only hands
 		/// over an existing address.
 		/// </summary>
-		public virtual void CleanUpManagedData(System.Object A_0)
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

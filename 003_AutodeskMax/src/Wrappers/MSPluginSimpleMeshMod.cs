@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored, and one shared instance is created on first use.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 		
 			if (instance == null)
@@ -79,10 +79,10 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		public virtual void CleanUpManagedData(System.Object A_0)
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

@@ -233,7 +233,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie argument is unused; every caller shares one lazily created instance.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 		
 			if (instance == null)
@@ -277,10 +277,10 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Nothing is freed here, because marshalling allocates no native memory.
 		/// </summary>
-		public virtual void CleanUpManagedData(System.Object A_0)
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

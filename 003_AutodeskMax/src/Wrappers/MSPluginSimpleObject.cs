@@ -121,7 +121,7 @@ namespace Autodesk.Max.Wrappers
 		/// The runtime calls this factory with a cookie, which is ignored here. The single instance
 		/// is created lazily without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSPluginSimpleObject();
@@ -155,10 +155,10 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Nothing is freed: marshalling allocates nothing and the wrappers it creates never own.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
 		/// The cookie argument is ignored. The shared instance is created on first use with no
 		/// locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSPluginSimpleSpline();
@@ -153,10 +153,10 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Nothing is allocated during marshalling, so there is nothing to release.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored. The instance is created lazily, without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSPluginTexmap();
@@ -150,10 +150,10 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Marshalling allocates nothing, so both cleanup hooks do nothing.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

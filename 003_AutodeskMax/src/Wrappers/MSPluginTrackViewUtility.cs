@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored. The single instance is created on first call without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSPluginTrackViewUtility();
@@ -151,10 +151,10 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Nothing is allocated while marshalling, so nothing is cleaned up.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
 	public unsafe class CustomMarshalerMSPluginValueMigrator : ICustomMarshaler
 	{
 		static CustomMarshalerMSPluginValueMigrator instance;
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSPluginValueMigrator();
@@ -69,10 +69,10 @@ namespace Autodesk.Max.Wrappers
 			// 8 is a 64-bit pointer's size.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 	public unsafe class CustomMarshalerMSSimpleManipulatorXtnd : ICustomMarshaler
 	{
 		static CustomMarshalerMSSimpleManipulatorXtnd instance;
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSSimpleManipulatorXtnd();
@@ -57,10 +57,10 @@ namespace Autodesk.Max.Wrappers
 			// 8 is a 64-bit pointer's size, regardless of IntPtr.Size.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

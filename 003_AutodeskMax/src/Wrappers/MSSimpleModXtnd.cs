@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 	public unsafe class CustomMarshalerMSSimpleModXtnd : ICustomMarshaler
 	{
 		static CustomMarshalerMSSimpleModXtnd instance;
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMSSimpleModXtnd();
@@ -55,10 +55,10 @@ namespace Autodesk.Max.Wrappers
 			// Fixed at 8, a 64-bit pointer's size.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerMXSEditor_Interface3 : ICustomMarshaler
     {
         static CustomMarshalerMXSEditor_Interface3 instance;
-        public static ICustomMarshaler GetInstance(string A_0) => CustomMarshalerMXSEditor_Interface3.instance ?? (CustomMarshalerMXSEditor_Interface3.instance = new CustomMarshalerMXSEditor_Interface3());
+        public static ICustomMarshaler GetInstance(string cookie) => CustomMarshalerMXSEditor_Interface3.instance ?? (CustomMarshalerMXSEditor_Interface3.instance = new CustomMarshalerMXSEditor_Interface3());
         /// <summary>
         /// Null becomes IntPtr.Zero; anything else must be an IMXSEditor_Interface3 or the cast
         /// throws.
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         /// Eight bytes is one 64-bit pointer.
         /// </summary>
         public virtual int GetNativeDataSize() => 8;
-        public virtual void CleanUpManagedData(object A_0) { }
-        public virtual void CleanUpNativeData(System.IntPtr A_0) { }
+        public virtual void CleanUpManagedData(object managedObj) { }
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }
     }
 }

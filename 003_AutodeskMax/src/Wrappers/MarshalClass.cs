@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
 		/// The cookie string is ignored, and the lazy check has no lock, so concurrent first calls
 		/// may each create an instance; the type holds no state, so any of them serves.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance==null) {
 				instance=new CustomMarshalerIDXDataBridge();
 			}
@@ -49,9 +49,9 @@ namespace Autodesk.Max.Wrappers {
 		/// Empty because no per-call data is allocated; wrappers never own the pointers they hand
 		/// over or receive.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0) {
+		public virtual void CleanUpManagedData(object managedObj) {
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0) {
+		public virtual void CleanUpNativeData(IntPtr pNativeData) {
 		}
 	}
 	public partial class IDXShaderManagerInterface:FPStaticInterface,IUnmanagedContainerIDXShaderManagerInterface,Autodesk.Max.IIDXShaderManagerInterface {
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers {
 	/// </summary>
 	public class CustomMarshalerIDXShaderManagerInterface:ICustomMarshaler {
 		private static CustomMarshalerIDXShaderManagerInterface instance;
-		public static ICustomMarshaler GetInstance(string A_0) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance==null) {
 				instance=new CustomMarshalerIDXShaderManagerInterface();
 			}
@@ -108,9 +108,9 @@ namespace Autodesk.Max.Wrappers {
 		public virtual int GetNativeDataSize() {
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0) {
+		public virtual void CleanUpManagedData(object managedObj) {
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0) {
+		public virtual void CleanUpNativeData(IntPtr pNativeData) {
 		}
 	}
 	public partial class IPipelineClient:BaseInterface,IUnmanagedContainerIPipelineClient,Autodesk.Max.IIPipelineClient {

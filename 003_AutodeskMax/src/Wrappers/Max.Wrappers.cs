@@ -10,7 +10,7 @@ public class CustomMarshalerIKSolver: global::System.Runtime.InteropServices.ICu
 	private static CustomMarshalerIKSolver instance;
 
 
-	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+	public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -55,11 +55,11 @@ public class CustomMarshalerIKSolver: global::System.Runtime.InteropServices.ICu
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(global::System.IntPtr A_0)
+	public virtual void CleanUpNativeData(global::System.IntPtr pNativeData)
 	{
 	}
 

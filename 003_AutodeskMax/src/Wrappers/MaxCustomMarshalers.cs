@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
         
         private static CustomMarshalerCallStackOverflowException instance;
         
-        public static ICustomMarshaler GetInstance(string A_0) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             // Lazy creation without locking, so two threads may each build an instance; the
             // marshaler holds no state, so either works.
             if ((instance == null)) {
@@ -97,10 +97,10 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Nothing is allocated during marshaling, so there is nothing to clean up.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
         
-        public virtual void CleanUpNativeData(IntPtr A_0) {
+        public virtual void CleanUpNativeData(IntPtr pNativeData) {
         }
     }
 }

@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerMeshAccess : System.Runtime.InteropServices.ICustomMarshaler
     {
         static private CustomMarshalerMeshAccess instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerMeshAccess();
@@ -192,10 +192,10 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Marshaling allocates nothing, so there is nothing to clean up on either side.
         /// </summary>
-        virtual public void CleanUpManagedData(object A_0)
+        virtual public void CleanUpManagedData(object managedObj)
         {
         }
-        virtual public void CleanUpNativeData(IntPtr A_0)
+        virtual public void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -196,7 +196,7 @@ namespace Autodesk.Max.Wrappers
     public class CustomMarshalerMeshCapper : System.Runtime.InteropServices.ICustomMarshaler
     {
         static private CustomMarshalerMeshCapper instance;
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerMeshCapper();
@@ -229,10 +229,10 @@ namespace Autodesk.Max.Wrappers
             // Eight bytes, the size of one pointer in a 64-bit process.
             return 8;
         }
-        virtual public void CleanUpManagedData(object A_0)
+        virtual public void CleanUpManagedData(object managedObj)
         {
         }
-        virtual public void CleanUpNativeData(IntPtr A_0)
+        virtual public void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
         
         private static CustomMarshalerAssetEnumCallback instance;
         
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // The singleton is created lazily without a lock, so concurrent first calls may each
             // build an instance; the marshaler holds no state, so either one works.
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         /// Nothing is freed here because the pointer belongs to the native object, not to the
         /// marshaler.
         /// </summary>
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
         
         private static CustomMarshalerAssignToConstError instance;
         
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -138,11 +138,11 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers {
         /// One shared instance serves every call; the cookie argument is ignored, and the unlocked
         /// check can create duplicates under concurrent first calls.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0) {
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
             if (instance == null) {
                 instance = new global::Autodesk.Max.Wrappers.CustomMarshalerShallowString();
             }
@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers {
         public virtual int GetNativeDataSize() {
             return 4 + 4;
         }
-        public virtual void CleanUpManagedData(object A_0) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
-        public virtual void CleanUpNativeData(global::System.IntPtr A_0) {
+        public virtual void CleanUpNativeData(global::System.IntPtr pNativeData) {
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerToolLocalThunk instance;
 
-    public static ICustomMarshaler GetInstance(string A_0)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null) {
           instance = new CustomMarshalerToolLocalThunk();
@@ -69,10 +69,10 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {}
 
-    public virtual void CleanUpNativeData(IntPtr A_0)
+    public virtual void CleanUpNativeData(IntPtr pNativeData)
     {}
   }
   #endregion

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerToolOtherItem instance;
 
-    public static ICustomMarshaler GetInstance(string A_0)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null) {
           instance = new CustomMarshalerToolOtherItem();
@@ -108,10 +108,10 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {}
 
-    public virtual void CleanUpNativeData(IntPtr A_0)
+    public virtual void CleanUpNativeData(IntPtr pNativeData)
     {}
   }
   #endregion

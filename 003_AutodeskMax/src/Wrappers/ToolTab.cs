@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerToolTab instance;
 
-    public static ICustomMarshaler GetInstance(string A_0)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null) {
           instance = new CustomMarshalerToolTab();
@@ -102,10 +102,10 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {}
 
-    public virtual void CleanUpNativeData(IntPtr A_0)
+    public virtual void CleanUpNativeData(IntPtr pNativeData)
     {}
   }
   #endregion

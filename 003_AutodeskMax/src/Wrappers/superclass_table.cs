@@ -157,7 +157,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored; one shared instance serves every marshaled call.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalersuperclass_table();
@@ -186,13 +186,13 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpManagedData(System.Object A_0)
+		/// <param name="managedObj">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpManagedData(System.Object managedObj)
 		{
 		}
 		
-		/// <param name="A_0">Cleanup for supertype, unneeded for structs/</param>
-		public virtual void CleanUpNativeData(System.IntPtr A_0)
+		/// <param name="pNativeData">Cleanup for supertype, unneeded for structs/</param>
+		public virtual void CleanUpNativeData(System.IntPtr pNativeData)
 		{
 		}
 	}

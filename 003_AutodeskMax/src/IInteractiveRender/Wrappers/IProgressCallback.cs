@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
         /// The cookie argument is ignored; every call shares one lazily created marshaler. The null
         /// check is not locked, so concurrent first calls may each create an instance.
         /// </summary>
-        public static ICustomMarshaler GetInstance(string A_0)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance) == (null))
             {
@@ -82,11 +82,11 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
 
-        public virtual void CleanUpNativeData(IntPtr A_0)
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
         {
         }
     }

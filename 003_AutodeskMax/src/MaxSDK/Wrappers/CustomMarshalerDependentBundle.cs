@@ -15,7 +15,7 @@ public class CustomMarshalerDependentBundle : ICustomMarshaler
 	/// <summary>
 	/// The marshaler is lazily created and shared, and the cookie argument is unused.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -45,11 +45,11 @@ public class CustomMarshalerDependentBundle : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

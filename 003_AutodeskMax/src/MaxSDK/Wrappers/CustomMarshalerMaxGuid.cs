@@ -14,7 +14,7 @@ public class CustomMarshalerMaxGuid : ICustomMarshaler
 	/// <summary>
 	/// One shared stateless instance is kept, and the cookie string is not consulted.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -44,11 +44,11 @@ public class CustomMarshalerMaxGuid : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

@@ -16,7 +16,7 @@ public class CustomMarshalerSharedMesh : ICustomMarshaler
 	/// The cookie string is ignored. The lazy check is not locked, so concurrent first calls may
 	/// each build an instance, which is harmless because the marshaler holds no state.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -47,11 +47,11 @@ public class CustomMarshalerSharedMesh : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

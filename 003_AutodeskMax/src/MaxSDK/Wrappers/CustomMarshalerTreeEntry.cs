@@ -15,7 +15,7 @@ public class CustomMarshalerTreeEntry : ICustomMarshaler
 	/// <summary>
 	/// The cookie is ignored, and there is one shared stateless instance.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -46,11 +46,11 @@ public class CustomMarshalerTreeEntry : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// The cookie is ignored; one lazily created instance serves every call.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -41,10 +41,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Pointer size for 64-bit.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -53,7 +53,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// The cookie argument is ignored. The lazy singleton is not locked, so racing threads may each
     /// create one, which is harmless since the class holds no state.
     /// </summary>
-    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if(instance == null)
       {
@@ -88,12 +88,12 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// <summary>
     /// Nothing is allocated during marshaling, so there is nothing to release.
     /// </summary>
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {
       // Nothing to do
     }
     
-    public virtual void CleanUpNativeData(nint A_0)
+    public virtual void CleanUpNativeData(nint pNativeData)
     {
       // Nothing to do
     }

@@ -421,7 +421,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   {
     static CustomMarshalerIHairModifier instance;
     
-    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if(instance == null)
       {
@@ -455,12 +455,12 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       return 8;
     }
     
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {
       // Nothing to do
     }
     
-    public virtual void CleanUpNativeData(nint A_0)
+    public virtual void CleanUpNativeData(nint pNativeData)
     {
       // Nothing to do
     }

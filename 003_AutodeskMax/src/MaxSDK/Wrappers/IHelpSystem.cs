@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// The cookie string is ignored. The unsynchronized lazy init can create duplicates under a
     /// race, which does no harm for a stateless marshaler.
     /// </summary>
-    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if(instance == null)
       {
@@ -82,12 +82,12 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       return 8;
     }
     
-    public virtual void CleanUpManagedData(object A_0)
+    public virtual void CleanUpManagedData(object managedObj)
     {
       // Nothing to do
     }
     
-    public virtual void CleanUpNativeData(nint A_0)
+    public virtual void CleanUpNativeData(nint pNativeData)
     {
       // Nothing to do
     }

@@ -122,10 +122,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             // Pointer size in a 64-bit process.
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -152,10 +152,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }
@@ -181,10 +181,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

@@ -173,7 +173,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// The cookie argument is ignored; one shared instance serves every marshaling site,
 		/// created lazily without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -204,10 +204,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Size of a pointer on a 64-bit process.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -140,7 +140,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// The cookie is ignored and the instance is created lazily with no lock, so concurrent
 		/// first calls may build more than one.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -171,10 +171,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Pointer size for 64-bit.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -92,7 +92,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// One shared marshaler regardless of the cookie.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -123,10 +123,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// 64-bit pointer size.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

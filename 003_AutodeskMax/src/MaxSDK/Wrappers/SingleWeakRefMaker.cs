@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// The cookie is ignored; one instance is created lazily without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -95,10 +95,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Pointer size for 64-bit processes.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// The cookie is ignored; the single instance is built lazily with no lock.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -68,10 +68,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// 64-bit pointer size.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

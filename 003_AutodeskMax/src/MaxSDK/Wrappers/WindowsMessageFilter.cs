@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		/// <summary>
 		/// The cookie is ignored; the instance is lazily created without locking.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -119,10 +119,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Pointer size for 64-bit.
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -283,9 +283,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       // Lazy creation. The cookie argument is ignored, so all callers get the same instance.
       if (instance == null)
@@ -482,9 +482,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
       {
@@ -548,9 +548,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
       {
@@ -664,9 +664,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
       {
@@ -757,9 +757,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
       {
@@ -959,9 +959,9 @@ namespace Autodesk.Max.Wrappers {
 
     /// <summary>Returns an instance of the <c>IMarshaler</c> implementation.</summary>
     /// <remarks>This method is public because it needs to be accessible from a <c>MarshalAs</c> attribute.</remarks>
-    /// <param name="A_0">Cookie generally not used for anything.</param>
+    /// <param name="cookie">Cookie generally not used for anything.</param>
     /// <returns>Instance implementing the marshaler.</returns>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
     {
       if (instance == null)
       {

@@ -30,10 +30,10 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers
             // Pointer size in a 64-bit process.
             return 8;
         }
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
-        public virtual void CleanUpNativeData(nint A_0)
+        public virtual void CleanUpNativeData(nint pNativeData)
         {
         }
     }

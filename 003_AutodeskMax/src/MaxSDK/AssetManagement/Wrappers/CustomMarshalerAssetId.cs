@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
         /// <summary>
         /// The cookie string is unused, and every call shares a single stateless instance.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
         /// is not locked, so two racing first calls may each build one, which is harmless because
         /// the marshaler holds no state.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

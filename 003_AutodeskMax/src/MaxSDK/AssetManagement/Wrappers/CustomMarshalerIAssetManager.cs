@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
         /// The cookie is ignored and one shared instance is returned. The lazy creation is not
         /// synchronized, but a duplicate instance does no harm because the marshaler is stateless.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

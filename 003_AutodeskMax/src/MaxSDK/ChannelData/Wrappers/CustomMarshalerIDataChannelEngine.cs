@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         /// The cookie is ignored and one shared stateless instance is returned. The first-call race
         /// is harmless.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

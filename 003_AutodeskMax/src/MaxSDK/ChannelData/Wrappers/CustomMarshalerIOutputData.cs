@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         /// <summary>
         /// The cookie is unused, and one stateless instance is shared by every call.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

@@ -14,7 +14,7 @@ public class CustomMarshalerIColorEngine : ICustomMarshaler
 	/// <summary>
 	/// A single shared instance is used, and the cookie is ignored.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -44,11 +44,11 @@ public class CustomMarshalerIColorEngine : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

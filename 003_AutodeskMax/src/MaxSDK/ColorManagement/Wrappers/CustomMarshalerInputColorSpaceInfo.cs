@@ -15,7 +15,7 @@ public class CustomMarshalerInputColorSpaceInfo : ICustomMarshaler
 	/// <summary>
 	/// One lazily created, stateless instance is used for every cookie.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(string A_0)
+	public static ICustomMarshaler GetInstance(string cookie)
 	{
 		if (instance == null)
 		{
@@ -46,11 +46,11 @@ public class CustomMarshalerInputColorSpaceInfo : ICustomMarshaler
 		return 8;
 	}
 
-	public virtual void CleanUpManagedData(object A_0)
+	public virtual void CleanUpManagedData(object managedObj)
 	{
 	}
 
-	public virtual void CleanUpNativeData(IntPtr A_0)
+	public virtual void CleanUpNativeData(IntPtr pNativeData)
 	{
 	}
 }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         /// The cookie string is ignored. One stateless instance is created lazily and shared, and
         /// an unsynchronized first call does no harm.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         /// The cookie is ignored. One shared instance serves every call, and a duplicate created by
         /// racing first calls is harmless.
         /// </summary>
-        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
             {

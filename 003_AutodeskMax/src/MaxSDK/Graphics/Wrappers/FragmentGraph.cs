@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// <summary>
 		/// The lazy singleton is created without locking. Any duplicate instances are stateless.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerFragment();
@@ -54,10 +54,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}
@@ -147,7 +147,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	public class CustomMarshalerFragmentGraph : ICustomMarshaler
 	{
 		private static CustomMarshalerFragmentGraph instance;
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerFragmentGraph();
@@ -182,10 +182,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// The cookie string is ignored. Every marshaling site shares one lazily created instance,
         /// and this marshaler keeps no state.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -61,11 +61,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// Nothing is allocated while marshaling; only existing pointers are handed over. Both
         /// cleanup hooks therefore have nothing to release.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -111,11 +111,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -128,7 +128,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -162,11 +162,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -179,7 +179,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -212,11 +212,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -229,7 +229,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -262,11 +262,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -309,7 +309,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -342,11 +342,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -398,7 +398,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -431,11 +431,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -469,7 +469,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -502,11 +502,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -625,7 +625,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -658,11 +658,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }
@@ -675,7 +675,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Shares a single instance regardless of the cookie.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -709,11 +709,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
         
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
         }
         
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
         }
     }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// concurrent first calls can each build an instance, which is harmless because the class
 		/// has no state.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerEffectHandle();
@@ -58,10 +58,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// <summary>
 		/// Nothing is allocated during marshaling, so there is nothing to clean up.
 		/// </summary>
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}
@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	public class CustomMarshalerEffectInstanceHandle : ICustomMarshaler
 	{
 		private static CustomMarshalerEffectInstanceHandle instance;
-		public static ICustomMarshaler GetInstance(string A_0)
+		public static ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerEffectInstanceHandle();
@@ -103,10 +103,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			return 8;
 		}
-		public virtual void CleanUpManagedData(object A_0)
+		public virtual void CleanUpManagedData(object managedObj)
 		{
 		}
-		public virtual void CleanUpNativeData(IntPtr A_0)
+		public virtual void CleanUpNativeData(IntPtr pNativeData)
 		{
 		}
 	}

@@ -144,7 +144,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// The cookie is ignored; the marshaler has no state, so duplicate instances from a race
         /// are harmless.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -181,12 +181,12 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }

@@ -143,7 +143,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         static CustomMarshalerICameraContainer instance = null;
 
         ///<exclude/>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerICameraContainer();
@@ -178,11 +178,11 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         }
 
         /// <exclude/>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {}
 
         /// <exclude/>
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {}
     }
 }

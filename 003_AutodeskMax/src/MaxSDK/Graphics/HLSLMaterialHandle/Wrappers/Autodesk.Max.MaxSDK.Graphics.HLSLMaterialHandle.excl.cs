@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
         /// The cookie is unused; lazy creation without a lock is harmless because there is no
         /// per-instance state.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -56,12 +56,12 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }

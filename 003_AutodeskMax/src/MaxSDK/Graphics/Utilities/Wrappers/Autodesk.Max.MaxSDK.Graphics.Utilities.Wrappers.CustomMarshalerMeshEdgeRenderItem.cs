@@ -17,7 +17,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// may build more than one instance, which is harmless because the marshaler holds no
         /// state.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -58,12 +58,12 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// <summary>
         /// Nothing to free because marshaling only hands pointers across and never copies data.
         /// </summary>
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }

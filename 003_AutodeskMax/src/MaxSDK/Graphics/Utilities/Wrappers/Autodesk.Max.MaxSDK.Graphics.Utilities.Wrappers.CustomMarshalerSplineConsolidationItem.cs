@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// The cookie is ignored, and the unlocked lazy init is acceptable only because the
         /// marshaler is stateless.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
@@ -62,7 +62,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// <summary>
         /// The pointer refers to an object that lives on; nothing was allocated for the call.
         /// </summary>
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// The cookie is unused; racing first calls at worst build two identical stateless
         /// instances.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// <summary>
         /// Nothing to release because no native memory is allocated during marshaling.
         /// </summary>
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         /// The cookie is ignored; the shared instance is stateless, so racing creation does no
         /// harm.
         /// </summary>
-        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
             if ((instance == null))
             {
@@ -53,12 +53,12 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(object A_0)
+        public virtual void CleanUpManagedData(object managedObj)
         {
             // No cleanup required
         }
 
-        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        public virtual void CleanUpNativeData(System.IntPtr pNativeData)
         {
             // No cleanup required
         }
