@@ -216,7 +216,7 @@ public partial class EnumerableIntArrayWrapper : IList<int>
     /// false.
     /// </summary>
     public virtual bool IsReadOnly { [return: MarshalAs (UnmanagedType.U1)] get => true; }
-    public virtual void Add(int A_0) {}
+    public virtual void Add(int item) {}
     public virtual void Clear() {}
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Contains(int value)
@@ -238,7 +238,7 @@ public partial class EnumerableIntArrayWrapper : IList<int>
     /// </summary>
     public virtual int Count { get => (int)size_; }
     [return: MarshalAs (UnmanagedType.U1)]
-    public virtual bool Remove(int A_0) { return false; }
+    public virtual bool Remove(int item) { return false; }
     /// <summary>
     /// First match wins. Returns -1 when absent or when Count is 0.
     /// </summary>
@@ -252,7 +252,7 @@ public partial class EnumerableIntArrayWrapper : IList<int>
 
         return -1;
     }
-    public virtual void Insert(int A_0, int A_1) {}
-    public virtual void RemoveAt(int A_0) {}
+    public virtual void Insert(int index, int item) {}
+    public virtual void RemoveAt(int index) {}
 }
 }

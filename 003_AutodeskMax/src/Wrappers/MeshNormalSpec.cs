@@ -458,7 +458,7 @@ public partial class Point3List : IList<IPoint3> {
 		return true;
 	}
 }
-	public virtual void Add(IPoint3 A_0){
+	public virtual void Add(IPoint3 item){
 	}
 	public virtual void Clear(){
 	}
@@ -485,7 +485,7 @@ public partial class Point3List : IList<IPoint3> {
 }
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	public virtual bool Remove(IPoint3 A_0){
+	public virtual bool Remove(IPoint3 item){
 		return false;
 	}
 	
@@ -505,9 +505,9 @@ public partial class Point3List : IList<IPoint3> {
 		}
 		return -1;
 	}
-	public virtual void Insert(int A_0,IPoint3 A_1){
+	public virtual void Insert(int index,IPoint3 item){
 	}
-	public virtual void RemoveAt(int A_0){
+	public virtual void RemoveAt(int index){
 	}
 }
 }
@@ -542,7 +542,7 @@ public partial class TVFaceList : IList<ITVFace> {
 		return true;
 	}
 }
-	public virtual void Add(ITVFace A_0){
+	public virtual void Add(ITVFace item){
 	}
 	public virtual void Clear(){
 	}
@@ -567,7 +567,7 @@ public partial class TVFaceList : IList<ITVFace> {
 }
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	public virtual bool Remove(ITVFace A_0){
+	public virtual bool Remove(ITVFace item){
 		return false;
 	}
 	
@@ -583,9 +583,9 @@ public partial class TVFaceList : IList<ITVFace> {
 		}
 		return -1;
 	}
-	public virtual void Insert(int A_0,ITVFace A_1){
+	public virtual void Insert(int index,ITVFace item){
 	}
-	public virtual void RemoveAt(int A_0){
+	public virtual void RemoveAt(int index){
 	}
 }
 }
@@ -620,7 +620,7 @@ public partial class FaceList : IList<IFace> {
 		return true;
 	}
 }
-	public virtual void Add(IFace A_0){
+	public virtual void Add(IFace item){
 	}
 	public virtual void Clear(){
 	}
@@ -645,7 +645,7 @@ public partial class FaceList : IList<IFace> {
 }
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	public virtual bool Remove(IFace A_0){
+	public virtual bool Remove(IFace item){
 		return false;
 	}
 	
@@ -661,9 +661,9 @@ public partial class FaceList : IList<IFace> {
 		}
 		return -1;
 	}
-	public virtual void Insert(int A_0,IFace A_1){
+	public virtual void Insert(int index,IFace item){
 	}
-	public virtual void RemoveAt(int A_0){
+	public virtual void RemoveAt(int index){
 	}
 }
 }
@@ -698,7 +698,7 @@ public partial class MeshMapList : IList<IMeshMap> {
 		return true;
 	}
 }
-	public virtual void Add(IMeshMap A_0){
+	public virtual void Add(IMeshMap item){
 	}
 	public virtual void Clear(){
 	}
@@ -723,7 +723,7 @@ public partial class MeshMapList : IList<IMeshMap> {
 }
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	public virtual bool Remove(IMeshMap A_0){
+	public virtual bool Remove(IMeshMap item){
 		return false;
 	}
 	
@@ -739,9 +739,9 @@ public partial class MeshMapList : IList<IMeshMap> {
 		}
 		return -1;
 	}
-	public virtual void Insert(int A_0,IMeshMap A_1){
+	public virtual void Insert(int index,IMeshMap item){
 	}
-	public virtual void RemoveAt(int A_0){
+	public virtual void RemoveAt(int index){
 	}
 }
 }
