@@ -237,8 +237,7 @@ namespace Autodesk.Max
                     [return: MarshalAs(UnmanagedType.U1)]
                     get
                     {
-                        bool flag = Module1.amuv();
-                        return flag;
+                        return Module1.amuv();
                     }
                 }
 
@@ -900,8 +899,7 @@ namespace Autodesk.Max
             [return: MarshalAs(UnmanagedType.U1)]
             public override bool ArrayPerformDeepCopy([MarshalAs(UnmanagedType.U1)] bool type)
             {
-                bool flag = Module1.aurp(type);
-                return flag;
+                return Module1.aurp(type);
             }
         }
 

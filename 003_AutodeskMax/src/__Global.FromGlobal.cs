@@ -1647,8 +1647,7 @@ namespace Autodesk.Max
 			[return: MarshalAs(UnmanagedType.U1)]
 			public override bool ArrayPerformDeepCopy([MarshalAs(UnmanagedType.U1)] bool type)
 			{
-			bool flag = Module1.aurp(type);
-			return flag;
+			return Module1.aurp(type);
 			}
 		}
 	}

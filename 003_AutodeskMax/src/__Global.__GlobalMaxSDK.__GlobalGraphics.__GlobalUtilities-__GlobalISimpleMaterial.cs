@@ -60,8 +60,7 @@ namespace Autodesk.Max
                         {
                             // A zero pointer from bjlo skips alwj, and arg0 becomes a null pointer
                             // instead.
-                            bool flag2 = intPtr != System.IntPtr.Zero;
-                            if (flag2)
+                            if (intPtr != System.IntPtr.Zero)
                             {
                                 arg0 = (global::MaxSDK.Graphics.AtomicRefCounter*)(global::Module1.alwj(((global::MaxSDK.Graphics.AtomicRefCounter*)(intPtr.ToPointer()))));
                             }
@@ -80,8 +79,7 @@ namespace Autodesk.Max
                             // so it is not leaked while the exception propagates. Moving this
                             // cleanup, or setting the flag earlier, would change when that
                             // happens.
-                            bool flag3 = !flag;
-                            if (flag3)
+                            if (!flag)
                             {
                                 global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), intPtr.ToPointer());
                             }

@@ -824,7 +824,7 @@ namespace Autodesk.Max
             {
                 // Representations 0 through 8, inclusive, count as Euler; for example 8 gives true
                 // and 9 gives false.
-                return (byte)(rep >= 0 && rep <= 8 ? 1 : 0) != 0;
+                return rep >= 0 && rep <= 8;
             }
 
             [return: MarshalAs(UnmanagedType.U1)]
@@ -832,14 +832,14 @@ namespace Autodesk.Max
             {
                 // Every value of 6 or more returns true. This overlaps Euler codes 6, 7 and 8, and
                 // it also makes 100, the quaternion code, count as repetitive.
-                return (byte)(rep >= 6 ? 1 : 0) != 0;
+                return rep >= 6;
             }
 
             [return: MarshalAs(UnmanagedType.U1)]
             public override bool IsQuat(int rep)
             {
                 // Only the exact value 100 is treated as a quaternion representation.
-                return (byte)(rep == 100 ? 1 : 0) != 0;
+                return rep == 100;
             }
 
             public override unsafe IRotationValue Marshal(System.IntPtr handle)

@@ -15,8 +15,7 @@ namespace Autodesk.Max.Wrappers
 	
 		public static ICustomMarshaler GetInstance(string cookie)
 		{
-			bool flag = CustomMarshalerCJobText.instance == null;
-			if (flag)
+			if (CustomMarshalerCJobText.instance == null)
 			{
 				CustomMarshalerCJobText.instance = new CustomMarshalerCJobText();
 			}
@@ -25,9 +24,8 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe virtual IntPtr MarshalManagedToNative(object @managed)
 		{
-			bool flag = @managed == null;
 			IntPtr result;
-			if (flag)
+			if (@managed == null)
 			{
 				result = IntPtr.Zero;
 			}
@@ -40,9 +38,8 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe virtual object MarshalNativeToManaged(IntPtr @unmanaged)
 		{
-			bool flag = @unmanaged == IntPtr.Zero;
 			object result;
-			if (flag)
+			if (@unmanaged == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -18,8 +18,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static ICustomMarshaler GetInstance(string cookie)
 		{
-			bool flag = CustomMarshalerCUIFrameMgr.instance == null;
-			if (flag)
+			if (CustomMarshalerCUIFrameMgr.instance == null)
 			{
 				CustomMarshalerCUIFrameMgr.instance = new CustomMarshalerCUIFrameMgr();
 			}
@@ -28,9 +27,8 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe virtual IntPtr MarshalManagedToNative(object @managed)
 		{
-			bool flag = @managed == null;
 			IntPtr result;
-			if (flag)
+			if (@managed == null)
 			{
 				result = IntPtr.Zero;
 			}
@@ -43,9 +41,8 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe virtual object MarshalNativeToManaged(IntPtr @unmanaged)
 		{
-			bool flag = @unmanaged == IntPtr.Zero;
 			object result;
-			if (flag)
+			if (@unmanaged == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -72,7 +72,7 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 	public virtual bool Equals(IGartarixTrueBlock other)
 	{
 		// Compares native pointers, so two wrappers around one native block are equal.
-		return other != null && (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+		return other != null && ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

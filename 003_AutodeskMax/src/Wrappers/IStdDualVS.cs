@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Accepts any vertex shader wrapper, not only IStdDualVS, and compares native addresses
 			// through its Implementation.
-			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}
 

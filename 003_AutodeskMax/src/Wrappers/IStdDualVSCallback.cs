@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality is a comparison of native addresses through the other object's
 			// Implementation; null is never equal.
-			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

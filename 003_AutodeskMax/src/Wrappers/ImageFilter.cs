@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Two wrappers around one native filter compare equal because both hold the same
 			// IntPtr.
-			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1u : 0u) != 0;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]

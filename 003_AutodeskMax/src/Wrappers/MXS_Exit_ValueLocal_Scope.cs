@@ -56,8 +56,7 @@ namespace Autodesk.Max.Wrappers
         [HandleProcessCorruptedStateExceptions]
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            bool flag = disposing;
-            if (flag)
+            if (disposing)
             {
                 // The finally makes the base Dispose run even when the native release throws.
                 try

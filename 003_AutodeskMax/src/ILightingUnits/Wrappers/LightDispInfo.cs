@@ -94,7 +94,7 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 			{
 				return false;
 			}
-			return (byte)((((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -25,12 +25,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     private unsafe void ReleaseUnmanaged()
     {
       // Nothing is released for a borrowed or null pointer.
-      bool flag1 = !this.owning_ || this.@unmanaged() == (void *) 0;
-      if (!flag1)
+      if (this.owning_ && this.@unmanaged() != (void *) 0)
       {
         px::AutoRestoreWorldMatrix *arg0 = this.@unmanaged();
-        bool flag2 = arg0 != (void *) 0;
-        if (flag2)
+        if (arg0 != (void *) 0)
           global::Module1.alwo(arg0, 1u);
         // Clearing ownership makes a second Dispose do nothing.
         this.owning_ = false;

@@ -100,32 +100,32 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
             // Compare returns zero for equal, negative for less and positive for greater; each
             // operator below maps that sign to a bool.
-            return (byte)(global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) == 0 ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) == 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool OperatorNotEquals(IMaterialRequiredStreamElement rhs)         {
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
-            return (byte)((global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) == 0 ? false : true) ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) != 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool LessThan(IMaterialRequiredStreamElement rhs)         {
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
-            return (byte)(global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) < 0 ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) < 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool LessThanOrEqualTo(IMaterialRequiredStreamElement rhs)         {
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
-            return (byte)((global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) > 0 ? false : true) ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) <= 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GreaterThan(IMaterialRequiredStreamElement rhs)         {
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
-            return (byte)(global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) > 0 ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) > 0;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GreaterThanOrEqualTo(IMaterialRequiredStreamElement rhs)         {
             global::MaxSDK.Graphics.MaterialRequiredStreamElement* __tempManagedArgRhs = __ConvertToUnmanaged(rhs);
-            return (byte)((global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) < 0 ? false : true) ? 1 : 0) != 0;
+            return global::Module1.bckg(@unmanaged(), __tempManagedArgRhs) >= 0;
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -24,12 +24,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     private unsafe void ReleaseUnmanaged()
     {
-      bool flag1 = !this.owning_ || this.@unmanaged() == (void *) 0;
-      if (!flag1)
+      if (this.owning_ && this.@unmanaged() != (void *) 0)
       {
         px::MaterialRequiredStreams *arg0 = this.@unmanaged();
-        bool flag2 = arg0 != (void *) 0;
-        if (flag2)
+        if (arg0 != (void *) 0)
         {
           // Both native calls run, in this order, only for an owned, non-null pointer.
           global::Module1.bich(arg0);

@@ -63,7 +63,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			get
 			{
 				IntPtr result = (IntPtr)(void *)@unmanaged();
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 				return result;
 			}
 		}
@@ -75,7 +75,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			IntPtr intPtr = (IntPtr)(void *)@unmanaged();
 			int hashCode = intPtr.GetHashCode();
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return hashCode;
 		}
 		/// <summary>
@@ -90,8 +90,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return false;
 			}
 			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
-			GC.KeepAlive((object)this);
-			return (byte)(flag ? 1 : 0) != 0;
+			GC.KeepAlive(this);
+			return flag;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -117,7 +117,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			get
 			{
 				string result = new string(Module1.bltt((WStr *)@unmanaged()));
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 				return result;
 			}
 		}
@@ -137,7 +137,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			Dispose(true);
 			GC.SuppressFinalize((object)this);
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 		}
 	}
 	/// <summary>
@@ -165,7 +165,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)ChannelInfo.__ConvertToUnmanaged((IChannelInfo)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -181,7 +181,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// wrapper.
 				result = new ChannelInfo((global::MaxSDK.RenderTimeInstancing.ChannelInfo*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual int GetNativeDataSize()

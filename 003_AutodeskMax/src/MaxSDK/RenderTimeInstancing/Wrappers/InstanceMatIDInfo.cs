@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			get
 			{
 				IntPtr result = (IntPtr)(void *)@unmanaged();
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 				return result;
 			}
 		}
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			IntPtr intPtr = (IntPtr)(void *)@unmanaged();
 			int hashCode = intPtr.GetHashCode();
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return hashCode;
 		}
 		/// <summary>
@@ -83,8 +83,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return false;
 			}
 			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
-			GC.KeepAlive((object)this);
-			return (byte)(flag ? 1 : 0) != 0;
+			GC.KeepAlive(this);
+			return flag;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -131,7 +131,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			Dispose(true);
 			GC.SuppressFinalize((object)this);
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 		}
 	}
 	/// <summary>
@@ -160,7 +160,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)InstanceMatIDInfo.__ConvertToUnmanaged((IInstanceMatIDInfo)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -175,7 +175,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// Owning false: native memory passed in is never deleted by this wrapper.
 				result = new InstanceMatIDInfo((global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual int GetNativeDataSize()

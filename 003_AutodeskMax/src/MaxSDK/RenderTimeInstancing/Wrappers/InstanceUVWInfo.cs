@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			get
 			{
 				IntPtr result = (IntPtr)(void *)@unmanaged();
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 				return result;
 			}
 		}
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			IntPtr intPtr = (IntPtr)(void *)@unmanaged();
 			int hashCode = intPtr.GetHashCode();
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return hashCode;
 		}
 		/// <summary>
@@ -82,8 +82,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return false;
 			}
 			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
-			GC.KeepAlive((object)this);
-			return (byte)(flag ? 1 : 0) != 0;
+			GC.KeepAlive(this);
+			return flag;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -127,7 +127,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* ptr2 = __ConvertToUnmanaged(rhs);
 			result = Module1.amtj(ptr, ptr2);
 			// Keeps this wrapper and its native block alive until the native call returns.
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		~InstanceUVWInfo()
@@ -146,7 +146,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			Dispose(true);
 			GC.SuppressFinalize((object)this);
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 		}
 	}
 	/// <summary>
@@ -175,7 +175,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)InstanceUVWInfo.__ConvertToUnmanaged((IInstanceUVWInfo)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -190,7 +190,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// Owning false: the wrapper only borrows pointers that come from native code.
 				result = new InstanceUVWInfo((global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		/// <summary>
@@ -233,7 +233,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)MotionBlurInfo.__ConvertToUnmanaged((IMotionBlurInfo)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -248,7 +248,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// Owning false, so disposing this wrapper never deletes native motion blur data.
 				result = new MotionBlurInfo((global::MaxSDK.RenderTimeInstancing.MotionBlurInfo*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual int GetNativeDataSize()

@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			get
 			{
 				IntPtr result = (IntPtr)(void *)@unmanaged();
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 				return result;
 			}
 		}
@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			IntPtr intPtr = (IntPtr)(void *)@unmanaged();
 			int hashCode = intPtr.GetHashCode();
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return hashCode;
 		}
 		/// <summary>
@@ -92,8 +92,8 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return false;
 			}
 			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
-			GC.KeepAlive((object)this);
-			return (byte)(flag ? 1 : 0) != 0;
+			GC.KeepAlive(this);
+			return flag;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -145,7 +145,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			Dispose(true);
 			GC.SuppressFinalize((object)this);
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 		}
 	}
 	/// <summary>
@@ -205,7 +205,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)RenderTimeInstancingInterface.__ConvertToUnmanaged((IRenderTimeInstancingInterface)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -220,7 +220,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// Owning false: native code keeps ownership of the interface it returns.
 				result = new RenderTimeInstancingInterface((global::MaxSDK.RenderTimeInstancing.RenderTimeInstancingInterface*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual int GetNativeDataSize()

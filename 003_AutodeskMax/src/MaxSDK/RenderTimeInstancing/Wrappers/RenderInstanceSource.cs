@@ -75,7 +75,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)RenderInstanceSource.__ConvertToUnmanaged((IRenderInstanceSource)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = new RenderInstanceSource((global::MaxSDK.RenderTimeInstancing.RenderInstanceSource*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		/// <summary>
@@ -139,7 +139,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				result = (IntPtr)(void*)RenderInstanceTarget.__ConvertToUnmanaged((IRenderInstanceTarget)@managed);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -154,7 +154,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				// Owning false: a wrapper built from a native pointer never deletes the target.
 				result = new RenderInstanceTarget((global::MaxSDK.RenderTimeInstancing.RenderInstanceTarget*)(@unmanaged).ToPointer(), false);
 			}
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 			return result;
 		}
 		public virtual int GetNativeDataSize()
